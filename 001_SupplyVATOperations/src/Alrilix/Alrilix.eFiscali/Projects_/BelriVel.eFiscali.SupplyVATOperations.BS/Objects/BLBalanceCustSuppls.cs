@@ -1,0 +1,80 @@
+namespace BelriVel.eFiscali.SupplyVATOperations.Objects
+{
+	using System;
+	using BelriVel.Framework.BaseTypes;
+	using BelriVel.Framework.DataProvider;
+	using BelriVel.Framework.DataProvider.SqlCommons;
+	using BelriVel.Framework.BusinessObjects;
+
+	using BelriVel.Framework.ResourceMessages;
+	using BelriVel.Framework.Descriptors;
+	using BelriVel.Framework.BusinessException;
+	using BelriVel.Framework.XmlDescriptors;
+	using BelriVel.Framework.Connections;
+	using BelriVel.Framework.Logging;
+	using BelriVel.Framework.Exceptions;
+    using BelriVel.eFiscali.SupplyVATOperations.DL;
+    using System.Runtime.Serialization;
+	using BelriVel.Framework.AlrilixSystem;
+	using BelriVel.Framework.BaseBusiness;
+	using BelriVel.Framework.BusinessObjectDataLayers;
+	using BelriVel.Framework.BusinessDescriptors;
+	using BelriVel.Framework.DataProvider.BslPaginationProperties;   
+	using BelriVel.Framework.QueryManager;
+    using BelriVel.eFiscali.ObjectsLibrary;
+    using BelriVel.eFiscali.ObjectsLibrary.DL;
+    using BelriVel.eFiscali.ObjectsLibrary.HD;
+    using BelriVel.eFiscali.ObjectsLibrary.ED;
+    using BelriVel.eFiscali.ObjectsLibrary.Render;
+
+	[Serializable] 
+	[MappingElement("BLBalanceCustSuppl", true)]
+	public class BLBalanceCustSuppls : BaseElementRows<BLBalanceCustSuppl, BLBalanceCustSupplDataTable, BLBalanceCustSupplRow>
+	{
+		#region Constants
+
+		public const string ElementAlias = "BLBalanceCustSuppl";
+		public const string CompanyCode = "CompanyCode";
+		public const string LocationCode = "LocationCode";
+		public const string MadeDate = "MadeDate";
+		public const string MadeUser = "MadeUser";
+		public const string CustSupplCode = "CustSupplCode";
+		public const string UpdateDate = "UpdateDate";
+		public const string UpdateUser = "UpdateUser";
+		public const string VATYear = "VATYear";
+		public const string SourceApplType = "SourceApplType";
+		public const string CustSupplType = "CustSupplType";
+		public const string ReferenceMonth = "ReferenceMonth";
+		public const string ReferenceQuarter = "ReferenceQuarter";
+		public const string CustomerSupplier_CompanyName = "CustomerSupplier_CompanyName";
+
+		#endregion
+
+		public class BLBalanceCustSupplRowss : BelriVel.eFiscali.SupplyVATOperations.Objects.BLBalanceCustSupplRowss { public BLBalanceCustSupplRowss() { } }
+
+		#region Constructors - Public
+
+		protected BLBalanceCustSuppls() { } 
+		public BLBalanceCustSuppls(BLBalanceCustSupplDataTable dataTable, BLBalanceCustSupplRow[] rows, IBaseElementItemRow parent, IBusinessObject businessObject)
+			: base(dataTable, rows, parent, businessObject) { }
+		public BLBalanceCustSuppls(BLBalanceCustSupplDataTable dataTable, IBaseElementItemRow parent, IEntityHost entityHost)
+			: base(dataTable, parent, entityHost) { } 
+		public BLBalanceCustSuppls(BLBalanceCustSupplDataTable dataTable, bool autoPopulateRows, IBaseElementItemRow parent, IEntityHost entityHost)
+				: base(dataTable, autoPopulateRows, parent, entityHost) { }
+		public BLBalanceCustSuppls(BLBalanceCustSupplDataTable dataTable, bool autoPopulateRows, IBaseElementItemRow parent, IBusinessObject businessObject)
+			: base(dataTable, autoPopulateRows, parent, businessObject) { }
+		public BLBalanceCustSuppls(BLBalanceCustSupplDataTable dataTable, BLBalanceCustSupplRow[] rows, IBaseElementItemRow parent)
+			: base(dataTable, rows, parent) { }
+		public BLBalanceCustSuppls(BLBalanceCustSupplDataTable dataTable, bool autoPopulateRows, IBaseElementItemRow parent)
+			: base(dataTable, autoPopulateRows, parent) { }
+		public BLBalanceCustSuppls(BLBalanceCustSupplDataTable dataTable, IBaseElementItemRow parent, IBusinessObject businessObject)
+			: base(dataTable, parent, businessObject) { } 
+		public BLBalanceCustSuppls(BLBalanceCustSupplDataTable dataTable, BLBalanceCustSupplRow[] rows)
+            : base(dataTable, rows) { }
+		public BLBalanceCustSuppls(BLBalanceCustSupplDataTable dataTable, bool autoPopulateRows)
+            : base(dataTable, autoPopulateRows) { } 
+		public BLBalanceCustSuppls(BLBalanceCustSupplDataTable dataTable) : base(dataTable) { }
+		public BLBalanceCustSuppls(SerializationInfo info, StreamingContext context) : base(info, context) { }
+		#endregion
+	}
+}

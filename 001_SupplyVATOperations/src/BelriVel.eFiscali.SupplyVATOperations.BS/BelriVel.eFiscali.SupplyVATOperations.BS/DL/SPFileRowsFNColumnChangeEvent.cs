@@ -1,0 +1,38 @@
+//------------------------------------------------------------------------------
+// <costruito da BelriVel.Framework.DataProvider.TypedDataSetGenerator  versione: 3.5.0.0 >
+//     Il codice sorgente è stato generato automaticamente da
+//     BelriVel.Framework.DataProvider.TypedDataSetGenerator.
+//      Runtime Version:3.5.0.0
+//
+//     Le modifiche apportate a questa file possono causare comportamenti non corretti e andranno perse
+//     se il codice sorgente viene ricostruito.
+// </costruito>
+//------------------------------------------------------------------------------
+
+using System;
+using BelriVel.Framework;
+using BelriVel.Framework.DataProvider;
+using BelriVel.Framework.BaseTypes;
+using BelriVel.Framework.Diagnostics;
+namespace BelriVel.eFiscali.SupplyVATOperations.DL {
+    using System.Data;
+    using BelriVel.eFiscali.SupplyVATOperations.DL;
+    
+    
+    /// <summary>
+    ///Fornisce i dati tipizzati per l'evento ColumnChanged per la tabella 'SPFileRowsFN'.
+    ///</summary>
+    [global::System.Serializable()]
+    public class SPFileRowsFNColumnChangeEventArgs : BelriVel.Framework.DataProvider.AlrilixDataColumnChangeEventArgs {
+        
+        public SPFileRowsFNColumnChangeEventArgs(SPFileRowsFNRow row, DataColumn col, object newValue) : 
+                base(row, col, newValue) {
+        }
+        
+        public virtual SPFileRowsFNRow Row {
+            get {
+                return ((SPFileRowsFNRow)(base.Row));
+            }
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace BelriVel.eFiscali.SupplyVATOperations.BS
+{
+	public class CreateLinkVATCodesCancelEventArgs : BelriVel.eFiscali.ObjectsLibrary.Elaborations.ElaborationCancelEventArgs
+	{
+		public CreateLinkVATCodesCancelEventArgs()
+		{
+		}
+	}
+}

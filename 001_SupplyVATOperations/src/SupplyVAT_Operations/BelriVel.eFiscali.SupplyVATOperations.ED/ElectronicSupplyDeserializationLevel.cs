@@ -1,0 +1,20 @@
+using System;
+
+using BelriVel.Framework.BusinessDescriptors;
+using BelriVel.Framework.DeserializationLevels;
+using BelriVel.Framework.Descriptors;
+using BelriVel.Framework.Serialization;
+
+namespace BelriVel.eFiscali.SupplyVATOperations.ED
+{
+    [Serializable()]
+    public class ElectronicSupplyDeserializationLevel : DeserializationLevel
+    {
+
+        public ElectronicSupplyDeserializationLevel()
+            : base()
+        {
+		}
+	}
+
+}

@@ -1,0 +1,13 @@
+using System;
+using BelriVel.Framework.DeserializationLevels;
+
+namespace BelriVel.eFiscali.SupplyVATOperations.ED
+{
+    [Serializable]
+    public class VATCodeDeserializationLevel : DeserializationLevel
+    {
+        public VATCodeDeserializationLevel()
+        {
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using System;
+
+namespace BelriVel.Framework.BaseBusiness
+{
+    [Serializable]
+    public class ModuleExpressionOr : ModuleExpressionNodeBinary
+    {
+        public ModuleExpressionOr()
+        {
+        }
+
+        public ModuleExpressionOr(ModuleExpressionNode a, ModuleExpressionNode b)
+            :
+            base(a, b)
+        {
+        }
+
+        protected override string OperatorGetString()
+        {
+            return "|";
+        }
+
+        protected override bool Evaluate(bool a, bool b)
+        {
+            if (!a)
+            {
+                return b;
+            }
+
+            return true;
+        }
+    }
+}

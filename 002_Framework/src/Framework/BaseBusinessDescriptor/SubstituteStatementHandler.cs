@@ -1,0 +1,7 @@
+using BelriVel.Framework.AlrilixSystem;
+using BelriVel.Framework.Connections;
+
+namespace BelriVel.Framework.BusinessDescriptors
+{
+	public delegate string SubstituteStatementHandler(Connection connection, InfoSystem infoSystem, string statement);
+}

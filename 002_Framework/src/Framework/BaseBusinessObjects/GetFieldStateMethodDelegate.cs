@@ -1,0 +1,6 @@
+using BelriVel.Framework.BaseBusiness;
+
+namespace BelriVel.Framework.BusinessObjects
+{
+	internal delegate FieldStates GetFieldStateMethodDelegate();
+}

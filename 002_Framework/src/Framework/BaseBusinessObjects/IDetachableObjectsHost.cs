@@ -1,0 +1,8 @@
+namespace BelriVel.Framework.BusinessObjects
+{
+	public interface IDetachableObjectsHost
+	{
+		void AttachDetached();
+		void RemoveDetached();
+	}
+}

@@ -1,0 +1,7 @@
+namespace BelriVel.Framework.BusinessObjects
+{
+	internal interface IInternalOperationProvide
+	{
+		void EndEditParentRow();
+	}
+}

@@ -1,0 +1,10 @@
+namespace BelriVel.Framework.BatchProcessObjects
+{
+	public enum FrequencyOptions
+	{
+		Daily,
+		Weekly,
+		Monthly,
+		OneTimeOnly
+	}
+}

@@ -1,0 +1,11 @@
+namespace BelriVel.Framework.BatchProcessObjects
+{
+	public enum PriorityOptions
+	{
+		AboveNormal,
+		BelowNormal,
+		Highest,
+		Lowest,
+		Normal
+	}
+}

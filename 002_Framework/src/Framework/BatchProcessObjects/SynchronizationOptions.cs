@@ -1,0 +1,9 @@
+namespace BelriVel.Framework.BatchProcessObjects
+{
+	public enum SynchronizationOptions
+	{
+		Synchronized,
+		BackgroundServer,
+		ScheduledServer
+	}
+}

@@ -1,0 +1,22 @@
+using System.Collections.Generic;
+
+using BelriVel.Framework.BusinessObjects;
+using BelriVel.Framework.GenericDataProvider;
+
+using Target = BelriVel.Framework.BusinessProcess.Process;
+
+namespace BelriVel.Framework.Menu {
+	public interface IProvideProperty {
+		object GetProperty(string propertyName);
+		void SetProperty(string propertyName, object propertyValue);
+		bool HasProperty(string propertyName);
+		List<string> GetPropertyList();
+	}
+
+
+	public enum MenuLeafDataTypes {
+		None,
+		Process,			
+		ExternalCmd,
+	}
+}

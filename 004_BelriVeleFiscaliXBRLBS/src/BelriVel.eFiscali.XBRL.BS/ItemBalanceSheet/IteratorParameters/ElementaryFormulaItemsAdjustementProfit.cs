@@ -1,0 +1,34 @@
+using BelriVel.eFiscali.ObjectsLibrary;
+using BelriVel.Framework.BaseTypes;
+using BelriVel.Framework.BusinessObjects;
+using BelriVel.Framework.SqlDom;
+
+namespace BelriVel.eFiscali.XBRL.BS
+{
+    public class ElementaryFormulaItemsAdjustementProfit : ElementaryFormulaItems
+    {
+        #region Parameters
+        #endregion
+
+        #region IIteratorParameters Members
+
+        public override ClauseList ClauseList()
+        {
+            object[] array = new object[5];
+            ClauseList parametersClauseIterator = new ClauseList();
+
+            parametersClauseIterator = base.ClauseList();
+
+            array[0] = "[AR_SP]";
+            array[1] = "[AR_PR]";
+            array[2] = "[AR_ON]";
+            array[3] = "[RE_CE]";
+            array[4] = "[RE_SP]"; 
+            parametersClauseIterator.AddIn(BinaryLogicalOperators.Empty, "ItemBalanceSheet", "FormulaField", array);
+
+            return parametersClauseIterator;
+        }
+
+        #endregion
+    }
+}

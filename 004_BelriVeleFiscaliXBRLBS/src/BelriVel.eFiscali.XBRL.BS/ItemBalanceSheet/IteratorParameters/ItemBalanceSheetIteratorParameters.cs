@@ -1,0 +1,3 @@
+namespace BelriVel.eFiscali.XBRL.BS
+{
+}

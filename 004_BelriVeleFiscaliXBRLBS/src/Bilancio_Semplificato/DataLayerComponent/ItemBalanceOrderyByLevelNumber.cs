@@ -1,0 +1,24 @@
+using System.Collections.ObjectModel;
+using BelriVel.Framework.SqlDom;
+using BelriVel.eFiscali.ObjectsLibrary.DataAccessObjects;
+
+namespace BelriVel.eFiscali.XBRL.DL
+{
+    public class ItemBalanceOrderyByLevelNumber : IIteratorOrderBy
+    {
+        #region IIteratorOrderBy comps
+        public Collection<OrderByElement> GetOrderByElements()
+        {
+            Collection<OrderByElement> _oCollection = new Collection<OrderByElement>();
+
+            OrderByElement _oOrder = new OrderByElement("ItemBalanceSheet", "LevelNumber", OrderTypes.Descending);
+            _oCollection.Add(_oOrder);
+
+            _oOrder = new OrderByElement("ItemBalanceSheet", "BalanceSheetItemCode", OrderTypes.Ascending);
+            _oCollection.Add(_oOrder);
+
+            return _oCollection;
+        }
+        #endregion
+    }
+}

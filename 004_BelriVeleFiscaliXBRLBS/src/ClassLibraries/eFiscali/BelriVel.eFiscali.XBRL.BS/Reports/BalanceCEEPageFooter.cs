@@ -1,0 +1,37 @@
+namespace BelriVel.eFiscali.XBRL.BS.Reports
+{
+	using System.Collections.Generic;
+
+	using BelriVel.ReportingServices.DataSources;
+
+	public class BalanceCEEPageFooter : PageFooter
+	{
+		#region Fields
+		BalanceCEEHeadersDefinition headersDefinition;
+		#endregion
+
+		#region Constructors
+		public BalanceCEEPageFooter(BalanceCEEHeadersDefinition headersDefinition): base("BalanceCEEPageFooter")
+		{
+			this.headersDefinition = headersDefinition;
+			AddColumns(headersDefinition.Columns);
+		}
+		#endregion
+
+		public BalanceCEEHeaderRow AddNewBalanceCEEHeaderRow()
+		{
+			IRow iRow = AddNewRow();
+			BalanceCEEHeaderRow balanceCEEHeaderRow = new BalanceCEEHeaderRow(iRow);
+			return balanceCEEHeaderRow;
+		}
+		
+		public new IEnumerator<BalanceCEEHeaderRow> GetEnumerator()
+		{
+			foreach (IRow iRow in GetRows())
+			{
+				BalanceCEEHeaderRow balanceCEEHeaderRow = new BalanceCEEHeaderRow(iRow);
+				yield return balanceCEEHeaderRow;
+			}
+		}
+	}
+}

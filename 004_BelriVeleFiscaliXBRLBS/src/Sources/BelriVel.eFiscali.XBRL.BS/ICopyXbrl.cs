@@ -1,0 +1,12 @@
+using BelriVel.Framework.Business;
+
+using BusinessDBMaintenance = BelriVel.eFiscali.ObjectsLibrary.DBMaintenancePackage.DBMaintenance;
+
+namespace BelriVel.eFiscali.XBRL.BS {
+    public delegate void CopyAllXbrlCancelEventHandler(CopyAllXbrlCancelEventArgs args);
+
+    public delegate void CopyAllXbrlProgressEventHandler(CopyAllXbrlProgressEventArgs args);
+
+    public delegate void RemoveAllXbrlCompanyProgressEventHandler(RemoveAllXbrlCompanyProgressEventArgs args);
+
+}

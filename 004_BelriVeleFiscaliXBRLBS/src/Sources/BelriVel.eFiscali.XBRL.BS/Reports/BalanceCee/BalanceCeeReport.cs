@@ -1,0 +1,6 @@
+using BelriVel.eFiscali.ReportingServices;
+
+namespace BelriVel.eFiscali.XBRL.BS.Reports
+{
+    public delegate void BalanceCeeReportProgressEventHandler(BalanceCeeReportProgressEventArgs args);
+}

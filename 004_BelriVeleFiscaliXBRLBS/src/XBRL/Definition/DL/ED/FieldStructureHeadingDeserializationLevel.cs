@@ -1,0 +1,12 @@
+using BelriVel.Framework.DeserializationLevels;
+
+namespace BelriVel.eFiscali.XBRL.ED
+{
+	[System.Serializable]
+	public class FieldStructureHeadingDeserializationLevel : DeserializationLevel
+	{
+		public FieldStructureHeadingDeserializationLevel()
+		{
+		}
+	}
+}

@@ -1,0 +1,7 @@
+namespace BelriVel.Framework.BaseControls
+{
+    public interface ISupportAllTypes
+    {
+        bool SupportAllTypes { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace BelriVel.Framework.BaseControls
+{
+    using System;
+
+    public interface ISupportedTypes
+    {
+        bool IsTypeSupported(Type type);
+    }
+}

@@ -1,0 +1,7 @@
+namespace BelriVel.Framework.BasePresentations
+{
+    public interface IDetailForm
+    {
+        string DetailAlias { get; }
+    }
+}

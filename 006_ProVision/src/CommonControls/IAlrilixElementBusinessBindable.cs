@@ -1,0 +1,10 @@
+namespace BelriVel.Framework.CommonControls
+{
+    using BelriVel.Framework.BusinessDescriptors;
+    using BelriVel.Framework.BusinessObjects;
+
+    public interface IAlrilixElementBusinessBindable : IAlrilixInfoBindingUser
+    {
+        bool IsElementBindable(ITableDescriptorView tableDescriptor);
+    }
+}

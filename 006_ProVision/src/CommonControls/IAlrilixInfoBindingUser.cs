@@ -1,0 +1,7 @@
+namespace BelriVel.Framework.CommonControls
+{
+    public interface IAlrilixInfoBindingUser
+    {
+        AlrilixInfoBinding InfoBinding { get; set; }
+    }
+}

@@ -1,0 +1,4 @@
+namespace BelriVel.Framework.GridControls
+{
+    public delegate void SetCellValueOnErrorEventHandler(object sender, SetCellValueOnErrorEventArgs arg);
+}

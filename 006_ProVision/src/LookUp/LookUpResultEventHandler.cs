@@ -1,0 +1,4 @@
+namespace BelriVel.Framework.LookUp
+{
+    public delegate void LookUpResultEventHandler(object sender, LookUpInfo info);
+}

@@ -1,0 +1,7 @@
+namespace BelriVel.Framework.Menu
+{
+    public enum ExecutorContextMenuId
+    {
+        ExecutorContextMenu
+    }
+}

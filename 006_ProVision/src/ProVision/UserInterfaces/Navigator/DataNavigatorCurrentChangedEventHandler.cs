@@ -1,0 +1,4 @@
+namespace BelriVel.Framework.Navigator
+{
+    public delegate void DataNavigatorCurrentChangedEventHandler(object sender);
+}

@@ -1,0 +1,11 @@
+using System.Windows.Forms;
+
+namespace BelriVel.Framework.UserInterfaces
+{
+    public interface ISplashScreen
+    {
+        void ShowSplash();
+
+        void EndSplash();
+    }
+}

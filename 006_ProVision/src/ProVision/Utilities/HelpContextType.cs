@@ -1,0 +1,9 @@
+namespace BelriVel.Framework.Utilities
+{
+    public enum HelpContextType
+    {
+        KeywordIndex,
+        Topic,
+        TopicId
+    }
+}

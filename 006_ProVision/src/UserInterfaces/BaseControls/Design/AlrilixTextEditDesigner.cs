@@ -1,0 +1,6 @@
+namespace BelriVel.Framework.BaseControls.Design
+{
+    public class AlrilixTextEditDesigner : AlrilixBaseControlsDesigner
+    {
+    }
+}

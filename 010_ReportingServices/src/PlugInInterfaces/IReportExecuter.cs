@@ -1,0 +1,7 @@
+namespace BelriVel.ReportingServices.PlugInInterfaces
+{
+    public interface IReportExecuter
+    {
+        ResultRendering Render();
+    }
+}

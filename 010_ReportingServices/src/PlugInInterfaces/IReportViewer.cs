@@ -1,0 +1,8 @@
+namespace BelriVel.ReportingServices.PlugInInterfaces
+{
+    public interface IReportViewer
+    {
+        void Show(string reportFileName);
+        void Show(object reportSource);
+    }
+}

@@ -1,0 +1,7 @@
+namespace BelriVel.Framework.AlrilixThreading.QueueConsumer
+{
+	public interface IAlrilixDequeuerInterface
+		{
+			AlrilixQueueElement DeQueue(AlrilixQueueElementList list);
+		}
+}

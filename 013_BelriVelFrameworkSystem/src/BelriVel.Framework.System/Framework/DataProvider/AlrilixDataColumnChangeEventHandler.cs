@@ -1,0 +1,4 @@
+namespace BelriVel.Framework.DataProvider
+{
+	public delegate void AlrilixDataColumnChangeEventHandler(object sender, AlrilixDataColumnChangeEventArgs e);
+}

@@ -1,0 +1,7 @@
+namespace BelriVel.Framework.Descriptors
+{
+	public interface IProvidesPosition
+	{
+		int Position					{ get; set; }
+	}
+}

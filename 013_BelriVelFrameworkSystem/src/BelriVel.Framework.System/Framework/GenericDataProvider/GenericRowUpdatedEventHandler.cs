@@ -1,0 +1,4 @@
+namespace BelriVel.Framework.GenericDataProvider
+{
+	public delegate void GenericRowUpdatedEventHandler(object sender, GenericRowUpdatedEventArgs e);
+}

@@ -1,0 +1,8 @@
+namespace BelriVel.Framework.Interfaces
+{
+	public interface ISpecializer : IEXml
+	{
+		void Validate();
+		void ResetDefault();
+	}
+}

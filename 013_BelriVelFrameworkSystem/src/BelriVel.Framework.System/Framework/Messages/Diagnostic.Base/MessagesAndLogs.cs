@@ -1,0 +1,7 @@
+namespace BelriVel.Framework.Messages
+{
+	public enum MessagesAndLogs
+	{
+		Unknown = 0,
+	}
+}

@@ -1,0 +1,15 @@
+using System;
+
+namespace BelriVel.Framework.SqlDom
+{
+	[Serializable]
+	public enum BinaryLogicalOperators
+	{
+		And=0,
+		Or=1,
+		AndNot=2,
+		OrNot=3,
+		None=4
+
+	}
+}

@@ -1,0 +1,21 @@
+using System;
+
+namespace BelriVel.Framework.SqlDom
+{
+	[Serializable]
+	public enum CompareOperators
+	{
+		EqualTo,
+		NotEqualTo,
+		GreaterThan,
+		LessThan,
+		GreaterThanOrEqual,
+		LessThanOrEqual,
+		Contains,
+		StartWith,
+		EndWith,
+		NotContains,
+		NotStartWith,
+		NotEndWith
+	}
+}

@@ -1,0 +1,12 @@
+namespace BelriVel.Framework.SqlDom
+{
+	public enum FunctionTypes
+	{
+		Count,
+		Max,
+		Min,
+		Avg,
+		Sum,
+		IsNull
+	}
+}

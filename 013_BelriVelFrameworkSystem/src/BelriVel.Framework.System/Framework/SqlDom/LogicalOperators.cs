@@ -1,0 +1,14 @@
+using System;
+
+namespace BelriVel.Framework.SqlDom
+{
+	[Serializable]
+	public enum LogicalOperators
+	{
+		And,
+		Or,
+		Not,
+		AndNot,
+		OrNot
+	}
+}

@@ -1,0 +1,8 @@
+namespace BelriVel.Framework.SqlDom
+{
+	public enum OrderTypes
+	{
+		Asc,
+		Desc
+	}
+}

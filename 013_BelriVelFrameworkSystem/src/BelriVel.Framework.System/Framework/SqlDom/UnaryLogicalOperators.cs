@@ -1,0 +1,11 @@
+using System;
+
+namespace BelriVel.Framework.SqlDom
+{
+	[Serializable]
+	public enum UnaryLogicalOperators
+	{
+		Not
+	}
+
+}

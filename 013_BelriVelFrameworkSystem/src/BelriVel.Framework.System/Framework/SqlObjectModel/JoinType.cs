@@ -1,0 +1,13 @@
+using System;
+
+namespace BelriVel.Framework.SqlObjectModel
+{
+	[Serializable]
+	public enum JoinType
+	{
+		InnerJoin,
+		LeftOuterJoin,
+		RightOuterJoin,
+		None
+	}
+}

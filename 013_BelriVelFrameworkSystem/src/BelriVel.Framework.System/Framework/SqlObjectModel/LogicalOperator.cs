@@ -1,0 +1,15 @@
+using System;
+
+namespace BelriVel.Framework.SqlObjectModel
+{
+	[Serializable]
+	public enum LogicalOperator
+	{
+		None,
+		And,
+		Or,
+		Not,
+		AndNot,
+		OrNot
+	}
+}

@@ -1,0 +1,8 @@
+namespace BelriVel.Framework.SqlObjectModel
+{
+	internal enum SetQuantifier
+	{
+		Distinct,
+		All
+	}
+}

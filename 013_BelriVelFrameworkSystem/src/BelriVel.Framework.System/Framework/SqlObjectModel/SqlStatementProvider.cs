@@ -1,0 +1,9 @@
+namespace BelriVel.Framework.SqlObjectModel
+{
+	public enum SqlStatementProvider
+	{
+		SqlServer,
+		Oracle,
+		Ansi
+	}
+}

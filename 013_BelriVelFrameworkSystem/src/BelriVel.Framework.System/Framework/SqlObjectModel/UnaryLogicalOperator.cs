@@ -1,0 +1,10 @@
+using System;
+
+namespace BelriVel.Framework.SqlObjectModel
+{
+	[Serializable]
+	public enum UnaryLogicalOperator
+	{
+		Not
+	}
+}

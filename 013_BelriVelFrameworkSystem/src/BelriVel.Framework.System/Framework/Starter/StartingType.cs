@@ -1,0 +1,8 @@
+namespace BelriVel.Framework.Starter
+{
+	public enum StartingType
+	{
+		Default,
+		RunCommad
+	}
+}

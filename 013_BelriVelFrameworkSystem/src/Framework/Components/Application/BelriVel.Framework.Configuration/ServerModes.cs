@@ -1,0 +1,8 @@
+namespace BelriVel.Framework.Configuration
+{
+	public enum ServerModes : short{
+		Remote,
+		WebServices,
+		None
+	}
+}

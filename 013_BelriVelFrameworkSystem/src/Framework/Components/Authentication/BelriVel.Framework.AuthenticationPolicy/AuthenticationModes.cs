@@ -1,0 +1,8 @@
+namespace BelriVel.Framework.Configuration
+{
+	public enum AuthenticationModes
+	{
+		Internal,
+		IntegratedWindows
+	}
+}

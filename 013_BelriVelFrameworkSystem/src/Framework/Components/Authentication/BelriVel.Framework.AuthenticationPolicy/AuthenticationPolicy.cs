@@ -1,0 +1,8 @@
+namespace BelriVel.Framework.Configuration
+{
+	public enum AuthenticationPolicy{
+		Undefined = 0,
+		Application = 1,
+		Integrated = 2
+	}
+}

@@ -1,0 +1,5 @@
+namespace BelriVel.Framework.BaseTypes {
+	public interface AlrilixUnitProvider {
+		AlrilixUnit Unit { get;}
+	}	
+}

@@ -1,0 +1,6 @@
+namespace BelriVel.Framework.BaseTypes {
+	public interface IAlrilixNullable {
+
+		bool IsNull { get; }
+	}
+}

@@ -1,0 +1,13 @@
+using System;
+
+namespace BelriVel.Framework.Behaviors
+{
+	[Serializable]
+	public enum BatchProcessingActions
+	{
+		Start,
+		Help,
+		HelpSelect,
+		None
+	}
+}

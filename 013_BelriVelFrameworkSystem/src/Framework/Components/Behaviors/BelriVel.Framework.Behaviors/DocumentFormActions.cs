@@ -1,0 +1,19 @@
+using System;
+
+namespace BelriVel.Framework.Behaviors
+{
+	[Serializable]
+	public enum DocumentFormActions
+	{
+		SelfQuery,
+		Refresh,
+		LookupStart,
+		LinkedUIStart,
+		LinkedUISelect,
+		Save,
+		Delete,
+		Help,
+		HelpSelect,
+		None
+	}
+}

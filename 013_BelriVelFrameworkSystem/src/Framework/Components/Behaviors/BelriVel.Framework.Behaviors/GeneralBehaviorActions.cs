@@ -1,0 +1,16 @@
+using System;
+
+namespace BelriVel.Framework.Behaviors
+{
+	[Serializable]
+	public enum GeneralBehaviorActions
+	{
+		LookupStart,
+		LinkedUIStart,
+		FieldsNavigation,
+		Zoom,
+		Help,
+		HelpSelect,
+		None
+	}
+}

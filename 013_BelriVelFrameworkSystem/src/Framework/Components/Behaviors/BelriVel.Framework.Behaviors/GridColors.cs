@@ -1,0 +1,16 @@
+using System;
+
+namespace BelriVel.Framework.Behaviors
+{
+	[Serializable]
+	public enum GridColors
+	{
+		BackColorEnabledColumn,
+		BackColorDisabledColumn,
+		BackColorEnabledCell,
+		BackColorDisabledCell,
+		BackColorNewRow,
+		BackColorRow,
+		BackColorRowAlternate
+	}
+}

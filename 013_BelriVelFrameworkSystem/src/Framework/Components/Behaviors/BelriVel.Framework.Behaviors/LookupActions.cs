@@ -1,0 +1,15 @@
+using System;
+
+namespace BelriVel.Framework.Behaviors
+{
+	[Serializable]
+	public enum LookupActions
+	{
+		LinkedUIStart,
+		LinkedUIInsertStart,
+		Refresh,
+		Return,
+		Cancel,
+		None
+	}
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace BelriVel.Framework.Behaviors
+{
+	[Serializable]
+	public enum MenuActions
+	{
+		None,
+		Help
+	}
+}

@@ -1,0 +1,10 @@
+using System;
+
+namespace BelriVel.Framework.Behaviors
+{
+	[Serializable]
+	public enum NoneColors
+	{
+		None
+	}
+}

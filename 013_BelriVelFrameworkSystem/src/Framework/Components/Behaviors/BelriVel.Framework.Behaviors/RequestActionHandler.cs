@@ -1,0 +1,6 @@
+using System;
+
+namespace BelriVel.Framework.Behaviors
+{
+	public delegate void RequestActionHandler(EventArgs arg);
+}

@@ -1,0 +1,9 @@
+namespace BelriVel.Framework.Behaviors
+{
+	public enum SerializationStrategy
+	{
+		Soap,
+		Binary,
+		Xml
+	}
+}

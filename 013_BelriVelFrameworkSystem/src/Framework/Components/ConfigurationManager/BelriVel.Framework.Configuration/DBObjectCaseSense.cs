@@ -1,0 +1,10 @@
+namespace BelriVel.Framework.Configuration
+{
+	public enum DataBaseObjectCaseSense
+	{
+		CaseInSensitive,
+		CaseSensitive,
+		UpperCase,
+		LowerCase		
+	}
+}

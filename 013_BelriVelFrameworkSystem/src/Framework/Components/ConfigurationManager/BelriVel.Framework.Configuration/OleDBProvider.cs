@@ -1,0 +1,12 @@
+namespace BelriVel.Framework.Configuration
+{
+	public enum OleDBProvider
+	{
+		None,
+		SQLOleDb,
+		ORACLEOleDb,
+		DB2OleDb,
+        SQLNCLI1,
+		OTHEROleDb
+	}
+}

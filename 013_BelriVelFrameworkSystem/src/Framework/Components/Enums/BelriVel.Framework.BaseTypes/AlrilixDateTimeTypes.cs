@@ -1,0 +1,8 @@
+namespace BelriVel.Framework.BaseTypes
+{
+	public enum AlrilixDateTimeTypes
+	{
+		AlrilixDate,
+		AlrilixDateTime
+	}
+}

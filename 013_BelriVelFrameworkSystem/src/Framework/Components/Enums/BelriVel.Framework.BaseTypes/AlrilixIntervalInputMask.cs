@@ -1,0 +1,20 @@
+using System;
+using BelriVel.Framework.Enums;
+
+namespace BelriVel.Framework.BaseTypes {
+    [Serializable()]
+    [EnumTranslator(typeof(EnumTranslator))]
+    public enum AlrilixIntervalInputMask : short {
+        Day = 8,
+        Hour = 14,
+        Minute = 15,
+        Second = 16,
+        MSecond = 17,
+        CentHour = 9,
+        CentMinute = 11,
+        TenthHour = 12,
+        TenthMinute = 13,
+        HourMinuteSecond = 4,
+        PiecesPerHour = 18
+    }
+}

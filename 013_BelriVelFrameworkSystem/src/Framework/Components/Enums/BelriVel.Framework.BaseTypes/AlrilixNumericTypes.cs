@@ -1,0 +1,10 @@
+namespace BelriVel.Framework.BaseTypes
+{
+	public enum AlrilixNumericTypes
+	{
+		AlrilixDecimal,
+		AlrilixLong,
+		AlrilixInt,
+		AlrilixShort
+	}
+}

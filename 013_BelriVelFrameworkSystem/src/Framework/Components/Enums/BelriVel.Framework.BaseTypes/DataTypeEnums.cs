@@ -1,0 +1,9 @@
+namespace BelriVel.Framework.BaseTypes
+{
+	public enum DecimalDepending
+	{
+		Document,
+		Company,
+		None
+	}
+}

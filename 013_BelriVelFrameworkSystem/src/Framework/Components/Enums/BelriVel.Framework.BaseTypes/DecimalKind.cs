@@ -1,0 +1,5 @@
+namespace BelriVel.Framework.BaseTypes  {
+	public enum DecimalKind {
+		 CommercialAmount, AdministrativeAmount, Price, Quantity,
+	}
+}

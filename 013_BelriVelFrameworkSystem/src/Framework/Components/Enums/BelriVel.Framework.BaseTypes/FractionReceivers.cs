@@ -1,0 +1,7 @@
+namespace BelriVel.Framework.BaseTypes {
+	public enum FractionReceivers {
+		FirstToLast,
+		LastToFirst,
+		Random
+	}
+}

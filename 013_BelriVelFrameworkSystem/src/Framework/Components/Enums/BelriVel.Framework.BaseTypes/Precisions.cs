@@ -1,0 +1,9 @@
+namespace BelriVel.Framework.BaseTypes {
+	public enum Precisions {
+		Percentage = 5,
+		Low = 12,
+		Medium = 15,
+		High = 21,
+		Default = 15
+	}
+}

@@ -1,0 +1,9 @@
+namespace BelriVel.Framework.BaseTypes
+{
+	public enum Roundings
+	{
+		Math,
+		Ceiling,
+		Floor
+	}
+}

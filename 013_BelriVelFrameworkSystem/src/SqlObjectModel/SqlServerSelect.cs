@@ -1,0 +1,20 @@
+using System;
+
+namespace BelriVel.Framework.SqlObjectModel
+{
+    public class SqlServerSelect : SelectStatement
+    {
+        public SqlServerSelect(SqlServerQualifiedSchemaName schema) : base(schema)
+        { }
+
+        protected override QualifiedParameter CreateQualifiedParameter(string name, Type type, object value)
+        {
+            return new SqlServerQualifiedParameter(name, type, value);
+        }
+
+        internal override PredicateClausesFactory CreatePredicateClausesFactory()
+        {
+            return new SqlServerPredicateClausesFactory(this);
+        }
+    }
+}

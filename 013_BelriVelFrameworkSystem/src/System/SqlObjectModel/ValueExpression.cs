@@ -1,0 +1,6 @@
+namespace BelriVel.Framework.SqlObjectModel
+{
+	public partial class ValueExpression : ISqlSyntaxItem
+	{
+	}
+}

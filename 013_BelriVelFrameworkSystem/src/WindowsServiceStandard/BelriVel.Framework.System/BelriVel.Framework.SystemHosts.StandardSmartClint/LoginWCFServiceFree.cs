@@ -1,0 +1,8 @@
+using System.ServiceModel.Activation;
+
+namespace BelriVel.Framework.Authentication.Services
+{
+    public class LoginWCFServiceFree : LoginWCFService
+    {
+    }
+}

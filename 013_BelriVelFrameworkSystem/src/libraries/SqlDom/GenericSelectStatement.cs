@@ -1,0 +1,12 @@
+namespace BelriVel.Framework.SqlDom {
+    using System;
+
+    [Serializable]
+    public class GenericSelectStatement : GenericStatement {
+        #region Constructors.....
+
+        protected GenericSelectStatement() {}
+
+        #endregion ...constructors
+    }
+}

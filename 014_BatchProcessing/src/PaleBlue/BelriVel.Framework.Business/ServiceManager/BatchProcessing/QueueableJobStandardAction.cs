@@ -1,0 +1,7 @@
+namespace BelriVel.Framework.BatchProcessing
+{
+    public class QueueableJobStandardAction
+    {
+        public const string Save = "Save";
+    }
+}

@@ -1,0 +1,8 @@
+namespace BelriVel.Framework.W2F
+{
+    public enum OnOffIndicatorType
+    {
+        OFF = 0,
+        ON = 1,
+    }
+}

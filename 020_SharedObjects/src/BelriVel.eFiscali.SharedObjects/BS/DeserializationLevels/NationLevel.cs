@@ -1,0 +1,14 @@
+using System;
+using BelriVel.Framework.System;
+using BelriVel.Framework.DeserializationLevels;
+
+namespace BelriVel.eFiscali.SharedObjects.ED
+{
+    [Serializable]
+    public class NationDeserializationLevel : DeserializationLevel
+    {
+        public NationDeserializationLevel()
+        {
+        }
+    }
+}

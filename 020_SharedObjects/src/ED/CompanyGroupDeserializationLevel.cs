@@ -1,0 +1,15 @@
+using System;
+using BelriVel.Framework.BaseBusiness;
+using BelriVel.Framework.BaseExceptions;
+using BelriVel.Framework.BaseTypes;
+using BelriVel.Framework.BusinessDescriptors;
+using BelriVel.Framework.DeserializationLevels;
+using BelriVel.Framework.Licensing;
+
+namespace BelriVel.eFiscali.SharedObjects.ED
+{
+	[Serializable]
+	public class CompanyGroupDeserializationLevel : BelriVel.Framework.DeserializationLevels.DeserializationLevel
+	{
+	}
+}

@@ -1,0 +1,24 @@
+using BelriVel.ELoaders.Elements;
+using BelriVel.ELoaders.Loaders;
+using BelriVel.ELoaders.Loaders.Interfaces;
+using BelriVel.ENetFramework.ApplicationWrapper;
+using BelriVel.ENetFramework.Logins;
+using BelriVel.Framework.GenericDataProvider;
+
+
+namespace BelriVel.ELoaders.ETustenaLoader.Entities
+{
+    public class ETLSupplierExtension : EntityExtension
+    {
+        public override void FinalizeEntity(BelriVel.ENetFramework.Logins.LoginObjects loginObjs, BelriVel.Framework.GenericDataProvider.GenericTransaction transaction, BelriVel.ELoaders.Loaders.Interfaces.IEntitiesReader documentReader, BelriVel.ELoaders.Elements.Entity entity, BelriVel.ELoaders.Loaders.EntityLoadResult loadRes)
+        {
+            if (!loadRes.IsLoadedWithSuccess)
+            {
+                ETLSupplier entityCommonCp = (ETLSupplier)entity;
+
+                string query = "UPDATE GT02_CLIENTIFORNITORI SET GT02_SYNCGE = '2' WHERE GT02_ID = @P0";
+                EDataReader.ExecuteNonQuery(query, new object[] { entityCommonCp.TustenaId }, loginObjs.Connection, transaction);
+            }
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace BelriVel.eFiscali.ObjectsLibrary.TelematicSupplies
+{
+    public enum TelematicFileFieldAlignment
+    {
+        Unknown,
+        Right,
+        Left
+    }
+}

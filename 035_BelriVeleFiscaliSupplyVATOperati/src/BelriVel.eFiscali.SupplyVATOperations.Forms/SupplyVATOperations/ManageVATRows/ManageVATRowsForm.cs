@@ -1,0 +1,512 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinGrid;
+using BelriVel.Framework.BaseObjects;
+using BelriVel.Framework.BusinessObjects;
+using BelriVel.Framework.BaseTypes;
+using BelriVel.Framework.System.Collections;
+using BelriVel.Framework.EncodeDr;
+using BelriVel.Framework.EncodeWr;
+using BelriVel.Framework.BaseProcess;
+using BelriVel.Framework.BusinessProcess;
+using BelriVel.Framework.Validators;
+using BelriVel.Framework.UserInterfaces;
+using BelriVel.Framework.Utilities;
+using BelriVel.Framework.XmlSerializable;
+using BelriVel.Framework.GridControls;
+using BelriVel.Framework.ListControls.GridRelated;
+using BelriVel.Framework.LogicControls;
+using BelriVel.Framework.LogicControls.GridRelated;
+using BelriVel.Framework.ListControls;
+using BelriVel.eFiscali.Environment;
+using BelriVel.eFiscali.SharedObjects.UI;
+using BelriVel.eFiscali.SharedObjects.Enumerations;
+using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
+using BelriVel.Framework.BaseControls;
+using BelriVel.Framework.UserInterfaces.GridRelated;
+using BelriVel.eFiscali.PrintOut;
+
+
+
+using BelriVel.eFiscali.Objects;
+using BelriVel.eFiscali.SharedObjects.LookUp;
+using BelriVel.eFiscali.SharedObjects.DataHolders;
+using BelriVel.eFiscali.SupplyVATOperations.Objects;
+using BelriVel.eFiscali.SupplyVATOperations.DL;
+using BelriVel.eFiscali.SupplyVATOperations.BS;
+using BelriVel.eFiscali.SupplyVATOperations.ED;
+using BelriVel.eFiscali.PKC;
+
+namespace BelriVel.eFiscali.SupplyVATOperations.UI
+{
+    /// <summary>
+    /// Form tab "data" per gestione righe IVA.
+    /// </summary>
+    public partial class ManageVATRowsForm : ElaborationQueryForm
+    {
+        /// <summary>
+        /// Evento di uscita dalla modifica di una cella della griglia.
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void queryData_AfterExitEditMode(object sender, EventArgs e)
+        {
+            lbMessageF12.Visible = false;
+
+            if (queryData.ActiveCell == null)
+            {
+                return;
+            }
+
+            switch (queryData.ActiveCell.Column.Key)
+            {
+                case "OperationType_NEW":
+                    {
+                        OperationType newValue = (OperationType)queryData.ActiveCell.Value;
+                        OperationType value = (OperationType)queryData.ActiveCell.Row.Cells["VATAttachmentRow_0_OperationType"].Value;
+                        UpdateOperationTypeNewRow(((DataRowView)queryData.ActiveCell.Row.ListObject).Row, newValue);
+                        if (newValue != value)
+                        {
+                            queryData.ActiveCell.Row.Cells[COLUMN_SELECTED].Value = true;
+                        }
+
+                        break;
+                    }
+
+                case "C3UsageType_NEW":
+                    if ((C3UsageType)queryData.ActiveCell.Value != (C3UsageType)queryData.ActiveCell.Row.Cells["VATAttachmentRow_0_C3UsageType"].Value)
+                    {
+                        queryData.ActiveCell.Row.Cells[COLUMN_SELECTED].Value = true;
+                    }
+
+                    break;
+
+                case "ReceiptPaymentType_NEW":
+                    if ((ReceiptPaymentType)queryData.ActiveCell.Value != (ReceiptPaymentType)queryData.ActiveCell.Row.Cells["VATAttachmentRow_0_ReceiptPaymentType"].Value)
+                    {
+                        queryData.ActiveCell.Row.Cells[COLUMN_SELECTED].Value = true;
+                    }
+
+                    break;
+
+                case "PaymentType_NEW":
+                    if ((PaymentType)queryData.ActiveCell.Value != (PaymentType)queryData.ActiveCell.Row.Cells["VATAttachmentRow_0_PaymentType"].Value)
+                    {
+                        queryData.ActiveCell.Row.Cells[COLUMN_SELECTED].Value = true;
+                    }
+
+                    break;
+
+                case "GroupingCode_NEW":
+                    if (!ValueChecker.Equals(queryData.ActiveCell.Value, queryData.ActiveCell.Row.Cells["VATAttachmentRow_0_GroupingCode"].Value))
+                    {
+                        queryData.ActiveCell.Row.Cells[COLUMN_SELECTED].Value = true;
+                    }
+
+                    break;
+
+                case "VariationNoteRefDate_NEW":
+                    if (!ValueChecker.Equals(queryData.ActiveCell.Value, queryData.ActiveCell.Row.Cells["VATAttachmentRow_0_VariationNoteRefDate"].Value))
+                    {
+                        queryData.ActiveCell.Row.Cells[COLUMN_SELECTED].Value = true;
+                    }
+
+                    break;
+
+                case "ReasonCode_NEW":
+                    if (!ValueChecker.Equals(queryData.ActiveCell.Value, queryData.ActiveCell.Row.Cells["VATAttachmentRow_0_ReasonCode"].Value))
+                    {
+                        AccountingRsnKey key = FillKeyAccountingRsn((string)queryData.ActiveCell.Value, queryData.ActiveRow);
+                        accountingRsnBS.Read(key);
+
+                        if (accountingRsnBS.CurrentKey == null)
+                        {
+                            MessageView.Show(MessageView.Level.Error, "Codice Causale inesistente");
+                            queryData.ActiveCell.Value = queryData.ActiveCell.Row.Cells["VATAttachmentRow_0_ReasonCode"].Value;
+                        }
+                        else
+                        {
+                            queryData.ActiveCell.Row.Cells[COLUMN_SELECTED].Value = true;
+                        }
+                    }
+
+                    break;
+
+                case "VATTaxable_NEWROW":
+                    {
+                        AlrilixDecimal newValue = new AlrilixDecimal(queryData.ActiveCell.Value);
+                        AlrilixDecimal value = new AlrilixDecimal(queryData.ActiveCell.Row.Cells["VATAttachmentRow_0_VATTaxable"].Value);
+
+                        if (newValue > value)
+                        {
+                            queryData.ActiveCell.Value = value;
+                            queryData.ActiveCell.Row.Cells[COLUMN_SELECTED].Value = true;
+                        }
+                        else
+                        {
+                            if (newValue <= 0 || newValue.IsNull)
+                            {
+                                queryData.ActiveCell.Value = 0;
+                            }
+                            else
+                            {
+                                queryData.ActiveCell.Row.Cells[COLUMN_SELECTED].Value = true;
+                            }
+                        }
+
+                        break;
+                    }
+
+                case "VATAmount_NEWROW":
+                    {
+                        AlrilixDecimal newValue = new AlrilixDecimal(queryData.ActiveCell.Value);
+                        AlrilixDecimal value = new AlrilixDecimal(queryData.ActiveCell.Row.Cells["VATAttachmentRow_0_VATAmount"].Value);
+
+                        if (newValue > value)
+                        {
+                            queryData.ActiveCell.Value = value;
+                            queryData.ActiveCell.Row.Cells[COLUMN_SELECTED].Value = true;
+                        }
+                        else
+                        {
+                            if (newValue <= 0 || newValue.IsNull)
+                            {
+                                queryData.ActiveCell.Value = 0;
+                            }
+                            else
+                            {
+                                queryData.ActiveCell.Row.Cells[COLUMN_SELECTED].Value = true;
+                            }
+                        }
+
+                        break;
+                    }
+
+                case "SummaryDoc_NEW":
+                    if (!ValueChecker.Equals(queryData.ActiveCell.Value, queryData.ActiveCell.Row.Cells["VATAttachmentRow_0_SummaryDoc"].Value))
+                    {
+                        queryData.ActiveCell.Row.Cells[COLUMN_SELECTED].Value = true;
+                    }
+
+                    break;
+
+                case "TourismDoc_NEW":
+                    if (!ValueChecker.Equals(queryData.ActiveCell.Value, queryData.ActiveCell.Row.Cells["VATAttachmentRow_0_TourismDoc"].Value))
+                    {
+                        queryData.ActiveCell.Row.Cells[COLUMN_SELECTED].Value = true;
+                    }
+
+                    break;
+
+                case "SelfInvoiceType_NEW":
+                    if (!ValueChecker.Equals(queryData.ActiveCell.Value, queryData.ActiveCell.Row.Cells["VATAttachmentRow_0_SelfInvoiceType"].Value))
+                    {
+                        queryData.ActiveCell.Row.Cells[COLUMN_SELECTED].Value = true;
+                    }
+
+                    break;
+
+                case "RentType_NEW":
+                    if (!ValueChecker.Equals(queryData.ActiveCell.Value, queryData.ActiveCell.Row.Cells["VATAttachmentRow_0_RentType"].Value))
+                    {
+                        queryData.ActiveCell.Row.Cells[COLUMN_SELECTED].Value = true;
+                    }
+
+                    break;
+
+                case "ReverseChargeType_NEW":
+                    if (!ValueChecker.Equals(queryData.ActiveCell.Value, queryData.ActiveCell.Row.Cells["VATAttachmentRow_0_ReverseChargeType"].Value))
+                    {
+                        queryData.ActiveCell.Row.Cells[COLUMN_SELECTED].Value = true;
+                    }
+
+                    break;
+            }
+        }
+
+        private void btOperationType_Click(object sender, EventArgs e)
+        {
+            if (alrilixCBOldOperationType.SelectedItem == null || alrilixCBNewOperationType.SelectedItem == null)
+            {
+                return;
+            }
+
+            OperationType oldValue = (OperationType)alrilixCBOldOperationType.SelectedItem.DataValue;
+            OperationType newValue = (OperationType)alrilixCBNewOperationType.SelectedItem.DataValue;
+
+            if (oldValue == newValue)
+            {
+                return;
+            }
+
+            foreach (UltraGridRow row in SelectedRow())
+            {
+                if ((OperationType)row.Cells["OperationType_NEW"].Value != oldValue)
+                {
+                    continue;
+                }
+
+                row.Cells["OperationType_NEW"].Value = newValue;
+                UpdateOperationTypeNewRow(((DataRowView)row.ListObject).Row, newValue);
+            }
+
+            if (tabControlProcess.Tabs["data"].Visible)
+            {
+                tabControlProcess.SelectedTab = tabControlProcess.Tabs["data"];
+            }
+        }
+
+        private void btC3UsageType_Click(object sender, EventArgs e)
+        {
+            if (alrilixCBOldC3UsageType.SelectedItem == null || alrilixCBNewC3UsageType.SelectedItem == null)
+            {
+                return;
+            }
+
+            C3UsageType oldValue = (C3UsageType)alrilixCBOldC3UsageType.SelectedItem.DataValue;
+            C3UsageType newValue = (C3UsageType)alrilixCBNewC3UsageType.SelectedItem.DataValue;
+
+            if (oldValue == newValue)
+            {
+                return;
+            }
+
+            foreach (UltraGridRow row in SelectedRow())
+            {
+                if ((C3UsageType)row.Cells["C3UsageType_NEW"].Value != oldValue)
+                {
+                    continue;
+                }
+
+                row.Cells["C3UsageType_NEW"].Value = newValue;
+            }
+
+            if (tabControlProcess.Tabs["data"].Visible)
+            {
+                tabControlProcess.SelectedTab = tabControlProcess.Tabs["data"];
+            }
+        }
+
+        private void btReceiptPaymentType_Click(object sender, EventArgs e)
+        {
+            if (alrilixCBOldReceiptPaymentType.SelectedItem == null || alrilixCBNewReceiptPaymentType.SelectedItem == null)
+            {
+                return;
+            }
+
+            ReceiptPaymentType oldValue = (ReceiptPaymentType)alrilixCBOldReceiptPaymentType.SelectedItem.DataValue;
+            ReceiptPaymentType newValue = (ReceiptPaymentType)alrilixCBNewReceiptPaymentType.SelectedItem.DataValue;
+
+            if (oldValue == newValue)
+            {
+                return;
+            }
+
+            foreach (UltraGridRow row in SelectedRow())
+            {
+                if ((ReceiptPaymentType)row.Cells["ReceiptPaymentType_NEW"].Value != oldValue)
+                {
+                    continue;
+                }
+
+                row.Cells["ReceiptPaymentType_NEW"].Value = newValue;
+            }
+
+            if (tabControlProcess.Tabs["data"].Visible)
+            {
+                tabControlProcess.SelectedTab = tabControlProcess.Tabs["data"];
+            }
+        }
+
+        private void btGroupingCode_Click(object sender, EventArgs e)
+        {
+            if (string.IsNullOrEmpty(alrilixTEOldGroupingCode.Text) && string.IsNullOrEmpty(alrilixTENewGroupingCode.Text) ||
+                alrilixTEOldGroupingCode.Text.Equals(alrilixTENewGroupingCode.Text))
+            {
+                return;
+            }
+
+            string oldValue = alrilixTEOldGroupingCode.Text;
+            string newValue = alrilixTENewGroupingCode.Text;
+
+            foreach (UltraGridRow row in SelectedRow())
+            {
+                if (string.Equals(string.Empty + row.Cells["GroupingCode_NEW"].Value, oldValue))
+                {
+                    row.Cells["GroupingCode_NEW"].Value = newValue;
+                }
+            }
+
+            if (tabControlProcess.Tabs["data"].Visible)
+            {
+                tabControlProcess.SelectedTab = tabControlProcess.Tabs["data"];
+            }
+        }
+
+        private void btAll_Click(object sender, EventArgs e)
+        {
+            btOperationType_Click(sender, e);
+            btC3UsageType_Click(sender, e);
+            btReceiptPaymentType_Click(sender, e);
+            btGroupingCode_Click(sender, e);
+            btPaymentType_Click(sender, e);
+            btSummaryDoc_Click(sender, e);
+            btTourismDoc_Click(sender, e);
+            btSelfInvoiceType_Click(sender, e);
+            btRentType_Click(sender, e);
+            btReverseChargeType_Click(sender, e);
+        }
+
+        private void queryData_DataNavigatorCurrentChanged(object sender)
+        {
+            UpdateTotals();
+        }
+
+        private void ubNextPage_Click(object sender, EventArgs e)
+        {
+            Execute();
+        }
+
+
+        private void ClearTotals()
+        {
+            totals.Clear();
+        }
+
+        private string GetKey(DataRow row)
+        {
+            if (row == null)
+            {
+                return string.Empty;
+            }
+
+            return string.Format("{0}_{1}", row["VATAttachmentRow_0_CustSupplType"], row["VATAttachmentRow_0_CustSupplCode"]);
+        }
+
+        private void AddTotals(DataRow row)
+        {
+            string key = GetKey(row);
+
+            if (!totals.ContainsKey(key))
+            {
+                totals.Add(key, new TotalsItem());
+            }
+
+            int counter = 0;
+            switch ((ValueOperation)row["AccountingRsn_2_ValueOperation"])
+            {
+                case ValueOperation.Positive:
+                    counter = 1;
+                    break;
+
+                case ValueOperation.Negative:
+                    counter = -1;
+                    break;
+
+                case ValueOperation.Memorandum:
+                    counter = 0;
+                    break;
+            }
+
+            totals[key].VATTaxable += counter * (decimal)row["VATAttachmentRow_0_VATTaxable"];
+            totals[key].VATAmount += counter * (decimal)row["VATAttachmentRow_0_VATAmount"];
+        }
+
+        private TotalsItem GetTotals(DataRow row)
+        {
+            string key = GetKey(row);
+
+            return totals.ContainsKey(key) ? totals[key] : null;
+        }
+
+        private void UpdateTotals()
+        {
+            if (queryData.ActiveRow != null)
+            {
+                DataRowView rowView = queryData.ActiveRow.ListObject as DataRowView;
+
+                if (rowView != null)
+                {
+                    TotalsItem currentTotals = GetTotals(rowView.Row);
+                    if (currentTotals != null)
+                    {
+                        alrilixDETotalVATTaxable.Value = currentTotals.VATTaxable;
+                        alrilixDETotalVATAmount.Value = currentTotals.VATAmount;
+                        return;
+                    }
+                }
+            }
+
+            alrilixDETotalVATTaxable.Value = null;
+            alrilixDETotalVATAmount.Value = null;
+        }
+
+        #region ServicesMethods
+        /// <summary>
+        /// Evento di ritorno della LookUp della causale.
+        /// </summary>
+        /// <param name="result"></param>
+        private void lookUp_SimpleLookUpReturn(object sender, BaseBusinessKey result)
+        {
+            if (result.ContainsKey(lookUpReturnField))
+            {
+                lookUpSender.Cells["ReasonCode_NEW"].Value = result[lookUpReturnField];
+                lookUpSender = null;
+            }
+        }
+
+        protected void ShowLookUpReasonCode(String value, UltraGridRow lookUpSender)
+        {
+            if (lookUpReasonCode == null)
+            {
+                lookUpReasonCode = new SimpleLookUp(ConnectionInstance, InfoSystemInstance, typeof(AccountingRsnBS).FullName, "AccountingRsn", "ReasonCode");
+                lookUpReasonCode.SimpleLookUpReturn += new SimpleLookUp.SimpleLookUpReturnEventHandler(lookUp_SimpleLookUpReturn);
+            }
+
+            this.lookUpSender = lookUpSender;
+
+            this.lookUpReturnField = "ReasonCode";
+                                                               
+            AccountingRsnKey key = FillKeyAccountingRsn(value, queryData.ActiveRow);
+
+            lookUpReasonCode.Show(key);
+        }
+
+        private AccountingRsnKey FillKeyAccountingRsn(String value, UltraGridRow lookUpSender)
+        {
+            AccountingRsnKey key = new AccountingRsnKey();
+            key.CompanyGroupCode = (string)lookUpSender.Cells["VATAttachmentRow_0_CompanyGroupCode"].Value;
+            key.ModelCode = (string)lookUpSender.Cells["VATAttachmentRow_0_ModelCode"].Value;
+            key.VATYear = GlobalParam.Instance.CurrentYear;
+            if (lookUpSender.Cells["VATAttachmentRow_0_SourceApplType"].Value != null)
+            {
+                key.SourceApplType = (SourceApplType)lookUpSender.Cells["VATAttachmentRow_0_SourceApplType"].Value;
+            }
+            if (!ValueChecker.IsNullOrEmpty(value))
+            {
+                key.ReasonCode = value;
+            }
+            else
+            {
+                key.ReasonCode = null;
+            }
+            return key;
+        }
+        #endregion
+
+        #region UtilityMethods
+        protected IEnumerable<UltraGridRow> SelectedRow()
+        {
+            foreach (UltraGridRow row in queryData.Rows.GetFilteredOutNonGroupByRows())
+            {
+                if ((bool)row.Cells[COLUMN_SELECTED].Value)
+                {
+                    yield return row;
+                }
+            }
+        }
+        #endregion
+    }
+}
