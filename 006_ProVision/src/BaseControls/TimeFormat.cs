@@ -2,7 +2,7 @@ namespace BelriVel.Framework.BaseControls
 {
     using System.ComponentModel;
 
-    using BelriVel.Framework.Properties;
+    using BelriVel.Framework.UserInterfaces.Properties;
 
     public enum TimeFormat : int
     {

@@ -1,13 +1,10 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using BelriVel.Framework.ValmeTix;
+using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.Exceptions;
-using BelriVel.Framework.Collections;
-using BelriVel.Framework.Licences;
 using BelriVel.Framework.Menu;
-using BelriVel.Framework.Scripting;
 using BelriVel.Framework.Utilities;
 using BelriVel.Framework.LookUp;
 using BelriVel.Framework.QueryBuilder;

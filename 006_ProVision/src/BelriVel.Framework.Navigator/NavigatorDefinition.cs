@@ -7,7 +7,6 @@ using BelriVel.Framework.CommonControls;
 using BelriVel.Framework.Menu;
 using BelriVel.Framework.Factory;
 using BelriVel.Framework.BasePresentations;
-using BelriVel.Framework.NavigatorUI;
 using BelriVel.Framework.Descriptors;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.BusinessObjects;

@@ -1,6 +1,5 @@
 namespace BelriVel.Framework.CommonControls
 {
-    using BelriVel.Framework.BaseBusinessNotifyCollection;
     using BelriVel.Framework.BaseControls;
     using BelriVel.Framework.BusinessObjects;
     using BelriVel.Framework.Connections;

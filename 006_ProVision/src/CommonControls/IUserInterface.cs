@@ -3,7 +3,6 @@ namespace BelriVel.Framework.CommonControls
     using System.Collections.Generic;
     using System.Windows.Forms;
 
-    using BelriVel.Framework.BaseBusinessNotifyCollection;
     using BelriVel.Framework.BaseControls;
     using BelriVel.Framework.Behaviors;
     using BelriVel.Framework.BusinessDescriptors;

@@ -2,7 +2,7 @@ namespace BelriVel.Framework.Exceptions
 {
     using System.ComponentModel;
 
-    using BelriVel.Framework.Properties;
+    using BelriVel.Framework.UserInterfaces.Properties;
 
     /// <summary>
     /// Permette di stabilire la quantità e l'ordine relativo delle azioni utente all'atto di visualizzazione del messaggio di avviso.

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using BelriVel.Framework.EncodeWrapper;
 using SolraDex.AgyoLogSender;
 using BelriVel.Framework.AlrilixSystem;
 

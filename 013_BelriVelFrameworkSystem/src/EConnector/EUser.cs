@@ -1,7 +1,6 @@
 using System;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.DataProvider;
-using BelriVel.Framework.DataType;
 using BelriVel.Framework.Factory;
 using BelriVel.Framework.Gdpr.GalvoNix;
 using BelriVel.Framework.SqlDom;

@@ -1,6 +1,4 @@
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.BaseTypes.Collections;
-using BelriVel.Framework.Dynamic;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Interfaces;
 using BelriVel.Framework.Serialization;

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using BelriVel.Framework.System;
 using BelriVel.Framework.Mediator;
 using BelriVel.Framework.Navigator;
 using Infragistics.Win.UltraWinToolbars;

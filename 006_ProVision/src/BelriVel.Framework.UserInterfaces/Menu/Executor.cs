@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using BelriVel.Framework.Menu;
-using BelriVel.Framework.Report.Grid.Forms;
 
 namespace BelriVel.Framework.Menu
 {

@@ -13,7 +13,6 @@ using BelriVel.Framework.Exceptions;
 using BelriVel.Framework.Menu;
 using BelriVel.Framework.UserInterfaces;
 using BelriVel.Framework.BasePresentations;
-using BelriVel.Framework.ImageManager;
 using BelriVel.Framework.LocalizedElements;
 using BelriVel.Framework.LayersRelations;
 using BelriVel.Framework.Mediator;

@@ -6,12 +6,10 @@ using System.Drawing;
 using BelriVel.Framework.Mediator;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.GenericDataProvider;
-using BelriVel.Framework.AlrilixControls;
 using BelriVel.Framework.Factory;
 using BelriVel.Framework.Behaviors;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.GridControls;
-using BelriVel.Framework.InstanceExchangeService;
 using BelriVel.Framework.CommonControls;
 
 namespace BelriVel.Framework.Menu

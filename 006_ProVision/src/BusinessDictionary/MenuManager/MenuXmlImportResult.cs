@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using BelriVel.Framework.AlrilixSystem;
-using BelriVel.Framework.Logger;
 
 namespace BelriVel.Framework.Menu
 {

@@ -10,7 +10,6 @@ using BelriVel.Framework.Mediator;
 using BelriVel.Framework.Utilities;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using Configuration = BelriVel.Framework.Configuration.Configuration;
 
 namespace BelriVel.Framework.UserInterfaces
 {

@@ -6,7 +6,6 @@ using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Navigator;
 using BelriVel.Framework.QueryBuilder;
-using BelriVel.Framework.LanguageManager;
 
 namespace BelriVel.Framework.Menu
 {

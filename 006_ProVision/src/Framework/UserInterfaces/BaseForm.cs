@@ -21,7 +21,6 @@ using BelriVel.Framework.Menu;
 using BelriVel.Framework.Messages;
 using BelriVel.Framework.Navigator;
 using BelriVel.Framework.StateManager;
-using BelriVel.Framework.StateManager.Interface;
 using BelriVel.Framework.UserInterfaces;
 using BelriVel.Framework.UserInterfaces.Properties;
 using BelriVel.Framework.Utilities;

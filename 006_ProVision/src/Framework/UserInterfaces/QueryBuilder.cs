@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using BelriVel.Framework.BasePresentations;
 using BelriVel.Framework.Behaviors;
 using BelriVel.Framework.Connections;
-using BelriVel.Framework.ValmeTix;
+using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Enums;
 using BelriVel.Framework.Exceptions;
 using BelriVel.Framework.Messages;

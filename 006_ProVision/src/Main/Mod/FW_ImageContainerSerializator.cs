@@ -1,19 +1,14 @@
 using System;
 using System.Collections.Generic;
-using BelriVel.Framework.DataDictionary;
 using BelriVel.Framework.GenericDataProvider;
-using BelriVel.Framework.Core;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.BasePresentations;
 
 using Infragistics.Documents.Excel;
 using Infragistics.Win.UltraWinToolbars;
-using BelriVel.Framework.Data;
-using BelriVel.Framework.Security;
 
 using BelriVel.Framework.Configuration;
 using BelriVel.Framework.Connections;
-using BelriVel.Framework.Services;
 using BelriVel.Framework.Exceptions;
 using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.BaseTypes;
@@ -23,7 +18,6 @@ using System.IO;
 using BelriVel.Framework.SqlDom;
 using BelriVel.Framework.Menu;
 using System.Runtime.Serialization.Formatters.Binary;
-using BelriVel.Framework.System;
 using System.Drawing;
 
 namespace BelriVel.Framework.BasePresentations

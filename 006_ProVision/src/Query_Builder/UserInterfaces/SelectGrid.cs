@@ -7,7 +7,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinListView;
 
-using BelriVel.Framework.Strings;
 using BelriVel.Framework.GridControls;
 using BelriVel.Framework.QueryBuilder;
 using DragAndDropManager;

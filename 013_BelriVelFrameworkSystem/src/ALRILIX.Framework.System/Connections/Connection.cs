@@ -7,14 +7,10 @@ using BelriVel.Framework.GenericDataProvider;
 using System.Data;
 using System.Data.Common;
 using BelriVel.Framework.DataProvider;
-using BelriVel.Framework.Encoding;
-using BelriVel.Framework.ListNameGenerator;
 using BelriVel.Framework.Configuration;
 using BelriVel.Framework.Factory;
-using BelriVel.Framework.Routines;
 using BelriVel.Framework.SqlDom;
 using System.Reflection;
-using BelriVel.SolraDex.Contract;
 
 namespace BelriVel.Framework.Connections
 {

@@ -7,11 +7,8 @@ using BelriVel.Framework;
 using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.EncodeWr;
 using BelriVel.Framework.Configuration;
-using BelriVel.Framework.Routines;
-using BelriVel.Framework.ListNameGenerator;
 using BelriVel.Framework.GenericDataProvider;
 using System.Data.Common;
-using BelriVel.Framework.AlrilixCrypt;
 using BelriVel.Framework.SqlDom;
 using BelriVel.Framework.AlrilixSystem;
 

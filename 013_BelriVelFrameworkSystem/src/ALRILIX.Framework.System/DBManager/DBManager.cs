@@ -1,16 +1,12 @@
 using System.Data.Common;
 using BelriVel.Framework.Exceptions;
 using BelriVel.Framework.DataProvider;
-using BelriVel.SolraDex.Contract;
 using System.Data.SqlClient;
 using BelriVel.Framework.Configuration;
 using BelriVel.Framework.EncodeWr;
 using BelriVel.Framework.Connections;
-using BelriVel.Framework.ListNameGenerator;
 using BelriVel.Framework.Factory;
-using BelriVel.Framework.Errors;
 using BelriVel.Framework.GenericDataProvider;
-using BelriVel.Framework.Routines;
 using BelriVel.Framework.SqlDom;
 	
 namespace BelriVel.Framework.DBManager

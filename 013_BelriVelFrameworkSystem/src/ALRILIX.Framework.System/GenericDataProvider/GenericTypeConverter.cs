@@ -10,8 +10,6 @@ using System.Reflection;
 using BelriVel.Framework.Configuration;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.Factory;
-using BelriVel.Framework.GenericDataProvider.GenericQuery;
-using BelriVel.Framework.GenericDataProvider.CLSFramework.XmlContract;
 using System.Linq;
 
 namespace BelriVel.Framework.GenericDataProvider

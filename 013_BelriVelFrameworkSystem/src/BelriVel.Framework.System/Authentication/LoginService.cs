@@ -10,17 +10,12 @@ using System.IO;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.GenericDataProvider;
 using BelriVel.Framework.Factory;
-using BelriVel.Framework.Components.SystemParameters;
 using System.Reflection;
-using BelriVel.Framework.LogSystem;
 using BelriVel.Framework.Authentication.Advanced;
 using BelriVel.Framework.Components.UserManagement;
 using BelriVel.Framework.Messages;
-using BelriVel.Framework.Authentication.Common;
-using BelriVel.Framework.Licensing;
 using System.Collections.Generic;
 using System.Collections.Specialized;
-using BelriVel.Framework.Configuration.Client;
 
 namespace BelriVel.Framework.Authentication
 {

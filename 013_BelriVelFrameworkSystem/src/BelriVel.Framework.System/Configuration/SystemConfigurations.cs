@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using BelriVel.Framework.Authentication;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.GenericDataProvider;
-using BelriVel.Framework.Logging;
 
 namespace BelriVel.Framework.Configuration
 {

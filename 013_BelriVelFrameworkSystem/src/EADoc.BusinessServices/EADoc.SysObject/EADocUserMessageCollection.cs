@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using ALRILIX.SysObjects;
 using BelriVel.Framework.Authentication;
-using BelriVel.Framework.EncodeWrapper;
 namespace ALRILIX.EADoc.SysObject
 {
     public class EADocUserMessageCollection : List<EADocMessageArg>

@@ -1,8 +1,6 @@
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.GenericDataProvider;
 using BelriVel.Framework.DBManager;
-using BelriVel.Framework.CoreEx;
-using BelriVel.Framework.Diagnostics;
 using BelriVel.Framework.Configuration;
 using BelriVel.Framework.Components.UserManagement.DL;
 

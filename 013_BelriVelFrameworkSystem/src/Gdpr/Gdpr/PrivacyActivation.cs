@@ -4,7 +4,6 @@ using BelriVel.Framework.ActKey;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.Gdpr.TsId;
-using BelriVel.Framework.Globalization;
 using BelriVel.Framework.SqlDom;
 
 namespace BelriVel.Framework.Gdpr

@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using BelriVel.Framework.Encode;
 
 namespace BelriVel.Framework.ActKey
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using BelriVel.Framework.AlrilixSystem;
 using System.Collections;
-using BelriVel.Framework.Attributes;
 using BelriVel.Framework.Factory;
 using BelriVel.Framework.Utilities;
 using BelriVel.Framework.BaseTypes;

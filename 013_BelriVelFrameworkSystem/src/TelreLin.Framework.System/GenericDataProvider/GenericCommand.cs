@@ -5,9 +5,7 @@ using System.Data.Common;
 using System.Diagnostics;
 using System.Text;
 using System.Transactions;
-using BelriVel.Framework.Attributes;
 using BelriVel.Framework.Configuration;
-using BelriVel.Framework.ExceptionPublishing;
 
 namespace BelriVel.Framework.GenericDataProvider
 {

@@ -7,7 +7,7 @@ using BelriVel.Framework.GridControls;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using BelriVel.Framework.Exceptions;
-using BelriVel.Framework.Properties;
+using BelriVel.Framework.UserInterfaces.Properties;
 using BelriVel.Framework.Utilities;
 
 namespace BelriVel.Framework.BaseControls

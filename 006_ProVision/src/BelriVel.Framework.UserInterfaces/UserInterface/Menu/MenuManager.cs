@@ -1,6 +1,4 @@
 using BelriVel.Framework.QueryBuilder;
-using BelriVel.Framework.Business.Core.Menu;
-using BelriVel.Framework.Business.ProcessService.Core;
 
 using System.Collections.Generic;
 

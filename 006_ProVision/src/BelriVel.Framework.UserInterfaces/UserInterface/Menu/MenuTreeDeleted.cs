@@ -1,4 +1,3 @@
-using BelriVel.Framework.Business.Core.Menu;
 
 namespace BelriVel.Framework.Menu
 {

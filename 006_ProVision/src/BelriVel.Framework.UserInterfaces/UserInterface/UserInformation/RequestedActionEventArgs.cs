@@ -2,7 +2,6 @@ namespace BelriVel.Framework.Menu
 {
     using System;
     using System.Windows.Forms;
-    using BelriVel.Framework.Report.Grid.Info;
 
     /// <summary>
     /// Clase que implementa el manejo de la comunicación entre un formulario externo y la aplicación

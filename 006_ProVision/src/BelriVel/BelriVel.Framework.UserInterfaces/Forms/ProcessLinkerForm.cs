@@ -10,7 +10,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.Misc;
 using BelriVel.Framework.UserInterfaces.Properties;
 using BelriVel.Framework.Menu;
-using BelriVel.Framework.EntityBusinessDescriptors;
 using BelriVel.Framework.BusinessDescriptors;
 using BelriVel.Framework.BusinessObjects;
 

@@ -23,44 +23,17 @@ using Infragistics.Win.UltraWinDock;
 using Infragistics.Win.AppStyling;
 using Infragistics.Win.UltraWinSchedule;
 
-using BelriVel.Framework.Binders;
 using BelriVel.Framework.Behaviors;
-using BelriVel.Framework.Collections;
-using BelriVel.Framework.Common;
 using BelriVel.Framework.Connections;
-using BelriVel.Framework.Decoders;
-using BelriVel.Framework.ValmeTix;
-using BelriVel.Framework.Executors;
+using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Exceptions;
-using BelriVel.Framework.Feature;
-using BelriVel.Framework.Forms;
-using BelriVel.Framework.Groups;
-using BelriVel.Framework.IndividualsSelector;
-using BelriVel.Framework.LocalDB.Groups;
-using BelriVel.Framework.LocalDB.Parameters;
-using BelriVel.Framework.LocalDB.Queries;
 using BelriVel.Framework.LocalizedElements;
-using BelriVel.Framework.Managers;
 using BelriVel.Framework.Messages;
 using BelriVel.Framework.Mediator;
-using BelriVel.Framework.MenuManager;
-using BelriVel.Framework.NamedGroups;
-using BelriVel.Framework.NamedParameters;
-using BelriVel.Framework.Parameters;
-using BelriVel.Framework.Persistents;
-using BelriVel.Framework.Registry;
-using BelriVel.Framework.RightsManager;
-using BelriVel.Framework.Rules;
-using BelriVel.Framework.RuntimeQueries;
-using BelriVel.Framework.StatementSplitters;
 using BelriVel.Framework.UserInterfaces;
 using BelriVel.Framework.UserInterfaces.UI;
-using BelriVel.Framework.WebServices;
-using BelriVel.Framework.WebServices.RuntimeQueries;
 using BelriVel.Framework.QueryBuilder.UserInterfaces;
 using BelriVel.Framework.BasePresentations;
-using BelriVel.Framework.SplashScreens;
-using BelriVel.Framework.UserInterfaces.Executables;
 
 namespace BelriVel.Framework.Menu
 {

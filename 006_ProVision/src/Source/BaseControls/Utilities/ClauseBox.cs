@@ -7,9 +7,7 @@ using BelriVel.Framework.BaseControls;
 using System.Drawing;
 using System.ComponentModel;
 using BelriVel.Framework.Utilities;
-using BelriVel.Framework.BusinessElements;
 using QueryBuilder.Environment.StateFulObjects;
-using BelriVel.Framework.BaseData;
 
 namespace BelriVel.Framework.QueryBuilder.UserInterfaces
 {

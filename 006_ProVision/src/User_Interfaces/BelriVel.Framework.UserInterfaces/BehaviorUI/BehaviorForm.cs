@@ -1,6 +1,6 @@
 using BelriVel.Framework.Behaviors;
 using BelriVel.Framework.Connections;
-using BelriVel.Framework.ValmeTix;
+using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Exceptions;
 using Infragistics.Win.UltraWinTabControl;
 using System;

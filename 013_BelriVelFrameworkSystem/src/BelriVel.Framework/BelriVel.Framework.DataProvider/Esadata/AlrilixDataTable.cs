@@ -10,7 +10,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Collections.Generic;
 using BelriVel.Framework;
-using BelriVel.Framework.Contracts;
 using BelriVel.Framework.BaseTypes;
 
 namespace BelriVel.Framework.DataProvider

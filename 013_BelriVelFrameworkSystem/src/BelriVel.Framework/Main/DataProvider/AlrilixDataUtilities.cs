@@ -4,10 +4,8 @@ using BelriVel.Framework.GenericDataProvider;
 using BelriVel.Framework.SqlDom;
 using System.Data;
 using BelriVel.Framework.AlrilixSystem;
-using BelriVel.Framework.Types;
 using BelriVel.Framework.Authentication;
 using System.Security.Principal;
-using BelriVel.Framework.DataProvider.ExpressionJudge;
 using BelriVel.Framework.Configuration;
 
 namespace BelriVel.Framework.DataProvider

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using BelriVel.Framework.Authentication.Services;
 using BelriVel.Framework.Authentication.Services.Advanced;
-using BelriVel.Framework.Debugging;
 using BelriVel.Framework.Exceptions.Services;
 using System.ServiceModel;
 using System.ServiceModel.Activation;

@@ -8,7 +8,7 @@ using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.Misc;
 
 using BelriVel.Framework.UserInterfaces;
-using BelriVel.Framework.UserInterfaces.Resources;
+using BelriVel.Framework.UserInterfaces.Properties;
 
 namespace BelriVel.Framework.Exceptions
 {

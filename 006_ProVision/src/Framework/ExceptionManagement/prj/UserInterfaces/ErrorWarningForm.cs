@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using BelriVel.Framework.UserInterfaces;
-using BelriVel.Framework.UserInterfaces.Resources;
+using BelriVel.Framework.UserInterfaces.Properties;
 using BelriVel.Framework.Messages;
 
 namespace BelriVel.Framework.Exceptions

@@ -7,10 +7,6 @@ using Infragistics.Win.UltraWinTabs;
 using BelriVel.Framework.LocalizedElements;
 using BelriVel.Framework.Mediator;
 using BelriVel.Framework.Menu;
-using BelriVel.Framework.ModalBuildMenu;
-using BelriVel.Framework.ModalExecutorMenu;
-using BelriVel.Framework.ModalSearchingMenu;
-using BelriVel.Framework.ModalSortingMenu;
 using BelriVel.Framework.BasePresentations;
 using System.Drawing;
 

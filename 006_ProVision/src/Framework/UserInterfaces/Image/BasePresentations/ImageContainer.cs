@@ -2,9 +2,8 @@ using System;
 using System.Drawing;
 
 using BelriVel.Framework.Connections;
-using BelriVel.Framework.ValmeTix;
+using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.GenericDataProvider;
-using BelriVel.Framework.GenericDataProvider.AccessDataProvider;
 
 namespace BelriVel.Framework.BasePresentations
 {

@@ -1,9 +1,8 @@
 using System.Collections.Generic;
 
 using BelriVel.Framework.Connections;
-using BelriVel.Framework.ValmeTix;
+using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.GenericDataProvider;
-using BelriVel.Framework.GenericDataProvider.AccessDataProvider;
 using BelriVel.Framework.Configuration;
 using BelriVel.Framework.Factory;
 

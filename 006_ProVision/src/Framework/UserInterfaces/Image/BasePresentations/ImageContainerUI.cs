@@ -8,12 +8,9 @@ using Infragistics.Win.UltraWinListView;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.Configuration;
 using BelriVel.Framework.Utilities;
-using BelriVel.Framework.ValmeTix;
+using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.GenericDataProvider;
-using BelriVel.Framework.GenericDataProvider.AccessDataProvider;
-using BelriVel.Framework.SystemInterfaces;
 
-using BelriVel.Framework.Security;
 using BelriVel.Framework.Menu;
 
 

@@ -4,7 +4,6 @@ using BelriVel.Framework.Connections;
 using BelriVel.Framework.Log;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.Data;
 using BelriVel.Framework.Behaviors;
 using System.ComponentModel;
 using System.ServiceModel;

@@ -1,9 +1,6 @@
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using BelriVel.Framework.Actions;
 using BelriVel.Framework.Behaviors;
-using BelriVel.Framework.Localization;
-using BelriVel.Framework.Localization.Resources;
 
 namespace BelriVel.Framework.Menu
 {

@@ -5,8 +5,6 @@ using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Behaviors;
 using BelriVel.Framework.BusinessDescriptors;
 using BelriVel.Framework.QueryBuilder;
-using BelriVel.Framework.UserInterfaces.Factories;
-using BelriVel.Framework.UserInterfaces.Templates;
 using BelriVel.Framework.Navigator;
 using BelriVel.Framework.Menu;
 

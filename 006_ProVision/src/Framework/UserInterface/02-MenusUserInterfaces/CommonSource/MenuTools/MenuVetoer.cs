@@ -1,5 +1,5 @@
 using BelriVel.Framework.Connections;
-using BelriVel.Framework.ValmeTix;
+using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.QueryBuilder;
 using BelriVel.Framework.Utilities;
 

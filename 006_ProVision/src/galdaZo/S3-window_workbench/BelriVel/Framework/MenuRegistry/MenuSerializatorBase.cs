@@ -6,7 +6,6 @@ using System.Reflection;
 using System.Runtime.Serialization.Formatters.Binary;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.Connections;
-using BelriVel.Framework.Data;
 using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Serialization;

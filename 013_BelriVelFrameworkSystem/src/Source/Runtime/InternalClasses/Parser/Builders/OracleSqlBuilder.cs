@@ -3,8 +3,6 @@ using System.Collections;
 using System.Data;
 using System.Data.Common;
 
-using BelriVel.Framework.DataUtils;
-using BelriVel.Framework.Diagnostics;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.GenericDataProvider;
 using BelriVel.Framework.SqlDom;

@@ -1,8 +1,5 @@
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.DataProvider;
-using BelriVel.Framework.AlrilixSystem.InfoContexts;
-using BelriVel.Framework.AlrilixSystem.Sites;
-using BelriVel.Framework.AlrilixSystem.LoadContexts;
 using BelriVel.Framework.SqlDom;
 using BelriVel.Framework.GenericDataProvider;
 using BelriVel.Framework.AlrilixSystem;

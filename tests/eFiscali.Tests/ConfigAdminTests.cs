@@ -1,0 +1,44 @@
+using System.IO;
+using System.Xml;
+using Microsoft.Win32;
+using Xunit;
+
+namespace eFiscali.Tests
+{
+    public class ConfigAdminTests
+    {
+        [Fact]
+        public void UpdateConfigAddsTheSettingsAndRootsThePathsAtTheInstallFolder()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "configadmin-" + Path.GetRandomFileName());
+            Directory.CreateDirectory(dir);
+            // the installer writes the program's folder in the registry
+            Registry.SetValue(Registry.LocalMachine + @"\SOFTWARE\BelriVel\e/fiscali_3", "Path", dir);
+            File.WriteAllText(Path.Combine(dir, "eFiscali_3.exe.config"),
+                "<configuration><appSettings>" +
+                "<add key=\"SystemSettings.SqlCommandTimeout\" value=\"60\" />" +
+                "<add key=\"eFiscali.IntegratedWithE\" value=\"True\" />" +
+                "</appSettings></configuration>");
+            string previous = Directory.GetCurrentDirectory();
+            Directory.SetCurrentDirectory(dir);
+            try
+            {
+                new BelriVel.eFiscali.ConfigAdmin.ConfigAdmin().UpdateConfig();
+            }
+            finally
+            {
+                Directory.SetCurrentDirectory(previous);
+            }
+
+            var doc = new XmlDocument();
+            doc.Load(Path.Combine(dir, "eFiscali_3.exe.config"));
+            string Value(string key) => ((XmlElement)doc.SelectSingleNode("/configuration/appSettings/add[@key='" + key + "']"))?.GetAttribute("value");
+            Assert.Equal("60", Value("SystemSettings.SqlCommandTimeout"));          // an existing value stays
+            Assert.Equal(Path.Combine(dir, "EnvPlugIn.xml"), Value("SystemSettings.EnvironmentPlugInFileName"));
+            Assert.Null(Value("eFiscali.IntegratedWithE"));                          // moved to the user settings
+            Assert.Equal("True", doc.SelectSingleNode(
+                "/configuration/userSettings/BelriVel.eFiscali.ObjectsLibrary.Environment.eFiscaliSettings/setting[@name='IntegratedWithE']/value").InnerText);
+            Assert.NotNull(doc.SelectSingleNode("/configuration/HelpSettings"));
+        }
+    }
+}
