@@ -5,7 +5,6 @@ using BelriVel.ELoaders.Loaders;
 using BelriVel.ELoaders.Loaders.Interfaces;
 using BelriVel.ELoaders.ELoadSystem.Configs;
 using BelriVel.ELoaders.SysLog;
-using SqlHelperWrapper;
 using System.Data;
 using BelriVel.ELoaders.UI;
 

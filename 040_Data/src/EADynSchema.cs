@@ -113,7 +113,7 @@ namespace System.Data.EADynamicTables
                 EADynCol<T> dClmn = new EADynCol<T>(this, colId, colNumber, colName, fixedCol, colType, nullable, cLen, cScale, desc);
                 this.AddColumn(dClmn);
             }
-            if (schemaDL.GetSchemaIndexes(parentTableId, this.schemaId) != EADataLayerErrors.NONE)
+            if (schemaDL.GetSchemaIndexes(parentTableId, this.schemaId) != EADataLayerErrors.NoError)
                 throw new EATblSchemaIndexesExtractingException();
             {
                 int currentIndexId = -1;
@@ -133,7 +133,7 @@ namespace System.Data.EADynamicTables
                     currentIndex.IndexStatus = EAIndexStatus.UNCHANGED;
                 }
 
-                if (schemaDL.GetSchemaForeignKeys(parentTableId, this.schemaId) != EADataLayerErrors.NONE)
+                if (schemaDL.GetSchemaForeignKeys(parentTableId, this.schemaId) != EADataLayerErrors.NoError)
                     throw new EATblSchemaForeignKeyLoadingException();
                 {
                     int currentFKeyId = -1;
@@ -151,7 +151,7 @@ namespace System.Data.EADynamicTables
                         currentFKey.FKeyStatus = EAIndexStatus.UNCHANGED;
                     }
 
-                    if (schemaDL.GetSchemaOutForeignKeys(parentTableId, this.schemaId) != EADataLayerErrors.NONE)
+                    if (schemaDL.GetSchemaOutForeignKeys(parentTableId, this.schemaId) != EADataLayerErrors.NoError)
                         throw new EATblSchemaForeignKeyLoadingException();
                     referencedForKeys = new ArrayList(schemaDL.Tables[0].Rows.Count);
                     currentFKeyId = -1;
@@ -535,7 +535,7 @@ namespace System.Data.EADynamicTables
         private void UpdateSchemaColumn(EADynCol<T> newColumnData)
         {
             if (VirtualSchema) throw new EASchemaFunctionNotAvailable();
-            if (schemaDL.UpdateSchemaColumnDetails(schemaId, parentTableId, newColumnData.ColumnName, newColumnData.ColumnNumber, (short)newColumnData.ColumnType, newColumnData.ColumnLenght, newColumnData.ColumnScale, newColumnData.AllowDBNull, newColumnData.Description, newColumnData.ColId) != EADataLayerErrors.NONE)
+            if (schemaDL.UpdateSchemaColumnDetails(schemaId, parentTableId, newColumnData.ColumnName, newColumnData.ColumnNumber, (short)newColumnData.ColumnType, newColumnData.ColumnLenght, newColumnData.ColumnScale, newColumnData.AllowDBNull, newColumnData.Description, newColumnData.ColId) != EADataLayerErrors.NoError)
                 throw new EAUpdateSchemaColumnDetailsException();
             newColumnData.ColumnStatus = EAColumnStatus.UNCHANGED;
         }
@@ -545,7 +545,7 @@ namespace System.Data.EADynamicTables
             //Column id is recalculated only for non fixed columns when RecalcNewColOnInsert is set
             if (!newColumnData.FixedColumn && this.RecalcNewColOnInsert)
                 newColumnData.ColId = NewColId;
-            if (schemaDL.InsertSchemaColumnDetails(schemaId, parentTableId, newColumnData.ColumnName, newColumnData.ColumnNumber, newColumnData.ColumnType, newColumnData.ColumnLenght, newColumnData.ColumnScale, newColumnData.AllowDBNull, newColumnData.FixedColumn, newColumnData.Description, newColumnData.ColId, newColumnData.DefaultValue) != EADataLayerErrors.NONE)
+            if (schemaDL.InsertSchemaColumnDetails(schemaId, parentTableId, newColumnData.ColumnName, newColumnData.ColumnNumber, newColumnData.ColumnType, newColumnData.ColumnLenght, newColumnData.ColumnScale, newColumnData.AllowDBNull, newColumnData.FixedColumn, newColumnData.Description, newColumnData.ColId, newColumnData.DefaultValue) != EADataLayerErrors.NoError)
                 throw new EAInsertSchemaColumnDetailsException();
             // se la tabella eredita alias dovrei fare un update delle tabelle che ereditano
             foreach (EADynSchema<T> sch in parentTable.DynamicSchemas)
@@ -586,7 +586,7 @@ namespace System.Data.EADynamicTables
         public void RecordSchema()
         {
             if (VirtualSchema) throw new EASchemaFunctionNotAvailable();
-            if (schemaDL.InsertSchemaDetails(schemaId, parentTableId, parentSchemaId, description, this.StmEnum) != EADataLayerErrors.NONE)
+            if (schemaDL.InsertSchemaDetails(schemaId, parentTableId, parentSchemaId, description, this.StmEnum) != EADataLayerErrors.NoError)
                 throw new EAInsertSchemaDetailsException();
             dbStatus = DBStatus.LOADED;
             foreach (EADynCol<T> clmn in columnsList) InsertSchemaColumn(clmn);
@@ -604,7 +604,7 @@ namespace System.Data.EADynamicTables
         public void UpdateSchema()
         {
             if (VirtualSchema) throw new EASchemaFunctionNotAvailable();
-            if (schemaDL.UpdateSchemaDetails(schemaId, parentTableId, parentSchemaId, description, StmEnum) != EADataLayerErrors.NONE)
+            if (schemaDL.UpdateSchemaDetails(schemaId, parentTableId, parentSchemaId, description, StmEnum) != EADataLayerErrors.NoError)
                 throw new EAUpdateSchemaDetailsException();
             foreach (EADynCol<T> colToRemove in removedColums)
             {

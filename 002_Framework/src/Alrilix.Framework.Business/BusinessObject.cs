@@ -3,36 +3,28 @@ using System.Collections.Generic;
 using System.Reflection;
 using System.Resources;
 using System.Text.RegularExpressions;
-using BelriVel.Data.SqlTypes;
 using BelriVel.Framework.BaseBusiness;
 using BelriVel.Framework.BaseBusinessStateFull;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BusinessDescriptors;
 using BelriVel.Framework.BusinessObjectDataLayers;
-using BelriVel.Framework.BusinessSerializer;
 using BelriVel.Framework.BusinessStatesManager;
-using BelriVel.Framework.Collective.Group;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.Divisa;
 using BelriVel.Framework.AlrilixSystem;
-using BelriVel.Framework.AlrilixSystem.Profiles;
 using BelriVel.Framework.Exceptions;
 using BelriVel.Framework.GenericDataProvider;
-using BelriVel.Framework.HostIntegration.Context;
 using BelriVel.Framework.Messages;
 using BelriVel.Framework.QueryBuilder;
-using BelriVel.Framework.Services;
-using BelriVel.Framework.Services.Common;
 using BelriVel.Framework.Specializer;
 using BelriVel.Framework.Utilities;
 using System.ComponentModel;
 using BelriVel.Framework.Descriptors;
-using BelriVel.Framework.DynamicTables;
-using BelriVel.Framework.Translations;
 
 namespace BelriVel.Framework.BusinessObjects
 {
+    using StateManager = BelriVel.Framework.BusinessStatesManager.StateManager;
 	public abstract partial class BusinessObject<TBusinessObjectDataLayer, TDataSet, TEntity> :
 		MarshalByRefObject,
 		ISmartReader,
@@ -56,7 +48,7 @@ namespace BelriVel.Framework.BusinessObjects
 		ISupportDeserializationLevel,
 		IBusinessObjectObsolete
 		where TBusinessObjectDataLayer : BelriVel.Framework.BusinessObjectDataLayers.BusinessObjectDataLayer<TDataSet, TEntity>
-		where TEntity : BaseBusiness.EntityDefinition
+		where TEntity : Framework.BaseBusiness.EntityDefinition
 		where TDataSet : BelriVel.Framework.Business.ALRILIXDataProvider.EntityDataSet
 	{
 		#region Validate Fields

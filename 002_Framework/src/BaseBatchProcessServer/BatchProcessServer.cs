@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 
 using BelriVel.Framework.BusinessDescriptors; 
 using BelriVel.Framework.Connections; 
-using BelriVel.Framework.ValueObjects; 
 using BelriVel.Framework.AlrilixSystem; 
 using BelriVel.Framework.Messages;
 using BelriVel.Framework.Factory; 

@@ -5,7 +5,6 @@ using BelriVel.Framework.Exceptions;
 using BelriVel.Framework.Messages; 
 using BelriVel.Framework.Serialization;
 using BelriVel.Framework.Specializer;
-using BelriVel.Framework.ValueObjects;
 
 namespace BelriVel.Framework.BatchProcessObjects
 {

@@ -7,7 +7,6 @@ using System.Security.Permissions;
 using System.Runtime.Serialization;
 
 using BelriVel.Framework.Divisa;
-using BelriVel.Framework.Logger;
 using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.BaseBusiness;
 

@@ -5,15 +5,12 @@ using BelriVel.Framework.BaseBusiness;
 using BelriVel.Framework.Descriptors;
 using BelriVel.Framework.BusinessRelations;
 using BelriVel.Framework.DataProvider;
-using BelriVel.Framework.DynamicTables;
-using BelriVel.Framework.AlrilixSqlDomDataTransform;
 using BelriVel.Framework.Exceptions;
 using BelriVel.Framework.Messages;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.GenericDataProvider;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Divisa;
-using BelriVel.Framework.Distribution;
 using BelriVel.Framework.Authentication;
 using BelriVel.Framework.Business.ALRILIXDataProvider;
 using BelriVel.Framework.BusinessObjectDataLayers;
@@ -28,13 +25,12 @@ using System.Reflection;
 using BelriVel.Framework.Factory;
 using System.Runtime.Remoting.Channels;
 using System.Runtime.Remoting;
-using BelriVel.Framework.Authorization.BusinessAuthorizationManager;
-using BelriVel.Framework.SystemTable;
 using BelriVel.Framework.Enums;
 using BelriVel.Framework.BaseTypes;
 
 namespace BelriVel.Framework.BusinessObjects
 {
+    using StateManager = BelriVel.Framework.BusinessStatesManager.StateManager;
 	public abstract partial class BusinessObject<TBusinessObjectDataLayer, TDataSet, TEntity> : MarshalByRefObject, ISmartReader, IInternalOperations, IBusinessObjectPlus
 		where TDataSet : EntityDataSet
         where TEntity : EntityDefinition

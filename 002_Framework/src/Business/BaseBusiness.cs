@@ -41,6 +41,7 @@ using ExceptionWarningList = BelriVel.Framework.Exceptions.ExceptionWarningList;
 using WarningMessageLogList = BelriVel.Framework.Exceptions.WarningMessageLogList;
 
 namespace BelriVel.Framework.BusinessObjects {
+  using StateManager = BelriVel.Framework.BusinessStatesManager.StateManager;
   /// <summary>
   /// Classe base per business object di tipo StateFull
   /// </summary> 

@@ -5,21 +5,16 @@ using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.Exceptions;
-using BelriVel.Framework.Helpers;
 
 using BelriVel.Framework.Specializer;
 using BelriVel.Framework.BusinessStatesManager;
-using BelriVel.Framework.Cache;
 using BelriVel.Framework.GenericDataProvider;
 using BelriVel.Framework.DeserializationLevels;
-using BelriVel.Framework.Auditing;
-using BelriVel.Framework.Localization.LanguageResolver;
-using BelriVel.Framework.DynamicDocuments;
 using BelriVel.Framework.Divisa;
-using BelriVel.Framework.DynamicTables;
 
 namespace BelriVel.Framework.BaseBusinessStateFull
 {
+    using StateManager = BelriVel.Framework.BusinessStatesManager.StateManager;
 	public interface IBusinessStateFullEvents : IBusinessStateFullEventsObsolete
 	{
       void DoMappingFieldChanged(IBaseElementItemRow row, string fieldAlias, object proposedValue);

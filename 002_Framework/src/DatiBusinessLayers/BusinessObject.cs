@@ -9,23 +9,19 @@ using BelriVel.Framework.BusinessStatesManager;
 using BelriVel.Framework.BusinessObjectDataLayers;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.Configuration;
-using BelriVel.Framework.Data;
 using BelriVel.Framework.Divisa;
 using BelriVel.Framework.DeserializationLevels;
 using BelriVel.Framework.AlrilixSystem;
-using BelriVel.Framework.Field;
-using BelriVel.Framework.Reflection;
 using BelriVel.Framework.QueryBuilder;
 using BelriVel.Framework.Exceptions;
 using BelriVel.Framework.GenericDataProvider;
 using BelriVel.Framework.Specializer;
-using BelriVel.Framework.Security;
 using BelriVel.Framework.Business.ALRILIXDataProvider;
 using BelriVel.Framework.Utilities;
-using BelriVel.Framework.Logs;
 
 namespace BelriVel.Framework.BusinessObjects
 {
+    using StateManager = BelriVel.Framework.BusinessStatesManager.StateManager;
 	[Serializable()]
 	public abstract partial class BusinessObject<TBusinessObjectDataLayer, TDataSet, TEntity> : MarshalByRefObject,
 		ISmartReader, IInternalOperations,
@@ -126,22 +122,6 @@ namespace BelriVel.Framework.BusinessObjects
         private GenericTransaction transactionInstance;
 
         #endregion
-
-        protected virtual IBaseElementItemRow MasterRow
-		{
-			get
-			{
-                if (this.DocumentAlrilixDataSet != null)
-                {
-                    return this.DocumentAlrilixDataSet.MasterRow;
-                }
-                else
-                {
-                    return null;
-                }
-			}
-		}
-
 
         /// <summary>
         /// Create an instance of type T, passing in Connection and Transaction
@@ -1069,7 +1049,7 @@ namespace BelriVel.Framework.BusinessObjects
             return businessObjectDataLayerInstance.UseReadForExternalBusiness(localAlias, this.StateManager.CurrentDeserializationLevel, this.CurrentKey);
         }
 
-        public virtual bool HasUsedObject(string businessName, BelriVel.Framework.BaseBusiness.BaseBusinessKey key)
+        public virtual bool HasUsedObject(string businessName, BaseBusinessKey key)
         {
             TBusinessObjectDataLayer businessObjectDataLayerInstance = this.BusinessObjectDataLayerInstance;
 
@@ -1078,6 +1058,33 @@ namespace BelriVel.Framework.BusinessObjects
 
 
         #endregion IReferencedObject Members
+        #region ISmartReader Members
+
+        /// <summary>
+        /// Legge dal database solo i campi indicati del documento con la chiave data.
+        /// </summary>
+        public DataDictionary SmartRead(BaseBusinessKey key, params string[] fields)
+        {
+            return this.BusinessObjectDataLayerInstance.SmartRead(this.ConnectionInstance, this.InfoSystemInstance, this.TransactionInstance, key, fields);
+        }
+
+        /// <summary>
+        /// Legge dal database il valore del solo campo indicato del documento con la chiave data.
+        /// </summary>
+        public TReturnValue SmartRead<TReturnValue>(BaseBusinessKey key, string field)
+        {
+            return this.BusinessObjectDataLayerInstance.SmartRead<TReturnValue>(this.ConnectionInstance, this.InfoSystemInstance, this.TransactionInstance, key, field);
+        }
+
+        /// <summary>
+        /// Indica se esiste sul database il documento con la chiave data.
+        /// </summary>
+        public bool CheckExists(BaseBusinessKey key)
+        {
+            return this.BusinessObjectDataLayerInstance.CheckExists(this.ConnectionInstance, this.InfoSystemInstance, this.TransactionInstance, key);
+        }
+
+        #endregion ISmartReader Members
         #region IEditableObject Members
 
         void IEditableObject.BeginEdit()

@@ -6,10 +6,8 @@ using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.Business;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.Connections;
-using BelriVel.Framework.DataTypes;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Divisa;
-using BelriVel.Framework.Licensors;
 using BelriVel.Framework.GenericDataProvider;
 
 using BelriVel.Framework.Generated.DL;

@@ -11,7 +11,6 @@ namespace BelriVel.Framework.Generated.DL
 	using BelriVel.Framework.Exceptions;
 	using BelriVel.Framework.SqlDom;
 	using BelriVel.Framework.Connections;
-	using BelriVel.Framework.DataBaseObjects;
 	using BelriVel.Framework.DeserializationLevels;
 	using BelriVel.Framework.GenericDataProvider;
 	using BelriVel.Framework.Descriptors;

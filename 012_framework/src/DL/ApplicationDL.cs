@@ -2,13 +2,9 @@
 using System.Data.SqlClient;
 #region BelriVel.Framework
 using BelriVel.Framework.Connections;
-using BelriVel.Framework.DataTypes;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.AlrilixSystem;
-using BelriVel.Framework.Globalization;
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.Framework.ESAs;
-using BelriVel.Framework.ESAs.OrderManagement;
 using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.Business;
 #endregion BelriVel.Framework

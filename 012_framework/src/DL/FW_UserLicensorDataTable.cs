@@ -5,11 +5,8 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using BelriVel.Framework.DataProvider;
-using BelriVel.Framework.Databases;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.Divisa;
-using BelriVel.Frameworks.Databases;
-using BelriVel.Framework.Globalization;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.Business.ALRILIXDataProvider;
 

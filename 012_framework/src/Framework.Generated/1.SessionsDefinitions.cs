@@ -5,22 +5,15 @@ using System.ComponentModel;
 using BelriVel.Framework.Business.ALRILIXDataProvider;
 using BelriVel.Framework.BaseBusiness;
 using BelriVel.Framework.Business;
-using BelriVel.Framework.Commons;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.BusinessDescriptors;
 using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.DeserializationLevels;
 using BelriVel.Framework.Descriptors;
-using BelriVel.Framework.Descriptors.CollectionDesc;
-using BelriVel.Framework.AlrilixConvert;
 using BelriVel.Framework.AlrilixSystem;
-using BelriVel.Framework.AlrilixXml;
-using BelriVel.Framework.Expressions;
-using BelriVel.Framework.Expressions.Library;
 using BelriVel.Framework.Generated.ED;
 using BelriVel.Framework.Generated.DL;
 using BelriVel.Framework.Generated.BS;
-using BelriVel.Framework.Generated.BL.Check;
 using BelriVel.Framework.Generated.Objects;
 
 namespace BelriVel.Framework.Generated.ED{

@@ -13,18 +13,11 @@ using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.BaseBusiness;
 using BelriVel.Framework.DeserializationLevels;
-using BelriVel.Framework.Commons;
 using BelriVel.Framework.Generated.ED;
 using BelriVel.Framework.Generated.BS;
 using BelriVel.Framework.Generated.DL;
-using BelriVel.Framework.Generated.BL.Check;
 using BelriVel.Framework.Generated.Objects;
-using BelriVel.Framework.AlrilixXml;
-using BelriVel.Framework.Expressions;
-using BelriVel.Framework.Expressions.Library;
 using BelriVel.Framework.Descriptors;
-using BelriVel.Framework.Descriptors.CollectionDesc;
-using BelriVel.Framework.AlrilixConvert;
 
 namespace BelriVel.Framework.Generated.DL{
 	//================================================

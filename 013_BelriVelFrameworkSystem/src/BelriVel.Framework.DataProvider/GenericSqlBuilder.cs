@@ -438,7 +438,7 @@ namespace BelriVel.Framework.DataProvider
                     {
                         switch(unionSelect.UnionOperatorList[i])
                         { 
-                            case UnionOperators.Union:
+                            case UnionTypes.Union:
                                 StatementToBuild.Append(KeyWordUnion);
                                 break;
                             default:

@@ -50,7 +50,7 @@ namespace BelriVel.Framework.Configuration
 		/// Creates a new config element
 		/// </summary>
 		/// <returns>A new config element</returns>
-		protected override ConfigurationElement CreateNewElement()
+		protected override System.Configuration.ConfigurationElement CreateNewElement()
 		{
 			return new MessageComposerConfigElement();
 		}
@@ -60,7 +60,7 @@ namespace BelriVel.Framework.Configuration
 		/// </summary>
 		/// <param name="element">Element to extract the key from</param>
 		/// <returns>Element's key</returns>
-		protected override object GetElementKey(ConfigurationElement element)
+		protected override object GetElementKey(System.Configuration.ConfigurationElement element)
 		{
 			return ((MessageComposerConfigElement)element).FullClassName;
 		}
@@ -114,7 +114,7 @@ namespace BelriVel.Framework.Configuration
 		/// Adds an element to the collection
 		/// </summary>
 		/// <param name="element">Element to add</param>
-		protected override void BaseAdd(ConfigurationElement element)
+		protected override void BaseAdd(System.Configuration.ConfigurationElement element)
 		{
 			BaseAdd(element, false);
 		}
@@ -158,7 +158,7 @@ namespace BelriVel.Framework.Configuration
 	/// <summary>
 	/// This implementation permes us to wrap the config element.
 	/// </summary>
-	public sealed class MessageComposerConfigElement : ConfigurationElement
+	public sealed class MessageComposerConfigElement : System.Configuration.ConfigurationElement
 	{
 		public MessageComposerConfigElement(string licensor, string application, int priority, string fullClassName, string assemblyName)
 		{

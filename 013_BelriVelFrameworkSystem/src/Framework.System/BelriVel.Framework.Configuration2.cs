@@ -95,7 +95,7 @@ namespace BelriVel.Framework.Configuration
 		/// Creates a new config element
 		/// </summary>
 		/// <returns>A new config element</returns>
-		protected override ConfigurationElement CreateNewElement()
+		protected override System.Configuration.ConfigurationElement CreateNewElement()
 		{
 			return new PlugInConfigElement();
 		}
@@ -105,7 +105,7 @@ namespace BelriVel.Framework.Configuration
 		/// </summary>
 		/// <param name="element">Element to extract the key from</param>
 		/// <returns>Element's key</returns>
-		protected override object GetElementKey(ConfigurationElement element)
+		protected override object GetElementKey(System.Configuration.ConfigurationElement element)
 		{
 			return ((PlugInConfigElement)element).FullClassName;
 		}
@@ -159,7 +159,7 @@ namespace BelriVel.Framework.Configuration
 		/// Adds an element to the collection
 		/// </summary>
 		/// <param name="element">Element to add</param>
-		protected override void BaseAdd(ConfigurationElement element)
+		protected override void BaseAdd(System.Configuration.ConfigurationElement element)
 		{
 			BaseAdd(element, false);
 		}
@@ -203,7 +203,7 @@ namespace BelriVel.Framework.Configuration
 	/// <summary>
 	/// This implementation permes us to wrap the config element.
 	/// </summary>
-	public sealed class PlugInConfigElement : ConfigurationElement
+	public sealed class PlugInConfigElement : System.Configuration.ConfigurationElement
 	{
 		public PlugInConfigElement(string licensor, string application, int priority, string interfaceName, string assemblyOfInterface, string fullClassName, string assemblyName)
 		{

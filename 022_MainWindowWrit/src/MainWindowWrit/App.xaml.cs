@@ -3,7 +3,6 @@ using System.Windows;
 
 using BelriVel.ELoaders.ELoadSystem.Configs;
 using BelriVel.ELoaders.ETustenaLoader;
-using BelriVel.ELoaders.ETustenaLoaderPipe;
 using BelriVel.ELoaders.SysLog;
 
 namespace BelriVel.ELoaders.ETustenaLoaderLogViewer

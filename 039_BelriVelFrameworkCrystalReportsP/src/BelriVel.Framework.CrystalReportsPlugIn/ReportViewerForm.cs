@@ -30,7 +30,6 @@ using BelriVel.Framework.Menu;
 using BelriVel.Framework.BaseProcess;
 using BelriVel.Framework.Utilities;
 using BelriVel.Framework.GenericDataProvider;
-using BelriVel.Framework.BusinessQueries;
 using BelriVel.Framework.Divisa;
 
 namespace BelriVel.Framework.CrystalReportsPlugIn

@@ -68,7 +68,7 @@ namespace System.Data.EADynamicTables
             }
             catch (Exception)
             {
-                return EADataLayerErrors.Exception;
+                return EADataLayerErrors.UnknownError;
             }
             finally
             {
@@ -100,7 +100,7 @@ namespace System.Data.EADynamicTables
             }
             catch (Exception)
             {
-                return EADataLayerErrors.Exception;
+                return EADataLayerErrors.UnknownError;
             }
             finally
             {
@@ -133,7 +133,7 @@ namespace System.Data.EADynamicTables
             }
             catch (Exception)
             {
-                return EADataLayerErrors.Exception;
+                return EADataLayerErrors.UnknownError;
             }
             finally
             {

@@ -151,7 +151,7 @@ namespace System.Data.EADynamicTables
             //legge la tabella corrente dal databse
             //chiamo il datalayer
             EADataLayerErrors resultError = tablesDL.GetTableDetails(tblId);
-            if(resultError != EADataLayerErrors.NO_ERROR)
+            if(resultError != EADataLayerErrors.NoError)
             {
                 throw new EAGetTableDetailsException();
             }
@@ -644,7 +644,7 @@ namespace System.Data.EADynamicTables
             {
                 throw new EASchemaFunctionNotAvailable();
             }
-            if (tablesDL.GetTableSchemas(tblId) != EADataLayerErrors.NO_ERROR)
+            if (tablesDL.GetTableSchemas(tblId) != EADataLayerErrors.NoError)
             {
                 throw new EAGetSchemasListErrorException();
             }
@@ -1134,7 +1134,7 @@ namespace System.Data.EADynamicTables
                         throw new EAInsertingDataNotRespectIndexContraintException("inserting row data:"+rowContent);
                     }
                     //nota: le colonne sono in ordine progressivo in base all'indice nella tabella
-                    EADataLayerErrors retError = EADataLayerErrors.INSERT_ERROR;
+                    EADataLayerErrors retError = EADataLayerErrors.UnknownError;
                     if (tablesDL.ApDataConnection.State != ConnectionState.Open)
                     {
                         tablesDL.ApDataConnection.Open();
@@ -1166,10 +1166,10 @@ namespace System.Data.EADynamicTables
                             com.SetStatement(directSqlStatement,this.myCon, null);
                             com.Transaction = CurrentSessionInfo.ConnectionManager.Transaction;
                             com.ExecuteNonQuery();
-                            retError = EADataLayerErrors.NO_ERROR;
+                            retError = EADataLayerErrors.NoError;
                         }
                     }
-                    if (retError == EADataLayerErrors.NO_ERROR) //non ci sono stati errori
+                    if (retError == EADataLayerErrors.NoError) //non ci sono stati errori
                     foreach(EADynCol<T> col in currentSchema.ColumnsList)
                     {					//inserimento dei dati nella tabella rowValues
                         int rowId = (int)row[ROWINDEX];
@@ -1182,15 +1182,15 @@ namespace System.Data.EADynamicTables
                         directSqlStatement.SetParameterValue(ROWINDEX, rowId);
                         directSqlStatement.SetParameterValue(COLID, col.ColId);
                         directSqlStatement.SetParameterValue("noName", row[col.ColumnName]);
-                        retError = EADataLayerErrors.INSERT_ERROR;
+                        retError = EADataLayerErrors.UnknownError;
                         using (AlrilixCommand com = new AlrilixCommand())
                         {
                             com.SetStatement(directSqlStatement,this.myCon, null);
                             com.Transaction = CurrentSessionInfo.ConnectionManager.Transaction;
                             com.ExecuteNonQuery();
-                            retError = EADataLayerErrors.NO_ERROR;
+                            retError = EADataLayerErrors.NoError;
                         }
-                        if (retError != EADataLayerErrors.NO_ERROR)
+                        if (retError != EADataLayerErrors.NoError)
                         {
                             retVal = false;
                             RemoveRowFromDB(rowId);
@@ -1241,15 +1241,15 @@ namespace System.Data.EADynamicTables
                     directSqlStatement.SetParameterValue(ROWINDEX, rowId);
                     directSqlStatement.SetParameterValue(TBLID, tblId);
                     directSqlStatement.SetParameterValue(CDAZI, cdAzi);
-                    EADataLayerErrors retError = EADataLayerErrors.UPDATE_ERROR;
+                    EADataLayerErrors retError = EADataLayerErrors.UnknownError;
                     using (AlrilixCommand com = new AlrilixCommand())
                     {
                         com.SetStatement(directSqlStatement, CurrentSessionInfo.ConnectionManager.Connection, null);
                         com.Transaction = CurrentSessionInfo.ConnectionManager.Transaction;
                         com.ExecuteNonQuery();
-                        retError = EADataLayerErrors.NO_ERROR;
+                        retError = EADataLayerErrors.NoError;
                     }
-                    if (retError == EADataLayerErrors.NO_ERROR)
+                    if (retError == EADataLayerErrors.NoError)
                     {
                         //Keep the static_rows data in sync with the dynamic
                         foreach(EADynCol<T> col in currentSchema.ColumnsList)
@@ -1270,15 +1270,15 @@ namespace System.Data.EADynamicTables
                             dsStatement.SetParameterValue(col.DbColumnName.ToString(), colContent);
                             dsStatement.SetParameterValue(ROWINDEX, rowId);
                             dsStatement.SetParameterValue(COLID, col.ColId);
-                            EADataLayerErrors colError = EADataLayerErrors.UPDATE_ERROR;
+                            EADataLayerErrors colError = EADataLayerErrors.UnknownError;
                             using (AlrilixCommand com = new AlrilixCommand())
                             {
                                 com.SetStatement(dsStatement, CurrentSessionInfo.ConnectionManager.Connection, null);
                                 com.Transaction = CurrentSessionInfo.ConnectionManager.Transaction;
                                 com.ExecuteNonQuery();
-                                colError = EADataLayerErrors.NO_ERROR;
+                                colError = EADataLayerErrors.NoError;
                             }
-                            retVal = retVal && colError == EADataLayerErrors.NO_ERROR;
+                            retVal = retVal && colError == EADataLayerErrors.NoError;
                         }
                     }
                     if (retVal && this.UpdatedRowEvent != null)
@@ -1394,7 +1394,7 @@ namespace System.Data.EADynamicTables
             userMessage = new EADocMessageArg();
             errorPresent = false;
             Object val = null;
-            EADataLayerErrors error = EADataLayerErrors.NO_ERROR;
+            EADataLayerErrors error = EADataLayerErrors.NoError;
             switch (this.tableType)
             {
                 case EAdTableType.VTABLE:
@@ -1410,7 +1410,7 @@ namespace System.Data.EADynamicTables
                     userMessage.Message = "MSG_VTB_TABLE_TYPE_ERROR";
                     return 0;
             }
-            if (error != EADataLayerErrors.NO_ERROR ||
+            if (error != EADataLayerErrors.NoError ||
                 val == null)
             {
                 errorPresent = true;
@@ -1631,7 +1631,7 @@ namespace System.Data.EADynamicTables
             tableType = EAdTableType.UNDEFINED;
             EADynTables_DL tablesDL = new EADynTables_DL(sessionInfo);
             EADataLayerErrors resultError = tablesDL.GetTableDetails(idTable);
-            if(resultError != EADataLayerErrors.NO_ERROR)
+            if(resultError != EADataLayerErrors.NoError)
             {
                 throw new EAGetTableDetailsException();
             }

@@ -8,7 +8,6 @@ using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.GenericDataProvider;
 using BelriVel.Framework.SqlDom;
 using BelriVel.Framework.Divisa;
-using BelriVel.Framework.Logger;
 
 namespace BelriVel.Framework.Import
 {

@@ -1,7 +1,5 @@
 using System;
 
-using BelriVel.Framework.Logger;
-using BelriVel.Framework.Security;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BusinessDescriptors;
 using BelriVel.Framework.AlrilixSystem;

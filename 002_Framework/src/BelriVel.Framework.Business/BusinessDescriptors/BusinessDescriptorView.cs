@@ -4,7 +4,6 @@ namespace BelriVel.Framework.BusinessDescriptors
 
     using BelriVel.Framework.BaseBusiness;
     using BelriVel.Framework.Connections;
-    using BelriVel.Framework.Data;
     using BelriVel.Framework.AlrilixSystem;
     using BelriVel.Framework.DeserializationLevels;
 

@@ -6,7 +6,6 @@ namespace BelriVel.Framework.QueryBuilder
 
 	using BelriVel.Framework.Environment;
 	using BelriVel.Framework.DataProvider;
-	using BelriVel.Framework.DynamicTables;
 
 	/// <summary>
 	/// Class that represent an element of a query clause made by the user (QueryBuilder of Framework).

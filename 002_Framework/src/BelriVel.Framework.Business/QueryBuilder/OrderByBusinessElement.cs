@@ -4,7 +4,6 @@ namespace BelriVel.Framework.QueryBuilder
 
 	using BelriVel.Framework.DataProvider;
 	using BelriVel.Framework.SqlDom;
-	using BelriVel.Framework.DynamicTables;
 
 	/// <summary>
 	/// Class that represent an element of a order by clause made by the user (QueryBuilder of Framework).

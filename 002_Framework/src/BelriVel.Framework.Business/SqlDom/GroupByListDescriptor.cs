@@ -5,6 +5,7 @@ namespace BelriVel.Framework.Business.SqlDom
     using BelriVel.Framework.Descriptors;
     using BelriVel.Framework.BusinessDescriptors;
     using BelriVel.Framework.SqlDom;
+    using IBaseField = BelriVel.Framework.Descriptors.IBaseField;
     using BelriVel.Framework.Utilities;
 
     /// <summary>

@@ -25,6 +25,7 @@ using BelriVel.Framework.SqlDom;
 
 namespace BelriVel.Framework.BusinessObjects
 {
+    using StateManager = BelriVel.Framework.BusinessStatesManager.StateManager;
     public abstract partial class BusinessObject<TBusinessObjectDataLayer, TDataSet, TEntity>
         where TBusinessObjectDataLayer : BusinessObjectDataLayer<TDataSet, TEntity>
         where TDataSet : EntityDataSet

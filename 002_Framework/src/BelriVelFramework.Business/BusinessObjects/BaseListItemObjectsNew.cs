@@ -1,5 +1,6 @@
 namespace BelriVel.Framework.BusinessObjects
 {
+    using StateManager = BelriVel.Framework.BusinessStatesManager.StateManager;
 	using System;
 	using System.Collections.Generic;
 	using System.Data;
@@ -16,7 +17,6 @@ namespace BelriVel.Framework.BusinessObjects
 	using BelriVel.Framework.GenericDataProvider;
 	using BelriVel.Framework.BusinessStates;
 	using BelriVel.Framework.Factory;
-	using BelriVel.Framework.EventHandler;
 
 	using System.Xml.Serialization;
 

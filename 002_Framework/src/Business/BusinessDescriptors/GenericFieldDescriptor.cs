@@ -5,7 +5,6 @@ using BelriVel.Framework.Descriptors;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.Messages;
 using BelriVel.Framework.BaseBusiness;
-using BelriVel.Framework.DynamicTables;
 using BelriVel.Framework.AlrilixSystem;
 
 namespace BelriVel.Framework.BusinessDescriptors {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using BelriVel.Framework.DynamicTables;
 using BelriVel.Framework.BaseTypes;
 
 namespace BelriVel.Framework.BusinessDescriptors {

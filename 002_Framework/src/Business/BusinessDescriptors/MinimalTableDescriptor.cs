@@ -1,6 +1,5 @@
 using System;
 
-using BelriVel.Framework.DynamicTables;
 using BelriVel.Framework.BaseTypes;
 
 namespace BelriVel.Framework.BusinessDescriptors {

@@ -2,7 +2,6 @@ using System.Xml.Serialization;
 
 using BelriVel.Framework.BaseBusiness;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.DynamicTables;
 using BelriVel.Framework.Exceptions;
 using BelriVel.Framework.Messages;
 using BelriVel.Framework.Descriptors;

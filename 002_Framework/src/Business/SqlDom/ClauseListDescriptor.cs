@@ -4,6 +4,7 @@ using BelriVel.Framework.Descriptors;
 using BelriVel.Framework.Environment;
 using BelriVel.Framework.BusinessDescriptors;
 using BelriVel.Framework.SqlDom;
+using IBaseField = BelriVel.Framework.Descriptors.IBaseField;
 
 namespace BelriVel.Framework.Business.SqlDom
 {

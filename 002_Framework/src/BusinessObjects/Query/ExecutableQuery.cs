@@ -5,15 +5,12 @@ using System.Linq;
 
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.ClassFactories;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.Exceptions;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.SqlDom;
-using BelriVel.Framework.Utilities.ExtensionMethods;
 using BelriVel.Framework.Utilities;
-using BelriVel.Framework.Cache;
 
 namespace BelriVel.Framework.QueryBuilder
 {

@@ -22,6 +22,7 @@ using BelriVel.Framework.GenericDataProvider;
 
 namespace BelriVel.Framework.BusinessObjects
 {
+    using StateManager = BelriVel.Framework.BusinessStatesManager.StateManager;
 	[Serializable]
 	public abstract class BaseItemObject : IBaseElementItemRowExt, IBaseElementItemRow, IDelegateFieldCache, IPropertiesCache, IBaseElementItemRowDataRow, INotifyPropertyChanged, IProvidesValidate, ISerializable, IEditableObject, IDeserializationCallback, IInternalValidate
 	{

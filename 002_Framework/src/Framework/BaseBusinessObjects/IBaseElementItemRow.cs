@@ -6,7 +6,6 @@ using BelriVel.Framework.BusinessDescriptors;
 using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.BusinessObjectDataLayers;
 using BelriVel.Framework.GenericDataProvider;
-using BelriVel.Framework.Exceptions.Errors;
 
 namespace BelriVel.Framework.BusinessObjects
 {

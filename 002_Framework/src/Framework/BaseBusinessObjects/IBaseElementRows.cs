@@ -44,7 +44,7 @@ namespace BelriVel.Framework.BusinessObjects
 
 	public interface IBaseElementRowsToRemove
 	{
-		BaseBusiness.EntityDefinition AssociatedEntity { get; set; }
+		Framework.BaseBusiness.EntityDefinition AssociatedEntity { get; set; }
 		IEntityHost AssociatedEntityHost { get; set; }
 		
 		[Obsolete("Usare indexer", false)]

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using BelriVel.Framework.Descriptors.Data;
 
 namespace BelriVel.Framework.BusinessObjects
 {

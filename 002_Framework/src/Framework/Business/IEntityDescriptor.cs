@@ -2,7 +2,6 @@ using BelriVel.Framework.BusinessDescriptors;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.GenericDataProvider;
-using BelriVel.Framework.MapManager;
 using BelriVel.Framework.BusinessObjects;
 
 namespace BelriVel.Framework.BaseBusiness

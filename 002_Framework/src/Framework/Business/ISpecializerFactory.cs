@@ -4,7 +4,6 @@ using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Specializer;
 using BelriVel.Framework.GenericDataProvider;
 using BelriVel.Framework.Divisa;
-using BelriVel.Framework.DynamicDocuments;
 
 namespace BelriVel.Framework.BaseBusiness
 {	

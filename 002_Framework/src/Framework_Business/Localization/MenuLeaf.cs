@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Text;
 using System.Runtime.Serialization;
-using BelriVel.Framework.Queriable;
 using BelriVel.Framework.LocalizedElements;
 
 namespace BelriVel.Framework.Menu

@@ -10,7 +10,6 @@ using BelriVel.Framework.Connections;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.GenericDataProvider;
 using BelriVel.Framework.AlrilixSystem;
-using BelriVel.Framework.Queriable;
 using BelriVel.Framework.BaseBusinessStateFull;
 
 namespace BelriVel.Framework.Import

@@ -9,6 +9,7 @@ using BelriVel.Framework.BaseBusinessStateFull;
 
 namespace BelriVel.Framework.Business.ALRILIXDataProvider
 {
+    using StateManager = BelriVel.Framework.BusinessStatesManager.StateManager;
     /// <summary>
     /// Class used to improve the performances of back office processes, that need to iterate 
     /// on each record included in a particular record-set while making some complex operations.

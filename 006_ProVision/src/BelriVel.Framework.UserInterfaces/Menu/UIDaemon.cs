@@ -5,6 +5,7 @@ using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Exceptions;
 using BelriVel.Framework.Mediator;
 using BelriVel.Framework.ActKey;
+using BelriVel.Framework.UserInterfaces;
 
 namespace BelriVel.Framework.Menu
 {
@@ -218,9 +219,9 @@ namespace BelriVel.Framework.Menu
 
         #region Finestra BehaviorUI
 
-        protected virtual BehaviorUI CreateBehaviorUI()
+        protected virtual UserInterfaces.BehaviorUI CreateBehaviorUI()
         {
-            return new BehaviorUI(this.Connection, this.InfoSystem);
+            return new UserInterfaces.BehaviorUI(this.Connection, this.InfoSystem);
         }
         public void ShowBehaviorUI()
         {

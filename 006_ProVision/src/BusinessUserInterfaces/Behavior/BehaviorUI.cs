@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using BelriVel.Framework.BehaviorUI;
 using BelriVel.Framework.Connections;
+using BelriVel.Framework.Menu;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Mediator;
 using Infragistics.Win.UltraWinGrid;

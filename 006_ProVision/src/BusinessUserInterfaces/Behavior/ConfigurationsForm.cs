@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using BelriVel.Framework.Configuration;
 using BelriVel.Framework.Connections;
+using BelriVel.Framework.Menu;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.GridControls;
 using BelriVel.Framework.Mediator;

@@ -9,7 +9,7 @@ using Infragistics.Win.UltraWinListView;
 
 using BelriVel.Framework.GridControls;
 using BelriVel.Framework.QueryBuilder;
-using DragAndDropManager;
+using static BelriVel.Framework.QueryBuilder.UserInterfaces.DragAndDropManager;
 
 namespace BelriVel.Framework.QueryBuilder.UserInterfaces
 {

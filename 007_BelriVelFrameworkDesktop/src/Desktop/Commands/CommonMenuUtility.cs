@@ -2,7 +2,7 @@
 
 using System.Collections.Generic;
 using BelriVel.Framework.Connections;
-using BelriVel.Framework.ValmeTix;
+using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Menu;
 
 #endregion

@@ -8,7 +8,7 @@ using BelriVel.Desktop.PackageInterface.Exceptions;
 using BelriVel.Framework.CommonControls;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.Environment;
-using BelriVel.Framework.ValmeTix;
+using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Menu;
 using BelriVel.Framework.QueryBuilder;
 using Process = System.Diagnostics.Process;

@@ -5,10 +5,7 @@ using System.Runtime.Serialization;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using BelriVel.Framework.Business.ALRILIXDataProvider;
-using BelriVel.Framework.Business.DataLayer;
 using BelriVel.Framework.DataProvider;
-using BelriVel.Framework.Business.CLRFunctions;
-using BelriVel.Framework.Business.ExceptionManager;
 
 namespace BelriVel.Framework.Generated.DL
 {

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.ComponentModel.Design;
 using System.Security.Permissions;
 using System.Xml.Schema;
-using BelriVel.Framework.Business.ExceptionManager;
 using BelriVel.Framework.Business;
 using BelriVel.Framework.Descriptors;
 

@@ -1,8 +1,6 @@
 namespace BelriVel.Framework.Generated.BS {
     using BelriVel.Framework.DataProvider;
     using BelriVel.Framework.AlrilixSystem;
-    using BelriVel.Framework.Repository.Condition;
-    using BelriVel.Framework.Queries.APIQueries;
     using BelriVel.Framework.Divisa;
     using BelriVel.Framework.Connections;
     using BelriVel.Framework.GenericDataProvider;

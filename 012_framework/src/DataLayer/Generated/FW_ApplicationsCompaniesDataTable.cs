@@ -10,7 +10,6 @@ namespace BelriVel.Framework.Generated.DL {
 
     using System.Data.Common;
     using System.ComponentModel;
-    using BelriVel.Framework.GenericTypes;
 
     [Serializable()]
     [XmlSchemaProvider("GetFW_ApplicationsCompaniesDataTableSchema")]

@@ -1,11 +1,9 @@
 using System;
 using BelriVel.Framework.Generated.DL;
 using BelriVel.Framework.Descriptors;
-using BelriVel.Framework.EntityBusiness;
 using BelriVel.Framework.Exceptions;
 using BelriVel.Framework.Generated;
 using BelriVel.Framework.Generated.ED;
-using BelriVel.Framework.el;
 using System.Security.Permissions;
 using BelriVel.Framework.BaseBusiness;
 using BelriVel.Framework.DeserializationLevels;

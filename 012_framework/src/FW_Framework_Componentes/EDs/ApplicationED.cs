@@ -2,7 +2,7 @@ using System;
 using BelriVel.Framework.Descriptors;
 using BelriVel.Framework.BaseBusiness;
 using BelriVel.Framework.Connections;
-using BelriVel.Framework.ValmeTix;
+using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.BusinessDescriptors;
 using BelriVel.Framework.SqlDom;
 using BelriVel.Framework.Generated.DL;

@@ -5,18 +5,13 @@ using System.Xml.Serialization;
 
 using BelriVel.Framework;
 using BelriVel.Framework.Connections;
-using BelriVel.Framework.ValmeTix;
+using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Exceptions;
 using BelriVel.Framework.Messages;
-using BelriVel.Framework.Resources;
 using BelriVel.Framework.SqlDom;
-using BelriVel.Framework.Base;
 using BelriVel.Framework.BaseBusiness;
-using BelriVel.Framework.BaseElements;
 using BelriVel.Framework.BusinessDescriptors;
-using BelriVel.Framework.FieldProperties;
 using BelriVel.Framework.Descriptors;
-using BelriVel.Framework.FieldTypes;
 
 #endregion
 

@@ -6,15 +6,10 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
 using BelriVel.Framework;
-using BelriVel.Framework.Base;
 using BelriVel.Framework.BaseBusiness;
-using BelriVel.Framework.BaseElements;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.Descriptors;
 using BelriVel.Framework.Exceptions;
-using BelriVel.Framework.FieldProperties;
-using BelriVel.Framework.FieldTypes;
-using BelriVel.Framework.TechnicalObjects;
 
 #endregion
 

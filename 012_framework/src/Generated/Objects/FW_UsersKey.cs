@@ -1,6 +1,5 @@
 #region Using directives
 using System;
-using BelriVel.Framework.Base;
 using BelriVel.Framework.BusinessObjects;
 #endregion
 namespace BelriVel.Framework.Generated.Objects

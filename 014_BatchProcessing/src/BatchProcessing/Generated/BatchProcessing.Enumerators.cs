@@ -1,7 +1,6 @@
 using BelriVel.Framework.BaseBusinessStateFull;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.Enums;
-using BelriVel.Framework.Localization;
 using System;
 
 namespace BelriVel.Framework.BatchProcessing

@@ -9,8 +9,6 @@ namespace BelriVel.Framework.BatchProcessing
 {
     using System.Threading.Tasks;
 
-    public delegate void BatchQueueProxyEventHandler(object sender, BatchQueueProxyEventArgs e);
-    public delegate void BatchQueueProxyJobEventHandler(object sender, BatchQueueProxyJobEventArgs e);
 
     public class BatchQueueProxy
     {

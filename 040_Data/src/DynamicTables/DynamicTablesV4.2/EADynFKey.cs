@@ -361,7 +361,7 @@ namespace System.Data.EADynamicTables
 			// Rimuovo la vecchia definizione per poi creare la nuova
 			EADataLayerErrors res;
 			res = this.fDynKeyDL.RemoveFKeyDefinition(this.fKeyID);
-			if(res != EADataLayerErrors.EA_NO_ERRORS)
+			if(res != EADataLayerErrors.NoError)
 				throw new EAFKRemovingOldFKeyDefinitionException();
 
 			// Inserimento dell'intestazione della nuova definizion
@@ -373,7 +373,7 @@ namespace System.Data.EADynamicTables
 				EADynFKey<T>.EAColumnCouple couple = (EADynFKey<T>.EAColumnCouple)this.columnCouples[i];
 
 				res = this.fDynKeyDL.InsertFKeyColCouple(this.fKeyID, i, couple.SourceColumn.ColId, couple.DestColumnId);
-				if(res != EADataLayerErrors.EA_NO_ERRORS)
+				if(res != EADataLayerErrors.NoError)
 					throw new EAFKInsertingFKColumnCoupleException();
 
 			}
@@ -383,14 +383,14 @@ namespace System.Data.EADynamicTables
 		public void SaveFKeyHeader(EADynSchema<T> schemaToSave)
 		{
 			EADataLayerErrors res = this.fDynKeyDL.InsertNewFKey(this.fKeyID, this.fKeyName, this.FKeyType, this.SourceTable.TblId, schemaToSave.SchemaId, this.destTableId, this.destSchemaId);
-			if(res != EADataLayerErrors.EA_NO_ERRORS)
+			if(res != EADataLayerErrors.NoError)
 				throw new EAFKInsertingNewKeyDefinitionHeaderException();
 		}
 
 		public void RemoveFKey()
 		{
 			EADataLayerErrors res = this.fDynKeyDL.RemoveFKeyDefinition(this.fKeyID);
-			if(res != EADataLayerErrors.EA_NO_ERRORS)
+			if(res != EADataLayerErrors.NoError)
 				throw new EAFKDeleteingForeignKeyException();
 		}
 

@@ -1,6 +1,5 @@
 using System;
 using System.Data.SqlClient;
-using BelriVel.Framework.System.Text;
 
 namespace System.Data.EADynamicTables.IMethodsInterfaces
 {

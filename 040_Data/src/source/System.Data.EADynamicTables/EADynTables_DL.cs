@@ -8,7 +8,6 @@ using BelriVel.Framework.GenericDataProvider;
 using BelriVel.Framework.SqlDom;
 
 using ALRILIX.EATools.ErrorClasses;
-using ALRILIX.EATools.Xml;
 
 namespace System.Data.EADynamicTables
 {
@@ -83,11 +82,11 @@ namespace System.Data.EADynamicTables
                 selectStatement.SetParameterValue(tblIdParamName, tblId);
                 dynTbTable = AlrilixDataUtilities.BuildDataTableEnsureConnection(selectStatement, mySessionInfo);
                 base.Tables.Add(dynTbTable);
-                return EADataLayerErrors.Nothing;
+                return EADataLayerErrors.NoError;
             }
             catch (Exception)
             {
-                return EADataLayerErrors.GenericErrorWhileReadingDataSource;
+                return EADataLayerErrors.UnknownError;
             }
         }
 
@@ -123,11 +122,11 @@ namespace System.Data.EADynamicTables
 
                 AlrilixDataUtilities.FillDataTableInternal(selectStatement, (BaseConnection)myCon, CurrentSessionInfo.ConnectionManager.Transaction, dynTbTable);
 
-                return EADataLayerErrors.Nothing;
+                return EADataLayerErrors.NoError;
             }
             catch (Exception)
             {
-                return EADataLayerErrors.GenericErrorWhileReadingDataSource;
+                return EADataLayerErrors.UnknownError;
             }
         }
 
@@ -172,11 +171,11 @@ namespace System.Data.EADynamicTables
                 myCon.Open();
                 cmd.ExecuteNonQuery();
                 InternalUpdateInsertedTblId(tblId);
-                return EADataLayerErrors.Nothing;
+                return EADataLayerErrors.NoError;
             }
             catch (Exception)
             {
-                return EADataLayerErrors.GenericErrorWhileReadingDataSource;
+                return EADataLayerErrors.UnknownError;
             }
             finally
             {
@@ -229,11 +228,11 @@ namespace System.Data.EADynamicTables
                 cmd.Transaction = CurrentSessionInfo.ConnectionManager.Transaction;
                 myCon.Open();
                 cmd.ExecuteNonQuery();
-                return EADataLayerErrors.Nothing;
+                return EADataLayerErrors.NoError;
             }
             catch (Exception)
             {
-                return EADataLayerErrors.GenericErrorWhileReadingDataSource;
+                return EADataLayerErrors.UnknownError;
             }
             finally
             {
@@ -258,11 +257,11 @@ namespace System.Data.EADynamicTables
                 cmd.Transaction = CurrentSessionInfo.ConnectionManager.Transaction;
                 myCon.Open();
                 cmd.ExecuteNonQuery();
-                return EADataLayerErrors.Nothing;
+                return EADataLayerErrors.NoError;
             }
             catch (Exception)
             {
-                return EADataLayerErrors.GenericErrorWhileReadingDataSource;
+                return EADataLayerErrors.UnknownError;
             }
             finally
             {
@@ -332,11 +331,11 @@ namespace System.Data.EADynamicTables
                 myCon.Open();
                 cmd.ExecuteNonQuery();
                 myCon.Close();
-                return EADataLayerErrors.Nothing;
+                return EADataLayerErrors.NoError;
             }
             catch (Exception)
             {
-                return EADataLayerErrors.GenericErrorWhileReadingDataSource;
+                return EADataLayerErrors.UnknownError;
             }
         }
 
@@ -433,11 +432,11 @@ namespace System.Data.EADynamicTables
 
                 AlrilixDataUtilities.FillDataTableInternal(selectStatement, (BaseConnection)myCon, CurrentSessionInfo.ConnectionManager.Transaction, dynTbTable);
 
-                return EADataLayerErrors.Nothing;
+                return EADataLayerErrors.NoError;
             }
             catch (Exception)
             {
-                return EADataLayerErrors.GenericErrorWhileReadingDataSource;
+                return EADataLayerErrors.UnknownError;
             }
         }
 
@@ -454,11 +453,11 @@ namespace System.Data.EADynamicTables
             {
                 UnCheckedStatement unChk = new UnCheckedStatement(sqlStatement);
                 AlrilixDataUtilities.FillDataTableEnsureConnection(unChk, CurrentSessionInfo, tableDest, startRecord, maxRecords);
-                return EADataLayerErrors.Nothing;
+                return EADataLayerErrors.NoError;
             }
             catch (Exception)
             {
-                return EADataLayerErrors.GenericErrorWhileReadingDataSource;
+                return EADataLayerErrors.UnknownError;
             }
         }
 
@@ -476,11 +475,11 @@ namespace System.Data.EADynamicTables
                 {
                     DataTable resultTable = AlrilixDataUtilities.BuildDataTableEnsureConnection(selectStatement, CurrentSessionInfo, startRow, maxRecords);
                     tableDest.Merge(resultTable);
-                    return EADataLayerErrors.Nothing;
+                    return EADataLayerErrors.NoError;
                 }
                 catch (Exception)
                 {
-                    return EADataLayerErrors.GenericErrorWhileReadingDataSource;
+                    return EADataLayerErrors.UnknownError;
                 }
             }
         }
@@ -506,11 +505,11 @@ namespace System.Data.EADynamicTables
                 scalarCmd.Transaction = CurrentSessionInfo.ConnectionManager.Transaction;
                 myCon.Open();
                 scalarData = scalarCmd.ExecuteScalar();
-                return EADataLayerErrors.Nothing;
+                return EADataLayerErrors.NoError;
             }
             catch (Exception)
             {
-                return EADataLayerErrors.GenericErrorWhileReadingDataSource;
+                return EADataLayerErrors.UnknownError;
             }
             finally
             {
@@ -533,11 +532,11 @@ namespace System.Data.EADynamicTables
                     myCon.Open();
                     deleteCmd.ExecuteNonQuery();
                 }
-                return EADataLayerErrors.Nothing;
+                return EADataLayerErrors.NoError;
             }
             catch (Exception)
             {
-                return EADataLayerErrors.GenericErrorWhileReadingDataSource;
+                return EADataLayerErrors.UnknownError;
             }
             finally
             {

@@ -36,64 +36,64 @@ namespace BelriVel.Framework.OracleProvider
         #region Conversores
         private static object[,] genericConversionTable = 
         {       
-            { SystemTypes.Boolean,DbType.Boolean, null,    OleDbType.Boolean,         OdbcType.Bit,               OracleDbType.Byte                   },     //0
-            { SystemTypes.Byte,   DbType.Byte,    null,    OleDbType.UnsignedTinyInt, OdbcType.TinyInt,           null                                },     //1
-            { SystemTypes.Binary, DbType.Binary,  null,    OleDbType.DBTimeStamp,     OdbcType.Timestamp,         OracleDbType.Raw                    },     //2
-            { SystemTypes.Char,   null,           null,    OleDbType.Char,            OdbcType.Char,              OracleDbType.Char                   },     //3
-            { SystemTypes.DateTime,DbType.DateTime,null,   OleDbType.Date,            OdbcType.DateTime,          OracleDbType.TimeStamp              },     //4
-            { SystemTypes.Decimal,DbType.Decimal, null,    OleDbType.Decimal,         OdbcType.Numeric,           OracleDbType.Decimal                },     //5
-            { SystemTypes.Double,DbType.Double,   null,    OleDbType.Double,          OdbcType.Double,            OracleDbType.Double                 },     //6
-            { SystemTypes.Float,DbType.Single,    null,    OleDbType.Single,          OdbcType.Real,              null                                },     //7
-            { SystemTypes.Guid,  DbType.Guid,     null,    OleDbType.Guid,            OdbcType.UniqueIdentifier,  null                                },     //8
-            { SystemTypes.Int16, DbType.Int16,    null,    OleDbType.SmallInt,        OdbcType.SmallInt,          OracleDbType.Int16                  },     //9
-            { SystemTypes.Int32, DbType.Int32,    null,    OleDbType.Integer,         OdbcType.Int,              OracleDbType.Int32                  },     //10
-            { SystemTypes.Int64, DbType.Int64,    null,    OleDbType.BigInt,          OdbcType.BigInt,           OracleDbType.Int64                  },     //11
-            { SystemTypes.Object,DbType.Object,   null,    OleDbType.Variant,         null,                       OracleDbType.Blob                   },     //12
-            { SystemTypes.String,DbType.String,   null,    OleDbType.VarWChar,         OdbcType.NVarChar,          OracleDbType.NVarchar2              },     //13
-            { SystemTypes.TimeSpan,DbType.Int64,  null,    OleDbType.BigInt,          OdbcType.BigInt,            OracleDbType.IntervalDS             },     //14             
-            { SystemTypes.UInt16, DbType.UInt16,  null,    OleDbType.UnsignedSmallInt,OdbcType.Int,               null                                },     //15
-            { SystemTypes.UInt32, DbType.UInt32,  null,    OleDbType.UnsignedInt,     OdbcType.BigInt,            null                                },     //16
-            { SystemTypes.UInt64, DbType.UInt64,  null,    OleDbType.UnsignedBigInt,  OdbcType.Numeric,           null                                },     //17
+            { SystemTypes.System_bool,DbType.Boolean, null,    OleDbType.Boolean,         OdbcType.Bit,               OracleDbType.Byte                   },     //0
+            { SystemTypes.System_byte,   DbType.Byte,    null,    OleDbType.UnsignedTinyInt, OdbcType.TinyInt,           null                                },     //1
+            { SystemTypes.System_byteArray, DbType.Binary,  null,    OleDbType.DBTimeStamp,     OdbcType.Timestamp,         OracleDbType.Raw                    },     //2
+            { SystemTypes.System_char,   null,           null,    OleDbType.Char,            OdbcType.Char,              OracleDbType.Char                   },     //3
+            { SystemTypes.System_DateTime,DbType.DateTime,null,   OleDbType.Date,            OdbcType.DateTime,          OracleDbType.TimeStamp              },     //4
+            { SystemTypes.System_Decimal,DbType.Decimal, null,    OleDbType.Decimal,         OdbcType.Numeric,           OracleDbType.Decimal                },     //5
+            { SystemTypes.System_double,DbType.Double,   null,    OleDbType.Double,          OdbcType.Double,            OracleDbType.Double                 },     //6
+            { SystemTypes.System_float,DbType.Single,    null,    OleDbType.Single,          OdbcType.Real,              null                                },     //7
+            { SystemTypes.System_Guid,  DbType.Guid,     null,    OleDbType.Guid,            OdbcType.UniqueIdentifier,  null                                },     //8
+            { SystemTypes.System_Int16, DbType.Int16,    null,    OleDbType.SmallInt,        OdbcType.SmallInt,          OracleDbType.Int16                  },     //9
+            { SystemTypes.System_Int32, DbType.Int32,    null,    OleDbType.Integer,         OdbcType.Int,              OracleDbType.Int32                  },     //10
+            { SystemTypes.System_Int64, DbType.Int64,    null,    OleDbType.BigInt,          OdbcType.BigInt,           OracleDbType.Int64                  },     //11
+            { SystemTypes.System_object,DbType.Object,   null,    OleDbType.Variant,         null,                       OracleDbType.Blob                   },     //12
+            { SystemTypes.System_string,DbType.String,   null,    OleDbType.VarWChar,         OdbcType.NVarChar,          OracleDbType.NVarchar2              },     //13
+            { SystemTypes.System_TimeSpan,DbType.Int64,  null,    OleDbType.BigInt,          OdbcType.BigInt,            OracleDbType.IntervalDS             },     //14             
+            { SystemTypes.System_UInt16, DbType.UInt16,  null,    OleDbType.UnsignedSmallInt,OdbcType.Int,               null                                },     //15
+            { SystemTypes.System_UInt32, DbType.UInt32,  null,    OleDbType.UnsignedInt,     OdbcType.BigInt,            null                                },     //16
+            { SystemTypes.System_UInt64, DbType.UInt64,  null,    OleDbType.UnsignedBigInt,  OdbcType.Numeric,           null                                },     //17
             { null,             DbType.AnsiString,null,    OleDbType.VarChar,         OdbcType.VarChar,           OracleDbType.Varchar2               },     //18
             { null,             DbType.AnsiStringFixedLength,null,OleDbType.Char,     OdbcType.Char,              null                                },     //19
             { null,             DbType.Currency,  null,    OleDbType.Currency,        null,                       null                                },     //20
-            { SystemTypes.DateTime,DbType.Date,   null,    OleDbType.DBDate,          OdbcType.Date,              OracleDbType.Date                   },     //21
+            { SystemTypes.System_DateTime,DbType.Date,   null,    OleDbType.DBDate,          OdbcType.Date,              OracleDbType.Date                   },     //21
             { null,             DbType.SByte,     null,    OleDbType.TinyInt,         null,                       null                                },     //22
             { null,             DbType.StringFixedLength,null,OleDbType.WChar,        OdbcType.NChar,             OracleDbType.Char                   },     //23
-            { SystemTypes.DateTime,DbType.Time,   null,    OleDbType.Integer,         OdbcType.Time,              OracleDbType.TimeStamp              },     //24
+            { SystemTypes.System_DateTime,DbType.Time,   null,    OleDbType.Integer,         OdbcType.Time,              OracleDbType.TimeStamp              },     //24
             { null,             DbType.VarNumeric,null,    OleDbType.VarNumeric,      null,                       null                                },     //25
-            { SystemTypes.Binary,DbType.Binary,   null,    OleDbType.VarBinary,       OdbcType.Binary,            OracleDbType.Raw                    }      //26
+            { SystemTypes.System_byteArray,DbType.Binary,   null,    OleDbType.VarBinary,       OdbcType.Binary,            OracleDbType.Raw                    }      //26
         };
 
         private static object[,] oracleConversionTable = 
         {       
-            { SystemTypes.Boolean, DbType.Int16,            OracleDbType.Byte                     },     //0
-            { SystemTypes.Byte,    DbType.Byte,             null                                  },     //1
-            { SystemTypes.Binary,  DbType.Binary,           OracleDbType.Raw                      },     //2
-            { SystemTypes.Char,    null,                    OracleDbType.Char                     },     //3
-            { SystemTypes.DateTime,DbType.DateTime,         OracleDbType.TimeStamp                },     //4
-            { SystemTypes.Decimal, DbType.Decimal,          OracleDbType.Decimal                  },     //5
-            { SystemTypes.Double,  DbType.Double,           OracleDbType.Double                   },     //6
-            { SystemTypes.Float,   DbType.Single,           null                                  },     //7
-            { SystemTypes.Guid,    DbType.Binary,           null                                  },     //8
-            { SystemTypes.Int16,   DbType.Int16,            OracleDbType.Int16                    },     //9
-            { SystemTypes.Int32,   DbType.Int32,            OracleDbType.Int32                    },     //10
-            { SystemTypes.Int64,   DbType.Int64,            OracleDbType.Int64                    },     //11
-            { SystemTypes.Object,  DbType.Object,           OracleDbType.Blob                     },     //12
-            { SystemTypes.String,  DbType.String,           OracleDbType.NVarchar2                },     //13
-            { SystemTypes.TimeSpan,  DbType.Int64,          OracleDbType.IntervalDS               },     //14             
-            { SystemTypes.UInt16,  DbType.UInt16,           null                                  },     //15
-            { SystemTypes.UInt32,  DbType.UInt32,           null                                  },     //16
-            { SystemTypes.UInt64,  DbType.UInt64,           null                                  },     //17
+            { SystemTypes.System_bool, DbType.Int16,            OracleDbType.Byte                     },     //0
+            { SystemTypes.System_byte,    DbType.Byte,             null                                  },     //1
+            { SystemTypes.System_byteArray,  DbType.Binary,           OracleDbType.Raw                      },     //2
+            { SystemTypes.System_char,    null,                    OracleDbType.Char                     },     //3
+            { SystemTypes.System_DateTime,DbType.DateTime,         OracleDbType.TimeStamp                },     //4
+            { SystemTypes.System_Decimal, DbType.Decimal,          OracleDbType.Decimal                  },     //5
+            { SystemTypes.System_double,  DbType.Double,           OracleDbType.Double                   },     //6
+            { SystemTypes.System_float,   DbType.Single,           null                                  },     //7
+            { SystemTypes.System_Guid,    DbType.Binary,           null                                  },     //8
+            { SystemTypes.System_Int16,   DbType.Int16,            OracleDbType.Int16                    },     //9
+            { SystemTypes.System_Int32,   DbType.Int32,            OracleDbType.Int32                    },     //10
+            { SystemTypes.System_Int64,   DbType.Int64,            OracleDbType.Int64                    },     //11
+            { SystemTypes.System_object,  DbType.Object,           OracleDbType.Blob                     },     //12
+            { SystemTypes.System_string,  DbType.String,           OracleDbType.NVarchar2                },     //13
+            { SystemTypes.System_TimeSpan,  DbType.Int64,          OracleDbType.IntervalDS               },     //14             
+            { SystemTypes.System_UInt16,  DbType.UInt16,           null                                  },     //15
+            { SystemTypes.System_UInt32,  DbType.UInt32,           null                                  },     //16
+            { SystemTypes.System_UInt64,  DbType.UInt64,           null                                  },     //17
             { null,                DbType.AnsiString,       OracleDbType.Varchar2                 },     //18
             { null,                DbType.AnsiStringFixedLength,null                              },     //19
             { null,                DbType.Currency,         null                                  },     //20
-            { SystemTypes.DateTime,DbType.Date,             OracleDbType.Date                     },     //21
+            { SystemTypes.System_DateTime,DbType.Date,             OracleDbType.Date                     },     //21
             { null,                DbType.SByte,            null                                  },     //22
             { null,                DbType.StringFixedLength,OracleDbType.Char                     },     //23
-            { SystemTypes.DateTime,DbType.Time,             OracleDbType.TimeStamp                },     //24
+            { SystemTypes.System_DateTime,DbType.Time,             OracleDbType.TimeStamp                },     //24
             { null,                DbType.VarNumeric,       null                                  },     //25
-            { SystemTypes.Binary,  DbType.Binary,           OracleDbType.Raw                      }      //26
+            { SystemTypes.System_byteArray,  DbType.Binary,           OracleDbType.Raw                      }      //26
         };
         #endregion
 
@@ -202,23 +202,23 @@ namespace BelriVel.Framework.OracleProvider
                     {
                         dictionary = new Hashtable();
 
-                        dictionary.Add(SystemTypes.Boolean, DbType.Int16);
-                        dictionary.Add(SystemTypes.Byte, DbType.Byte);
-                        dictionary.Add(SystemTypes.Binary, DbType.Binary);
-                        dictionary.Add(SystemTypes.DateTime, DbType.DateTime);
-                        dictionary.Add(SystemTypes.Decimal, DbType.Decimal);
-                        dictionary.Add(SystemTypes.Double, DbType.Double);
-                        dictionary.Add(SystemTypes.Float, DbType.Single);
-                        dictionary.Add(SystemTypes.Guid, DbType.Binary);
-                        dictionary.Add(SystemTypes.Int16, DbType.Int16);
-                        dictionary.Add(SystemTypes.Int32, DbType.Int32);
-                        dictionary.Add(SystemTypes.Int64, DbType.Int64);
-                        dictionary.Add(SystemTypes.Object, DbType.Object);
-                        dictionary.Add(SystemTypes.String, DbType.String);
-                        dictionary.Add(SystemTypes.TimeSpan, DbType.Int64);
-                        dictionary.Add(SystemTypes.UInt16, DbType.UInt16);
-                        dictionary.Add(SystemTypes.UInt32, DbType.UInt32);
-                        dictionary.Add(SystemTypes.UInt64, DbType.UInt64);
+                        dictionary.Add(SystemTypes.System_bool, DbType.Int16);
+                        dictionary.Add(SystemTypes.System_byte, DbType.Byte);
+                        dictionary.Add(SystemTypes.System_byteArray, DbType.Binary);
+                        dictionary.Add(SystemTypes.System_DateTime, DbType.DateTime);
+                        dictionary.Add(SystemTypes.System_Decimal, DbType.Decimal);
+                        dictionary.Add(SystemTypes.System_double, DbType.Double);
+                        dictionary.Add(SystemTypes.System_float, DbType.Single);
+                        dictionary.Add(SystemTypes.System_Guid, DbType.Binary);
+                        dictionary.Add(SystemTypes.System_Int16, DbType.Int16);
+                        dictionary.Add(SystemTypes.System_Int32, DbType.Int32);
+                        dictionary.Add(SystemTypes.System_Int64, DbType.Int64);
+                        dictionary.Add(SystemTypes.System_object, DbType.Object);
+                        dictionary.Add(SystemTypes.System_string, DbType.String);
+                        dictionary.Add(SystemTypes.System_TimeSpan, DbType.Int64);
+                        dictionary.Add(SystemTypes.System_UInt16, DbType.UInt16);
+                        dictionary.Add(SystemTypes.System_UInt32, DbType.UInt32);
+                        dictionary.Add(SystemTypes.System_UInt64, DbType.UInt64);
 
                         OracleDbSpecializer.mapSystemTypeToDbType = dictionary;
                     }
@@ -238,21 +238,21 @@ namespace BelriVel.Framework.OracleProvider
                     {
                         dictionary = new Hashtable();
 
-                        dictionary.Add(DbType.Byte, SystemTypes.Byte);
-                        dictionary.Add(DbType.Binary, SystemTypes.Binary);
-                        dictionary.Add(DbType.DateTime, SystemTypes.DateTime);
-                        dictionary.Add(DbType.Decimal, SystemTypes.Decimal);
-                        dictionary.Add(DbType.Double, SystemTypes.Double);
-                        dictionary.Add(DbType.Single, SystemTypes.Float);
-                        dictionary.Add(DbType.Int16, SystemTypes.Int16);
-                        dictionary.Add(DbType.Int32, SystemTypes.Int32);
-                        dictionary.Add(DbType.Int64, SystemTypes.Int64);
-                        dictionary.Add(DbType.Object, SystemTypes.Object);
-                        dictionary.Add(DbType.String, SystemTypes.String);
-                        dictionary.Add(DbType.UInt16, SystemTypes.UInt16);
-                        dictionary.Add(DbType.UInt32, SystemTypes.UInt32);
-                        dictionary.Add(DbType.UInt64, SystemTypes.UInt64);
-                        dictionary.Add(DbType.Date, SystemTypes.DateTime);
+                        dictionary.Add(DbType.Byte, SystemTypes.System_byte);
+                        dictionary.Add(DbType.Binary, SystemTypes.System_byteArray);
+                        dictionary.Add(DbType.DateTime, SystemTypes.System_DateTime);
+                        dictionary.Add(DbType.Decimal, SystemTypes.System_Decimal);
+                        dictionary.Add(DbType.Double, SystemTypes.System_double);
+                        dictionary.Add(DbType.Single, SystemTypes.System_float);
+                        dictionary.Add(DbType.Int16, SystemTypes.System_Int16);
+                        dictionary.Add(DbType.Int32, SystemTypes.System_Int32);
+                        dictionary.Add(DbType.Int64, SystemTypes.System_Int64);
+                        dictionary.Add(DbType.Object, SystemTypes.System_object);
+                        dictionary.Add(DbType.String, SystemTypes.System_string);
+                        dictionary.Add(DbType.UInt16, SystemTypes.System_UInt16);
+                        dictionary.Add(DbType.UInt32, SystemTypes.System_UInt32);
+                        dictionary.Add(DbType.UInt64, SystemTypes.System_UInt64);
+                        dictionary.Add(DbType.Date, SystemTypes.System_DateTime);
                         OracleDbSpecializer.mapDbTypeToSystemType = dictionary;
                     }
             }
@@ -374,41 +374,41 @@ namespace BelriVel.Framework.OracleProvider
                     case invalidSqlStatement:
                     case invalidOperator:
                     case missingExpression:
-                        return (new AlrilixException(DataBaseErrors.InvalidSqlStatement, ex, oracleEx.Message));
+                        return (new AlrilixException(DataBaseErrors.INVALID_SQL_STRING, ex, oracleEx.Message));
                     case invalididentifier:
-                        return (new AlrilixException(DataBaseErrors.InvalidIdentifier, ex, oracleEx.Message));
+                        return (new AlrilixException(DataBaseErrors.INVALID_COLUMN_NAME, ex, oracleEx.Message));
                     case tableOrViewNotExists:
-                        return (new AlrilixException(DataBaseErrors.ItemAlreadyExists, ex, oracleEx.Message));
+                        return (new AlrilixException(DataBaseErrors.INVALID_OBJECT_NAME, ex, oracleEx.Message));
                     case uniqueConstraintViolated:
-                        return (new AlrilixException(DataBaseErrors.UniqueIndexViolated, ex, oracleEx.Message));
+                        return (new AlrilixException(DataBaseErrors.DUPLICATED_KEY, ex, oracleEx.Message));
                     case userRequestedCancelOfCurrentOperation:
-                        return (new AlrilixException(DataBaseErrors.CurrentOperationCancelled, ex, oracleEx.Message));
+                        return (new AlrilixException(DataBaseErrors.TIMEOUT_EXPIRED, ex, oracleEx.Message));
                     case cannotInsertNullInto:
-                        return (new AlrilixException(DataBaseErrors.CannotInsertNull, ex, oracleEx.Message));
+                        return (new AlrilixException(DataBaseErrors.CANNOT_INSERT_NULL_INTO, ex, oracleEx.Message));
                     case invalidUserNameOrPassword:
-                        return (new AlrilixException(DataBaseErrors.LogInFailed, ex, oracleEx.Message));
+                        return (new AlrilixException(DataBaseErrors.LOGIN_FAILED, ex, oracleEx.Message));
                     case couldNotResolveConnectIdentifier:
                     case connectionFaildedTargetHostDoesNotExist:
-                        return (new AlrilixException(DataBaseErrors.NoConnectionWasGiven, ex, oracleEx.Message));
+                        return (new AlrilixException(DataBaseErrors.ERROR_CONNECTING_SERVER, ex, oracleEx.Message));
                     case integrityConstraintViolationParentKeyNotFount:
                     case integrityConstraintViolationChildRecordFound:
-                        return (new AlrilixException(DataBaseErrors.IntegrityConstraintViolated, ex, oracleEx.Message));
+                        return (new AlrilixException(DataBaseErrors.FOREIGN_KEY_VIOLATION, ex, oracleEx.Message));
                     default:
-                        return (new AlrilixException(DataBaseErrors.DbError, ex, ex.Message));
+                        return (new AlrilixException(DataBaseErrors.ORIGINAL_ERROR, ex, ex.Message));
                 }
             }
             else
-                return (new AlrilixException(DataBaseErrors.DbError, ex, ex.Message));
+                return (new AlrilixException(DataBaseErrors.ORIGINAL_ERROR, ex, ex.Message));
         }
 
         public AlrilixException CreateBeginTransactionExceptionFromNativeException(Exception ex)
         {
-            return new AlrilixException(DataBaseErrors.BeginTransactionError, ex, ex.Message);
+            return new AlrilixException(DataBaseErrors.ERROR_BEGINNING_TRANSACTION, ex, ex.Message);
         }
 
         public AlrilixException CreateEndTransactionExceptionFromNativeException(Exception ex)
         {
-            return new AlrilixException(DataBaseErrors.CommitTransactionError, ex, ex.Message);
+            return new AlrilixException(DataBaseErrors.ERROR_ENDING_TRANSACTION, ex, ex.Message);
         }
 
         #endregion

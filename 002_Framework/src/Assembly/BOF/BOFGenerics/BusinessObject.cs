@@ -4,37 +4,24 @@ using System.Resources;
 using System.ComponentModel;
 using System.Data;
 using BelriVel.Framework.Business;
-using BelriVel.Framework.Business.Synchronization;
 using BelriVel.Framework.BusinessObjectDataLayers;
 using BelriVel.Framework.BusinessDescriptors;
-using BelriVel.Framework.Constants;
 using BelriVel.Framework.DataProvider;
-using BelriVel.Framework.Documents;
-using BelriVel.Framework.Entities;
-using BelriVel.Framework.Errors;
 using BelriVel.Framework.Exceptions;
 using BelriVel.Framework.Log;
-using BelriVel.Framework.Log.ErrorLog;
-using BelriVel.Framework.SystemConstants;
 using BelriVel.Framework.Configuration;
 using BelriVel.Framework.Descriptors;
-using BelriVel.Framework.Mappings;
 using BelriVel.Framework.Divisa;
 using BelriVel.Framework.Utilities;
 using System.Reflection;
 using System.Data.Common;
-using BelriVel.Framework.Relations;
 using BelriVel.Framework.Business.ALRILIXDataProvider;
-using BelriVel.Framework.DataProvider.Synchronization;
 using BelriVel.Framework.BaseBusiness;
 using BelriVel.Framework.BaseBusinessStateFull;
-using BelriVel.Framework.BaseData;
-using BelriVel.Framework.BaseBusinessDataLayers;
-using BelriVel.Framework.DataProvider.Objects;
-using BelriVel.Framework.Specializations;
 
 namespace BelriVel.Framework.BusinessObjects
 {
+    using StateManager = BelriVel.Framework.BusinessStatesManager.StateManager;
     #region Class: BusinessObject
 
     public abstract partial class BusinessObject<TBusinessObjectDataLayer, TDataSet, TEntity> : 

@@ -16,6 +16,7 @@ using System.Data;
 
 namespace BelriVel.Framework.BusinessObjects
 {
+    using StateManager = BelriVel.Framework.BusinessStatesManager.StateManager;
     public abstract partial class BusinessObject<TBusinessObjectDataLayer, TDataSet, TEntity>
         : ISupportDeserializationLevel, IBusinessObjectPlus
         where TDataSet : Business.ALRILIXDataProvider.EntityDataSet

@@ -1,5 +1,6 @@
 namespace BelriVel.Framework.BusinessObjects
 {
+    using StateManager = BelriVel.Framework.BusinessStatesManager.StateManager;
 	#region Using Directives
 	using System;
 	using System.Collections.Generic;
@@ -10,9 +11,6 @@ namespace BelriVel.Framework.BusinessObjects
     using System.Xml.Serialization;
 
     using BelriVel.Framework.BaseBusiness;
-    using BelriVel.Framework.BaseBusiness.ComparerSearch;
-    using BelriVel.Framework.BaseBusinessCompiled.EventHandlers;
-    using BelriVel.Framework.BaseBusinessRunTime;
     using BelriVel.Framework.BaseBusinessStateFull;
 	using Connections;
 	using Configuration;
@@ -65,7 +63,7 @@ namespace BelriVel.Framework.BusinessObjects
         IBusinessObjectObsolete
         where TBusinessObjectDataLayer : BusinessObjectDataLayer<TDataSet, TEntity>
         where TDataSet : Business.ALRILIXDataProvider.EntityDataSet
-        where TEntity : BaseBusiness.EntityDefinition
+        where TEntity : Framework.BaseBusiness.EntityDefinition
     {
         #region validation
         protected void ValidateRow(IBaseElementItemRow row, SaveActions saveActions)

@@ -4,7 +4,6 @@ using System.Data.Common;
 
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.ClassFactories;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.Exceptions;
@@ -12,7 +11,6 @@ using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.SqlDom;
 using BelriVel.Framework.Utilities;
 using BelriVel.Framework.BusinessRelations;
-using BelriVel.Framework.Cache;
 
 namespace BelriVel.Framework.QueryBuilder
 {

@@ -8,12 +8,8 @@ namespace BelriVel.Framework.BaseBusiness
     using BelriVel.Framework.AlrilixSystem;
     using BelriVel.Framework.Factory;
     using System.Security.Principal;
-    using BelriVel.Framework.Security;
     using BelriVel.Framework.BusinessObjects;
-    using BelriVel.Framework.Descriptors.Fields;
     using BelriVel.Framework.Descriptors;
-    using BelriVel.Framework.ApplicationObjectModel;
-    using BelriVel.Framework.Resources;
 
     /// <summary>
     /// Represents the EntityDefinitionCache class.

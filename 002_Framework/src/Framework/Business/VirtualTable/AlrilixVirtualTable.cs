@@ -9,6 +9,7 @@ using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.Exceptions;
 using BelriVel.Framework.Factory;
 using BelriVel.Framework.Messages;
+using AlrilixDbTypes = BelriVel.Framework.BaseTypes.AlrilixDbTypes;
 
 namespace BelriVel.Framework.Business.VirtualTable
 {

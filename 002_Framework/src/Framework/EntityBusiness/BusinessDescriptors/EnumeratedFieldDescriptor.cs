@@ -2,14 +2,8 @@ using System;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.Business;
 using BelriVel.Framework.Descriptors;
-using BelriVel.Framework.Descriptors.InformationDescriptors;
-using BelriVel.Framework.Descriptors.SqlDescriptors;
-using BelriVel.Framework.RecordSet;
 using BelriVel.Framework.SqlDom;
-using BelriVel.Framework.UserTypes;
 using BelriVel.Framework.Utilities;
-using BelriVel.Framework.Business.Expression.Sql;
-using BelriVel.Framework.DataMapper;
 
 namespace BelriVel.Framework.BusinessDescriptors
 {

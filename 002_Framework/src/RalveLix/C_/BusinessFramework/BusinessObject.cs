@@ -23,6 +23,7 @@ using BelriVel.Framework.SqlDom;
 #endregion
 
 namespace BelriVel.Framework.BusinessObjects {
+    using StateManager = BelriVel.Framework.BusinessStatesManager.StateManager;
 
   #region BusinessObject
 
@@ -43,7 +44,7 @@ namespace BelriVel.Framework.BusinessObjects {
       BaseBusinessStateFull.IDecodStateFullObsolete,
       IPropertiesCache, ISupportDeserializationLevel, IBusinessObjectObsolete
     where TBusinessObjectDataLayer : BelriVel.Framework.BusinessObjectDataLayers.BusinessObjectDataLayer<TDataSet, TEntity>
-    where TEntity : BaseBusiness.EntityDefinition
+    where TEntity : Framework.BaseBusiness.EntityDefinition
     where TDataSet : EntityDataSet {
 
     #region Metodi e Proprietˆ

@@ -1,8 +1,6 @@
 using System.Data;
 using System.Data.Common;
 
-using BelriVel.Framework.Logger;
-using BelriVel.Framework.Security;
 using BelriVel.Framework.Utilities;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BusinessObjects;

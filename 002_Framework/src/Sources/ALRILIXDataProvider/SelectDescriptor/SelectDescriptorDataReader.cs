@@ -1,6 +1,5 @@
 using System.Data.Common;
 
-using BelriVel.Framework.Logger;
 using BelriVel.Framework.Utilities;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.DataProvider;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 
-using BelriVel.Framework.Attributes;
 using BelriVel.Framework.BaseBusiness;
 using BelriVel.Framework.BusinessDescriptors;
 

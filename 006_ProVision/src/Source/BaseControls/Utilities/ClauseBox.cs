@@ -1,13 +1,12 @@
 using System;
 using System.Windows.Forms;
-using DragAndDropManager;
+using static BelriVel.Framework.QueryBuilder.UserInterfaces.DragAndDropManager;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using BelriVel.Framework.BaseControls;
 using System.Drawing;
 using System.ComponentModel;
 using BelriVel.Framework.Utilities;
-using QueryBuilder.Environment.StateFulObjects;
 
 namespace BelriVel.Framework.QueryBuilder.UserInterfaces
 {

@@ -6,7 +6,6 @@ using BelriVel.ELoaders.ExtendedBiz;
 using BelriVel.ELoaders.Loaders;
 using System.Collections;
 using BelriVel.ELoaders.ETustenaLoader.Biz;
-using BelriVel.ELoaders.Align;
 using BelriVel.ELoaders.ELoadSystem.Configs;
 using BelriVel.ENetFramework.ApplicationWrapper;
 using BelriVel.ELoaders.ETustenaLoader.Entities;

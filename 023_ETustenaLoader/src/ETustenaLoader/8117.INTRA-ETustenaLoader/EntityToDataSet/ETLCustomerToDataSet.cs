@@ -5,12 +5,10 @@ using BelriVel.ENetFramework.Logins;
 using BelriVel.ELoaders.Loaders;
 using System.Collections;
 using BelriVel.ELoaders.ETustenaLoader.Biz;
-using BelriVel.ELoaders.Align;
 using BelriVel.ELoaders.ExtendedBiz;
 using System;
 using BelriVel.ELoaders.ELoadSystem.Configs;
 using BelriVel.ENetFramework.ApplicationWrapper;
-using BelriVel.ENetFramework.ApplicationWrapper.ENetDSHelper;
 using BelriVel.ELoaders.ETustenaLoader.Entities;
 
 namespace BelriVel.ELoaders.ETustenaLoader.EntityToDataSet

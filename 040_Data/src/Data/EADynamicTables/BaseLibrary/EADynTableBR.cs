@@ -23,7 +23,7 @@ namespace System.Data.EADynamicTables
         public bool RemoveRowsByRowGroupId(BelriVel.Framework.BaseTypes.AlrilixGuid rowToRemove, ALRILIX.EADoc.SysObject.EADocMessageManager messageManager)
         {
             ALRILIX.EATools.ErrorClasses.EADataLayerErrors retval =myDL.RemoveRowsByRowGroupId(rowToRemove, messageManager);
-            return(retval == ALRILIX.EATools.ErrorClasses.EADataLayerErrors.NO_ERROR);
+            return(retval == ALRILIX.EATools.ErrorClasses.EADataLayerErrors.NoError);
         }
 
         public bool          CreateVirtualTableFromTable<T>(string tableName, string tableDescription, DataTable sourceDataTable, out int vTableId,

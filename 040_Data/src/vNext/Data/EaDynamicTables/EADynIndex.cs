@@ -7,11 +7,8 @@ using System.Data.EADynamicTables;
 using BelriVel.Framework.ESAHRFWKCompatibility;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.SqlDom;
-using BelriVel.Framework.Utility;
 
-using ALRILIX.EATools.Entities;
 using ALRILIX.EATools.ErrorClasses;
-using ALRILIX.EATools.Exceptions;
 using System.Data.EADynamicTables.Exceptions;
 using BelriVel.Framework.Authentication;
 
@@ -245,7 +242,7 @@ namespace System.Data.EADynamicTables {
 
 			//column losinjgned
 			foreach (EADynCol<T> col in this.groupedCol) {
-				if (this.indexDL.InsertColumnIndex(this.indexId, col.ColId, true) != EADataLayerErrors.OperationCompleted) {
+				if (this.indexDL.InsertColumnIndex(this.indexId, col.ColId, true) != EADataLayerErrors.NoError) {
 					this.RemoveIndex();
 					throw new EAIndexInsertingException();
 				}
@@ -257,7 +254,7 @@ namespace System.Data.EADynamicTables {
 		/// </summary>
 		public void SaveIndexHeader(EADynSchema<T> schemaToSave) {
 			if (this.indexDL.InsertNewIndex(this.indexId, schemaToSave.ParentTable.TblId,
-				schemaToSave.SchemaId, this.indexName, this.description, this.IsPrimaryKey) != EADataLayerErrors.OperationCompleted) {
+				schemaToSave.SchemaId, this.indexName, this.description, this.IsPrimaryKey) != EADataLayerErrors.NoError) {
 				throw new EAIndexInsertingException();
 			}
 		}
@@ -266,7 +263,7 @@ namespace System.Data.EADynamicTables {
 		/// Remove the index and alla the related structure
 		/// </summary>
 		public void RemoveIndex() {
-			if (this.indexDL.DeleteIndex(this.indexId, this.ParentSchemaId, this.ParentTableId) != EADataLayerErrors.OperationCompleted) {
+			if (this.indexDL.DeleteIndex(this.indexId, this.ParentSchemaId, this.ParentTableId) != EADataLayerErrors.NoError) {
 				throw new EADeletingIndexException();
 			}
 		}

@@ -3,25 +3,13 @@ using System.Data;
 
 using BelriVel.Framework;
 using BelriVel.Framework.Connections;
-using BelriVel.Framework.DataDescriptors;
 using BelriVel.Framework.DataProvider;
-using BelriVel.Framework.DynamicData;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Exceptions;
-using BelriVel.Framework.CompilationServices;
 using BelriVel.Framework.Configuration;
-using BelriVel.Framework.Constants;
-using BelriVel.Framework.DataManager;
-using BelriVel.Framework.FileManager;
 using BelriVel.Framework.GenericDataProvider;
-using BelriVel.Framework.ManagedCode;
-using BelriVel.Framework.MetaModelManager;
 using BelriVel.Framework.Messages;
-using BelriVel.Framework.ParsingEngine;
-using BelriVel.Framework.Security;
-using BelriVel.Framework.Security.Messages;
 using BelriVel.Framework.SqlDom;
-using BelriVel.Framework.BaseDeclarations;
 
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.BusinessDescriptors;

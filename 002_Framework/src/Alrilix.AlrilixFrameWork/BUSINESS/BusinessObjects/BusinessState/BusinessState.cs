@@ -6,6 +6,7 @@ using BelriVel.Framework.BusinessStatesManager;
 
 namespace BelriVel.Framework.BusinessStates
 {
+    using StateManager = BelriVel.Framework.BusinessStatesManager.StateManager;
     [System.Serializable()]
     public abstract class BusinessState : IEquatable<BusinessState>
     {

@@ -1,6 +1,5 @@
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.DataProvider;
-using BelriVel.Framework.DataProvider.ADO;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.GenericDataProvider;
 using BelriVel.Framework.Specializer;

@@ -1,8 +1,5 @@
-using BelriVel.Framework.BaseBusiness.BaseBusinessClasses;
-using BelriVel.Framework.BaseServices;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.Connections;
-using BelriVel.Framework.CrossDomain;
 using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.DeserializationLevels;
 using BelriVel.Framework.Divisa;

@@ -1,5 +1,6 @@
 namespace BelriVel.Framework.BusinessObjects
 {
+    using StateManager = BelriVel.Framework.BusinessStatesManager.StateManager;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;

@@ -1,6 +1,5 @@
 namespace BelriVel.Framework.Business.CooperativeStatement
 {
-    using BelriVel.Framework.ApplicationObjectModel;
     using BelriVel.Framework.BaseBusiness;
     using BelriVel.Framework.BusinessDescriptors;
     using BelriVel.Framework.BusinessObjects;

@@ -3,10 +3,8 @@ namespace BelriVel.Framework.BaseBusiness
     using System;
     using BelriVel.Framework.Factory;
     using BelriVel.Framework.Connections;
-    using BelriVel.Framework.ExceptionsManager;
     using BelriVel.Framework.GenericDataProvider;
     using BelriVel.Framework.Utilities;
-    using BelriVel.Framework.Resources;
 
     /// <summary>
     /// Descrittore globale di assembly

@@ -11,6 +11,7 @@ namespace BelriVel.Framework.BaseTypes {
         Second = 16,
         MSecond = 17,
         CentHour = 9,
+        ThousHour = 10,
         CentMinute = 11,
         TenthHour = 12,
         TenthMinute = 13,

@@ -6,8 +6,6 @@ using BelriVel.ENetFramework.Logins;
 using BelriVel.Framework.GenericDataProvider;
 using BelriVel.ENetFramework.BusinessInterop;
 using BelriVel.ELoaders.Loaders;
-using BelriVel.Framework.Tables;
-using BelriVel.Framework.XMLUtils;
 using BelriVel.ELoaders.ETustenaLoader.Entities;
 using BelriVel.ELoaders.Elements;
 using System.Data;

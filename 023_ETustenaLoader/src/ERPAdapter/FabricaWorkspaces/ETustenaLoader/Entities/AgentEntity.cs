@@ -5,7 +5,6 @@ using BelriVel.ELoaders.Loaders.Interfaces;
 using BelriVel.ENetFramework.ApplicationWrapper;
 using BelriVel.ENetFramework.Logins;
 using BelriVel.Framework.GenericDataProvider;
-using BelriVel.Framework.Tables;
 using System.Collections.Generic;
 
 namespace BelriVel.ELoaders.ETustenaLoader.Entities

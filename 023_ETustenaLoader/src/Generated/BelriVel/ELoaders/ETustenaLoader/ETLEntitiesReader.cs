@@ -1,14 +1,10 @@
 namespace BelriVel.ELoaders.ETustenaLoader {
     using BelriVel.Framework.AlrilixSystem;
-    using BelriVel.Framework.AlrilixLists;
     using BelriVel.Framework.GenericDataProvider;
-    using BelriVel.Framework.Diagnostic;
     using System.Xml.Serialization;
     using System.Xml.Schema;
     using System.Xml.XPath;
     using BelriVel.Framework;
-    using BelriVel.Framework.ReportModel.DataBinding;
-    using BelriVel.Framework.GenericDataProvider.Columns;
     using System.Windows.Markup;
     using System.Windows;
     using System.Xaml;
@@ -16,38 +12,18 @@ namespace BelriVel.ELoaders.ETustenaLoader {
     using System.Collections;
     using System.Data;
     using System.Linq;
-    using BelriVel.Framework.Language;
-    using BelriVel.Framework.Preferences;
-    using BelriVel.Framework.ExtendedPropeties;
-    using BelriVel.Framework.UserAgent;
-    using BelriVel.Framework.CloudConnections;
     using System.Collections.Generic;
     using BelriVel.ENetFramework.ApplicationWrapper;
     using BelriVel.ENetFramework.Connections;
     using BelriVel.ENetFramework.ALRILIXSystem;
-    using BelriVel.ELoaders.EDocPrimaNota.Elements;
-    using BelriVel.ELoaders.ECrmElements;
-    using BelriVel.ELoaders.ECrmElements.Loaders;
-    using BelriVel.EL;
     using BelriVel.ELoaders.Elements;
-    using BelriVel.ELoaders.Elements.DietaryApp;
-    using BelriVel.ELoaders.EGP;
     using System.Linq.Expressions;
     using BelriVel.ENetFramework.ApplicationWrapper.CorrelationSDK;
-    using BelriVel.ENetFramework.ELifeAccount;
-    using BelriVel.ADK.ELogistic.WorkFlows;
-    using BelriVel.Elife.ServiceType;
-    using BelriVel.Elife.XsdClasses;
-    using BelriVel.ENetFramework.ELifeAccount.XsdClasses;
-    using BelriVel.Elife.XsdDesigner;
-    using BelriVel.ELoaders.ELoadSystem.Sdk;
-    using BelriVel.ELoaders.EDocPrimaNota;
     using BelriVel.ELoaders.Loaders.Interfaces;
     using BelriVel.ELoaders.Loaders;
     using BelriVel.ELoaders.ETustenaLoader.Entities;
     using BelriVel.ELoaders.RScripts;
     using BelriVel.ELoaders.ELoadSystem.Configs;
-    using BelriVel.ENetFramework.ApplicationWrapper.Upgrade;
 
     
     public class ETLEntitiesReader : IEntitiesReader, IEnumerable, IEnumerator {

@@ -100,11 +100,11 @@ namespace System.Data.EADynamicTables
                 table.TableName = EADynSchema_DL.m_TableName;
 
                 this.Tables.Add(table);
-                return EADataLayerErrors.none;
+                return EADataLayerErrors.NoError;
             }
             catch (Exception exc)
             {
-                return EADataLayerErrors.databaseErrors;
+                return EADataLayerErrors.UnknownError;
             }
         }
 
@@ -139,11 +139,11 @@ namespace System.Data.EADynamicTables
                 table.TableName = EADynSchema_DL.m_TableName;
 
                 this.Tables.Add(table);
-                return EADataLayerErrors.none;
+                return EADataLayerErrors.NoError;
             }
             catch (Exception exc)
             {
-                return EADataLayerErrors.databaseErrors;
+                return EADataLayerErrors.UnknownError;
             }
         }
 
@@ -182,11 +182,11 @@ namespace System.Data.EADynamicTables
 
                 this.Tables.Add(table);
 
-                return EADataLayerErrors.none;
+                return EADataLayerErrors.NoError;
             }
             catch (Exception exc)
             {
-                return EADataLayerErrors.databaseErrors;
+                return EADataLayerErrors.UnknownError;
             }
         }
 
@@ -225,11 +225,11 @@ namespace System.Data.EADynamicTables
 
                 this.Tables.Add(table);
 
-                return EADataLayerErrors.none;
+                return EADataLayerErrors.NoError;
             }
             catch (Exception exc)
             {
-                return EADataLayerErrors.databaseErrors;
+                return EADataLayerErrors.UnknownError;
             }
         }
 
@@ -267,11 +267,11 @@ namespace System.Data.EADynamicTables
 
                 this.Tables.Add(table);
 
-                return EADataLayerErrors.none;
+                return EADataLayerErrors.NoError;
             }
             catch (Exception exc)
             {
-                return EADataLayerErrors.databaseErrors;
+                return EADataLayerErrors.UnknownError;
             }
         }
 
@@ -295,11 +295,11 @@ namespace System.Data.EADynamicTables
                 table.TableName = EADynSchema_DL.m_TableName;
 
                 this.Tables.Add(table);
-                return EADataLayerErrors.none;
+                return EADataLayerErrors.NoError;
             }
             catch (Exception exc)
             {
-                return EADataLayerErrors.databaseErrors;
+                return EADataLayerErrors.UnknownError;
             }
         }
 
@@ -333,11 +333,11 @@ namespace System.Data.EADynamicTables
                 myCon.Open();
                 command.ExecuteNonQuery();
 
-                return EADataLayerErrors.none;
+                return EADataLayerErrors.NoError;
             }
             catch (Exception exc)
             {
-                return EADataLayerErrors.databaseErrors;
+                return EADataLayerErrors.UnknownError;
             }
             finally
             {
@@ -385,7 +385,7 @@ namespace System.Data.EADynamicTables
             }
             catch (Exception exc)
             {
-                return EADataLayerErrors.databaseErrors;
+                return EADataLayerErrors.UnknownError;
             }
             finally
             {
@@ -424,11 +424,11 @@ namespace System.Data.EADynamicTables
                 myCon.Open();
                 commandRows.ExecuteNonQuery();
 
-                return EADataLayerErrors.none;
+                return EADataLayerErrors.NoError;
             }
             catch (Exception exc)
             {
-                return EADataLayerErrors.databaseErrors;
+                return EADataLayerErrors.UnknownError;
             }
             finally
             {
@@ -484,11 +484,11 @@ namespace System.Data.EADynamicTables
                 myCon.Open();
                 command.ExecuteNonQuery();
 
-                return EADataLayerErrors.none;
+                return EADataLayerErrors.NoError;
             }
             catch (Exception exc)
             {
-                return EADataLayerErrors.databaseErrors;
+                return EADataLayerErrors.UnknownError;
             }
             finally
             {
@@ -594,11 +594,11 @@ namespace System.Data.EADynamicTables
                 myCon.Open();
                 command.ExecuteNonQuery();
 
-                return EADataLayerErrors.none;
+                return EADataLayerErrors.NoError;
             }
             catch (Exception exc)
             {
-                return EADataLayerErrors.databaseErrors;
+                return EADataLayerErrors.UnknownError;
             }
             finally
             {
@@ -634,11 +634,11 @@ namespace System.Data.EADynamicTables
                 myCon.Open();
                 command.ExecuteNonQuery();
 
-                return EADataLayerErrors.none;
+                return EADataLayerErrors.NoError;
             }
             catch (Exception exc)
             {
-                return EADataLayerErrors.databaseErrors;
+                return EADataLayerErrors.UnknownError;
             }
             finally
             {
@@ -693,11 +693,11 @@ namespace System.Data.EADynamicTables
                 myCon.Open();
                 command.ExecuteNonQuery();
 
-                return EADataLayerErrors.none;
+                return EADataLayerErrors.NoError;
             }
             catch (Exception exc)
             {
-                return EADataLayerErrors.databaseErrors;
+                return EADataLayerErrors.UnknownError;
             }
             finally
             {
@@ -738,11 +738,11 @@ namespace System.Data.EADynamicTables
 
                 command.ExecuteNonQuery();
 
-                return EADataLayerErrors.none;
+                return EADataLayerErrors.NoError;
             }
             catch (Exception exc)
             {
-                return EADataLayerErrors.databaseErrors;
+                return EADataLayerErrors.UnknownError;
             }
             finally
             {
@@ -788,11 +788,11 @@ namespace System.Data.EADynamicTables
                 myCon.Open();
                 command.ExecuteNonQuery();
 
-                return EADataLayerErrors.none;
+                return EADataLayerErrors.NoError;
             }
             catch (Exception exc)
             {
-                return EADataLayerErrors.databaseErrors;
+                return EADataLayerErrors.UnknownError;
             }
             finally
             {
@@ -855,11 +855,11 @@ namespace System.Data.EADynamicTables
                 myCon.Open();
                 command.ExecuteNonQuery();
 
-                return EADataLayerErrors.none;
+                return EADataLayerErrors.NoError;
             }
             catch (Exception exc)
             {
-                return EADataLayerErrors.databaseErrors;
+                return EADataLayerErrors.UnknownError;
             }
             finally
             {
@@ -901,11 +901,11 @@ namespace System.Data.EADynamicTables
                 command.ExecuteNonQuery();
 
 
-                return EADataLayerErrors.none;
+                return EADataLayerErrors.NoError;
             }
             catch (Exception exc)
             {
-                return EADataLayerErrors.databaseErrors;
+                return EADataLayerErrors.UnknownError;
             }
 
         }

@@ -6,7 +6,6 @@ using System.Collections;
 using System.Data.SqlTypes;
 using System.Xml.Serialization;
 using BelriVel.Framework.BusinessDescriptors;
-using BelriVel.Framework.Converters;
 using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;
@@ -18,10 +17,10 @@ using BelriVel.Framework.BusinessStates;
 using System.Reflection;
 using BelriVel.Framework.Business.HyperViewSet;
 using System.Collections.Generic;
-using BelriVel.Framework.BaseSystemType;
 
 namespace BelriVel.Framework.BusinessObjects
 {
+    using StateManager = BelriVel.Framework.BusinessStatesManager.StateManager;
 	[Serializable]
 	public abstract partial class BaseListItemObjects: 
 								System.Collections.ObjectModel.Collection<BaseItemObject>, 

@@ -1,3 +1,4 @@
+#define CLS_COMPLIANT
 #if CLS_COMPLIANT
     #region Using directives
 using System;

@@ -1,7 +1,5 @@
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.Framework.BaseBusiness.Mapping;
 
-using Target = BelriVel.Framework.BusinessProcess.Process;
 
 namespace BelriVel.Framework.Import {
     public interface IImportableType  {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.GenericDataProvider;
 
-using Target = BelriVel.Framework.BusinessProcess.Process;
 
 namespace BelriVel.Framework.Menu {
 	public interface IProvideProperty {

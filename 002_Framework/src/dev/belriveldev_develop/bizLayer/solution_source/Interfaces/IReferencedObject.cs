@@ -1,11 +1,10 @@
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.Framework.ValmeTix;
 using BelriVel.Framework.BusinessDescriptors;
 using BelriVel.Framework.Connections;
+using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.GenericDataProvider;
 using BelriVel.Framework.SqlDom;
 using System.Data;
-using Target = BelriVel.Framework.BusinessProcess.Process;
 namespace BelriVel.Framework.BusinessObjects {
     /// <summary>
     /// Descrbie The Class For Getting the Reference For all

@@ -2,17 +2,12 @@ using System.Xml.Serialization;
 
 using BelriVel.Framework.Exceptions;
 using BelriVel.Framework.SqlDom;
-using BelriVel.Framework.DataLayer;
-using BelriVel.Framework.ValmeTix;
 using BelriVel.Framework.Connections;
-using BelriVel.Framework.Diagnostics;
 using BelriVel.Framework.GenericDataProvider;
 using BelriVel.Framework.BusinessDescriptors;
 using BelriVel.Framework.BaseBusiness;
 using BelriVel.Framework.BusinessStatesManager;
 
-using BelriVel.Framework.BaseBusiness.Mapping;
-using BelriVel.Framework.BaseBusiness.Mapping.Attributes;
 using BelriVel.Framework.BusinessObjectDataLayers;
 using BelriVel.Framework.Enums;
 

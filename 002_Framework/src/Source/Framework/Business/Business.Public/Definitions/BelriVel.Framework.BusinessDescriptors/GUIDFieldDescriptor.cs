@@ -4,7 +4,6 @@ namespace BelriVel.Framework.BusinessDescriptors
     using BelriVel.Framework.BaseTypes;
     using BelriVel.Framework.Configuration;
     using Framework.Messages;
-    using Framework.Data;
 
     [Serializable]
     public class GUIDFieldDescriptor : GenericFieldDescriptor, ICloneable

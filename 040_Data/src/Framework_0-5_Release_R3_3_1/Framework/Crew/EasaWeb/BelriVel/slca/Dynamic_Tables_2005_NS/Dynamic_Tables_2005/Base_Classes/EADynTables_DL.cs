@@ -63,7 +63,7 @@ namespace System.Data.EADynamicTables
 			}
 			catch (Exception e)
 			{
-				return ALRILIX.EATools.ErrorClasses.EADataLayerErrors.OperationFailed;
+				return ALRILIX.EATools.ErrorClasses.EADataLayerErrors.UnknownError;
 			}
 		}
 	}

@@ -1,0 +1,157 @@
+namespace BelriVel.Framework.SqlDom {
+    using System;
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// List of the elements of the select clause.
+    /// </summary>
+    [Serializable]
+    public class SelectList {
+        #region Member variables.....
+
+        private readonly List<GenericSelectListElement> elementsInstance;
+
+        #endregion ...member variables
+
+        #region Constructors.....
+
+        public SelectList() {
+            this.elementsInstance = new List<GenericSelectListElement>();
+        }
+
+        #endregion ...constructors
+
+        #region Accessors.....
+
+        internal List<GenericSelectListElement> Elements {
+            get { return elementsInstance; }
+        }
+
+        #endregion ...accessors
+
+        #region Methods.....
+
+        public virtual void Clear() {
+            elementsInstance.Clear();
+        }
+
+        public void AddElement(GenericSelectListElement element) {
+            elementsInstance.Add(element);
+        }
+
+        public virtual void AddField(string table, string field, string alias) {
+            elementsInstance.Add(new FieldSelectListElement(table, field, alias));
+        }
+
+        public void AddField(string table, string field) {
+            this.AddField(table, field, null);
+        }
+
+        public void AddField(string field) {
+            this.AddField(null, field, null);
+        }
+
+        /// <summary>
+        /// Adds all the fields of the table (table.*).
+        /// </summary>
+        public void AddAllField(string table) {
+            elementsInstance.Add(new FieldSelectListElement(table, null, null));
+        }
+
+        public void AddValue(object value, string alias) {
+            elementsInstance.Add(new ValueSelectListElement(value, alias));
+        }
+
+        public void AddValue(object value) {
+            this.AddValue(value, null);
+        }
+
+        public void AddFunction(FunctionTypes functionType, string table, string field, string alias) {
+            SelectListElement element = field == null ? null : new FieldSelectListElement(table, field, null);
+            elementsInstance.Add(new FunctionSelectListElement(functionType, element, alias));
+        }
+
+        /// <summary>
+        /// COUNT(*) with the given alias.
+        /// </summary>
+        public void AddCount(string alias) {
+            this.AddFunction(FunctionTypes.Count, null, null, alias);
+        }
+
+        public void AddCount(string table, string field) {
+            this.AddFunction(FunctionTypes.Count, table, field, null);
+        }
+
+        public void AddCount(string table, string field, string alias) {
+            this.AddFunction(FunctionTypes.Count, table, field, alias);
+        }
+
+        public void AddSum(string table, string field) {
+            this.AddFunction(FunctionTypes.Sum, table, field, null);
+        }
+
+        public void AddSum(string table, string field, string alias) {
+            this.AddFunction(FunctionTypes.Sum, table, field, alias);
+        }
+
+        public void AddMax(string table, string field) {
+            this.AddFunction(FunctionTypes.Max, table, field, null);
+        }
+
+        public void AddMax(string table, string field, string alias) {
+            this.AddFunction(FunctionTypes.Max, table, field, alias);
+        }
+
+        public void AddMin(string table, string field, string alias) {
+            this.AddFunction(FunctionTypes.Min, table, field, alias);
+        }
+
+        public void AddAvg(string table, string field, string alias) {
+            this.AddFunction(FunctionTypes.Avg, table, field, alias);
+        }
+
+        public void AddIsNull(string table, string field, object defaultValue, string alias) {
+            elementsInstance.Add(new IsNullSelectListElement(new FieldSelectListElement(table, field, null), defaultValue, alias));
+        }
+
+        public void AddNestedSelect(SelectStatement nestedSelect, string alias) {
+            elementsInstance.Add(new NestedSelectListElement(nestedSelect, alias));
+        }
+
+        public void AddUnChecked(string text, string alias) {
+            elementsInstance.Add(new UnCheckedSelectListElement(text, alias));
+        }
+
+        public void AddUnChecked(string text) {
+            this.AddUnChecked(text, null);
+        }
+
+        #endregion ...methods
+    }
+
+    /// <summary>
+    /// Select list that keeps the type of each field, to convert the read values.
+    /// </summary>
+    [Serializable]
+    public class SelectTypedList : SelectList, System.Collections.IEnumerable {
+        private readonly FieldTypeDictionary fieldTypesInstance = new FieldTypeDictionary();
+
+        internal FieldTypeDictionary FieldTypes {
+            get { return fieldTypesInstance; }
+        }
+
+        public void AddField(string table, string field, string alias, Type fieldType) {
+            base.AddField(table, field, alias);
+            fieldTypesInstance.Add(alias ?? field, new FieldSelectListTypedElement(table, field, alias, fieldType));
+        }
+
+        public override void Clear() {
+            base.Clear();
+            fieldTypesInstance.Clear();
+        }
+
+        public System.Collections.IEnumerator GetEnumerator() {
+            return fieldTypesInstance.GetEnumerator();
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace BelriVel.Desktop.PackageInterface
+{
+    /// <summary>
+    /// L'autenticazione di Desktop condivisa con i pacchetti.
+    /// </summary>
+    public interface ISharedAuthentication
+    {
+    }
+}

@@ -1,0 +1,487 @@
+// Stand-in for Infragistics NetAdvantage UltraWinEditors: each editor is the nearest WinForms control, holding,
+// showing and returning its Value; entering/leaving it is its edit mode, with Infragistics' edit-mode hooks.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Globalization;
+using System.Windows.Forms;
+using Infragistics.Win;
+
+namespace Infragistics.Win.UltraWinEditors
+{
+    public class UltraTextEditor : TextBox, ISupportInitialize
+    {
+        private object value;
+
+        public UltraTextEditor()
+        {
+            Appearance = new Appearance();
+            ButtonsRight = new EditorButtonsCollection(this, DockStyle.Right, b => OnEditorButtonClick(new EditorButtonEventArgs(b, this)));
+            ButtonsLeft = new EditorButtonsCollection(this, DockStyle.Left, b => OnEditorButtonClick(new EditorButtonEventArgs(b, this)));
+        }
+
+        public Appearance Appearance { get; set; }
+        public EditorButtonsCollection ButtonsRight { get; private set; }
+        public EditorButtonsCollection ButtonsLeft { get; private set; }
+        public bool Nullable { get; set; }
+        public string NullText { get; set; }
+        public bool IsInEditMode { get { return Focused; } }
+
+        public virtual object Value
+        {
+            get { return value ?? (Text.Length == 0 && Nullable ? null : Text); }
+            set { this.value = null; Text = Convert.ToString(value); this.value = value is string || value == null || value == DBNull.Value ? null : value; }
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            if (value != null && Text != Convert.ToString(value)) value = null;
+            base.OnTextChanged(e);
+            OnValueChanged(EventArgs.Empty);
+        }
+
+        public event EventHandler ValueChanged;
+        public event EditorButtonEventHandler EditorButtonClick;
+        public event CancelEventHandler BeforeEnterEditMode;
+        public event EventHandler AfterEnterEditMode;
+        public event EventHandler AfterExitEditMode;
+
+        protected virtual void OnValueChanged(EventArgs args) { if (ValueChanged != null) ValueChanged(this, args); }
+        protected virtual void OnEditorButtonClick(EditorButtonEventArgs e) { if (EditorButtonClick != null) EditorButtonClick(this, e); }
+        protected virtual void OnBeforeEnterEditMode(CancelEventArgs args) { if (BeforeEnterEditMode != null) BeforeEnterEditMode(this, args); }
+        protected virtual void OnAfterEnterEditMode(EventArgs args) { if (AfterEnterEditMode != null) AfterEnterEditMode(this, args); }
+        protected virtual void OnAfterExitEditMode(EventArgs args) { if (AfterExitEditMode != null) AfterExitEditMode(this, args); }
+        protected virtual void OnBeginInit() { }
+        protected virtual void OnEndInit() { }
+
+        protected override void OnEnter(EventArgs e)
+        {
+            CancelEventArgs args = new CancelEventArgs();
+            OnBeforeEnterEditMode(args);
+            base.OnEnter(e);
+            if (!args.Cancel) OnAfterEnterEditMode(EventArgs.Empty);
+        }
+
+        protected override void OnLeave(EventArgs e)
+        {
+            base.OnLeave(e);
+            OnAfterExitEditMode(EventArgs.Empty);
+        }
+
+        void ISupportInitialize.BeginInit() { OnBeginInit(); }
+        void ISupportInitialize.EndInit() { OnEndInit(); }
+    }
+
+    /// <summary>A combo that shows the display texts of its items (or of its data source) and returns the selected data value.</summary>
+    public class UltraComboEditor : ComboBox, ISupportInitialize
+    {
+        private readonly ValueListItemsCollection items;
+        private ValueList valueList;
+        private DropDownStyle dropDownStyle;
+        private object pendingValue;
+
+        public UltraComboEditor()
+        {
+            Appearance = new Appearance();
+            valueList = new ValueList();
+            items = valueList.ValueListItems;
+            items.Changed += delegate { FillItems(); };
+            ButtonsRight = new EditorButtonsCollection(this, DockStyle.Right, b => OnEditorButtonClick(new EditorButtonEventArgs(b, this)));
+        }
+
+        public Appearance Appearance { get; set; }
+        public EditorButtonsCollection ButtonsRight { get; private set; }
+        public bool Nullable { get; set; }
+        public string NullText { get; set; }
+        public bool SyncWithCurrencyManager { get; set; }
+        public new Infragistics.Win.AutoCompleteMode AutoCompleteMode { get; set; }
+        public bool IsInEditMode { get { return Focused; } }
+
+        public new ValueListItemsCollection Items { get { return valueList.ValueListItems; } }
+
+        public ValueList ValueList
+        {
+            get { return valueList; }
+            set { valueList = value ?? new ValueList(); valueList.ValueListItems.Changed += delegate { FillItems(); }; FillItems(); }
+        }
+
+        public new virtual DropDownStyle DropDownStyle
+        {
+            get { return dropDownStyle; }
+            set { dropDownStyle = value; base.DropDownStyle = value == Infragistics.Win.DropDownStyle.DropDownList ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown; }
+        }
+
+        public new ValueListItem SelectedItem
+        {
+            get { return DataSource == null ? base.SelectedItem as ValueListItem : ItemOfList(base.SelectedItem); }
+            set { if (DataSource == null) base.SelectedItem = value; else Value = value == null ? null : value.DataValue; }
+        }
+
+        /// <summary>The selected item's data value (the value member of the selected row when data bound).</summary>
+        public virtual object Value
+        {
+            get
+            {
+                if (DataSource != null) return SelectedIndex < 0 ? null : SelectedValue;
+                ValueListItem item = base.SelectedItem as ValueListItem;
+                if (item != null) return item.DataValue;
+                return DropDownStyle == Infragistics.Win.DropDownStyle.DropDownList || Text.Length == 0 ? pendingValue : Text;
+            }
+            set
+            {
+                if (DataSource != null)
+                {
+                    if (value == null || value == DBNull.Value) SelectedIndex = -1; else SelectedValue = value;
+                    return;
+                }
+                ValueListItem item = valueList.FindByDataValue(value);
+                if (item == null && value != null)
+                {
+                    foreach (ValueListItem candidate in valueList.ValueListItems)
+                    {
+                        if (Convert.ToString(candidate.DataValue) == Convert.ToString(value)) { item = candidate; break; }
+                    }
+                }
+                pendingValue = item == null ? value : null;
+                base.SelectedItem = item;
+                if (item == null && value != null && base.DropDownStyle != ComboBoxStyle.DropDownList) Text = Convert.ToString(value);
+            }
+        }
+
+        public void DataBind()
+        {
+            RefreshItems();
+        }
+
+        private ValueListItem ItemOfList(object row)
+        {
+            if (row == null) return null;
+            return new ValueListItem(SelectedValue, GetItemText(row));
+        }
+
+        private void FillItems()
+        {
+            if (DataSource != null) return;
+            object selected = base.SelectedItem;
+            BeginUpdate();
+            base.Items.Clear();
+            foreach (ValueListItem item in valueList.ValueListItems) base.Items.Add(item);
+            if (selected != null && base.Items.Contains(selected)) base.SelectedItem = selected;
+            EndUpdate();
+        }
+
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            base.OnSelectedIndexChanged(e);
+            OnValueChanged(EventArgs.Empty);
+            OnSelectionChanged(EventArgs.Empty);
+        }
+
+        public event EventHandler ValueChanged;
+        public event EventHandler SelectionChanged;
+        public event EditorButtonEventHandler EditorButtonClick;
+        public event CancelEventHandler BeforeEnterEditMode;
+        public event EventHandler AfterEnterEditMode;
+        public event EventHandler AfterExitEditMode;
+
+        protected virtual void OnValueChanged(EventArgs args) { if (ValueChanged != null) ValueChanged(this, args); }
+        protected virtual void OnSelectionChanged(EventArgs args) { if (SelectionChanged != null) SelectionChanged(this, args); }
+        protected virtual void OnEditorButtonClick(EditorButtonEventArgs e) { if (EditorButtonClick != null) EditorButtonClick(this, e); }
+        protected virtual void OnBeforeEnterEditMode(CancelEventArgs args) { if (BeforeEnterEditMode != null) BeforeEnterEditMode(this, args); }
+        protected virtual void OnAfterEnterEditMode(EventArgs args) { if (AfterEnterEditMode != null) AfterEnterEditMode(this, args); }
+        protected virtual void OnAfterExitEditMode(EventArgs args) { if (AfterExitEditMode != null) AfterExitEditMode(this, args); }
+        protected virtual void OnBeginInit() { }
+        protected virtual void OnEndInit() { }
+
+        protected override void OnEnter(EventArgs e)
+        {
+            CancelEventArgs args = new CancelEventArgs();
+            OnBeforeEnterEditMode(args);
+            base.OnEnter(e);
+            if (!args.Cancel) OnAfterEnterEditMode(EventArgs.Empty);
+        }
+
+        protected override void OnLeave(EventArgs e)
+        {
+            base.OnLeave(e);
+            OnAfterExitEditMode(EventArgs.Empty);
+        }
+
+        void ISupportInitialize.BeginInit() { OnBeginInit(); }
+        void ISupportInitialize.EndInit() { OnEndInit(); }
+    }
+
+    public class UltraCheckEditor : CheckBox, ISupportInitialize
+    {
+        public UltraCheckEditor() { Appearance = new Appearance(); }
+
+        public new Appearance Appearance { get; set; }
+        public EditCheckStyle Style { get; set; }
+        public bool Nullable { get; set; }
+        public Color BackColorInternal { get { return BackColor; } set { BackColor = value; } }
+
+        /// <summary>True, false, or DBNull when indeterminate.</summary>
+        public object CheckedValue
+        {
+            get { return CheckState == CheckState.Indeterminate ? (object)DBNull.Value : Checked; }
+            set
+            {
+                if (value == null || value == DBNull.Value) CheckState = Nullable ? CheckState.Indeterminate : CheckState.Unchecked;
+                else Checked = Convert.ToBoolean(value);
+            }
+        }
+
+        public event CheckEditor.BeforeCheckStateChangedHandler BeforeCheckStateChanged;
+        public event CheckEditor.AfterCheckStateChangedHandler AfterCheckStateChanged;
+        public event EventHandler CheckedValueChanged;
+
+        protected virtual void OnCheckedValueChanged() { if (CheckedValueChanged != null) CheckedValueChanged(this, EventArgs.Empty); }
+        protected virtual void OnBeginInit() { }
+        protected virtual void OnEndInit() { }
+
+        protected override void OnClick(EventArgs e)
+        {
+            if (BeforeCheckStateChanged != null)
+            {
+                CancelEventArgs args = new CancelEventArgs();
+                BeforeCheckStateChanged(this, args);
+                if (args.Cancel) return;
+            }
+            base.OnClick(e);
+        }
+
+        protected override void OnCheckStateChanged(EventArgs e)
+        {
+            base.OnCheckStateChanged(e);
+            OnCheckedValueChanged();
+            if (AfterCheckStateChanged != null) AfterCheckStateChanged(this, e);
+        }
+
+        void ISupportInitialize.BeginInit() { OnBeginInit(); }
+        void ISupportInitialize.EndInit() { OnEndInit(); }
+    }
+
+    /// <summary>A text box that accepts a number (integer, double or decimal) and returns it as Value.</summary>
+    public abstract class UltraNumericEditorBase : TextBox, ISupportInitialize
+    {
+        private bool nullable = true;
+
+        protected UltraNumericEditorBase()
+        {
+            Appearance = new Appearance();
+            TextAlign = HorizontalAlignment.Right;
+            ButtonsRight = new EditorButtonsCollection(this, DockStyle.Right, b => OnEditorButtonClick(new EditorButtonEventArgs(b, this)));
+        }
+
+        public Appearance Appearance { get; set; }
+        public EditorButtonsCollection ButtonsRight { get; private set; }
+        public string MaskInput { get; set; }
+        public string FormatString { get; set; }
+        public char PromptChar { get; set; }
+        public bool CustomPromptChar { get; set; }
+        public object MinValue { get; set; }
+        public object MaxValue { get; set; }
+        public virtual bool Nullable { get { return nullable; } set { nullable = value; } }
+        public string NullText { get; set; }
+        public bool IsInEditMode { get { return Focused; } }
+
+        protected abstract Type ValueType { get; }
+
+        /// <summary>The number typed, or null (DBNull when not nullable gives 0) when empty or not a number.</summary>
+        protected object ParsedValue
+        {
+            get
+            {
+                string text = Text.Trim();
+                decimal number;
+                if (text.Length == 0 || !decimal.TryParse(text, NumberStyles.Number, CultureInfo.CurrentCulture, out number))
+                    return nullable ? null : Convert.ChangeType(0, ValueType);
+                return Convert.ChangeType(number, ValueType);
+            }
+            set
+            {
+                if (value == null || value == DBNull.Value) { Text = string.Empty; return; }
+                IFormattable formattable = value as IFormattable;
+                Text = formattable != null && FormatString != null ? formattable.ToString(FormatString, CultureInfo.CurrentCulture) : Convert.ToString(value, CultureInfo.CurrentCulture);
+            }
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            OnValueChanged(EventArgs.Empty);
+        }
+
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            NumberFormatInfo format = CultureInfo.CurrentCulture.NumberFormat;
+            bool allowed = char.IsControl(e.KeyChar) || char.IsDigit(e.KeyChar) || format.NegativeSign.IndexOf(e.KeyChar) >= 0
+                || (ValueType != typeof(int) && format.NumberDecimalSeparator.IndexOf(e.KeyChar) >= 0);
+            if (!allowed) e.Handled = true;
+            base.OnKeyPress(e);
+        }
+
+        public event EventHandler ValueChanged;
+        public event EditorButtonEventHandler EditorButtonClick;
+        public event CancelEventHandler BeforeEnterEditMode;
+        public event EventHandler AfterEnterEditMode;
+        public event EventHandler AfterExitEditMode;
+
+        protected virtual void OnValueChanged(EventArgs args) { if (ValueChanged != null) ValueChanged(this, args); }
+        protected virtual void OnEditorButtonClick(EditorButtonEventArgs e) { if (EditorButtonClick != null) EditorButtonClick(this, e); }
+        protected virtual void OnBeforeEnterEditMode(CancelEventArgs args) { if (BeforeEnterEditMode != null) BeforeEnterEditMode(this, args); }
+        protected virtual void OnAfterEnterEditMode(EventArgs args) { if (AfterEnterEditMode != null) AfterEnterEditMode(this, args); }
+        protected virtual void OnAfterExitEditMode(EventArgs args) { if (AfterExitEditMode != null) AfterExitEditMode(this, args); }
+        protected virtual void OnBeginInit() { }
+        protected virtual void OnEndInit() { }
+
+        protected override void OnEnter(EventArgs e)
+        {
+            CancelEventArgs args = new CancelEventArgs();
+            OnBeforeEnterEditMode(args);
+            base.OnEnter(e);
+            if (!args.Cancel) OnAfterEnterEditMode(EventArgs.Empty);
+        }
+
+        protected override void OnLeave(EventArgs e)
+        {
+            base.OnLeave(e);
+            OnAfterExitEditMode(EventArgs.Empty);
+        }
+
+        void ISupportInitialize.BeginInit() { OnBeginInit(); }
+        void ISupportInitialize.EndInit() { OnEndInit(); }
+    }
+
+    public class UltraNumericEditor : UltraNumericEditorBase
+    {
+        public NumericType NumericType { get; set; }
+
+        protected override Type ValueType
+        {
+            get { return NumericType == NumericType.Integer ? typeof(int) : NumericType == NumericType.Double ? typeof(double) : typeof(decimal); }
+        }
+
+        public virtual object Value
+        {
+            get { return ParsedValue; }
+            set { ParsedValue = value; }
+        }
+    }
+
+    /// <summary>A decimal editor; derived editors may convert the value through GetValue/SetValue.</summary>
+    public class UltraCurrencyEditor : UltraNumericEditorBase
+    {
+        protected override Type ValueType { get { return typeof(decimal); } }
+
+        protected object ValueObject
+        {
+            get { return ParsedValue; }
+            set { ParsedValue = value; }
+        }
+
+        protected virtual object GetValue() { return ValueObject; }
+        protected virtual void SetValue(object newVal) { ValueObject = newVal; }
+
+        public object Value
+        {
+            get { return GetValue(); }
+            set { SetValue(value); }
+        }
+    }
+
+    /// <summary>A date picker whose Value may also be null (shown blank).</summary>
+    public class UltraDateTimeEditor : DateTimePicker, ISupportInitialize
+    {
+        private bool isNull;
+
+        public UltraDateTimeEditor()
+        {
+            Appearance = new Appearance();
+            Format = DateTimePickerFormat.Short;
+        }
+
+        public Appearance Appearance { get; set; }
+        public bool Nullable { get; set; }
+        public string NullText { get; set; }
+        public string MaskInput { get; set; }
+        public string FormatString { get { return CustomFormat; } set { CustomFormat = value; Format = DateTimePickerFormat.Custom; } }
+        public bool IsInEditMode { get { return Focused; } }
+
+        public new object Value
+        {
+            get { return isNull ? null : (object)base.Value; }
+            set
+            {
+                if (value == null || value == DBNull.Value)
+                {
+                    isNull = true;
+                    OnValueChanged(EventArgs.Empty);
+                    return;
+                }
+                isNull = false;
+                base.Value = Convert.ToDateTime(value);
+            }
+        }
+
+        public DateTime DateTime
+        {
+            get { return base.Value; }
+            set { Value = value; }
+        }
+
+        protected override void OnValueChanged(EventArgs args)
+        {
+            base.OnValueChanged(args);
+        }
+
+        protected override void OnCloseUp(EventArgs eventargs)
+        {
+            isNull = false;
+            base.OnCloseUp(eventargs);
+        }
+
+        public event CancelEventHandler BeforeEnterEditMode;
+        public event EventHandler AfterEnterEditMode;
+
+        protected virtual void OnBeforeEnterEditMode(CancelEventArgs args) { if (BeforeEnterEditMode != null) BeforeEnterEditMode(this, args); }
+        protected virtual void OnAfterEnterEditMode(EventArgs args) { if (AfterEnterEditMode != null) AfterEnterEditMode(this, args); }
+        protected virtual void OnBeginInit() { }
+        protected virtual void OnEndInit() { }
+
+        protected override void OnEnter(EventArgs e)
+        {
+            CancelEventArgs args = new CancelEventArgs();
+            OnBeforeEnterEditMode(args);
+            base.OnEnter(e);
+            if (!args.Cancel) OnAfterEnterEditMode(EventArgs.Empty);
+        }
+
+        void ISupportInitialize.BeginInit() { OnBeginInit(); }
+        void ISupportInitialize.EndInit() { OnEndInit(); }
+    }
+
+    public class UltraPictureBox : PictureBox
+    {
+        public UltraPictureBox() { Appearance = new Appearance(); }
+
+        public Appearance Appearance { get; set; }
+        public UIElementBorderStyle BorderStyle { get; set; }
+
+        public new object Image
+        {
+            get { return base.Image; }
+            set { base.Image = value as Image; }
+        }
+    }
+}
+
+namespace Infragistics.Win
+{
+    /// <summary>The check box editor's event handler types.</summary>
+    public class CheckEditor
+    {
+        public delegate void BeforeCheckStateChangedHandler(object sender, System.ComponentModel.CancelEventArgs e);
+        public delegate void AfterCheckStateChangedHandler(object sender, EventArgs e);
+    }
+}

@@ -1,0 +1,250 @@
+// Stand-in for Infragistics NetAdvantage UltraTabControl: a TabControl whose pages are the UltraTabs' pages.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using Infragistics.Win;
+
+namespace Infragistics.Win.UltraWinTabControl
+{
+    public enum UltraTabControlStyle { Default, Flat, PropertyPage, Wizard, Excel, VisualStudio, VisualStudio2005, WindowsXPCommand, ButtonAreaFlat, Office2007Ribbon }
+
+    public class UltraTabPageControl : TabPage
+    {
+        public UltraTab Tab { get; internal set; }
+    }
+
+    /// <summary>The page whose controls show on every tab; it is not a tab of its own.</summary>
+    public class UltraTabSharedControlsPage : TabPage
+    {
+    }
+
+    public class UltraTab
+    {
+        private string text;
+        private bool visible = true;
+        private UltraTabPageControl tabPage;
+
+        public UltraTab() { Appearance = new Appearance(); }
+        public UltraTab(string key, string text) : this() { Key = key; Text = text; }
+
+        public string Key { get; set; }
+        public object Tag { get; set; }
+        public string ForceApplyResources { get; set; }
+        public Appearance Appearance { get; set; }
+        public int Index { get { return TabControl == null ? -1 : TabControl.Tabs.IndexOf(this); } }
+        public UltraTabControl TabControl { get; internal set; }
+        public bool Enabled { get; set; }
+
+        public UltraTabPageControl TabPage
+        {
+            get { return tabPage; }
+            set { tabPage = value; if (value != null) { value.Tab = this; value.Text = text; } }
+        }
+
+        public string Text
+        {
+            get { return text; }
+            set { text = value; if (tabPage != null) tabPage.Text = value; }
+        }
+
+        public bool Visible
+        {
+            get { return visible; }
+            set { visible = value; if (TabControl != null) TabControl.ArrangePages(); }
+        }
+
+        public bool Selected
+        {
+            get { return TabControl != null && TabControl.SelectedTab == this; }
+            set { if (value && TabControl != null) TabControl.SelectedTab = this; }
+        }
+
+        public bool Active
+        {
+            get { return Selected; }
+        }
+    }
+
+    public class UltraTabsCollection : IEnumerable<UltraTab>
+    {
+        private readonly UltraTabControl owner;
+        private readonly List<UltraTab> tabs = new List<UltraTab>();
+
+        internal UltraTabsCollection(UltraTabControl owner) { this.owner = owner; }
+
+        public int Count { get { return tabs.Count; } }
+        public UltraTab this[int index] { get { return tabs[index]; } }
+
+        public UltraTab this[string key]
+        {
+            get
+            {
+                UltraTab tab = tabs.Find(t => t.Key == key);
+                if (tab == null) throw new KeyNotFoundException("Tab not found: " + key);
+                return tab;
+            }
+        }
+
+        public bool Exists(string key) { return tabs.Exists(t => t.Key == key); }
+        public int IndexOf(UltraTab tab) { return tabs.IndexOf(tab); }
+
+        public void AddRange(UltraTab[] newTabs)
+        {
+            foreach (UltraTab tab in newTabs) Insert(tab);
+            owner.ArrangePages();
+        }
+
+        public UltraTab Add(string key, string text)
+        {
+            UltraTab tab = new UltraTab(key, text);
+            tab.TabPage = new UltraTabPageControl();
+            owner.Controls.Add(tab.TabPage);
+            Insert(tab);
+            owner.ArrangePages();
+            return tab;
+        }
+
+        public void Remove(UltraTab tab)
+        {
+            tabs.Remove(tab);
+            owner.ArrangePages();
+        }
+
+        public void Clear()
+        {
+            tabs.Clear();
+            owner.ArrangePages();
+        }
+
+        private void Insert(UltraTab tab)
+        {
+            tab.TabControl = owner;
+            tabs.Add(tab);
+        }
+
+        public IEnumerator<UltraTab> GetEnumerator() { return tabs.GetEnumerator(); }
+        IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
+    }
+
+    public class TabPageMargins
+    {
+        public string ForceSerialization { get; set; }
+    }
+
+    public class UltraTabControl : TabControl
+    {
+        private readonly UltraTabsCollection tabs;
+        private UltraTab previousTab;
+        private bool arranging;
+
+        public UltraTabControl()
+        {
+            tabs = new UltraTabsCollection(this);
+            Appearance = new Appearance();
+            ClientAreaAppearance = new Appearance();
+            TabPageMargins = new TabPageMargins();
+        }
+
+        public UltraTabsCollection Tabs { get { return tabs; } }
+        public UltraTabSharedControlsPage SharedControlsPage { get; set; }
+        public new Appearance Appearance { get; set; }
+        public Appearance ClientAreaAppearance { get; set; }
+        public TabPageMargins TabPageMargins { get; private set; }
+        public UltraTabControlStyle Style { get; set; }
+        public Infragistics.Win.UltraWinTabs.TabOrientation TabOrientation { get; set; }
+
+        public new UltraTab SelectedTab
+        {
+            get
+            {
+                UltraTabPageControl page = base.SelectedTab as UltraTabPageControl;
+                return page == null ? null : page.Tab;
+            }
+            set
+            {
+                if (value != null && value.TabPage != null && TabPages.Contains(value.TabPage)) base.SelectedTab = value.TabPage;
+            }
+        }
+
+        public UltraTab ActiveTab
+        {
+            get { return SelectedTab; }
+            set { SelectedTab = value; }
+        }
+
+        /// <summary>Shows as tab pages the pages of the visible tabs, in the tabs' order.</summary>
+        internal void ArrangePages()
+        {
+            arranging = true;
+            try
+            {
+                UltraTab selected = SelectedTab;
+                SuspendLayout();
+                TabPages.Clear();
+                foreach (UltraTab tab in tabs)
+                {
+                    if (tab.Visible && tab.TabPage != null) TabPages.Add(tab.TabPage);
+                }
+                if (selected != null && selected.Visible) SelectedTab = selected;
+                ResumeLayout();
+            }
+            finally
+            {
+                arranging = false;
+            }
+            previousTab = SelectedTab;
+        }
+
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            base.OnControlAdded(e);
+            if (e.Control is UltraTabSharedControlsPage && !arranging) BeginInvokeRemove(e.Control);
+        }
+
+        private void BeginInvokeRemove(Control page)
+        {
+            if (TabPages.Contains((TabPage)page)) TabPages.Remove((TabPage)page);
+        }
+
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            base.OnSelectedIndexChanged(e);
+            if (arranging) return;
+            UltraTab current = SelectedTab;
+            OnSelectedTabChanged(new SelectedTabChangedEventArgs(previousTab, current));
+            OnActiveTabChanged(new ActiveTabChangedEventArgs(current, previousTab));
+            previousTab = current;
+        }
+
+        public event SelectedTabChangedEventHandler SelectedTabChanged;
+        public event ActiveTabChangedEventHandler ActiveTabChanged;
+
+        protected virtual void OnSelectedTabChanged(SelectedTabChangedEventArgs e) { if (SelectedTabChanged != null) SelectedTabChanged(this, e); }
+        protected virtual void OnActiveTabChanged(ActiveTabChangedEventArgs e) { if (ActiveTabChanged != null) ActiveTabChanged(this, e); }
+    }
+
+    public delegate void SelectedTabChangedEventHandler(object sender, SelectedTabChangedEventArgs e);
+    public delegate void ActiveTabChangedEventHandler(object sender, ActiveTabChangedEventArgs e);
+
+    public class SelectedTabChangedEventArgs : EventArgs
+    {
+        public SelectedTabChangedEventArgs(UltraTab previousSelectedTab, UltraTab tab) { PreviousSelectedTab = previousSelectedTab; Tab = tab; }
+        public UltraTab PreviousSelectedTab { get; private set; }
+        public UltraTab Tab { get; private set; }
+    }
+
+    public class ActiveTabChangedEventArgs : EventArgs
+    {
+        public ActiveTabChangedEventArgs(UltraTab tab, UltraTab previousActiveTab) { Tab = tab; PreviousActiveTab = previousActiveTab; }
+        public UltraTab Tab { get; private set; }
+        public UltraTab PreviousActiveTab { get; private set; }
+    }
+}
+
+namespace Infragistics.Win.UltraWinTabs
+{
+    public enum TabOrientation { Default, TopLeft, TopRight, BottomLeft, BottomRight, LeftTop, LeftBottom, RightTop, RightBottom }
+}

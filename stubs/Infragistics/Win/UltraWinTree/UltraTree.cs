@@ -1,0 +1,326 @@
+// Stand-in for Infragistics NetAdvantage UltraTree: a TreeView of UltraTreeNodes (WinForms tree nodes with
+// Infragistics' keys, check states and per-node overrides), raising Infragistics' select/activate events.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using Infragistics.Win;
+
+namespace Infragistics.Win.UltraWinTree
+{
+    public enum ViewStyle { Default, Standard, OutlookExpress, FreeForm, Grid }
+    public enum NodeStyle { Default, Standard, CheckBox, CheckBoxTriState, OptionButton, Synchronized }
+    public enum NodeConnectorStyle { Default, None, Dotted, Solid, Dashed, Inset, Raised }
+    public enum UltraTreeAction { ShowActiveNode, ToggleNode, ExpandNode, CollapseNode, FirstNode, LastNode }
+
+    public class Override
+    {
+        public Override()
+        {
+            NodeAppearance = new Appearance();
+            ActiveNodeAppearance = new Appearance();
+            SelectedNodeAppearance = new Appearance();
+        }
+
+        public Appearance NodeAppearance { get; set; }
+        public Appearance ActiveNodeAppearance { get; set; }
+        public Appearance SelectedNodeAppearance { get; set; }
+        public NodeStyle NodeStyle { get; set; }
+    }
+
+    public class ImagesCollection : IEnumerable
+    {
+        private readonly UltraTreeNode node;
+        private readonly List<object> images = new List<object>();
+
+        internal ImagesCollection(UltraTreeNode node) { this.node = node; }
+
+        public int Count { get { return images.Count; } }
+
+        public void Add(object image)
+        {
+            images.Add(image);
+            node.ShowImage(image);
+        }
+
+        public void Clear() { images.Clear(); }
+
+        public IEnumerator GetEnumerator() { return images.GetEnumerator(); }
+    }
+
+    public class TreeNodesCollection : IEnumerable<UltraTreeNode>
+    {
+        private readonly TreeNodeCollection nodes;
+
+        internal TreeNodesCollection(TreeNodeCollection nodes) { this.nodes = nodes; }
+
+        public int Count { get { return nodes.Count; } }
+        public UltraTreeNode this[int index] { get { return (UltraTreeNode)nodes[index]; } }
+        public UltraTreeNode this[string key] { get { return (UltraTreeNode)nodes[key]; } }
+
+        public UltraTreeNode Add(UltraTreeNode node) { nodes.Add(node); return node; }
+        public UltraTreeNode Add(string key, string text) { return Add(new UltraTreeNode(key, text)); }
+        public UltraTreeNode Add(string text) { return Add(new UltraTreeNode(null, text)); }
+        public void AddRange(UltraTreeNode[] newNodes) { nodes.AddRange(newNodes); }
+        public void Remove(UltraTreeNode node) { nodes.Remove(node); }
+        public void Clear() { nodes.Clear(); }
+        public bool Exists(string key) { return nodes.ContainsKey(key); }
+
+        public IEnumerator<UltraTreeNode> GetEnumerator()
+        {
+            foreach (TreeNode node in nodes) yield return (UltraTreeNode)node;
+        }
+
+        IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
+    }
+
+    public class UltraTreeNode : TreeNode
+    {
+        private Override nodeOverride;
+
+        public UltraTreeNode() : this(null, null) { }
+        public UltraTreeNode(string key) : this(key, key) { }
+
+        public UltraTreeNode(string key, string text)
+        {
+            Key = key;
+            Text = text;
+            LeftImages = new ImagesCollection(this);
+        }
+
+        public string Key { get { return Name; } set { Name = value; } }
+        public new TreeNodesCollection Nodes { get { return new TreeNodesCollection(base.Nodes); } }
+        public new UltraTreeNode Parent { get { return base.Parent as UltraTreeNode; } }
+        public UltraTree Control { get { return TreeView as UltraTree; } }
+        public ImagesCollection LeftImages { get; private set; }
+        public bool Visible { get; set; }
+        public bool IsRoot { get { return base.Parent == null; } }
+        public bool HasNodes { get { return base.Nodes.Count > 0; } }
+        public UltraTreeNode RootNode { get { UltraTreeNode node = this; while (node.Parent != null) node = node.Parent; return node; } }
+
+        public Override Override
+        {
+            get { return nodeOverride ?? (nodeOverride = new Override()); }
+        }
+
+        internal Override OverrideIfSet { get { return nodeOverride; } }
+
+        public bool Expanded
+        {
+            get { return IsExpanded; }
+            set { if (value) Expand(); else Collapse(); }
+        }
+
+        public bool Selected
+        {
+            get { return TreeView != null && TreeView.SelectedNode == this; }
+            set { if (value && TreeView != null) TreeView.SelectedNode = this; }
+        }
+
+        public CheckState CheckedState
+        {
+            get { return Checked ? CheckState.Checked : CheckState.Unchecked; }
+            set { Checked = value == CheckState.Checked; }
+        }
+
+        internal void ShowImage(object image)
+        {
+            Image picture = image as Image;
+            UltraTree tree = TreeView as UltraTree;
+            if (picture == null || tree == null) return;
+            if (tree.ImageList == null) tree.ImageList = new ImageList();
+            string key = "img" + picture.GetHashCode();
+            if (!tree.ImageList.Images.ContainsKey(key)) tree.ImageList.Images.Add(key, picture);
+            ImageKey = key;
+            SelectedImageKey = key;
+        }
+
+        /// <summary>Draws the node's text with its own override appearance (font style and colors).</summary>
+        internal void DrawText(DrawTreeNodeEventArgs e, Font treeFont, Color treeForeColor)
+        {
+            Appearance appearance = nodeOverride.NodeAppearance;
+            if (IsSelected && nodeOverride.ActiveNodeAppearance != null && !nodeOverride.ActiveNodeAppearance.BackColor.IsEmpty) appearance = nodeOverride.ActiveNodeAppearance;
+            FontStyle style = FontStyle.Regular;
+            if (appearance.FontData.Bold == DefaultableBoolean.True) style |= FontStyle.Bold;
+            if (appearance.FontData.Italic == DefaultableBoolean.True) style |= FontStyle.Italic;
+            if (appearance.FontData.Strikeout == DefaultableBoolean.True) style |= FontStyle.Strikeout;
+            bool highlighted = (e.State & TreeNodeStates.Selected) != 0;
+            Color back = highlighted ? SystemColors.Highlight : appearance.BackColor;
+            Color fore = highlighted ? SystemColors.HighlightText : (appearance.ForeColor.IsEmpty ? treeForeColor : appearance.ForeColor);
+            using (Font font = new Font(treeFont, style))
+            {
+                if (!back.IsEmpty)
+                {
+                    using (Brush brush = new SolidBrush(back)) e.Graphics.FillRectangle(brush, e.Bounds);
+                }
+                TextRenderer.DrawText(e.Graphics, Text, font, e.Bounds, fore, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.NoPrefix);
+            }
+        }
+    }
+
+    public class SelectedNodesCollection : IEnumerable<UltraTreeNode>
+    {
+        private readonly UltraTree tree;
+
+        internal SelectedNodesCollection(UltraTree tree) { this.tree = tree; }
+
+        public int Count { get { return tree.SelectedNode == null ? 0 : 1; } }
+        public UltraTreeNode this[int index] { get { if (index != 0 || tree.SelectedNode == null) throw new ArgumentOutOfRangeException("index"); return (UltraTreeNode)tree.SelectedNode; } }
+
+        public IEnumerator<UltraTreeNode> GetEnumerator()
+        {
+            if (tree.SelectedNode != null) yield return (UltraTreeNode)tree.SelectedNode;
+        }
+
+        IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
+    }
+
+    public class UltraTree : TreeView, ISupportInitialize
+    {
+        private readonly Override treeOverride = new Override();
+
+        public UltraTree()
+        {
+            Appearance = new Appearance();
+            HideSelection = false;
+            DrawMode = TreeViewDrawMode.OwnerDrawText;
+        }
+
+        public Appearance Appearance { get; set; }
+        public Override Override { get { return treeOverride; } }
+        public new TreeNodesCollection Nodes { get { return new TreeNodesCollection(base.Nodes); } }
+        public SelectedNodesCollection SelectedNodes { get { return new SelectedNodesCollection(this); } }
+        public ViewStyle ViewStyle { get; set; }
+        public NodeConnectorStyle NodeConnectorStyle { get; set; }
+        public Color NodeConnectorColor { get; set; }
+        public Color ImageTransparentColor { get; set; }
+        public UIElementBorderStyle DisplayStyle { get; set; }
+
+        public UltraTreeNode ActiveNode
+        {
+            get { return SelectedNode as UltraTreeNode; }
+            set { SelectedNode = value; }
+        }
+
+        public UltraTreeNode GetNodeByKey(string key)
+        {
+            TreeNode[] found = base.Nodes.Find(key, true);
+            return found.Length == 0 ? null : (UltraTreeNode)found[0];
+        }
+
+        public UltraTreeNode GetNodeFromPoint(Point point)
+        {
+            return GetNodeAt(point) as UltraTreeNode;
+        }
+
+        public UltraTreeNode GetNodeFromPoint(int x, int y)
+        {
+            return GetNodeAt(x, y) as UltraTreeNode;
+        }
+
+        public bool PerformAction(UltraTreeAction action, bool shift, bool control)
+        {
+            UltraTreeNode node = ActiveNode;
+            if (node == null) return false;
+            switch (action)
+            {
+                case UltraTreeAction.ShowActiveNode: node.EnsureVisible(); break;
+                case UltraTreeAction.ToggleNode: node.Toggle(); break;
+                case UltraTreeAction.ExpandNode: node.Expand(); break;
+                case UltraTreeAction.CollapseNode: node.Collapse(); break;
+                default: return false;
+            }
+            return true;
+        }
+
+        public void BeginInit() { }
+        public void EndInit() { }
+
+        protected override void OnBeforeSelect(TreeViewCancelEventArgs e)
+        {
+            base.OnBeforeSelect(e);
+            BeforeSelectEventArgs args = new BeforeSelectEventArgs(e.Node as UltraTreeNode);
+            OnBeforeSelect(args);
+            BeforeNodeChangedEventArgs activate = new BeforeNodeChangedEventArgs(e.Node as UltraTreeNode);
+            if (BeforeActivate != null) BeforeActivate(this, activate);
+            e.Cancel = args.Cancel || activate.Cancel;
+        }
+
+        protected override void OnAfterSelect(TreeViewEventArgs e)
+        {
+            base.OnAfterSelect(e);
+            UltraTreeNode node = e.Node as UltraTreeNode;
+            if (AfterSelect != null) AfterSelect(this, new SelectEventArgs(node));
+            if (AfterActivate != null) AfterActivate(this, new NodeEventArgs(node));
+        }
+
+        protected override void OnBeforeExpand(TreeViewCancelEventArgs e)
+        {
+            base.OnBeforeExpand(e);
+            BeforeNodeChangedEventArgs args = new BeforeNodeChangedEventArgs(e.Node as UltraTreeNode);
+            if (BeforeExpand != null) BeforeExpand(this, args);
+            e.Cancel = args.Cancel;
+        }
+
+        protected override void OnAfterExpand(TreeViewEventArgs e)
+        {
+            base.OnAfterExpand(e);
+            if (AfterExpand != null) AfterExpand(this, new NodeEventArgs(e.Node as UltraTreeNode));
+        }
+
+        protected override void OnAfterCheck(TreeViewEventArgs e)
+        {
+            base.OnAfterCheck(e);
+            if (AfterCheck != null) AfterCheck(this, new NodeEventArgs(e.Node as UltraTreeNode));
+        }
+
+        protected override void OnDrawNode(DrawTreeNodeEventArgs e)
+        {
+            UltraTreeNode node = e.Node as UltraTreeNode;
+            if (node == null || node.OverrideIfSet == null || e.Bounds.IsEmpty) e.DrawDefault = true;
+            else node.DrawText(e, Font, ForeColor);
+            base.OnDrawNode(e);
+        }
+
+        protected virtual void OnBeforeSelect(BeforeSelectEventArgs e) { if (BeforeSelect != null) BeforeSelect(this, e); }
+
+        public new event BeforeNodeSelectEventHandler BeforeSelect;
+        public new event AfterNodeSelectEventHandler AfterSelect;
+        public event BeforeNodeChangedEventHandler BeforeActivate;
+        public event AfterNodeChangedEventHandler AfterActivate;
+        public new event BeforeNodeChangedEventHandler BeforeExpand;
+        public new event AfterNodeChangedEventHandler AfterExpand;
+        public new event AfterNodeChangedEventHandler AfterCheck;
+    }
+
+    public delegate void BeforeNodeSelectEventHandler(object sender, BeforeSelectEventArgs e);
+    public delegate void AfterNodeSelectEventHandler(object sender, SelectEventArgs e);
+    public delegate void BeforeNodeChangedEventHandler(object sender, BeforeNodeChangedEventArgs e);
+    public delegate void AfterNodeChangedEventHandler(object sender, NodeEventArgs e);
+
+    public class BeforeSelectEventArgs : CancelEventArgs
+    {
+        public BeforeSelectEventArgs(UltraTreeNode node) { NewSelections = node == null ? new UltraTreeNode[0] : new[] { node }; }
+        public UltraTreeNode[] NewSelections { get; private set; }
+    }
+
+    public class SelectEventArgs : EventArgs
+    {
+        public SelectEventArgs(UltraTreeNode node) { NewSelections = node == null ? new UltraTreeNode[0] : new[] { node }; }
+        public UltraTreeNode[] NewSelections { get; private set; }
+    }
+
+    public class BeforeNodeChangedEventArgs : CancelEventArgs
+    {
+        public BeforeNodeChangedEventArgs(UltraTreeNode node) { TreeNode = node; }
+        public UltraTreeNode TreeNode { get; private set; }
+    }
+
+    public class NodeEventArgs : EventArgs
+    {
+        public NodeEventArgs(UltraTreeNode node) { TreeNode = node; }
+        public UltraTreeNode TreeNode { get; private set; }
+    }
+}
