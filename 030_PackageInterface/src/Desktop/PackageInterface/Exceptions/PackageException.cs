@@ -44,7 +44,7 @@ namespace BelriVel.Desktop.PackageInterface.Exceptions
         }
 
         /// <summary>
-        /// Il codename (vedi <see cref="ApplicationCodename"/>) dell'applicazione che ha lanciato l'eccezione.
+        /// Il codename (vedi <see cref="BelriVel.Desktop.PackageInterface.ApplicationCodename"/>) dell'applicazione che ha lanciato l'eccezione.
         /// </summary>
         public string ApplicationCodename { get; set; }
     }
