@@ -1,10 +1,7 @@
 using BelriVel.Framework.Connections;
-using BelriVel.Framework.Common;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.Business.ALRILIXDataProvider;
-using BelriVel.Framework.BusinessObject;
 using BelriVel.eFiscali.SharedObjects.ED;
-using BelriVel.Framework.Unit;
 using BelriVel.Framework.GenericDataProvider;
 using BelriVel.Framework.BusinessObjectDataLayers;
 using BelriVel.Framework.DataProvider;

@@ -1,9 +1,7 @@
 using System;
 using System.Data.Common;
 
-using BelriVel.Framework.Common;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.Enumerations;
 using BelriVel.Framework.Exceptions;
 using BelriVel.Framework.BusinessObjectDataLayers;
 using BelriVel.Framework.Connections;

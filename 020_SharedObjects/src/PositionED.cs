@@ -13,7 +13,6 @@ using BelriVel.Framework.Business.ALRILIXDataProvider;
 using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.Connections;
-using BelriVel.Framework.Common;
 using BelriVel.Framework.Exceptions;
 using BelriVel.Framework.SqlDom;
 using BelriVel.eFiscali.SharedObjects.ED;

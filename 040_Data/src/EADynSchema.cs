@@ -89,14 +89,14 @@ namespace System.Data.EADynamicTables
             this.parentTableId = parentTable.TblId;
 
             schemaDL.GetSchemaDetails(parentTableId, this.schemaId);
-            if (schemaDL.Tables[0] == null || schemaDL.Tables[0].Rows.Count == 0) throw new EATblSchemaNotFoundException(schemaInfo: "TblId: " + parentTableId + "schemaId: " + schemaId);
+            if (schemaDL.Tables[0] == null || schemaDL.Tables[0].Rows.Count == 0) throw new EATblSchemaNotFoundException(message: "TblId: " + parentTableId + "schemaId: " + schemaId);
             DataRow schemaRow = schemaDL.Tables[0].Rows[0];
             this.ParentSchemaId = (schemaRow["ParentSchemaID"] != DBNull.Value ? (int)schemaRow["ParentSchemaID"] : -1);
             this.description = (schemaRow["Description"] != DBNull.Value ? ((string)schemaRow["Description"]).Trim() : null);
             
             
             schemaDL.GetSchemaColums(parentTableId, this.schemaId);
-            if (schemaDL.Tables[0] == null && schemaDL.Tables[0].Rows.Count == 0) throw new EATblSchemaColumnsNotFound(schemaInfo: "TblId: " + parentTableId + "schemaId: " + schemaId);
+            if (schemaDL.Tables[0] == null && schemaDL.Tables[0].Rows.Count == 0) throw new EATblSchemaColumnsNotFound(message: "TblId: " + parentTableId + "schemaId: " + schemaId);
             this.columnsList = new ArrayList(schemaDL.Tables[0].Rows.Count);
 
             foreach (DataRow row in schemaDL.Tables[0].Rows)

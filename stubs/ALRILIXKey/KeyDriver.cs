@@ -37,4 +37,12 @@ public static unsafe class Module1
 
     /// <summary>The release written in the device: none without a device.</summary>
     public static string acs(ALRILIXKey* key) { return string.Empty; }
+
+    /// <summary>The product, the licensee's VAT number and the port written in the device: none without a device.</summary>
+    public static string act(ALRILIXKey* key) { return string.Empty; }
+    public static string acu(ALRILIXKey* key) { return string.Empty; }
+    public static string acv(ALRILIXKey* key) { return string.Empty; }
+
+    /// <summary>Hands the activation key to the driver: with no device there is nothing to unlock.</summary>
+    public static void acw(ALRILIXKey* key, string privateKey) { }
 }

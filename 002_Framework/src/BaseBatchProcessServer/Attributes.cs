@@ -93,4 +93,25 @@ namespace BelriVel.Framework.BaseBatchProcessServer
 			this.MakeMultiOutput = makeMultiOutput;
 		}
 	}
+
+	[AttributeUsage( AttributeTargets.Class, AllowMultiple = false)]
+	public class OutputAttribute : Attribute
+	{
+		private BatchProcessOutputs batchProcessOutputs;
+		public BatchProcessOutputs BatchProcessOutputs
+		{
+			get
+			{
+				return this.batchProcessOutputs;
+			}
+			private set
+			{
+				this.batchProcessOutputs = value;
+			}
+		}
+		public OutputAttribute( BatchProcessOutputs outputs )
+		{
+			this.BatchProcessOutputs = outputs;
+		}
+	}
 }

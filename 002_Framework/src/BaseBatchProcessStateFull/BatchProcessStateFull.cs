@@ -182,7 +182,7 @@ namespace BelriVel.Framework.BaseBatchProcessStateFull
 			this.InfoSystemData = infoSistem; 
 			this.Specifications.BatchProcessInfo = batchProcessInfo; 
 			DivisaManager divManager = new DivisaManager();
-            divManager.InitializeInfoDivisa(connection, infoSistem, ref this.divisa, transaction); 
+            divManager.InitializeInfoDivisa(connection, infoSistem, out this.divisa, transaction); 
 
 			string serverClassName;
 			serverClassName = LayersRelationsManager.GetBatchProcessServerFromBatchProcessStateFull( connection, this.GetType().FullName, transaction );

@@ -141,6 +141,202 @@ namespace BelriVel.Framework.BusinessObjects
 
         #endregion // Transaction management
 
+        #region Local operations
+
+        /// <summary>
+        /// Nuovo documento in locale: dataset nuovo dal data layer con la riga master aggiunta.
+        /// </summary>
+        private void PreNewInternal()
+        {
+            Exception exception = null;
+            if (!StateManager.CanNew)
+            {
+                StateManager.New();
+            }
+
+            try
+            {
+                StateManager.Suspend();
+                WarningMessageLogList warningToIgnore = this.WarningMessageLogListToIgnore;
+                TDataSet dataSet;
+                this.BusinessObjectDataLayerInstance.New(this.ConnectionInstance, this.InfoSystemInstance, out this.infoDivisa, out dataSet,
+                                                         this.Specializer, this.TransactionInstance, ref warningToIgnore);
+                this.addMasterNewRowHandler = AddMasterNewRow;
+                try
+                {
+                    this.DocumentAlrilixDataSet = dataSet;
+                }
+                finally
+                {
+                    this.addMasterNewRowHandler = null;
+                }
+            }
+            catch (Exception e)
+            {
+                exception = e;
+            }
+            StateManager.Resume();
+
+            if (exception != null)
+            {
+                StateManager.IsValid = false;
+                ManageError("PreNewInternal", exception, null, null, null);
+            }
+            else
+            {
+                StateManager.IsValid = !this.WarningMessageLogListToIgnore.HasBlockingWarning;
+                if (StateManager.IsValid)
+                {
+                    StateManager.New();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Lettura in locale del documento con la chiave data.
+        /// </summary>
+        private void PreReadInternal(BaseBusinessKey keys, bool readOnlyValidDate)
+        {
+            Exception exception = null;
+            if (!StateManager.CanRead)
+            {
+                StateManager.Read();
+            }
+
+            TDataSet oldValue = this.DocumentAlrilixDataSet;
+            try
+            {
+                StateManager.Suspend();
+                WarningMessageLogList warningToIgnore = this.WarningMessageLogListToIgnore;
+                this.ReadInternal(keys, readOnlyValidDate, ref warningToIgnore);
+            }
+            catch (Exception e)
+            {
+                exception = e;
+            }
+            StateManager.Resume();
+
+            if (exception != null)
+            {
+                StateManager.IsValid = false;
+                ManageError("PreReadInternal", exception, null, null, null);
+            }
+            else
+            {
+                StateManager.IsValid = !this.WarningMessageLogListToIgnore.HasBlockingWarning;
+                if (StateManager.IsValid)
+                {
+                    StateManager.Read();
+                }
+                this.OnChangingDocument(oldValue, this.DocumentAlrilixDataSet);
+                this.OnChangedDocument(oldValue, this.DocumentAlrilixDataSet);
+            }
+        }
+
+        /// <summary>
+        /// Salvataggio in locale (in transazione locale se non ce n'è una esterna); dopo SaveAndNew un nuovo documento.
+        /// </summary>
+        private void PreSaveInternal(bool fromSaveAndNew)
+        {
+            if (!StateManager.CanSave)
+            {
+                StateManager.Save();
+            }
+
+            Exception exception = null;
+            AttachDetached(this);
+
+            if (this.batchPropertiesToDataDuringSave)
+            {
+                this.PropertiesToData(this.DocumentAlrilixDataSet);
+            }
+
+            bool localTransaction = false;
+            try
+            {
+                StateManager.Suspend();
+                localTransaction = this.CreateLocalTransaction();
+                WarningMessageLogList warningToIgnore = this.WarningMessageLogListToIgnore;
+                this.SaveInternal(ref warningToIgnore, fromSaveAndNew);
+            }
+            catch (Exception e)
+            {
+                exception = e;
+            }
+            this.ManageLocalTransaction(localTransaction, exception);
+            StateManager.Resume();
+
+            if (exception != null)
+            {
+                ManageError("PreSaveInternal", exception, null, null, null);
+            }
+            else if (StateManager.CurrentBusinessState.CanSave)
+            {
+                StateManager.Save();
+            }
+
+            if (fromSaveAndNew)
+            {
+                this.New();
+            }
+        }
+
+        /// <summary>
+        /// Cancellazione in locale, del documento corrente o (useKey) di quello con la chiave data.
+        /// </summary>
+        private void PreDeleteInternal(bool useKey, BaseBusinessKey keys)
+        {
+            Exception exception = null;
+
+            if (!useKey && !StateManager.CanDelete)
+            {
+                StateManager.Delete();
+            }
+
+            TDataSet oldValue = this.DocumentAlrilixDataSet;
+            bool localTransaction = false;
+            try
+            {
+                if (!useKey)
+                {
+                    StateManager.Suspend();
+                }
+                localTransaction = this.CreateLocalTransaction();
+                WarningMessageLogList warningToIgnore = this.WarningMessageLogListToIgnore;
+                this.DeleteInternal(useKey, keys, ref warningToIgnore);
+            }
+            catch (Exception e)
+            {
+                exception = e;
+            }
+            this.ManageLocalTransaction(localTransaction, exception);
+
+            if (!useKey)
+            {
+                StateManager.Resume();
+            }
+
+            if (exception != null)
+            {
+                ManageError("PreDeleteInternal", exception, null, null, null);
+            }
+            else
+            {
+                if (!useKey && !this.WarningMessageLogListToIgnore.HasBlockingWarning)
+                {
+                    StateManager.Delete();
+                }
+
+                if (!useKey)
+                {
+                    this.OnChangingDocument(oldValue, this.DocumentAlrilixDataSet);
+                    this.OnChangedDocument(oldValue, this.DocumentAlrilixDataSet);
+                }
+            }
+        }
+
+        #endregion // Local operations
+
         #region Read
 
         protected virtual void ReadInternal(BaseBusinessKey key, bool readOnlyValidDate, ref WarningMessageLogList warningToIgnore)

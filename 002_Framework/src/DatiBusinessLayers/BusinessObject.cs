@@ -131,7 +131,7 @@ namespace BelriVel.Framework.BusinessObjects
         /// <returns>An instance of type T.</returns>
         protected T CreateBusiness<T>() where T : IBusinessObject
         {
-            return (T)BelriVel.Framework.BaseBusiness.BusinessObjectFactory.CreateInstance(typeof(T).FullName, this.ConnectionInstance, this.InfoSystemInstance, this.TransactionInstance);
+            return (T)BusinessObjectFactory.CreateInstance(typeof(T).FullName, this.ConnectionInstance, this.InfoSystemInstance, this.TransactionInstance);
         }
 
 		#endregion

@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.Linq;
 
 using BelriVel.Framework.UserInterfaces;
+using BelriVel.Framework.UserInterfaces.BaseForm;
 using BelriVel.Framework.BaseControls;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.BaseBusiness;
@@ -1192,7 +1193,7 @@ namespace BelriVel.Framework.BasePresentations
                     var excs = new List<BaseException>();
                     foreach (BaseException e in excWarningsList.Exceptions)
                         excs.Add(e);
-                    var eDBUpToDate = excs.FirstOrDefault(e => e.DataBaseError == Im.RDBKeysItemsNotUpToDate);
+                    var eDBUpToDate = excs.FirstOrDefault(e => e.DataBaseError == DataBaseErrors.RDBKeysItemsNotUpToDate);
                     if (eDBUpToDate != null)
                     {
                         attemptOperation = true;

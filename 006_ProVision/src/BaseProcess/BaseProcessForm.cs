@@ -123,7 +123,7 @@ namespace BelriVel.Framework.BaseProcess
             if (this.ConnectionInstance != null && this.InfoSystemInstance != null)
             {
                 ImageContainer icon = new ImageContainer(this.ConnectionInstance, this.InfoSystemInstance);
-                IntPtr hIcon = icon.ProgramCaptionImage.GetHicon();
+                IntPtr hIcon = ((System.Drawing.Bitmap)icon.ProgramCaptionImage).GetHicon();
                 this.Icon = System.Drawing.Icon.FromHandle(hIcon);
             }
         }

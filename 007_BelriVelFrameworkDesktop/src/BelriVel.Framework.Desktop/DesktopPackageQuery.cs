@@ -78,12 +78,12 @@ namespace BelriVel.Framework.Desktop
                     {
                         ExecutableQuery.Query.AddOrderByElement(
                             new OrderByBusinessElement(InfoFields[portableSortColumn.ColumnName].Element,
-                                portableSortColumn.Direction == SortDirection.Ascending
-                                    ? SqlDom.OrderTypes.Ascending
-                                    : SqlDom.OrderTypes.Descending));
+                                portableSortColumn.Direction == SortDirection.Asc
+                                    ? SqlDom.OrderTypes.Asc
+                                    : SqlDom.OrderTypes.Desc));
                     }
                 }
-                foreach (var param in ExecutableQuery.QueryParameters)
+                foreach (QueryParameter param in ExecutableQuery.QueryParameters)
                 {
                     param.Value = Parameters.First(a => a.ParameterName == param.IdParameter).Value;
                 }

@@ -18,7 +18,6 @@ namespace BelriVel.Framework.Desktop
     {
         private readonly object syncRoot = new object();
         private readonly ICredential actualAccount;
-        private readonly ISharedAuthentication authentication;
         private Connection connection;
         private InfoSystem infoSystem;
         private BatchProcessInfoSystem elabSystem;
@@ -27,7 +26,6 @@ namespace BelriVel.Framework.Desktop
         protected SessionFarm(ICredential actualAccount, ISharedAuthentication authentication)
         {
             this.actualAccount = actualAccount;
-            this.authentication = authentication;
         }
 
         /// <summary>Codename dell'applicazione (vedi <see cref="ApplicationCodename"/>).</summary>

@@ -360,7 +360,7 @@ namespace BelriVel.Framework.Generated.DL
 		}
 	}
 	
-	private static Connection CreateSessionConnection(BelriVel.Framework.Connections.Connection connection,
+	private Connection CreateSessionConnection(BelriVel.Framework.Connections.Connection connection,
 														BelriVel.Framework.AlrilixSystem.InfoSystem infoSystem,
 														BelriVel.Framework.GenericDataProvider.GenericTransaction transaction)
 	{
@@ -378,7 +378,7 @@ namespace BelriVel.Framework.Generated.DL
 		return sessionconnection;
 	}
 	
-	private static Connection CreateConnection(BelriVel.Framework.Connections.Connection connection,
+	private Connection CreateConnection(BelriVel.Framework.Connections.Connection connection,
 													BelriVel.Framework.AlrilixSystem.InfoSystem infoSystem,
 													BelriVel.Framework.GenericDataProvider.GenericTransaction transaction)
 	{

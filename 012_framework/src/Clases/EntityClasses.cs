@@ -117,12 +117,12 @@ namespace BelriVel.Framework.Generated.DL
 		
 		protected override void SaveAndRequery(BelriVel.Framework.Connections.Connection connection, BelriVel.Framework.AlrilixSystem.InfoSystem infoSystem, BelriVel.Framework.Divisa.InfoDivisa infoDivisa, BelriVel.Framework.BaseBusiness.SaveActions saveActions, ref UsersDataSet documentDataSet, BelriVel.Framework.Specializer.BaseSpecializer specializer, BelriVel.Framework.GenericDataProvider.GenericTransaction transaction, ref BelriVel.Framework.Exceptions.WarningMessageLogList warningToIngore, BelriVel.Framework.BusinessObjectDataLayers.BusinessObjectDataLayer<UsersDataSet, ED.UsersED>.RequeryMode requeryMode)
 		{
-			base.SaveAndRequery(connection, infoSystem, infoDivisa, saveActions, ref documentDataSet, specializer, transaction, ref warningToIngore, BelriVel.Framework.BusinessObjectDataLayers.BusinessObjectDataLayer<UsersDataSet, ED.UsersED>.RequeryMode.Smart);
+			base.SaveAndRequery(connection, infoSystem, infoDivisa, saveActions, ref documentDataSet, specializer, transaction, ref warningToIngore, BelriVel.Framework.BusinessObjectDataLayers.BusinessObjectDataLayer<UsersDataSet, ED.UsersED>.RequeryMode.Requery);
 		}
 		
 		internal IEnumerable<BelriVel.Framework.BusinessObjects.BaseBusinessKey> UsersKeys(BelriVel.Framework.Connections.Connection connection, BelriVel.Framework.AlrilixSystem.InfoSystem infoSystem, BelriVel.Framework.GenericDataProvider.GenericTransaction transaction)
 		{
-			BelriVel.Framework.Generated.ED.UsersED entityDefinition = this.GetEntityDefinition(infoSystem, connection, transaction, BelriVel.Framework.BaseBusiness.EntityDefinitionStatus.Std);
+			BelriVel.Framework.Generated.ED.UsersED entityDefinition = this.GetEntityDefinition(infoSystem, connection, transaction, BelriVel.Framework.BaseBusiness.EntityDefinitionStatus.FullDefined);
 			BelriVel.Framework.SqlDom.SelectStatement sqlSelect = new SelectStatement();
 			int size = entityDefinition.MasterTable.KeyFieldList.Count;
 			for (int i = 0; (i < size); i++)
@@ -133,8 +133,8 @@ namespace BelriVel.Framework.Generated.DL
 			UsersDataSet dataSet = new UsersDataSet();
 			sqlSelect.ClausesList.AddIsNotNullField(SqlDom.BinaryLogicalOperators.None, entityDefinition.MasterTable.PrimaryFieldList[dataSet.FW_Users.DBPasswordColumn.ColumnName].DBName);
 			sqlSelect.ClausesList.AddIsNotNullField(SqlDom.BinaryLogicalOperators.And, entityDefinition.MasterTable.PrimaryFieldList[dataSet.FW_Users.PasswordColumn.ColumnName].DBName);
-			sqlSelect.ClausesList.AddCompareToValue(SqlDom.BinaryLogicalOperators.AndAlso, entityDefinition.MasterTable.PrimaryFieldList[dataSet.FW_Users.DBPasswordColumn.ColumnName].DBName, SqlDom.CompareOperators.NotEqual, string.Empty);
-			sqlSelect.ClausesList.AddCompareToValue(SqlDom.BinaryLogicalOperators.AndAlso, entityDefinition.MasterTable.PrimaryFieldList[dataSet.FW_Users.PasswordColumn.ColumnName].DBName, SqlDom.CompareOperators.NotEqual, string.Empty);
+			sqlSelect.ClausesList.AddCompareToValue(SqlDom.BinaryLogicalOperators.And, entityDefinition.MasterTable.PrimaryFieldList[dataSet.FW_Users.DBPasswordColumn.ColumnName].DBName, SqlDom.CompareOperators.NotEqualTo, string.Empty);
+			sqlSelect.ClausesList.AddCompareToValue(SqlDom.BinaryLogicalOperators.And, entityDefinition.MasterTable.PrimaryFieldList[dataSet.FW_Users.PasswordColumn.ColumnName].DBName, SqlDom.CompareOperators.NotEqualTo, string.Empty);
 			BelriVel.Framework.DataProvider.AlrilixCommand Command = new BelriVel.Framework.DataProvider.AlrilixCommand();
 			Command.SetStatement(sqlSelect, connection);
 			Command.Transaction = transaction;

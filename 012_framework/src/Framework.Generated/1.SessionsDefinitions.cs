@@ -55,7 +55,7 @@ namespace BelriVel.Framework.Generated.ED{
 		/// </summary>
 		public ITableDescriptorView FW_Sessions{
 			get{
-				InternalMakeDefinition(EntityDefinitionStatus.Master);
+				InternalMakeDefinition(EntityDefinitionStatus.MasterDefined);
 				return _FW_Sessions;
 			}		
 		}
@@ -66,7 +66,7 @@ namespace BelriVel.Framework.Generated.ED{
 		/// </summary>
 		public StringFieldDescriptor FW_Sessions_ID {
 		   get { 
-				InternalMakeDefinition(EntityDefinitionStatus.Master);
+				InternalMakeDefinition(EntityDefinitionStatus.MasterDefined);
 				return _FW_Sessions_ID;
 			}
 		}
@@ -75,7 +75,7 @@ namespace BelriVel.Framework.Generated.ED{
 		/// </summary>
 		public StringFieldDescriptor FW_Sessions_UserCode {
 		   get { 
-				InternalMakeDefinition(EntityDefinitionStatus.Master);
+				InternalMakeDefinition(EntityDefinitionStatus.MasterDefined);
 				return _FW_Sessions_UserCode;
 			}
 		}
@@ -84,7 +84,7 @@ namespace BelriVel.Framework.Generated.ED{
 		/// </summary>
 		public StringFieldDescriptor FW_Sessions_XmlBatch {
 		   get { 
-				InternalMakeDefinition(EntityDefinitionStatus.Master);
+				InternalMakeDefinition(EntityDefinitionStatus.MasterDefined);
 				return _FW_Sessions_XmlBatch;
 			}
 		}
@@ -93,7 +93,7 @@ namespace BelriVel.Framework.Generated.ED{
 		/// </summary>
 		public StringFieldDescriptor FW_Sessions_XmlConnection {
 		   get { 
-				InternalMakeDefinition(EntityDefinitionStatus.Master);
+				InternalMakeDefinition(EntityDefinitionStatus.MasterDefined);
 				return _FW_Sessions_XmlConnection;
 			}
 		}
@@ -102,7 +102,7 @@ namespace BelriVel.Framework.Generated.ED{
 		/// </summary>
 		public StringFieldDescriptor FW_Sessions_XmlSystem {
 		   get { 
-				InternalMakeDefinition(EntityDefinitionStatus.Master);
+				InternalMakeDefinition(EntityDefinitionStatus.MasterDefined);
 				return _FW_Sessions_XmlSystem;
 			}
 		}
@@ -111,7 +111,7 @@ namespace BelriVel.Framework.Generated.ED{
 		/// </summary>
 		public TimeStampFieldDescriptor FW_Sessions_Version {
 		   get { 
-				InternalMakeDefinition(EntityDefinitionStatus.Master);
+				InternalMakeDefinition(EntityDefinitionStatus.MasterDefined);
 				return _FW_Sessions_Version;
 			}
 		}

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using SolraDex.AgyoLogSender;
 using BelriVel.Framework.AlrilixSystem;
 
 namespace BelriVel.Framework.AlrilixSystem

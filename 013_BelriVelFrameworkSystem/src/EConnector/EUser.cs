@@ -2,7 +2,7 @@ using System;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.Factory;
-using BelriVel.Framework.Gdpr.GalvoNix;
+using BelriVel.Framework.Gdpr.TsId;
 using BelriVel.Framework.SqlDom;
 
 namespace BelriVel.Framework.Gdpr.EConnector

@@ -7,7 +7,7 @@ using BelriVel.Framework.Factory;
 using BelriVel.Framework.Messages;
 using BelriVel.Framework.SqlDom;
 
-namespace BelriVel.Framework.Gdpr.GalvoNix
+namespace BelriVel.Framework.Gdpr.TsId
 {
 	internal class Licensor
 	{

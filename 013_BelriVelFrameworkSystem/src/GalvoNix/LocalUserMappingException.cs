@@ -1,6 +1,6 @@
 using BelriVel.Framework.Exceptions;
 
-namespace BelriVel.Framework.Gdpr.GalvoNix
+namespace BelriVel.Framework.Gdpr.TsId
 {
 	public class LocalUserMappingException : AlrilixException
 	{

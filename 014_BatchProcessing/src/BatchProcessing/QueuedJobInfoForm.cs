@@ -237,7 +237,7 @@ namespace BelriVel.Framework.BatchProcessings.UI
 				// Aggiunge la colonna
 				this.QueuedJobInfoMsgGrid.DisplayLayout.Bands[0].Columns.Add(GRID_MODIFYBUTTON_COLUMN_NAME);
 				UltraGridColumn buttonColumn = this.QueuedJobInfoMsgGrid.DisplayLayout.Bands[0].Columns[GRID_MODIFYBUTTON_COLUMN_NAME];
-				buttonColumn.Style = ColumnStyle.Button;
+				buttonColumn.Style = Infragistics.Win.UltraWinGrid.ColumnStyle.Button;
 				buttonColumn.ButtonDisplayStyle = Infragistics.Win.UltraWinGrid.ButtonDisplayStyle.Always;
 				buttonColumn.Header.Caption = "...";
 				buttonColumn.CellAppearance.TextHAlign = Infragistics.Win.HAlign.Center;

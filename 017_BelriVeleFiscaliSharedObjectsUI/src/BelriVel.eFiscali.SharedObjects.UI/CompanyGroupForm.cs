@@ -3,15 +3,11 @@ using System.Windows.Forms;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinTree;
 
-using BelriVel.Framework.System;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.UserInterfaces;
-using BelriVel.Framework.ObjectRelationalMapping;
 using BelriVel.Framework.BaseBusinessStateFull;
 using BelriVel.Framework.BaseControls;
-using BelriVel.Framework.BaseControls.BaseForms;
-using BelriVel.Framework.BaseMessages;
 using BelriVel.Framework.BusinessDescriptors;
 using BelriVel.Framework.Business;
 

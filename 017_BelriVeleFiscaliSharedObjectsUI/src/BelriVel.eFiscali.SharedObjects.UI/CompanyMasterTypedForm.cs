@@ -8,7 +8,6 @@ using BelriVel.Framework.Business;
 using BelriVel.Framework.BasePresentations;
 
 using BelriVel.eFiscali.SharedObjects.BS;
-using BelriVel.Framework.Security;
 
 namespace BelriVel.eFiscali.SharedObjects.UI
 {

@@ -15,14 +15,9 @@ using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BaseProcess;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.DataProvider;
-using BelriVel.Framework.MessageBox;
-using BelriVel.Framework.Messages.BaseType;
 using BelriVel.Framework.Menu;
-using BelriVel.Framework.Principal;
 using BelriVel.Framework.QueryBuilder;
 using BelriVel.Framework.SqlDom;
-using BelriVel.Framework.SqlDom.Utilities;
-using BelriVel.Framework.Updater;
 using BelriVel.Framework.Utilities;
 
 using Infragistics.Win.UltraWinProgressBar;

@@ -1,6 +1,4 @@
 using System;
-using BelriVel.Data.Databases;
-using BelriVel.Data;
 using BelriVel.Framework.Configuration;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.Connections;
@@ -2533,6 +2531,82 @@ namespace BelriVel.eFiscali.Configurations
       {
         ConfigurationsManager.SetCompanyValue("DefaultReceiptPaymentType", value.ToString());
       }
+    }
+
+    #endregion
+
+    #region VATInvoiceData: only required fields, issued unique number, log of excluded invoices
+
+    public const string ParameterNameVATInvoiceDataFileOnlyRequiredFields = "VATInvoiceDataFileOnlyRequiredFields";
+    public const string ParameterNameVATInvoiceIssuedUniqueNumber = "VATInvoiceIssuedUniqueNumber";
+    public const string ParameterNameVATInvoiceDataLogExcludedInvoices = "VATInvoiceDataLogExcludedInvoices";
+    public const string ParameterNameVATDataLastImportDateEnabled = "VATDataLastImportDateEnabled";
+    public const string ParameterNameAgyoMultisendService = "AgyoMultisendService";
+
+    public bool GetVATInvoiceDataFileOnlyRequiredFields()
+    {
+      return GetBoolValue(ParameterNameVATInvoiceDataFileOnlyRequiredFields);
+    }
+
+    public void SetVATInvoiceDataFileOnlyRequiredFields(AlrilixBool value)
+    {
+      ConfigurationsManager.SetCompanyValue(ParameterNameVATInvoiceDataFileOnlyRequiredFields, value.IsTrue ? bool.TrueString : bool.FalseString);
+    }
+
+    public bool GetVATInvoiceIssuedUniqueNumber()
+    {
+      return GetBoolValue(ParameterNameVATInvoiceIssuedUniqueNumber);
+    }
+
+    public void SetVATInvoiceIssuedUniqueNumber(AlrilixBool value)
+    {
+      ConfigurationsManager.SetCompanyValue(ParameterNameVATInvoiceIssuedUniqueNumber, value.IsTrue ? bool.TrueString : bool.FalseString);
+    }
+
+    public bool GetVATInvoiceDataLogExcludedInvoices()
+    {
+      return GetBoolValue(ParameterNameVATInvoiceDataLogExcludedInvoices);
+    }
+
+    public void SetVATInvoiceDataLogExcludedInvoices(AlrilixBool value)
+    {
+      ConfigurationsManager.SetCompanyValue(ParameterNameVATInvoiceDataLogExcludedInvoices, value.IsTrue ? bool.TrueString : bool.FalseString);
+    }
+
+    public bool GetVATDataLastImportDateEnabled()
+    {
+      return GetBoolValue(ParameterNameVATDataLastImportDateEnabled);
+    }
+
+    public bool GetAgyoMultisendService()
+    {
+      return GetBoolValue(ParameterNameAgyoMultisendService);
+    }
+
+    private bool GetBoolValue(string parameterName)
+    {
+      ConfigurationElement element = ConfigurationsManager.GetElement(parameterName);
+      bool value;
+      return bool.TryParse(element.Value, out value) && value;
+    }
+
+    #endregion
+
+    #region Agyo standard values (restore of the defaults)
+
+    public string GetStandardAgyoDigitalCommServiceAddress()
+    {
+      return ConfigurationsManager.GetElement(ParameterNameAgyoDigitalCommServiceAddress).StandardValue;
+    }
+
+    public string GetStandardAgyoAuthenticationServiceAddress()
+    {
+      return ConfigurationsManager.GetElement(ParameterNameAgyoAuthenticationServiceAddress).StandardValue;
+    }
+
+    public string GetStandardAgyoConsoleLink()
+    {
+      return ConfigurationsManager.GetElement(ParameterNameAgyoConsoleLink).StandardValue;
     }
 
     #endregion

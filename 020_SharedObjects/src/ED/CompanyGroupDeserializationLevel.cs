@@ -1,10 +1,8 @@
 using System;
 using BelriVel.Framework.BaseBusiness;
-using BelriVel.Framework.BaseExceptions;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BusinessDescriptors;
 using BelriVel.Framework.DeserializationLevels;
-using BelriVel.Framework.Licensing;
 
 namespace BelriVel.eFiscali.SharedObjects.ED
 {

@@ -2,17 +2,10 @@ using System;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BaseBusiness;
 using BelriVel.Framework.Connections;
-using BelriVel.Framework.BaseExceptions;
 using BelriVel.Framework.BusinessDescriptors;
 using BelriVel.Framework.Configuration;
 using BelriVel.Framework.Descriptors;
 using BelriVel.Framework.AlrilixSystem;
-using BelriVel.Framework.EntityFields;
-using BelriVel.Framework.Licensing;
-using BelriVel.Framework.JoinFinder;
-using BelriVel.Framework.ObjectManaging;
-using BelriVel.Framework.SerializationUtility;
-using BelriVel.SecurityManaging.Authorizations;
 
 namespace BelriVel.eFiscali.SharedObjects.ED
 {

@@ -1,6 +1,6 @@
 using System;
 
-using BelriVel.Framework.ValmeTix;
+using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.BusinessDescriptors;
 using BelriVel.Framework.BaseBusiness;
 using BelriVel.Framework.Connections;

@@ -10,8 +10,6 @@ using BelriVel.Framework.Factory;
 using BelriVel.eFiscali.ObjectsLibrary.Environment;
 using BelriVel.eFiscali.Environment;
 using BelriVel.Framework.DataProvider;
-using BelriVel.Framework.Gdpr.TsId.User;
-using BelriVel.Framework.Authentication.UserMapping;
 using BelriVel.Framework.Gdpr.TsId;
 using SqlDom = BelriVel.Framework.SqlDom;
 

@@ -147,7 +147,7 @@ namespace BelriVel.Framework.CrystalReportsPlugIn
             this.fieldsCaptionTableName = "Captions";
             this.dataTableName = "DataTableData";
             this.InitializeComponent();
-            this.infoDivisa = InfoDivisaFactory.CreateInfoDivisa(connection, infoSystem);
+            this.infoDivisa = InfoDivisaFactory.CreateInfoDivisa(connection, infoSystem, null);
             DivisaManager divisaManager = (DivisaManager)(BelriVel.Framework.Factory.Factory.CreateInstance(typeof(DivisaManager).FullName, connection));
             divisaManager.InitializeInfoDivisa(connection, infoSystem, null, ref this.infoDivisa);
             this.outputType = ReportOutputType.ViewReport;
@@ -758,7 +758,7 @@ namespace BelriVel.Framework.CrystalReportsPlugIn
                     dt.Columns.Add("Description", typeof(string));
                     dt.Columns.Add("Value", typeof(string));
                     dt.Columns.Add("Operator", typeof(string));
-                    dt.SetPrimaryKeys("Description");
+                    dt.SetPrimaryKeys(new string[] { "Description" });
                     this.datasetReport.Tables.Add(dt);
                 }
                 else
@@ -1058,7 +1058,7 @@ namespace BelriVel.Framework.CrystalReportsPlugIn
                 string fileName = Path.GetFullPath(this.cyrstalReportName);
                 if (File.Exists(fileName))
                 {
-                    Process.Start(fileName);
+                    System.Diagnostics.Process.Start(fileName);
                 }
                 else
                 {

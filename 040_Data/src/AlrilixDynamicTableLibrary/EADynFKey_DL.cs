@@ -55,7 +55,7 @@ namespace System.Data.EADynamicTables
             {
                 DeleteStatement mySql = new DeleteStatement(m_TableNameFKEYCOLS);
                 mySql.ClausesList.AddCompareToValue(BinaryLogicalOperators.And, FKEYIDKey,
-                    CompareOperators.Equal, fKeyId);
+                    CompareOperators.EqualTo, fKeyId);
 
                 AlrilixCommand cmd = new AlrilixCommand();
                 cmd.SetStatement(mySql, base.CurrentSessionInfo.ConnectionManager.Connection);

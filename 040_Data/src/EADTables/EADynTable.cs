@@ -120,7 +120,7 @@ namespace System.Data.EADynamicTables
             DataSet dset = new DataSet();       //configuro i constraint
             dset.Tables.Add(this);
             dset.EnforceConstraints = false;
-            this.tableNameFactory = new TableNameFactory(sessionInfo.Connections.ConnectionManager.Connection.DataBaseName);
+            this.tableNameFactory = new TableNameFactory(sessionInfo.ConnectionManager.Connection.DataBaseName);
             tablesDL = new EADynTables_DL(sessionInfo);             //inizializzo la classe di accesso ai dati
         }
         //usato internamente e per l'initializzazione delle tabelle che interpellano
@@ -1229,14 +1229,14 @@ namespace System.Data.EADynamicTables
                     UpdateStatement directSqlStatement = new UpdateStatement("DYND_ROWS");
                     directSqlStatement.UpdatesList.SetParameterToField(ROWGROUPID, ROWGROUPID);
                     directSqlStatement.ClausesList.AddCompareToParameter(
-                        BinaryLogicalOperators.NONE,
-                        ROWINDEX, CompareOperators.EQUAL, ROWINDEX);
+                        BinaryLogicalOperators.None,
+                        ROWINDEX, CompareOperators.EqualTo, ROWINDEX);
                     directSqlStatement.ClausesList.AddCompareToParameter(
-                        BinaryLogicalOperators.AND,
-                        TBLID, CompareOperators.EQUAL, TBLID);
+                        BinaryLogicalOperators.And,
+                        TBLID, CompareOperators.EqualTo, TBLID);
                     directSqlStatement.ClausesList.AddCompareToParameter(
-                        BinaryLogicalOperators.AND,
-                        CDAZI, CompareOperators.EQUAL, CDAZI);
+                        BinaryLogicalOperators.And,
+                        CDAZI, CompareOperators.EqualTo, CDAZI);
                     directSqlStatement.SetParameterValue(ROWGROUPID,rowGroupId);
                     directSqlStatement.SetParameterValue(ROWINDEX, rowId);
                     directSqlStatement.SetParameterValue(TBLID, tblId);
@@ -1257,11 +1257,11 @@ namespace System.Data.EADynamicTables
                             UpdateStatement dsStatement = new UpdateStatement("DYND_ROWVALUES");
                             dsStatement.UpdatesList.SetParameterToField(col.DbColumnName.ToString(),col.DbColumnName.ToString());
                             dsStatement.ClausesList.AddCompareToParameter(
-                                BinaryLogicalOperators.NONE,
-                                ROWINDEX, CompareOperators.EQUAL, ROWINDEX);
+                                BinaryLogicalOperators.None,
+                                ROWINDEX, CompareOperators.EqualTo, ROWINDEX);
                             dsStatement.ClausesList.AddCompareToParameter(
-                                BinaryLogicalOperators.AND,
-                                COLID, CompareOperators.EQUAL, COLID);
+                                BinaryLogicalOperators.And,
+                                COLID, CompareOperators.EqualTo, COLID);
                             Object colContent = row[col.ColumnName];
                             if (colContent == null || colContent == DBNull.Value)
                             {

@@ -1,6 +1,5 @@
 using System;
 
-using BelriVel.Framework.ApplicationPermission;
 using System.IO;
 
 namespace QueryAliasConverter

@@ -87,7 +87,7 @@ namespace StartConverter
                 try
                 {
                     log.Log("Executing: MenuConverter.exe");
-                    Execute(log, "MenuConverter.exe", serverName + " " + dataBaseName + " " + args[2] + " " + args[3] + " " + args[3] + " " + menuId.GetArgument() + " " + log.GetArgument());
+                    Execute(log, "MenuConverter.exe", serverName + " " + dataBaseName + " " + args[2] + " " + args[3] + " " + args[4] + " " + menuId.GetArgument() + " " + log.GetArgument());
 
                 }
                 catch (Exception exc)

@@ -42,7 +42,7 @@ namespace BelriVel.ENetFramework.ApplicationWrapper
             if (!m.Success)
                 throw new NotSupportedException("E/net stand-in: statement not known: " + sql);
             DataTable table = Table(connection, m.Groups[1].Value);
-            DataRow[] rows = table.Select(m.Groups[3].Value);
+            DataRow[] rows = Rows(table, m.Groups[3].Value, null);
             foreach (DataRow row in rows)
                 foreach (Match a in AssignRx.Matches(m.Groups[2].Value))
                 {
@@ -51,6 +51,19 @@ namespace BelriVel.ENetFramework.ApplicationWrapper
                     row[col] = v == DBNull.Value ? v : Convert.ChangeType(v, col.DataType, CultureInfo.InvariantCulture);
                 }
             return rows.Length;
+        }
+
+        // As SQL Server, an empty string compared with a number is 0.
+        static DataRow[] Rows(DataTable table, string where, string orderBy)
+        {
+            try
+            {
+                return table.Select(where, orderBy);
+            }
+            catch (EvaluateException)
+            {
+                return table.Select(Regex.Replace(where, @"=\s*''(?!')", "= 0"), orderBy);
+            }
         }
 
         static object Scalar(DataTable t)
@@ -81,7 +94,7 @@ namespace BelriVel.ENetFramework.ApplicationWrapper
             DataTable source = Table(connection, m.Groups[3].Value);
             if (m.Groups[4].Success)
                 source = Join(source, Table(connection, m.Groups[4].Value), m.Groups[5].Value);
-            DataRow[] rows = source.Select(m.Groups[6].Success ? m.Groups[6].Value : null, m.Groups[7].Success ? m.Groups[7].Value : null);
+            DataRow[] rows = Rows(source, m.Groups[6].Success ? m.Groups[6].Value : null, m.Groups[7].Success ? m.Groups[7].Value : null);
             if (m.Groups[1].Success)
                 rows = rows.Take(int.Parse(m.Groups[1].Value)).ToArray();
 

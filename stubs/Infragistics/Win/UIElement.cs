@@ -24,13 +24,14 @@ namespace Infragistics.Win
     /// <summary>Resolved colors of an element being drawn.</summary>
     public struct AppearanceData
     {
-        public Color BackColor { get; set; }
-        public Color ForeColor { get; set; }
+        public Color BackColor;
+        public Color ForeColor;
     }
 
     public struct UIElementDrawParams
     {
-        private AppearanceData appearanceData;
+        /// <summary>The colors the element is drawn with; a draw filter may change them.</summary>
+        public AppearanceData AppearanceData;
 
         public UIElementDrawParams(UIElement element, Graphics graphics)
             : this()
@@ -41,14 +42,13 @@ namespace Infragistics.Win
 
         public UIElement Element { get; private set; }
         public Graphics Graphics { get; private set; }
-        public AppearanceData AppearanceData { get { return appearanceData; } set { appearanceData = value; } }
 
         public void DrawString(Rectangle rect, string text, bool isErrorText, bool centerVertically)
         {
             using (StringFormat format = new StringFormat())
             {
                 if (centerVertically) format.LineAlignment = StringAlignment.Center;
-                Color color = isErrorText ? Color.Red : (appearanceData.ForeColor.IsEmpty ? SystemColors.ControlText : appearanceData.ForeColor);
+                Color color = isErrorText ? Color.Red : (AppearanceData.ForeColor.IsEmpty ? SystemColors.ControlText : AppearanceData.ForeColor);
                 using (Brush brush = new SolidBrush(color))
                 {
                     Graphics.DrawString(text, Control.DefaultFont, brush, rect, format);
@@ -86,6 +86,7 @@ namespace Infragistics.Win
         public Rectangle RectInsideBorders { get { return Rect; } }
         public List<UIElement> ChildElements { get { return childElements; } }
         public virtual Control Control { get { return Parent == null ? null : Parent.Control; } }
+        public virtual object SelectableItem { get { return context; } }
 
         /// <summary>The object of the given type that this element or one of its parents shows.</summary>
         public object GetContext(Type type)
@@ -93,6 +94,16 @@ namespace Infragistics.Win
             for (UIElement element = this; element != null; element = element.Parent)
             {
                 if (element.context != null && type.IsInstanceOfType(element.context)) return element.context;
+            }
+            return null;
+        }
+
+        /// <summary>This element or the nearest parent of the given type.</summary>
+        public UIElement GetAncestor(Type type)
+        {
+            for (UIElement element = this; element != null; element = element.Parent)
+            {
+                if (type.IsInstanceOfType(element)) return element;
             }
             return null;
         }
@@ -107,6 +118,17 @@ namespace Infragistics.Win
         }
 
         protected virtual void DrawForeground(ref UIElementDrawParams drawParams) { }
+
+        protected virtual void OnMouseEnter() { }
+        protected virtual void OnMouseLeave() { }
+        protected virtual void OnMouseMove(MouseEventArgs e) { }
+        protected virtual bool OnMouseUp(MouseEventArgs e) { return false; }
+
+        protected virtual bool OnMouseDown(MouseEventArgs e, bool adjustableArea, ref UIElement captureMouseForElement)
+        {
+            captureMouseForElement = null;
+            return false;
+        }
     }
 
     public class UIElementEventArgs : EventArgs
@@ -206,6 +228,11 @@ namespace Infragistics.Win
             ElementBeingEdited = null;
             return true;
         }
+
+        /// <summary>Raised for the keys pressed while the editor edits a value.</summary>
+        public event KeyEventHandler KeyDown;
+
+        internal void RaiseKeyDown(object sender, KeyEventArgs e) { if (KeyDown != null) KeyDown(sender, e); }
 
         protected virtual void OnBeforeEnterEditMode(ref bool cancel) { }
         protected virtual void OnBeforeExitEditMode(ref bool cancel, bool forceExit, bool applyChanges) { }

@@ -5,6 +5,8 @@ using System.Collections.Generic;
 
 namespace Infragistics.Win
 {
+    public enum ValueListSortStyle { None, Ascending, Descending }
+
     public interface IValueList
     {
         string GetText(object dataValue, ref int index);
@@ -25,7 +27,11 @@ namespace Infragistics.Win
 
         public object DataValue { get; set; }
         public object Tag { get; set; }
-        public Appearance Appearance { get; set; }
+        public AppearanceBase Appearance { get; set; }
+
+        /// <summary>The data source row the item stands for, when the list is data bound.</summary>
+        public object ListObject { get; set; }
+        public string ForceApplyResources { get; set; }
 
         public string DisplayText
         {
@@ -124,6 +130,7 @@ namespace Infragistics.Win
         public string Key { get; set; }
         public ValueListItemsCollection ValueListItems { get { return items; } }
         public int SelectedIndex { get; set; }
+        public System.Drawing.Size PreferredDropDownSize { get; set; }
 
         public ValueListItem SelectedItem
         {

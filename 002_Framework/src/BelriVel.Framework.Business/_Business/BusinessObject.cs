@@ -335,6 +335,24 @@ namespace BelriVel.Framework.BusinessObjects
         }
 
         /// <summary>
+        /// Rilascia il dataset del documento (disposing) e segna l'oggetto come rilasciato.
+        /// </summary>
+        protected virtual void Dispose(bool disposing)
+        {
+            if (this.isDisposed)
+            {
+                return;
+            }
+            if (disposing && this.documentAlrilixDataSet != null)
+            {
+                BreakLinkAlrilixDataSetEvents();
+                this.documentAlrilixDataSet.Dispose();
+                this.documentAlrilixDataSet = null;
+            }
+            this.isDisposed = true;
+        }
+
+        /// <summary>
         /// Distruttore della classe
         /// </summary>
         ~BusinessObject()

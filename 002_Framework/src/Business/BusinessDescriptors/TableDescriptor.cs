@@ -5,6 +5,7 @@ using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.Exceptions;
 using BelriVel.Framework.Messages;
 using BelriVel.Framework.Descriptors;
+using BelriVel.Framework.AlrilixSystem;
 using System;
 
 namespace BelriVel.Framework.BusinessDescriptors {

@@ -37,7 +37,7 @@ namespace BelriVel.Framework.BaseBusiness
             select.SelectsList.AddField("FW_SubModuleCompany", "State", "State");
 
             select.FromsList.AddElement("FW_SubModule");
-            select.FromsList.AddJoin("FW_SubModule", RelationsType.LeftJoin, "FW_SubModuleCompany", new string[]{ "ApplicationCode", "SubModuleId" }, new string[]{ "ApplicationCode", "SubModuleId" });
+            select.FromsList.AddJoin("FW_SubModule", RelationsType.LeftOuterJoin, "FW_SubModuleCompany", new string[]{ "ApplicationCode", "SubModuleId" }, new string[]{ "ApplicationCode", "SubModuleId" });
 
             select.ClausesList.AddCompareToValue(
                 BinaryLogicalOperators.None,

@@ -16,9 +16,9 @@ namespace BelriVel.Framework.DocumentControls
     [Designer(typeof(StatusBarDesigner))]
     public sealed class StatusBar : UltraStatusBar
     {
-        private Appearance                 appLinkeDocument;
-        private Appearance                 appLookup;
-        private Appearance                 appStateImage;
+        private Infragistics.Win.Appearance appLinkeDocument;
+        private Infragistics.Win.Appearance appLookup;
+        private Infragistics.Win.Appearance appStateImage;
         private UltraStatusPanel           panCompany;
         private UltraStatusPanel           panDescription = new UltraStatusPanel();
         private UltraStatusPanel           panLinkedDocument;

@@ -181,7 +181,7 @@ namespace BelriVel.Framework.Menu
             return identifier;
         }
 
-        public static LookUpSerializatorIdentifier Populate(LookUpSerializatorIdentifier identifier, InfoSystem value)
+        public static LookUpSerializatorIdentifier Populate(this LookUpSerializatorIdentifier identifier, InfoSystem value)
         {
             if ((object)value != null)
             {

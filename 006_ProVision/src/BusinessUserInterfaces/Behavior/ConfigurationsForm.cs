@@ -54,7 +54,7 @@ namespace BelriVel.Framework.UserInterfaces
                     column.Header.VisiblePosition = 0;
                     column.Width = 100;
                     column.Nullable = Infragistics.Win.UltraWinGrid.Nullable.EmptyString;
-                    column.Style = ColumnStyle.TextBox;
+                    column.Style = Infragistics.Win.UltraWinGrid.ColumnStyle.TextBox;
                     column.Hidden = true;
                 }
                 else if (column.Key.Equals("Description"))
@@ -63,7 +63,7 @@ namespace BelriVel.Framework.UserInterfaces
                     column.Header.VisiblePosition = 1;
                     column.Width = 150;
                     column.Nullable = Infragistics.Win.UltraWinGrid.Nullable.EmptyString;
-                    column.Style = ColumnStyle.TextBox;
+                    column.Style = Infragistics.Win.UltraWinGrid.ColumnStyle.TextBox;
                 }
                 else if (column.Key.Equals("StandardValue"))
                 {
@@ -71,7 +71,7 @@ namespace BelriVel.Framework.UserInterfaces
                     column.Header.VisiblePosition = 2;
                     column.Width = 100;
                     column.Nullable = Infragistics.Win.UltraWinGrid.Nullable.EmptyString;
-                    column.Style = ColumnStyle.TextBox;
+                    column.Style = Infragistics.Win.UltraWinGrid.ColumnStyle.TextBox;
                 }
                 else if (column.Key.Equals("SystemValue"))
                 {
@@ -100,7 +100,7 @@ namespace BelriVel.Framework.UserInterfaces
                     column.Header.VisiblePosition = 6;
                     column.Width = 100;
                     column.Nullable = Infragistics.Win.UltraWinGrid.Nullable.EmptyString;
-                    column.Style = ColumnStyle.Button;
+                    column.Style = Infragistics.Win.UltraWinGrid.ColumnStyle.Button;
                     column.Hidden = true;
                 }
                 else

@@ -17,7 +17,7 @@ namespace BelriVel.Framework.QueryBuilder.UserInterfaces
     /// SelectGrid
     /// </summary>
     [ToolboxItem(false)]
-    public partial class SelectGrid : AlrilixUltraGrid, IDropTarget, IDragSource
+    public partial class SelectGrid : AlrilixUltraGrid, DragAndDropManager.IDropTarget, IDragSource
     {
         #region private members
         private SelectElementsList dataElements;
@@ -194,7 +194,7 @@ namespace BelriVel.Framework.QueryBuilder.UserInterfaces
                     column.SortIndicator = SortIndicator.Disabled;
                     column.AllowRowFiltering = DefaultableBoolean.False;
                     column.AllowRowSummaries = AllowRowSummaries.False;
-                    column.Style = ColumnStyle.EmbeddableEditorWithButton;
+                    column.Style = Infragistics.Win.UltraWinGrid.ColumnStyle.EmbeddableEditorWithButton;
 
                     if (column.Key.Equals("Element"))
                     {

@@ -179,7 +179,7 @@ namespace BelriVel.Framework.QueryBuilder.UserInterfaces
                         column.Header.VisiblePosition = 1;
                         column.Width = this.Width - modelColumnWidth * 7 - 2;
                         column.EditorComponent = this.elementEditor;
-                        column.Style = ColumnStyle.RegularEdit;
+                        column.Style = Infragistics.Win.UltraWinGrid.ColumnStyle.RegularEdit;
                         ((Control)column.EditorComponent).DataBindings.Add("Value", this.bindingSource, "Field");
                     }
                     else if (column.Key.Equals("Edit"))
@@ -190,7 +190,7 @@ namespace BelriVel.Framework.QueryBuilder.UserInterfaces
                         column.Width = modelColumnWidth * 3;
                         column.Header.Column.LockedWidth = true;
                         column.EditorComponent = this.editRowEditor;
-                        column.Style = ColumnStyle.EditButton;
+                        column.Style = Infragistics.Win.UltraWinGrid.ColumnStyle.EditButton;
                     }
                     else
                     {
@@ -239,7 +239,7 @@ namespace BelriVel.Framework.QueryBuilder.UserInterfaces
             // 
             // bindingSource
             // 
-            this.bindingSource.DataSource = typeof(BelriVel.Framework.QueryBuilder.UserInterfaces.OrderByBusinessElementList);
+            this.bindingSource.DataSource = typeof(BelriVel.Framework.QueryBuilder.OrderByBusinessElementList);
             // 
             // labelColumnOrder
             // 

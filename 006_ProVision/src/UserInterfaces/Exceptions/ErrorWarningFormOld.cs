@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using System.Drawing;
 using System.Data;
 using BelriVel.Framework.Messages;
 

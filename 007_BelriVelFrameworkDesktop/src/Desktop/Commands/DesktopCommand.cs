@@ -148,7 +148,7 @@ namespace BelriVel.Framework.Desktop {
                     this.currentProcessForm.InfoSystemInstance = this.ApplicationSession.InfoSystemInstance;
                 }
 
-                this.currentProcessForm.Query = new ExecutableQuery(this.Leaf.Leaf);
+                this.currentProcessForm.Query = new ExecutableQuery((Query)this.Leaf.Leaf);
                 this.currentProcessForm.ElaborationData = processData;
                 FormLauncher.Show((Form)this.currentProcessForm);
                 var view = this.currentProcessForm as Form;

@@ -1,7 +1,7 @@
 using System;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.Connections;
-using BelriVel.Framework.ValmeTix;
+using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Exceptions;
 using BelriVel.eFiscali.DataImport;
 using BelriVel.eFiscali.ImportSource;

@@ -6,6 +6,7 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using BelriVel.Framework.Business.ALRILIXDataProvider;
 using BelriVel.Framework.DataProvider;
+using BelriVel.Framework.Business.ExceptionManager;
 
 namespace BelriVel.Framework.Generated.DL
 {

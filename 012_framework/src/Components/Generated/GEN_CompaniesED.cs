@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.ComponentModel.Design;
 using System.Security.Permissions;
 using System.Xml.Schema;
+using BelriVel.Framework.Business.ExceptionManager;
 using BelriVel.Framework.Business;
 using BelriVel.Framework.Descriptors;
 
@@ -61,7 +62,7 @@ namespace BelriVel.Framework.Generated.ED
 		{
 			get
 			{
-				this.InternalMakeDefinition(BelriVel.Framework.BaseBusiness.EntityDefinitionStatus.Master);
+				this.InternalMakeDefinition(BelriVel.Framework.BaseBusiness.EntityDefinitionStatus.MasterDefined);
 				return this._FW_Companies;
 			}
 		}
@@ -77,7 +78,7 @@ namespace BelriVel.Framework.Generated.ED
 		{
 			get
 			{
-				this.InternalMakeDefinition(BelriVel.Framework.BaseBusiness.EntityDefinitionStatus.Master);
+				this.InternalMakeDefinition(BelriVel.Framework.BaseBusiness.EntityDefinitionStatus.MasterDefined);
 				return this._FW_Companies_ActivationKey;
 			}
 		}
@@ -89,7 +90,7 @@ namespace BelriVel.Framework.Generated.ED
 		{
 			get
 			{
-				this.InternalMakeDefinition(BelriVel.Framework.BaseBusiness.EntityDefinitionStatus.Master);
+				this.InternalMakeDefinition(BelriVel.Framework.BaseBusiness.EntityDefinitionStatus.MasterDefined);
 				return this._FW_Companies_Code;
 			}
 		}
@@ -101,7 +102,7 @@ namespace BelriVel.Framework.Generated.ED
 		{
 			get
 			{
-				this.InternalMakeDefinition(BelriVel.Framework.BaseBusiness.EntityDefinitionStatus.Master);
+				this.InternalMakeDefinition(BelriVel.Framework.BaseBusiness.EntityDefinitionStatus.MasterDefined);
 				return this._FW_Companies_CommonDataBaseName;
 			}
 		}
@@ -113,7 +114,7 @@ namespace BelriVel.Framework.Generated.ED
 		{
 			get
 			{
-				this.InternalMakeDefinition(BelriVel.Framework.BaseBusiness.EntityDefinitionStatus.Master);
+				this.InternalMakeDefinition(BelriVel.Framework.BaseBusiness.EntityDefinitionStatus.MasterDefined);
 				return this._FW_Companies_DataBaseName;
 			}
 		}
@@ -125,7 +126,7 @@ namespace BelriVel.Framework.Generated.ED
 		{
 			get
 			{
-				this.InternalMakeDefinition(BelriVel.Framework.BaseBusiness.EntityDefinitionStatus.Master);
+				this.InternalMakeDefinition(BelriVel.Framework.BaseBusiness.EntityDefinitionStatus.MasterDefined);
 				return this._FW_Companies_Description;
 			}
 		}
@@ -137,7 +138,7 @@ namespace BelriVel.Framework.Generated.ED
 		{
 			get
 			{
-				this.InternalMakeDefinition(BelriVel.Framework.BaseBusiness.EntityDefinitionStatus.Master);
+				this.InternalMakeDefinition(BelriVel.Framework.BaseBusiness.EntityDefinitionStatus.MasterDefined);
 				return this._FW_Companies_Version;
 			}
 		}
@@ -166,7 +167,7 @@ namespace BelriVel.Framework.Generated.ED
 			this.FW_Companies_ActivationKey.Nullable = true;
 			this.FW_Companies_ActivationKey.KeyField = false;
 			this.FW_Companies_ActivationKey.Length = 255;
-			this.FW_Companies_ActivationKey.AllowedChars = BelriVel.Framework.BusinessDescriptors.AllowedChars.Ansi;
+			this.FW_Companies_ActivationKey.AllowedChars = BelriVel.Framework.BusinessDescriptors.AllowedChars.All;
 			this.FW_Companies_ActivationKey.ZeroFilled = false;
 			this.FW_Companies.AddField(this._FW_Companies_ActivationKey);
 
@@ -179,7 +180,7 @@ namespace BelriVel.Framework.Generated.ED
 			this.FW_Companies_Code.Nullable = false;
 			this.FW_Companies_Code.KeyField = true;
 			this.FW_Companies_Code.Length = 50;
-			this.FW_Companies_Code.AllowedChars = BelriVel.Framework.BusinessDescriptors.AllowedChars.Ansi;
+			this.FW_Companies_Code.AllowedChars = BelriVel.Framework.BusinessDescriptors.AllowedChars.All;
 			this.FW_Companies_Code.ZeroFilled = false;
 			this.FW_Companies.AddField(this._FW_Companies_Code);
 
@@ -192,7 +193,7 @@ namespace BelriVel.Framework.Generated.ED
 			this.FW_Companies_CommonDataBaseName.Nullable = true;
 			this.FW_Companies_CommonDataBaseName.KeyField = false;
 			this.FW_Companies_CommonDataBaseName.Length = 255;
-			this.FW_Companies_CommonDataBaseName.AllowedChars = BelriVel.Framework.BusinessDescriptors.AllowedChars.Ansi;
+			this.FW_Companies_CommonDataBaseName.AllowedChars = BelriVel.Framework.BusinessDescriptors.AllowedChars.All;
 			this.FW_Companies_CommonDataBaseName.ZeroFilled = false;
 			this.FW_Companies.AddField(this._FW_Companies_CommonDataBaseName);
 
@@ -205,7 +206,7 @@ namespace BelriVel.Framework.Generated.ED
 			this.FW_Companies_DataBaseName.Nullable = false;
 			this.FW_Companies_DataBaseName.KeyField = false;
 			this.FW_Companies_DataBaseName.Length = 255;
-			this.FW_Companies_DataBaseName.AllowedChars = BelriVel.Framework.BusinessDescriptors.AllowedChars.Ansi;
+			this.FW_Companies_DataBaseName.AllowedChars = BelriVel.Framework.BusinessDescriptors.AllowedChars.All;
 			this.FW_Companies_DataBaseName.ZeroFilled = false;
 			this.FW_Companies.AddField(this._FW_Companies_DataBaseName);
 
@@ -218,7 +219,7 @@ namespace BelriVel.Framework.Generated.ED
 			this.FW_Companies_Description.Nullable = false;
 			this.FW_Companies_Description.KeyField = false;
 			this.FW_Companies_Description.Length = 100;
-			this.FW_Companies_Description.AllowedChars = BelriVel.Framework.BusinessDescriptors.AllowedChars.Ansi;
+			this.FW_Companies_Description.AllowedChars = BelriVel.Framework.BusinessDescriptors.AllowedChars.All;
 			this.FW_Companies_Description.ZeroFilled = false;
 			this.FW_Companies.AddField(this._FW_Companies_Description);
 

@@ -63,7 +63,7 @@ namespace BelriVel.Framework.Generated.ED
 		{		 
             get
             {
-				InternalMakeDefinition(BelriVel.Framework.BaseBusiness.EntityDefinitionStatus.Normal);
+				InternalMakeDefinition(BelriVel.Framework.BaseBusiness.EntityDefinitionStatus.MasterDefined);
 				return _FW_Licensors;
 			}           
         }
@@ -75,7 +75,7 @@ namespace BelriVel.Framework.Generated.ED
 		{		 
             get
             {
-                InternalMakeDefinition(BelriVel.Framework.BaseBusiness.EntityDefinitionStatus.Normal);
+                InternalMakeDefinition(BelriVel.Framework.BaseBusiness.EntityDefinitionStatus.MasterDefined);
 				return _FW_Licensors_Code;
 			}
            
@@ -88,7 +88,7 @@ namespace BelriVel.Framework.Generated.ED
 		{		 
             get
             {
-                InternalMakeDefinition(BelriVel.Framework.BaseBusiness.EntityDefinitionStatus.Normal);
+                InternalMakeDefinition(BelriVel.Framework.BaseBusiness.EntityDefinitionStatus.MasterDefined);
 				return _FW_Licensors_DBSystemName;
 			}
            
@@ -101,7 +101,7 @@ namespace BelriVel.Framework.Generated.ED
 		{		 
             get
             {
-                InternalMakeDefinition(BelriVel.Framework.BaseBusiness.EntityDefinitionStatus.Normal);
+                InternalMakeDefinition(BelriVel.Framework.BaseBusiness.EntityDefinitionStatus.MasterDefined);
 				return _FW_Licensors_Description;
 			}
            
@@ -114,7 +114,7 @@ namespace BelriVel.Framework.Generated.ED
 		{		 
             get
             {
-                InternalMakeDefinition(BelriVel.Framework.BaseBusiness.EntityDefinitionStatus.Normal);
+                InternalMakeDefinition(BelriVel.Framework.BaseBusiness.EntityDefinitionStatus.MasterDefined);
 				return _FW_Licensors_ServerName;
 			}
            
@@ -126,7 +126,7 @@ namespace BelriVel.Framework.Generated.ED
 		{		 
             get
             {
-                InternalMakeDefinition(BelriVel.Framework.BaseBusiness.EntityDefinitionStatus.Normal);
+                InternalMakeDefinition(BelriVel.Framework.BaseBusiness.EntityDefinitionStatus.MasterDefined);
 				return _FW_Licensors_Version;
 			}
            

@@ -43,7 +43,7 @@ namespace BelriVel.Framework.Generated.ED
 		{
 			get
 			{
-				InternalMakeDefinition(EntityDefinitionStatus.Fields);
+				InternalMakeDefinition(EntityDefinitionStatus.MasterDefined);
 				return _FW_Applications ;
 			}
 		}
@@ -51,7 +51,7 @@ namespace BelriVel.Framework.Generated.ED
 		{
 			get
 			{
-				InternalMakeDefinition(EntityDefinitionStatus.Fields);
+				InternalMakeDefinition(EntityDefinitionStatus.MasterDefined);
 				return _FW_Applications_ActivationKey ;
 			}
 		}
@@ -59,7 +59,7 @@ namespace BelriVel.Framework.Generated.ED
 		{
 			get
 			{
-				InternalMakeDefinition(EntityDefinitionStatus.Fields);
+				InternalMakeDefinition(EntityDefinitionStatus.MasterDefined);
 				return _FW_Applications_ApplicationVersion ;
 			}
 		}
@@ -67,7 +67,7 @@ namespace BelriVel.Framework.Generated.ED
 		{
 			get
 			{
-				InternalMakeDefinition(EntityDefinitionStatus.Fields);
+				InternalMakeDefinition(EntityDefinitionStatus.MasterDefined);
 				return _FW_Applications_Code ;
 			}
 		}
@@ -75,7 +75,7 @@ namespace BelriVel.Framework.Generated.ED
 		{
 			get
 			{
-				InternalMakeDefinition(EntityDefinitionStatus.Fields);
+				InternalMakeDefinition(EntityDefinitionStatus.MasterDefined);
 				return _FW_Applications_DBName ;
 			}
 		}
@@ -83,7 +83,7 @@ namespace BelriVel.Framework.Generated.ED
 		{
 			get
 			{
-				InternalMakeDefinition(EntityDefinitionStatus.Fields);
+				InternalMakeDefinition(EntityDefinitionStatus.MasterDefined);
 				return _FW_Applications_Description ;
 			}
 		}
@@ -91,7 +91,7 @@ namespace BelriVel.Framework.Generated.ED
 		{
 			get
 			{
-				InternalMakeDefinition(EntityDefinitionStatus.Fields);
+				InternalMakeDefinition(EntityDefinitionStatus.MasterDefined);
 				return _FW_Applications_Version ;
 			}
 		}
@@ -195,7 +195,7 @@ namespace BelriVel.Framework.Generated.ED
 		{
 			get
 			{
-				InternalMakeDefinition(EntityDefinitionStatus.DetailEntities);
+				InternalMakeDefinition(EntityDefinitionStatus.PrimaryDefined);
 				return _FW_UsersApplications ;
 			}
 		}
@@ -204,7 +204,7 @@ namespace BelriVel.Framework.Generated.ED
 		{
 			get
 			{
-				InternalMakeDefinition(EntityDefinitionStatus.DetailEntities);
+				InternalMakeDefinition(EntityDefinitionStatus.PrimaryDefined);
 				return _FW_UsersApplications_ApplicationCode ;
 			}
 		}
@@ -212,7 +212,7 @@ namespace BelriVel.Framework.Generated.ED
 		{
 			get
 			{
-				InternalMakeDefinition(EntityDefinitionStatus.DetailEntities);
+				InternalMakeDefinition(EntityDefinitionStatus.PrimaryDefined);
 				return _FW_UsersApplications_UserCode ;
 			}
 		}
@@ -220,7 +220,7 @@ namespace BelriVel.Framework.Generated.ED
 		{
 			get
 			{
-				InternalMakeDefinition(EntityDefinitionStatus.DetailEntities);
+				InternalMakeDefinition(EntityDefinitionStatus.PrimaryDefined);
 				return _FW_UsersApplications_Version ;
 			}
 		}
@@ -229,7 +229,7 @@ namespace BelriVel.Framework.Generated.ED
 		{
 			get
 			{
-				InternalMakeDefinition(EntityDefinitionStatus.DetailEntities);
+				InternalMakeDefinition(EntityDefinitionStatus.PrimaryDefined);
 				return _FW_ApplicationsCompanies ;
 			}
 		}
@@ -238,7 +238,7 @@ namespace BelriVel.Framework.Generated.ED
 		{
 			get
 			{
-				InternalMakeDefinition(EntityDefinitionStatus.DetailEntities);
+				InternalMakeDefinition(EntityDefinitionStatus.PrimaryDefined);
 				return _FW_ApplicationsCompanies_ApplicationCode ;
 			}
 		}
@@ -246,7 +246,7 @@ namespace BelriVel.Framework.Generated.ED
 		{
 			get
 			{
-				InternalMakeDefinition(EntityDefinitionStatus.DetailEntities);
+				InternalMakeDefinition(EntityDefinitionStatus.PrimaryDefined);
 				return _FW_ApplicationsCompanies_CompanyCode ;
 			}
 		}
@@ -254,7 +254,7 @@ namespace BelriVel.Framework.Generated.ED
 		{
 			get
 			{
-				InternalMakeDefinition(EntityDefinitionStatus.DetailEntities);
+				InternalMakeDefinition(EntityDefinitionStatus.PrimaryDefined);
 				return _FW_ApplicationsCompanies_Version ;
 			}
 		}
@@ -355,7 +355,7 @@ namespace BelriVel.Framework.Generated.ED
 		{
 			get
 			{
-				InternalMakeDefinition(EntityDefinitionStatus.ExternalEntities);
+				InternalMakeDefinition(EntityDefinitionStatus.FullDefined);
 				return _FW_UsersApplications_FW_Users ;
 			}
 		}
@@ -363,7 +363,7 @@ namespace BelriVel.Framework.Generated.ED
 		{
 			get
 			{
-				InternalMakeDefinition(EntityDefinitionStatus.ExternalEntities);
+				InternalMakeDefinition(EntityDefinitionStatus.FullDefined);
 				return _FW_ApplicationsCompanies_FW_Companies ;
 			}
 		}
@@ -383,7 +383,7 @@ namespace BelriVel.Framework.Generated.ED
 			tempExternalTable.LocalAlias = "FW_Users";
 			tempExternalTable.ExternalBusinessName = "BelriVel.Framework.Generated.BS.UsersBS";
 			tempExternalTable.ForeignTableAlias = "FW_UsersApplications";
-			tempExternalTable.RelationType = RelationsType.OneToOne;
+			tempExternalTable.RelationType = RelationsType.LeftOuterJoin;
 			tempExternalTable.DBName = GetExternalTableDBName(tempExternalTable);
 			tempExternalTable.SubstituteStatement = GetExternalTableSubstituteStatement(tempExternalTable);
 			tempTable.AddExternalTable(tempExternalTable);
@@ -399,7 +399,7 @@ namespace BelriVel.Framework.Generated.ED
 			tempExternalTable.LocalAlias = "FW_Companies";
 			tempExternalTable.ExternalBusinessName = "BelriVel.Framework.Generated.BS.CompaniesBS";
 			tempExternalTable.ForeignTableAlias = "FW_ApplicationsCompanies";
-			tempExternalTable.RelationType = RelationsType.OneToOne;
+			tempExternalTable.RelationType = RelationsType.LeftOuterJoin;
 			tempExternalTable.DBName = GetExternalTableDBName(tempExternalTable);
 			tempExternalTable.SubstituteStatement = GetExternalTableSubstituteStatement(tempExternalTable);
 			tempTable.AddExternalTable(tempExternalTable);
@@ -427,7 +427,7 @@ namespace BelriVel.Framework.Generated.ED
 			relatedFieldAliases[0] = "ApplicationCode";
 			relation = CreateRelation(relatedTableAlias, liftTableAlias, liftFieldAliases, relatedFieldAliases);
 			relation.Description = "ApplicationsUsers";
-			relation.Type = RelationsType.OneToOne;
+			relation.Type = RelationsType.LeftOuterJoin;
 			AddRelation(relation);
 			relatedTableAlias = "FW_Applications";
 			liftTableAlias = "FW_ApplicationsCompanies";
@@ -437,7 +437,7 @@ namespace BelriVel.Framework.Generated.ED
 			relatedFieldAliases[0] = "ApplicationCode";
 			relation = CreateRelation(relatedTableAlias, liftTableAlias, liftFieldAliases, relatedFieldAliases);
 			relation.Description = "ApplicationsCompanies";
-			relation.Type = RelationsType.OneToOne;
+			relation.Type = RelationsType.LeftOuterJoin;
 			AddRelation(relation);
 		}
 		#endregion

@@ -31,7 +31,7 @@ public class UsersED: EntityDefinition
     {
     	get
     	{
-    		InternalMakeDefinition(EntityDefinitionStatus.Primary);
+    		InternalMakeDefinition(EntityDefinitionStatus.PrimaryDefined);
     		return this._FW_UsersCompanies;
     	}
     }
@@ -43,7 +43,7 @@ public class UsersED: EntityDefinition
     {
     	get
     	{
-	    	InternalMakeDefinition(EntityDefinitionStatus.Primary);
+	    	InternalMakeDefinition(EntityDefinitionStatus.PrimaryDefined);
     		return this._FW_UsersCompanies_CompanyCode;
     	}
     }
@@ -55,7 +55,7 @@ public class UsersED: EntityDefinition
     {
     	get
     	{
-	    	InternalMakeDefinition(EntityDefinitionStatus.Primary);
+	    	InternalMakeDefinition(EntityDefinitionStatus.PrimaryDefined);
     		return this._FW_UsersCompanies_UserCode;
     	}
     }
@@ -67,7 +67,7 @@ public class UsersED: EntityDefinition
     {
     	get
     	{
-	    	InternalMakeDefinition(EntityDefinitionStatus.Primary);
+	    	InternalMakeDefinition(EntityDefinitionStatus.PrimaryDefined);
     		return this._FW_UsersCompanies_Version;
     	}
     }
@@ -79,7 +79,7 @@ public class UsersED: EntityDefinition
     {
     	get
     	{
-	    	InternalMakeDefinition(EntityDefinitionStatus.External);
+	    	InternalMakeDefinition(EntityDefinitionStatus.FullDefined);
     		return this._FW_UsersCompanies_FW_Companies;
     	}
     }
@@ -97,7 +97,7 @@ public class UsersED: EntityDefinition
     {
     	get
     	{
-    		InternalMakeDefinition(EntityDefinitionStatus.Master);
+    		InternalMakeDefinition(EntityDefinitionStatus.MasterDefined);
     		return this._FW_Users;
     	}
     }
@@ -109,7 +109,7 @@ public class UsersED: EntityDefinition
     {
     	get
     	{
-	    	InternalMakeDefinition(EntityDefinitionStatus.Master);
+	    	InternalMakeDefinition(EntityDefinitionStatus.MasterDefined);
     		return this._FW_Users_Code;
     	}
     }
@@ -121,7 +121,7 @@ public class UsersED: EntityDefinition
     {
     	get
     	{
-	    	InternalMakeDefinition(EntityDefinitionStatus.Master);
+	    	InternalMakeDefinition(EntityDefinitionStatus.MasterDefined);
     		return this._FW_Users_DBUser;
     	}
     }
@@ -133,7 +133,7 @@ public class UsersED: EntityDefinition
     {
     	get
     	{
-	    	InternalMakeDefinition(EntityDefinitionStatus.Master);
+	    	InternalMakeDefinition(EntityDefinitionStatus.MasterDefined);
     		return this._FW_Users_DBPassword;
     	}
     }
@@ -145,7 +145,7 @@ public class UsersED: EntityDefinition
     {
     	get
     	{
-	    	InternalMakeDefinition(EntityDefinitionStatus.Master);
+	    	InternalMakeDefinition(EntityDefinitionStatus.MasterDefined);
     		return this._FW_Users_Description;
     	}
     }
@@ -157,7 +157,7 @@ public class UsersED: EntityDefinition
     {
     	get
     	{
-	    	InternalMakeDefinition(EntityDefinitionStatus.Master);
+	    	InternalMakeDefinition(EntityDefinitionStatus.MasterDefined);
     		return this._FW_Users_EMail;
     	}
     }
@@ -169,7 +169,7 @@ public class UsersED: EntityDefinition
     {
     	get
     	{
-	    	InternalMakeDefinition(EntityDefinitionStatus.Master);
+	    	InternalMakeDefinition(EntityDefinitionStatus.MasterDefined);
     		return this._FW_Users_Password;
     	}
     }
@@ -181,7 +181,7 @@ public class UsersED: EntityDefinition
     {
     	get
     	{
-	    	InternalMakeDefinition(EntityDefinitionStatus.Master);
+	    	InternalMakeDefinition(EntityDefinitionStatus.MasterDefined);
     		return this._FW_Users_Version;
     	}
     }
@@ -410,7 +410,7 @@ public class UsersED: EntityDefinition
         newTable.LocalAlias = "FW_Companies";
         newTable.ExternalBusinessName = "BelriVel.Framework.Generated.BS.CompaniesBS";
         newTable.ForeignTableAlias = "FW_UsersCompanies";
-        newTable.RelationType = RelationsType.Association;
+        newTable.RelationType = RelationsType.LeftOuterJoin;
         newTable.DBName = GetExternalTableDBName(newTable);
         newTable.SubstituteStatement = GetExternalTableSubstituteStatement(newTable);
        	table.AddExternalTable(newTable);
@@ -430,7 +430,7 @@ public class UsersED: EntityDefinition
         IRelationDescriptorView relation;
         relation = CreateRelation("FW_Users", "FW_UsersCompanies" , new string[]{"Code"}, new string[]{"UserCode"});
         relation.Description = "UsersCompanies";
-        relation.Type = RelationsType.Association;
+        relation.Type = RelationsType.LeftOuterJoin;
         AddRelation(relation);
     }
 }

@@ -37,6 +37,15 @@ namespace BelriVel.Framework.Connections
         {
         }
 
+        /// <summary>
+        /// Definisce una Connessione basata sui loro parametri
+        /// </summary>
+        /// <param name="connectionID">connection identifier</param>
+        public SessionConnection(BaseConnectionID connectionID)
+            : base(connectionID)
+        {
+        }
+
         public SessionConnection(DataBaseLayer dbLayer)
             : base(dbLayer)
         {

@@ -59,7 +59,7 @@ namespace BelriVel.Framework.BaseTypes
 		{
 			if (!amount.IsNull && !currency.IsNull) {
 				this.amount = amount;
-				this.amount.SetRules (amount.Precision, currency.HighScale, currency.Rounding);
+				this.amount.SetRules ((byte)amount.Precision, currency.HighScale, currency.Rounding);
 				this.currency = currency;
 			} else {
 				this.amount = AlrilixDecimal.Null;
@@ -167,7 +167,7 @@ namespace BelriVel.Framework.BaseTypes
 			if (money.IsNull)
 				return AlrilixDecimal.Null;
 
-			AlrilixDecimal returnValue = new AlrilixDecimal (money.amount.Precision, money.Scale, money.Rounding);
+			AlrilixDecimal returnValue = new AlrilixDecimal ((byte)money.amount.Precision, money.Scale, money.Rounding);
 			returnValue.Assign ((decimal)money.amount);
 			return returnValue;
 		}
@@ -724,14 +724,14 @@ namespace BelriVel.Framework.BaseTypes
 		/// <param name="currency">Divisa con scala e metodo di arrotondamento.</param>
 		public void SetRules (AlrilixDivisa currency)
 		{
-			SetRules (amount.Precision, currency);
+			SetRules ((byte)amount.Precision, currency);
 		}
 
 		public AlrilixMoney RoundToLowScale ()
 		{
 			AlrilixDivisa divi = new AlrilixDivisa (currency);
 			divi.HighScale = divi.LowScale;
-			SetRules (amount.Precision, divi);
+			SetRules ((byte)amount.Precision, divi);
 			return this;
 		}
 		

@@ -66,16 +66,22 @@ namespace BelriVel.Framework.SqlDom {
             this.AddValue(value, null);
         }
 
+        /// <summary>
+        /// Aggregate function over an element of the select list (null element: COUNT(*)).
+        /// </summary>
+        public void AddFunction(FunctionTypes functionType, SelectListElement selectListElement, string alias) {
+            elementsInstance.Add(new FunctionSelectListElement(functionType, selectListElement, alias));
+        }
+
         public void AddFunction(FunctionTypes functionType, string table, string field, string alias) {
-            SelectListElement element = field == null ? null : new FieldSelectListElement(table, field, null);
-            elementsInstance.Add(new FunctionSelectListElement(functionType, element, alias));
+            this.AddFunction(functionType, field == null ? null : new FieldSelectListElement(table, field, null), alias);
         }
 
         /// <summary>
         /// COUNT(*) with the given alias.
         /// </summary>
         public void AddCount(string alias) {
-            this.AddFunction(FunctionTypes.Count, null, null, alias);
+            this.AddFunction(FunctionTypes.Count, (SelectListElement)null, alias);
         }
 
         public void AddCount(string table, string field) {
@@ -86,12 +92,20 @@ namespace BelriVel.Framework.SqlDom {
             this.AddFunction(FunctionTypes.Count, table, field, alias);
         }
 
+        public void AddCount(SelectListElement selectListElement, string alias) {
+            this.AddFunction(FunctionTypes.Count, selectListElement, alias);
+        }
+
         public void AddSum(string table, string field) {
             this.AddFunction(FunctionTypes.Sum, table, field, null);
         }
 
         public void AddSum(string table, string field, string alias) {
             this.AddFunction(FunctionTypes.Sum, table, field, alias);
+        }
+
+        public void AddSum(SelectListElement selectListElement, string alias) {
+            this.AddFunction(FunctionTypes.Sum, selectListElement, alias);
         }
 
         public void AddMax(string table, string field) {
@@ -102,16 +116,47 @@ namespace BelriVel.Framework.SqlDom {
             this.AddFunction(FunctionTypes.Max, table, field, alias);
         }
 
+        public void AddMax(SelectListElement selectListElement, string alias) {
+            this.AddFunction(FunctionTypes.Max, selectListElement, alias);
+        }
+
+        public void AddMin(string table, string field) {
+            this.AddFunction(FunctionTypes.Min, table, field, null);
+        }
+
         public void AddMin(string table, string field, string alias) {
             this.AddFunction(FunctionTypes.Min, table, field, alias);
+        }
+
+        public void AddMin(SelectListElement selectListElement, string alias) {
+            this.AddFunction(FunctionTypes.Min, selectListElement, alias);
+        }
+
+        public void AddAvg(string table, string field) {
+            this.AddFunction(FunctionTypes.Avg, table, field, null);
         }
 
         public void AddAvg(string table, string field, string alias) {
             this.AddFunction(FunctionTypes.Avg, table, field, alias);
         }
 
+        public void AddAvg(SelectListElement selectListElement, string alias) {
+            this.AddFunction(FunctionTypes.Avg, selectListElement, alias);
+        }
+
+        /// <summary>
+        /// ISNULL(element, defaultValue) (NVL on Oracle).
+        /// </summary>
+        public void AddIsNull(SelectListElement selectListElement, object defaultValue, string alias) {
+            elementsInstance.Add(new IsNullSelectListElement(selectListElement, defaultValue, alias));
+        }
+
         public void AddIsNull(string table, string field, object defaultValue, string alias) {
-            elementsInstance.Add(new IsNullSelectListElement(new FieldSelectListElement(table, field, null), defaultValue, alias));
+            this.AddIsNull(new FieldSelectListElement(table, field, null), defaultValue, alias);
+        }
+
+        public void AddIsNull(string table, string field, object defaultValue) {
+            this.AddIsNull(table, field, defaultValue, null);
         }
 
         public void AddNestedSelect(SelectStatement nestedSelect, string alias) {
@@ -142,7 +187,14 @@ namespace BelriVel.Framework.SqlDom {
 
         public void AddField(string table, string field, string alias, Type fieldType) {
             base.AddField(table, field, alias);
-            fieldTypesInstance.Add(alias ?? field, new FieldSelectListTypedElement(table, field, alias, fieldType));
+            this.AddFieldToTypeDictionary(new FieldSelectListTypedElement(table, field, alias, fieldType));
+        }
+
+        /// <summary>
+        /// Records the type of a field of the select list (by alias, or by name when it has no alias).
+        /// </summary>
+        protected internal void AddFieldToTypeDictionary(FieldSelectListTypedElement element) {
+            fieldTypesInstance.Add(element.Alias ?? element.Field, element);
         }
 
         public override void Clear() {

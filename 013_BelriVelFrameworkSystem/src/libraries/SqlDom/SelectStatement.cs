@@ -24,16 +24,37 @@ namespace BelriVel.Framework.SqlDom {
         public SelectStatement() : this(false) {
         }
 
-        public SelectStatement(bool distinct) : this(distinct, new SelectList()) {
+        public SelectStatement(bool distinct) : this(distinct, null) {
         }
 
         protected SelectStatement(bool distinct, SelectList selectList) {
             this.distinctInstance = distinct;
-            this.selectsListInstance = selectList;
-            this.fromsListInstance = new FromList();
-            this.clausesListInstance = new ClauseList();
-            this.groupByListInstance = new GroupByList();
-            this.orderByListInstance = new OrderByList();
+            this.selectsListInstance = selectList ?? this.CreateSelectList();
+            this.fromsListInstance = this.CreateFromList();
+            this.clausesListInstance = this.CreateClauseList();
+            this.groupByListInstance = this.CreateGroupByList();
+            this.orderByListInstance = this.CreateOrderByList();
+        }
+
+        // list factories: statements with specialized lists (descriptor, cooperative statements) override them
+        protected virtual SelectList CreateSelectList() {
+            return new SelectList();
+        }
+
+        protected virtual FromList CreateFromList() {
+            return new FromList();
+        }
+
+        protected virtual ClauseList CreateClauseList() {
+            return new ClauseList();
+        }
+
+        protected virtual GroupByList CreateGroupByList() {
+            return new GroupByList();
+        }
+
+        protected virtual OrderByList CreateOrderByList() {
+            return new OrderByList();
         }
 
         #endregion ...constructors
@@ -97,7 +118,11 @@ namespace BelriVel.Framework.SqlDom {
         public SelectTypedStatement() : this(false) {
         }
 
-        public SelectTypedStatement(bool distinct) : base(distinct, new SelectTypedList()) {
+        public SelectTypedStatement(bool distinct) : base(distinct, null) {
+        }
+
+        protected override SelectList CreateSelectList() {
+            return new SelectTypedList();
         }
 
         public SelectTypedList SelectsTypedList {

@@ -16,5 +16,13 @@ namespace BelriVel.Framework.SqlDom {
         public static string GetFieldAlias(IBaseField field) {
             return field.Alias;
         }
+
+        public static string[] GetFieldsName(IBaseField[] fields) {
+            return System.Array.ConvertAll(fields, GetFieldName);
+        }
+
+        public static string[] GetFieldsAlias(IBaseField[] fields) {
+            return System.Array.ConvertAll(fields, GetFieldAlias);
+        }
     }
 }

@@ -89,9 +89,9 @@ namespace BelriVel.Framework.BatchProcessing
             System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("it-IT", true);
             ILogin login = LoginFactory.CreateInstance();
 
-            BatchProcessInfoSystem BasisInfoSystem = (BatchProcessInfoSystem)Factory.Factory.CreateInstance(typeof(BatchProcessInfoSystem).FullName);
-            infoSystem = (InfoSystem)Factory.Factory.CreateInstance(typeof(InfoSystem).FullName);
-            connection = (Connection)Factory.Factory.CreateInstance(typeof(Connection).FullName);
+            BatchProcessInfoSystem BasisInfoSystem = (BatchProcessInfoSystem)Factory.Factory.CreateInstance(typeof(BatchProcessInfoSystem).FullName, (Connection)null);
+            infoSystem = (InfoSystem)Factory.Factory.CreateInstance(typeof(InfoSystem).FullName, (Connection)null);
+            connection = (Connection)Factory.Factory.CreateInstance(typeof(Connection).FullName, (Connection)null);
 
             login.ConnectCompany(UserApp, PasswordUserApp, Licensor, Company, CompanyE, ref connection, ref infoSystem, ref BasisInfoSystem);
             return new SystemConnection(connection);

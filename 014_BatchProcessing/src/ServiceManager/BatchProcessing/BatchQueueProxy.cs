@@ -120,7 +120,7 @@ namespace BelriVel.Framework.BatchProcessing
                 stmt.SelectsList.AddField("FW_QueuedJobInfo", "Version");
                 stmt.FromsList.AddElement("FW_QueuedJobInfo");
                 stmt.ClausesList.AddCompareToValue(BinaryLogicalOperators.And, "FW_QueuedJobInfo", "Version",
-                                                   CompareOperators.Greater, LastUpdate);
+                                                   CompareOperators.GreaterThan, LastUpdate);
                 stmt.OrderByList.AddElement("FW_QueuedJobInfo", "Version", OrderTypes.Asc);
                 cmd.SetStatement(stmt, Connection);
                 using (var dr = cmd.ExecuteReader())

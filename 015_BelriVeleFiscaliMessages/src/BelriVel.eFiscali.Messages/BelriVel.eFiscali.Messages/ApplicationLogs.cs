@@ -142,5 +142,32 @@ namespace BelriVel.eFiscali.Messages
 
         ElaborationVATFile_CreationFailed = 4819,
         #endregion
+
+        #region Names the callers give to messages of ApplicationErrors / ApplicationMessages (same codes, same texts)
+        Generic = (int)ApplicationErrors.Generic,
+        ElectronicSuppliesUpdateSucceeded = CreateElectronicSupply_SuccessfullyUpdated,
+        ElectronicSuppliesManualCreationSkipped = CreateElectronicSupply_ExistManualSupply,
+        CompanyManager_CompanyNotFound = (int)ApplicationMessages.CompanyNotFoundForYear,
+        CreateTelematicFile_SupplyWithoutSubjects = (int)ApplicationMessages.TelematicSupplyWithoutSubjects,
+        Squaring_PC_PL = (int)ApplicationMessages.Squaring_PC_PL,
+        AccountingPC = (int)ApplicationMessages.AccountingPC,
+        CalcVariables_HypotheticalAccountingPeriodIncome = (int)ApplicationMessages.HypotheticalAccountingPeriodIncome,
+        CalcVariables_AccountingPL = (int)ApplicationMessages.AccountingPL,
+        XbrlGenerator_CreatedXbrlInstance = (int)ApplicationMessages.CreatedXbrlInstance,
+        XbrlGenerator_NoUrlXbrl = (int)ApplicationMessages.NoUrlXbrl,
+        Formulas_FormulaFieldModified = (int)ApplicationMessages.FormulaFieldModified,
+        Formulas_FormulaFlagModified = (int)ApplicationMessages.FormulaFlagModified,
+        ValidateCompany_WrongVatRegNumber = (int)ApplicationMessages.WrongVatRegNumber,
+        ValidateCompany_WrongFiscalCode = (int)ApplicationMessages.WrongFiscalCode,
+        ValidateCompany_WrongObligatedSubjectFiscalCode = (int)ApplicationMessages.WrongObligatedSubjectFiscalCode,
+        ValidateCompany_InconsistentFiscalCode = (int)ApplicationMessages.IncosistentFiscalCode,
+        ValidateCompany_ExistingCountryCommunication = (int)ApplicationMessages.ExistingCountryCommunication,
+        ValidateCompany_DifferentCustomerSupplier = (int)ApplicationMessages.DifferentCustomerSupplier,
+        ValidateCompany_DifferentCustomerSupplierData = (int)ApplicationMessages.DifferentCustomerSupplierData,
+        ValidateCompany_DifferentCustomerSupplierType = (int)ApplicationMessages.DifferentCustomerSupplierType,
+        ValidateCompany_CompanyChangeNotPermitted = (int)ApplicationMessages.CompanyChangeNotPermitted,
+        ValidateSupply_SituazionCEEDatesOutOfRange = (int)ApplicationMessages.SituazionCEEDatesOutOfRange,
+        ValidateSupply_VATRegisterTypeNotCorrispettivi = (int)ApplicationMessages.VATRegisterTypeNotCorrispettivi,
+        #endregion
     }
 }

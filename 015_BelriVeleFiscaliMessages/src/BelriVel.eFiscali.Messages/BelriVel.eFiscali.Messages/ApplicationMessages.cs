@@ -99,6 +99,9 @@ namespace BelriVel.eFiscali.Messages
         /// I dati di Comunicazione Dati IVA e Esterometro non sono coerenti.
         /// </summary>
         CompanyBLPeriodicityNotCongruent = 4463,
+
+        // the name some callers give to 4401
+        CompaniesNotSelected = Elaborations_NoCompaniesSelected,
         #endregion
     }
 }

@@ -10,26 +10,16 @@ using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTabControl;
 
 using BelriVel.Framework.UserInterfaces;
-using BelriVel.Framework.DataFilter;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Connections;
-using BelriVel.Framework.Resources.Education;
-using BelriVel.Framework.Security;
 using BelriVel.Framework.Utilities;
-using BelriVel.Framework.Resources;
-using BelriVel.Framework.System;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.GridControls;
-using BelriVel.Framework.Documents;
-using BelriVel.Framework.Documents.Xml;
-using BelriVel.Framework.Documents.Xml.XmlSchemaValidation;
-using BelriVel.Framework.AlrilixLogManagement;
 
 
 using BelriVel.eFiscali.ObjectsLibrary;
 using BelriVel.eFiscali.DataImport;
 
-using BelriVel.eFiscali.DataBL;
 using BelriVel.eFiscali.Messages;
 using BelriVel.eFiscali.Exceptions;
 

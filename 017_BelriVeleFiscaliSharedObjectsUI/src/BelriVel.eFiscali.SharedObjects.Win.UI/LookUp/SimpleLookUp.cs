@@ -6,7 +6,6 @@ using BelriVel.Framework.LookUp;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.BaseBusinessStateFull;
 using BelriVel.Framework.Menu;
-using BelriVel.eFiscali.ObjectsLibrary.Business;
 
 namespace BelriVel.eFiscali.SharedObjects.LookUp
 {

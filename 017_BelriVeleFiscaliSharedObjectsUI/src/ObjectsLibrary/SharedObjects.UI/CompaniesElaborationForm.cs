@@ -7,13 +7,11 @@ using System.Windows.Forms;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Menu;
-using BelriVel.Framework.Queue;
 using BelriVel.Framework.QueryBuilder;
 using BelriVel.eFiscali.Elaboration;
 using BelriVel.eFiscali.Environment;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
-using BelriVel.Framework.StateControl;
 using BelriVel.eFiscali.Exceptions;
 using BelriVel.eFiscali.Messages;
 

@@ -5,7 +5,6 @@ using BelriVel.Framework.CommonControls;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Menu;
-using BelriVel.Framework.Queue;
 using BelriVel.Framework.QueryBuilder;
 using BelriVel.eFiscali.Elaboration;
 using System.Threading;

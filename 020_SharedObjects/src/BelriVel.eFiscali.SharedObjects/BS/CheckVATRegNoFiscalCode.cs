@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.Common;
 using BelriVel.eFiscali.ObjectsLibrary;
-using BelriVel.eFiscali.ObjectsLibrary.ED;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.Connections;
@@ -75,7 +74,7 @@ namespace BelriVel.eFiscali.SharedObjects.BS
 				if (datatable[i].IsNull("IntrastatNationArea"))
 					intrastatNationArea = IntrastatNationArea.CEE;
 				else
-					intrastatNationArea = (IntrastatNationArea)(AlrilixInt)datatable[i]["IntrastatNationArea"];
+					intrastatNationArea = (IntrastatNationArea)(int)(AlrilixInt)datatable[i]["IntrastatNationArea"];
 
 				bool physicalPerson;
 				if (datatable[i].IsNull("PhysicalPerson"))
@@ -126,7 +125,7 @@ namespace BelriVel.eFiscali.SharedObjects.BS
 							if (datatable[i].IsNull("BirthSex"))
 								checkFiscalCodeConsistency.Sex = PhysicalPersonSex.UnKnown;
 							else
-								checkFiscalCodeConsistency.Sex = (PhysicalPersonSex)(AlrilixInt)datatable[i]["BirthSex"];
+								checkFiscalCodeConsistency.Sex = (PhysicalPersonSex)(int)(AlrilixInt)datatable[i]["BirthSex"];
 							
 							if (!Revenue.CheckFiscalCodeConsistency(checkFiscalCodeConsistency, fiscalCode))
 								datatable[i]["NotConsistencyFiscalCode"] = 1;

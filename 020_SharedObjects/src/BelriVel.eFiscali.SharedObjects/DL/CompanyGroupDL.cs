@@ -5,9 +5,7 @@ using System.Collections.ObjectModel;
 
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.BusinessObjectDataLayers;
-using BelriVel.Framework.BusinessResults;
 using BelriVel.Framework.GenericDataProvider;
-using BelriVel.Framework.LogicalDeletedCommand;
 using BelriVel.Framework.BaseBusiness;
 using BelriVel.Framework.SqlDom;
 using BelriVel.Framework.DataProvider;

@@ -8,6 +8,7 @@ namespace BelriVel.eFiscali.SharedObjects.ED
 	using BelriVel.Framework.BusinessDescriptors;
 	using BelriVel.Framework.Connections;
 	using BelriVel.Framework.AlrilixSystem;
+	using BelriVel.Framework.BaseTypes;
 
 	[Serializable]
 	public class AccountsChartModelED : EntityDefinition

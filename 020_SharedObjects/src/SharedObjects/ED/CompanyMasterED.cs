@@ -3,9 +3,6 @@ using BelriVel.Framework.BaseBusiness;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BusinessDescriptors;
 using BelriVel.Framework.Descriptors;
-using BelriVel.Framework.ERevision;
-using BelriVel.Framework.FN;
-using BelriVel.Framework.Parameters;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 namespace BelriVel.eFiscali.SharedObjects.ED
 {

@@ -8,7 +8,7 @@ namespace BelriVel.eFiscali.Configurations
 	/// </summary>
 	public class PathSelector
 	{
-		private static readonly string UserDocumentDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+		private static readonly string UserDocumentDirectory = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
 		/// <summary>
 		/// Converte un path relativo in un path assoluto nell'ambito della directory documenti dell'utente.
 		/// </summary>

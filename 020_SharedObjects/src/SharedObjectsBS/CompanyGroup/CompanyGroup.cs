@@ -2,9 +2,7 @@ using System;
 using System.Data;
 using System.Runtime.Serialization;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.System.Localization;
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.Framework.DataAccess;
 using BelriVel.eFiscali.SharedObjects.DL;
 
 namespace BelriVel.eFiscali.SharedObjects.Objects

@@ -13,7 +13,7 @@ using BelriVel.Framework.DataProvider;
 namespace BelriVel.eFiscali.SharedObjects.DL {
 	[XmlSchemaProvider("GetAteco2007CodeDataTableSchema")]
 	[Serializable]
-	public class Ateco2007CodeDataTable : ALRILIXDataProvider.EntityDataTable {
+	public class Ateco2007CodeDataTable : BelriVel.Framework.Business.ALRILIXDataProvider.EntityDataTable {
 		#region Columns
 
 		private DataColumn _Ateco2007DescriptionColumn;

@@ -13,7 +13,7 @@ namespace BelriVel.eFiscali.SharedObjects.DL {
     [XmlSchemaProvider("GetCompanyGroupDataSetSchema")]
     [Serializable]
     [DesignerCategory("code")]
-	public class CompanyGroupDataSet : ALRILIXDataProvider.EntityDataSet {
+	public class CompanyGroupDataSet : BelriVel.Framework.Business.ALRILIXDataProvider.EntityDataSet {
 
 		#region Tables
 		private CompanyGroupDataTable _CompanyGroup;

@@ -11,9 +11,7 @@ using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.DataProvider;
 
 using BelriVel.Framework.Enums;
-using BelriVel.Framework.Logging;
 using BelriVel.Framework.Business.ALRILIXDataProvider;
-using BelriVel.Framework.Types;
 using BelriVel.eFiscali.SharedObjects.ED;
 
 namespace BelriVel.eFiscali.SharedObjects.DL

@@ -7,7 +7,6 @@ using BelriVel.EInterfaces;
 using BelriVel.ETools;
 using BelriVel.Framework.Authentication;
 using BelriVel.Framework.Configuration;
-using BelriVel.Framework.Configuration.CheckLogin;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.Exceptions;

@@ -3,7 +3,6 @@ using System;
 using BelriVel.eFiscali.ObjectsLibrary.Diagnostics;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;
-using BelriVel.Framework.Specializations;
 
 namespace BelriVel.eFiscali.DataImport
 {

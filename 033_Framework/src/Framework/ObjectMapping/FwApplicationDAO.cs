@@ -1,7 +1,6 @@
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.SqlDom;
-using BelriVel.Framework.EventLogManager;
 using BelriVel.Framework.GenericDataProvider;
 
 namespace BelriVel.eFiscali.ObjectsLibrary

@@ -1,7 +1,6 @@
 using System.Text;
 using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.Connections;
-using BelriVel.Framework.ObjectMapping;
 using BelriVel.Framework.SqlDom;
 using BelriVel.Framework.GenericDataProvider;
 

@@ -2,7 +2,6 @@ using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.GenericDataProvider;
-using BelriVel.Framework.EventLogManager;
 
 namespace BelriVel.eFiscali.ObjectsLibrary
 {

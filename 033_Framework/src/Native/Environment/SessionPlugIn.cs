@@ -1,9 +1,6 @@
 using System;
 using BelriVel.Framework.BaseBusiness;
-using BelriVel.Framework.ObjectMapping;
-using BelriVel.Framework.EventLogManager;
 using BelriVel.Framework.Connections;
-using BelriVel.Framework.Language;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Environment;
 using BelriVel.Framework.Utilities;

@@ -1,7 +1,6 @@
 using System;
 using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.Connections;
-using BelriVel.Framework.ObjectMapping;
 using BelriVel.Framework.SqlDom;
 
 namespace BelriVel.eFiscali.ObjectsLibrary.DataAccessObjects

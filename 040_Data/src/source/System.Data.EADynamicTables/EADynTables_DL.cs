@@ -78,7 +78,7 @@ namespace System.Data.EADynamicTables
                 selectStatement.SelectsList.AddField("DYND_TABLES", connStringFieldName);
                 selectStatement.SelectsList.AddField("DYND_TABLES", assemblyNameFieldName);
                 selectStatement.SelectsList.AddField("DYND_TABLES", objectNameFieldName);
-                selectStatement.ClausesList.AddCompareToParameter(BinaryLogicalOperators.Nothing, tblIdFieldName, CompareOperators.Equal, tblIdParamName);
+                selectStatement.ClausesList.AddCompareToParameter(BinaryLogicalOperators.None, tblIdFieldName, CompareOperators.EqualTo, tblIdParamName);
                 selectStatement.SetParameterValue(tblIdParamName, tblId);
                 dynTbTable = AlrilixDataUtilities.BuildDataTableEnsureConnection(selectStatement, mySessionInfo);
                 base.Tables.Add(dynTbTable);
@@ -110,14 +110,14 @@ namespace System.Data.EADynamicTables
                 selectStatement.FromsList.AddElement("DYND_TABLES");
                 string[] arg1 = new string[] { "TBLID" };
                 string[] arg2 = new string[] { "TBLID" };
-                selectStatement.FromsList.AddJoin("DYND_TABLES", RelationsType.Inner, "DYND_TABLESCHEMAS", arg1, arg2);
+                selectStatement.FromsList.AddJoin("DYND_TABLES", RelationsType.InnerJoin, "DYND_TABLESCHEMAS", arg1, arg2);
 
                 selectStatement.SelectsList.AddField("DYND_TABLES", tblNameFieldName);
                 selectStatement.SelectsList.AddField("DYND_TABLES", tblIdFieldName);
                 selectStatement.SelectsList.AddField("DYND_TABLESCHEMAS", schemaIdFieldName);
                 selectStatement.SelectsList.AddField("DYND_TABLESCHEMAS", parentSchemaIdFieldName);
                 selectStatement.SelectsList.AddField("DYND_TABLESCHEMAS", descriptionFieldName);
-                selectStatement.ClausesList.AddCompareToParameter(BinaryLogicalOperators.Nothing, "DYND_TABLES", tblIdFieldName, CompareOperators.Equal, tblIdParamName);
+                selectStatement.ClausesList.AddCompareToParameter(BinaryLogicalOperators.None, "DYND_TABLES", tblIdFieldName, CompareOperators.EqualTo, tblIdParamName);
                 selectStatement.SetParameterValue(tblIdParamName, tblId);
 
                 AlrilixDataUtilities.FillDataTableInternal(selectStatement, (BaseConnection)myCon, CurrentSessionInfo.ConnectionManager.Transaction, dynTbTable);
@@ -208,7 +208,7 @@ namespace System.Data.EADynamicTables
                 updateStatement.UpdatesList.SetParameterToField(assemblyNameFieldName, assemblyNameParamName);
                 updateStatement.UpdatesList.SetParameterToField(objectNameFieldName, objectNameParamName);
 
-                updateStatement.ClausesList.AddCompareToParameter(BinaryLogicalOperators.Nothing, tblIdFieldName, CompareOperators.Equal, tblIdParamName);
+                updateStatement.ClausesList.AddCompareToParameter(BinaryLogicalOperators.None, tblIdFieldName, CompareOperators.EqualTo, tblIdParamName);
 
                 updateStatement.SetParameterValue(tblNameParamName, tblName);
                 updateStatement.SetParameterValue(descriptionParamName, description);
@@ -249,7 +249,7 @@ namespace System.Data.EADynamicTables
             try
             {
                 DeleteStatement deleteStatement = new DeleteStatement("DYND_TABLES");
-                deleteStatement.ClausesList.AddCompareToParameter(BinaryLogicalOperators.Nothing, tblIdFieldName, CompareOperators.Equal, tblIdParamName);
+                deleteStatement.ClausesList.AddCompareToParameter(BinaryLogicalOperators.None, tblIdFieldName, CompareOperators.EqualTo, tblIdParamName);
                 deleteStatement.SetParameterValue(tblIdParamName, tblId);
 
                 AlrilixCommand cmd = new AlrilixCommand();
@@ -279,7 +279,7 @@ namespace System.Data.EADynamicTables
             SelectStatement selectStatement = new SelectStatement();
             selectStatement.FromsList.AddElement("DYND_IDRESERVATION");
             selectStatement.SelectsList.AddMax("DYND_IDRESERVATION", lastVTableIdReservedFieldName, "MAXID");
-            selectStatement.ClausesList.AddCompareToValue(BinaryLogicalOperators.Nothing, lastVTableIdReservedFieldName, CompareOperators.Greeter, 0);
+            selectStatement.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, lastVTableIdReservedFieldName, CompareOperators.GreaterThan, 0);
             AlrilixCommand cmd = new AlrilixCommand();
             cmd.SetStatement(selectStatement, ((BelriVel.Framework.GenericDataProvider.GenericConnection)(CurrentSessionInfo.ConnectionManager.Connection)));
             cmd.Transaction = CurrentSessionInfo.ConnectionManager.Transaction;
@@ -301,8 +301,8 @@ namespace System.Data.EADynamicTables
         {
             //update DYND_IDRESERVATION set lastVTableIdReserved=lastVTableIdReserved+1 where (lastVTableIdReserved>0)
             UpdateStatement updateStatement = new UpdateStatement("DYND_IDRESERVATION");
-            updateStatement.UpdatesList.SetOperationToField(lastVTableIdReservedFieldName, lastVTableIdReservedFieldName, MathematicalOperators.Add, 1);
-            updateStatement.ClausesList.AddCompareToValue(BinaryLogicalOperators.Nothing, lastVTableIdReservedFieldName, CompareOperators.Greeter, 0);
+            updateStatement.UpdatesList.SetOperationToField(lastVTableIdReservedFieldName, lastVTableIdReservedFieldName, MathematicalOperators.Sum, 1);
+            updateStatement.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, lastVTableIdReservedFieldName, CompareOperators.GreaterThan, 0);
 
             AlrilixCommand cmd = new AlrilixCommand();
             cmd.SetStatement(updateStatement, (BelriVel.Framework.GenericDataProvider.GenericConnection)CurrentSessionInfo.ConnectionManager.Connection);
@@ -319,8 +319,8 @@ namespace System.Data.EADynamicTables
             {
                 UpdateStatement updateStatement = new UpdateStatement("DYND_IDRESERVATION");
                 updateStatement.UpdatesList.SetParameterToField(lastVTableIdReservedFieldName, lastVTableIdReservedFieldName);
-                updateStatement.ClausesList.AddCompareToValue(BinaryLogicalOperators.Nothing, lastVTableIdReservedFieldName, CompareOperators.Greeter, 0);
-                updateStatement.ClausesList.AddCompareToParameter(BinaryLogicalOperators.And, lastVTableIdReservedFieldName, CompareOperators.LeastOrEqual, lastVTableIdReservedFieldName + "2");
+                updateStatement.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, lastVTableIdReservedFieldName, CompareOperators.GreaterThan, 0);
+                updateStatement.ClausesList.AddCompareToParameter(BinaryLogicalOperators.And, lastVTableIdReservedFieldName, CompareOperators.LessThanOrEqual, lastVTableIdReservedFieldName + "2");
 
                 updateStatement.SetParameterValue(lastVTableIdReservedFieldName, newTblId);
                 updateStatement.SetParameterValue(lastVTableIdReservedFieldName + "2", newTblId);
@@ -346,7 +346,7 @@ namespace System.Data.EADynamicTables
             SelectStatement selectStatement = new SelectStatement();
             selectStatement.FromsList.AddElement("DYND_TABLES");
             selectStatement.SelectsList.AddCount("DYND_TABLES", tblIdFieldName, "conteggio");
-            selectStatement.ClausesList.AddCompareToParameter(BinaryLogicalOperators.Nothing, tblIdFieldName, CompareOperators.Equal, tblIdParamName);
+            selectStatement.ClausesList.AddCompareToParameter(BinaryLogicalOperators.None, tblIdFieldName, CompareOperators.EqualTo, tblIdParamName);
             selectStatement.SetParameterValue(tblIdParamName, tblId);
             AlrilixCommand cmd = new AlrilixCommand();
             cmd.SetStatement(selectStatement, ((BelriVel.Framework.GenericDataProvider.GenericConnection)(CurrentSessionInfo.ConnectionManager.Connection)));
@@ -364,7 +364,7 @@ namespace System.Data.EADynamicTables
             SelectStatement selectStatement = new SelectStatement();
             selectStatement.FromsList.AddElement("DYND_TABLES");
             selectStatement.SelectsList.AddCount("DYND_TABLES", tblIdFieldName, "conteggio");
-            selectStatement.ClausesList.AddCompareToParameter(BinaryLogicalOperators.Nothing, tblNameFieldName, CompareOperators.Equal, tblNameParamName);
+            selectStatement.ClausesList.AddCompareToParameter(BinaryLogicalOperators.None, tblNameFieldName, CompareOperators.EqualTo, tblNameParamName);
             selectStatement.SetParameterValue(tblNameParamName, tblName);
 
             AlrilixCommand cmd = new AlrilixCommand();
@@ -383,7 +383,7 @@ namespace System.Data.EADynamicTables
             SelectStatement selectStatement = new SelectStatement();
             selectStatement.FromsList.AddElement("DYND_TABLES");
             selectStatement.SelectsList.AddField("DYND_TABLES", tblIdFieldName);
-            selectStatement.ClausesList.AddCompareToParameter(BinaryLogicalOperators.Nothing, tblNameFieldName, CompareOperators.Equal, tblNameParamName);
+            selectStatement.ClausesList.AddCompareToParameter(BinaryLogicalOperators.None, tblNameFieldName, CompareOperators.EqualTo, tblNameParamName);
             selectStatement.SetParameterValue(tblNameParamName, tblName);
 
             AlrilixCommand cmd = new AlrilixCommand();
@@ -559,7 +559,7 @@ namespace System.Data.EADynamicTables
                 SelectStatement selectStatement = new SelectStatement();
                 selectStatement.FromsList.AddElement("DYND_ROWS");
                 selectStatement.SelectsList.AddMax("DYND_ROWS", "ROWINDEX", "MAXID");
-                selectStatement.ClausesList.AddCompareToParameter(BinaryLogicalOperators.Nothing, "TBLID", CompareOperators.Equal, "TBLID");
+                selectStatement.ClausesList.AddCompareToParameter(BinaryLogicalOperators.None, "TBLID", CompareOperators.EqualTo, "TBLID");
                 selectStatement.SetParameterValue("TBLID", tblId);
 
                 AlrilixCommand cmd = new AlrilixCommand();

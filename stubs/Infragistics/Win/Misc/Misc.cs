@@ -12,23 +12,29 @@ namespace Infragistics.Win.Misc
     public class UltraButton : Button
     {
         public UltraButton() { Appearance = new Appearance(); }
-        public new Appearance Appearance { get; set; }
-        public bool ShowFocusRect { get; set; }
-        public bool ShowOutline { get; set; }
+        public new AppearanceBase Appearance { get; set; }
+        public bool UseAppStyling { get; set; }
+
+        /// <summary>False keeps the button out of the tab order and from taking focus on click.</summary>
+        public bool AcceptsFocus
+        {
+            get { return GetStyle(ControlStyles.Selectable); }
+            set { SetStyle(ControlStyles.Selectable, value); TabStop = value; }
+        }
     }
 
     public class UltraLabel : Label
     {
         public UltraLabel() { Appearance = new Appearance(); }
-        public Appearance Appearance { get; set; }
-        public UIElementBorderStyle BorderStyleOuter { get; set; }
+        public AppearanceBase Appearance { get; set; }
+        public UIElementBorderStyle BorderStyleInner { get; set; }
+        public bool UseAppStyling { get; set; }
     }
 
     public class UltraGroupBox : GroupBox
     {
-        public UltraGroupBox() { Appearance = new Appearance(); ContentAreaAppearance = new Appearance(); }
-        public Appearance Appearance { get; set; }
-        public Appearance ContentAreaAppearance { get; set; }
+        public UltraGroupBox() { Appearance = new Appearance(); }
+        public AppearanceBase Appearance { get; set; }
         public GroupBoxBorderStyle BorderStyle { get; set; }
     }
 
@@ -60,13 +66,8 @@ namespace Infragistics.Win.Misc
                 expanded = value;
                 foreach (Control child in Controls) child.Visible = value;
                 Height = value ? expandedHeight : Font.Height + 6;
-                OnExpandedStateChanged(EventArgs.Empty);
             }
         }
-
-        public event EventHandler ExpandedStateChanged;
-
-        protected virtual void OnExpandedStateChanged(EventArgs e) { if (ExpandedStateChanged != null) ExpandedStateChanged(this, e); }
 
         protected override void OnMouseClick(MouseEventArgs e)
         {

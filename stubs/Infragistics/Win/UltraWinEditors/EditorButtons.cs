@@ -18,10 +18,16 @@ namespace Infragistics.Win.UltraWinEditors
         public string Key { get; set; }
         public string Text { get; set; }
         public object Tag { get; set; }
-        public Appearance Appearance { get; set; }
+        public AppearanceBase Appearance { get; set; }
         public bool Visible { get; set; }
         public bool Enabled { get; set; }
         public int Width { get; set; }
+        public string AccessibleName { get; set; }
+        public string AccessibleDescription { get; set; }
+
+        public event EditorButtonEventHandler Click;
+
+        internal void OnClick(EditorButtonEventArgs e) { if (Click != null) Click(this, e); }
     }
 
     /// <summary>A button that drops down the control it holds.</summary>
@@ -88,11 +94,14 @@ namespace Infragistics.Win.UltraWinEditors
             shown.Visible = button.Visible;
             shown.Enabled = button.Enabled;
             shown.TabStop = false;
+            shown.AccessibleName = button.AccessibleName;
+            shown.AccessibleDescription = button.AccessibleDescription;
             DropDownEditorButton dropDown = button as DropDownEditorButton;
             if (dropDown != null) dropDown.Host = host;
             shown.Click += delegate
             {
                 if (dropDown != null) dropDown.DropDown();
+                button.OnClick(new EditorButtonEventArgs(button, host));
                 click(button);
             };
             host.Controls.Add(shown);

@@ -9,23 +9,53 @@ using Infragistics.Win;
 
 namespace Infragistics.Win.UltraWinEditors
 {
-    public class UltraTextEditor : TextBox, ISupportInitialize
+    public class UltraTextEditor : TextBox, ISupportInitialize, IProvidesEmbeddableEditor
     {
         private object value;
+        private EditorWithText editor;
+
+        /// <summary>The text editor working on this text box.</summary>
+        public EmbeddableEditorBase Editor { get { return editor ?? (editor = new EditorWithText(this)); } }
+
+        EmbeddableEditorBase IProvidesEmbeddableEditor.Editor { get { return Editor; } }
+
+        public System.Windows.Forms.ScrollBars Scrollbars
+        {
+            get { return ScrollBars; }
+            set { ScrollBars = value; }
+        }
+
+        public void CloseEditorButtonDropDowns()
+        {
+            foreach (EditorButton button in ButtonsRight)
+            {
+                DropDownEditorButton dropDown = button as DropDownEditorButton;
+                if (dropDown != null) dropDown.CloseUp();
+            }
+        }
+
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            BeforeExitEditModeEventArgs args = new BeforeExitEditModeEventArgs(false, true);
+            if (BeforeExitEditMode != null) BeforeExitEditMode(this, args);
+            if (args.Cancel) e.Cancel = true;
+            base.OnValidating(e);
+        }
+
+        public event BeforeExitEditModeEventHandler BeforeExitEditMode;
 
         public UltraTextEditor()
         {
             Appearance = new Appearance();
             ButtonsRight = new EditorButtonsCollection(this, DockStyle.Right, b => OnEditorButtonClick(new EditorButtonEventArgs(b, this)));
-            ButtonsLeft = new EditorButtonsCollection(this, DockStyle.Left, b => OnEditorButtonClick(new EditorButtonEventArgs(b, this)));
         }
 
-        public Appearance Appearance { get; set; }
+        public AppearanceBase Appearance { get; set; }
         public EditorButtonsCollection ButtonsRight { get; private set; }
-        public EditorButtonsCollection ButtonsLeft { get; private set; }
         public bool Nullable { get; set; }
         public string NullText { get; set; }
         public bool IsInEditMode { get { return Focused; } }
+        public bool AlwaysInEditMode { get; set; }
 
         public virtual object Value
         {
@@ -73,8 +103,11 @@ namespace Infragistics.Win.UltraWinEditors
     }
 
     /// <summary>A combo that shows the display texts of its items (or of its data source) and returns the selected data value.</summary>
-    public class UltraComboEditor : ComboBox, ISupportInitialize
+    public class UltraComboEditor : ComboBox, ISupportInitialize, IProvidesEmbeddableEditor
     {
+        /// <summary>The stand-in editors have no embeddable editor of their own: derived controls provide theirs.</summary>
+        EmbeddableEditorBase IProvidesEmbeddableEditor.Editor { get { return null; } }
+
         private readonly ValueListItemsCollection items;
         private ValueList valueList;
         private DropDownStyle dropDownStyle;
@@ -89,15 +122,34 @@ namespace Infragistics.Win.UltraWinEditors
             ButtonsRight = new EditorButtonsCollection(this, DockStyle.Right, b => OnEditorButtonClick(new EditorButtonEventArgs(b, this)));
         }
 
-        public Appearance Appearance { get; set; }
+        public AppearanceBase Appearance { get; set; }
         public EditorButtonsCollection ButtonsRight { get; private set; }
         public bool Nullable { get; set; }
         public string NullText { get; set; }
         public bool SyncWithCurrencyManager { get; set; }
+
+        public ButtonDisplayStyle DropDownButtonDisplayStyle { get; set; }
+        public UIElementBorderStyle BorderStyle { get; set; }
+
+        /// <summary>True: leaving the combo with a text that is no item's is refused.</summary>
+        public bool LimitToList { get; set; }
+
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            if (LimitToList && Text.Length > 0 && SelectedIndex < 0) e.Cancel = true;
+            base.OnValidating(e);
+        }
         public new Infragistics.Win.AutoCompleteMode AutoCompleteMode { get; set; }
         public bool IsInEditMode { get { return Focused; } }
 
         public new ValueListItemsCollection Items { get { return valueList.ValueListItems; } }
+
+        public ValueListSortStyle SortStyle
+        {
+            get { return sortStyle; }
+            set { sortStyle = value; FillItems(); }
+        }
+        private ValueListSortStyle sortStyle;
 
         public ValueList ValueList
         {
@@ -153,10 +205,17 @@ namespace Infragistics.Win.UltraWinEditors
             RefreshItems();
         }
 
+        /// <summary>Removes the items and the text.</summary>
+        public void Clear()
+        {
+            valueList.ValueListItems.Clear();
+            Text = string.Empty;
+        }
+
         private ValueListItem ItemOfList(object row)
         {
             if (row == null) return null;
-            return new ValueListItem(SelectedValue, GetItemText(row));
+            return new ValueListItem(SelectedValue, GetItemText(row)) { ListObject = row };
         }
 
         private void FillItems()
@@ -165,7 +224,9 @@ namespace Infragistics.Win.UltraWinEditors
             object selected = base.SelectedItem;
             BeginUpdate();
             base.Items.Clear();
-            foreach (ValueListItem item in valueList.ValueListItems) base.Items.Add(item);
+            System.Collections.Generic.List<ValueListItem> sorted = new System.Collections.Generic.List<ValueListItem>(valueList.ValueListItems);
+            if (sortStyle != ValueListSortStyle.None) sorted.Sort((a, b) => string.Compare(a.DisplayText, b.DisplayText, StringComparison.CurrentCulture) * (sortStyle == ValueListSortStyle.Descending ? -1 : 1));
+            foreach (ValueListItem item in sorted) base.Items.Add(item);
             if (selected != null && base.Items.Contains(selected)) base.SelectedItem = selected;
             EndUpdate();
         }
@@ -211,13 +272,17 @@ namespace Infragistics.Win.UltraWinEditors
         void ISupportInitialize.EndInit() { OnEndInit(); }
     }
 
-    public class UltraCheckEditor : CheckBox, ISupportInitialize
+    public class UltraCheckEditor : CheckBox, ISupportInitialize, IProvidesEmbeddableEditor
     {
+        /// <summary>The stand-in editors have no embeddable editor of their own: derived controls provide theirs.</summary>
+        EmbeddableEditorBase IProvidesEmbeddableEditor.Editor { get { return null; } }
+
         public UltraCheckEditor() { Appearance = new Appearance(); }
 
-        public new Appearance Appearance { get; set; }
+        public new AppearanceBase Appearance { get; set; }
         public EditCheckStyle Style { get; set; }
         public bool Nullable { get; set; }
+        public bool IsInEditMode { get { return Focused; } }
         public Color BackColorInternal { get { return BackColor; } set { BackColor = value; } }
 
         /// <summary>True, false, or DBNull when indeterminate.</summary>
@@ -261,9 +326,17 @@ namespace Infragistics.Win.UltraWinEditors
         void ISupportInitialize.EndInit() { OnEndInit(); }
     }
 
-    /// <summary>A text box that accepts a number (integer, double or decimal) and returns it as Value.</summary>
-    public abstract class UltraNumericEditorBase : TextBox, ISupportInitialize
+    /// <summary>The base of the editors that take an input mask.</summary>
+    public abstract class UltraWinEditorMaskedControlBase : TextBox
     {
+    }
+
+    /// <summary>A text box that accepts a number (integer, double or decimal) and returns it as Value.</summary>
+    public abstract class UltraNumericEditorBase : UltraWinEditorMaskedControlBase, ISupportInitialize, IProvidesEmbeddableEditor
+    {
+        /// <summary>The stand-in editors have no embeddable editor of their own: derived controls provide theirs.</summary>
+        EmbeddableEditorBase IProvidesEmbeddableEditor.Editor { get { return Editor; } }
+
         private bool nullable = true;
 
         protected UltraNumericEditorBase()
@@ -273,11 +346,12 @@ namespace Infragistics.Win.UltraWinEditors
             ButtonsRight = new EditorButtonsCollection(this, DockStyle.Right, b => OnEditorButtonClick(new EditorButtonEventArgs(b, this)));
         }
 
-        public Appearance Appearance { get; set; }
+        public AppearanceBase Appearance { get; set; }
         public EditorButtonsCollection ButtonsRight { get; private set; }
         public string MaskInput { get; set; }
         public string FormatString { get; set; }
         public char PromptChar { get; set; }
+        public Infragistics.Win.UltraWinMaskedEdit.MaskedEditTabNavigation TabNavigation { get; set; }
         public bool CustomPromptChar { get; set; }
         public object MinValue { get; set; }
         public object MaxValue { get; set; }
@@ -286,6 +360,20 @@ namespace Infragistics.Win.UltraWinEditors
         public bool IsInEditMode { get { return Focused; } }
 
         protected abstract Type ValueType { get; }
+
+        private EditorWithMask editor;
+
+        /// <summary>The mask editor working on this text box.</summary>
+        public EditorWithMask Editor { get { return editor ?? (editor = new EditorWithMask(this)); } }
+
+        protected object ValueObject
+        {
+            get { return ParsedValue; }
+            set { ParsedValue = value; }
+        }
+
+        protected virtual object GetValue() { return ValueObject; }
+        protected virtual void SetValue(object newVal) { ValueObject = newVal; }
 
         /// <summary>The number typed, or null (DBNull when not nullable gives 0) when empty or not a number.</summary>
         protected object ParsedValue
@@ -364,8 +452,8 @@ namespace Infragistics.Win.UltraWinEditors
 
         public virtual object Value
         {
-            get { return ParsedValue; }
-            set { ParsedValue = value; }
+            get { return GetValue(); }
+            set { SetValue(value); }
         }
     }
 
@@ -373,15 +461,6 @@ namespace Infragistics.Win.UltraWinEditors
     public class UltraCurrencyEditor : UltraNumericEditorBase
     {
         protected override Type ValueType { get { return typeof(decimal); } }
-
-        protected object ValueObject
-        {
-            get { return ParsedValue; }
-            set { ParsedValue = value; }
-        }
-
-        protected virtual object GetValue() { return ValueObject; }
-        protected virtual void SetValue(object newVal) { ValueObject = newVal; }
 
         public object Value
         {
@@ -391,8 +470,11 @@ namespace Infragistics.Win.UltraWinEditors
     }
 
     /// <summary>A date picker whose Value may also be null (shown blank).</summary>
-    public class UltraDateTimeEditor : DateTimePicker, ISupportInitialize
+    public class UltraDateTimeEditor : DateTimePicker, ISupportInitialize, IProvidesEmbeddableEditor
     {
+        /// <summary>The stand-in editors have no embeddable editor of their own: derived controls provide theirs.</summary>
+        EmbeddableEditorBase IProvidesEmbeddableEditor.Editor { get { return null; } }
+
         private bool isNull;
 
         public UltraDateTimeEditor()
@@ -401,11 +483,39 @@ namespace Infragistics.Win.UltraWinEditors
             Format = DateTimePickerFormat.Short;
         }
 
-        public Appearance Appearance { get; set; }
+        public AppearanceBase Appearance { get; set; }
         public bool Nullable { get; set; }
         public string NullText { get; set; }
-        public string MaskInput { get; set; }
         public string FormatString { get { return CustomFormat; } set { CustomFormat = value; Format = DateTimePickerFormat.Custom; } }
+        public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
+        public char PromptChar { get; set; }
+        public ButtonDisplayStyle DropDownButtonDisplayStyle { get; set; }
+        public SpinButtonDisplayStyle SpinButtonDisplayStyle { get; set; }
+
+        public void ResetDisplayStyle() { DisplayStyle = EmbeddableElementDisplayStyle.Default; }
+        public void ResetDropDownButtonDisplayStyle() { DropDownButtonDisplayStyle = ButtonDisplayStyle.Always; }
+        public void ResetSpinButtonDisplayStyle() { SpinButtonDisplayStyle = SpinButtonDisplayStyle.None; }
+
+        /// <summary>"{date}" shows the short date, "{date} {time}" the date and the time.</summary>
+        public string MaskInput
+        {
+            get { return maskInput; }
+            set
+            {
+                maskInput = value;
+                System.Globalization.DateTimeFormatInfo format = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat;
+                if (value != null && value.Contains("{time}"))
+                {
+                    CustomFormat = value.Contains("{date}") ? format.ShortDatePattern + " " + format.ShortTimePattern : format.ShortTimePattern;
+                    Format = DateTimePickerFormat.Custom;
+                }
+                else
+                {
+                    Format = DateTimePickerFormat.Short;
+                }
+            }
+        }
+        private string maskInput;
         public bool IsInEditMode { get { return Focused; } }
 
         public new object Value
@@ -443,9 +553,11 @@ namespace Infragistics.Win.UltraWinEditors
 
         public event CancelEventHandler BeforeEnterEditMode;
         public event EventHandler AfterEnterEditMode;
+        public event EventHandler AfterExitEditMode;
 
         protected virtual void OnBeforeEnterEditMode(CancelEventArgs args) { if (BeforeEnterEditMode != null) BeforeEnterEditMode(this, args); }
         protected virtual void OnAfterEnterEditMode(EventArgs args) { if (AfterEnterEditMode != null) AfterEnterEditMode(this, args); }
+        protected virtual void OnAfterExitEditMode(EventArgs args) { if (AfterExitEditMode != null) AfterExitEditMode(this, args); }
         protected virtual void OnBeginInit() { }
         protected virtual void OnEndInit() { }
 
@@ -457,6 +569,12 @@ namespace Infragistics.Win.UltraWinEditors
             if (!args.Cancel) OnAfterEnterEditMode(EventArgs.Empty);
         }
 
+        protected override void OnLeave(EventArgs e)
+        {
+            base.OnLeave(e);
+            OnAfterExitEditMode(EventArgs.Empty);
+        }
+
         void ISupportInitialize.BeginInit() { OnBeginInit(); }
         void ISupportInitialize.EndInit() { OnEndInit(); }
     }
@@ -465,23 +583,21 @@ namespace Infragistics.Win.UltraWinEditors
     {
         public UltraPictureBox() { Appearance = new Appearance(); }
 
-        public Appearance Appearance { get; set; }
-        public UIElementBorderStyle BorderStyle { get; set; }
+        public AppearanceBase Appearance { get; set; }
+        public new UIElementBorderStyle BorderStyle { get; set; }
+        public Color BorderShadowColor { get; set; }
+
+        public ScaleImage ScaleImage
+        {
+            get { return scaleImage; }
+            set { scaleImage = value; SizeMode = value == ScaleImage.Never ? PictureBoxSizeMode.Normal : PictureBoxSizeMode.Zoom; }
+        }
+        private ScaleImage scaleImage;
 
         public new object Image
         {
             get { return base.Image; }
             set { base.Image = value as Image; }
         }
-    }
-}
-
-namespace Infragistics.Win
-{
-    /// <summary>The check box editor's event handler types.</summary>
-    public class CheckEditor
-    {
-        public delegate void BeforeCheckStateChangedHandler(object sender, System.ComponentModel.CancelEventArgs e);
-        public delegate void AfterCheckStateChangedHandler(object sender, EventArgs e);
     }
 }

@@ -22,7 +22,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         public UltraGridColumn Column { get { return column; } }
         internal bool PositionSet { get; private set; }
-        public Appearance Appearance { get; set; }
+        public AppearanceBase Appearance { get; set; }
         public bool Fixed { get; set; }
 
         public string Caption
@@ -71,7 +71,7 @@ namespace Infragistics.Win.UltraWinGrid
         public int Index { get; internal set; }
         public UltraGridBand Band { get; internal set; }
         public ColumnHeader Header { get { return header; } }
-        public Appearance CellAppearance { get; set; }
+        public AppearanceBase CellAppearance { get; set; }
         public ColumnStyle Style { get; set; }
         public IValueList ValueList { get; set; }
         public string MaskInput { get; set; }
@@ -79,8 +79,51 @@ namespace Infragistics.Win.UltraWinGrid
         public Nullable Nullable { get; set; }
         public Type DataType { get; set; }
         public Control EditorComponent { get; set; }
+        public Control EditorControl { get { return EditorComponent; } set { EditorComponent = value; } }
+        /// <summary>The editor of the column's cells (a text editor unless one is set).</summary>
+        public EmbeddableEditorBase Editor
+        {
+            get { return editor ?? (editor = new EditorWithText()); }
+            set { editor = value; }
+        }
+        private EmbeddableEditorBase editor;
+        public CellClickAction CellClickAction { get; set; }
+
+        /// <summary>The text shown for a null value (none is set here).</summary>
+        public string NullTextResolved { get { return string.Empty; } }
+
+        public ColumnAutoSizeMode AutoSizeMode
+        {
+            get { return autoSizeMode; }
+            set { autoSizeMode = value; Apply(); }
+        }
+        private ColumnAutoSizeMode autoSizeMode;
+
+        /// <summary>Sizes the column to fit its header and cells.</summary>
+        public void PerformAutoResize()
+        {
+            if (GridColumn != null && GridColumn.DataGridView != null)
+                GridColumn.DataGridView.AutoResizeColumn(GridColumn.Index, DataGridViewAutoSizeColumnMode.AllCells);
+        }
         public ButtonDisplayStyle ButtonDisplayStyle { get; set; }
         public DefaultableBoolean AllowRowFiltering { get; set; }
+        public bool IsGroupByColumn { get { return false; } }
+        public AllowRowSummaries AllowRowSummaries { get; set; }
+
+        /// <summary>True: the user cannot resize the column.</summary>
+        public bool LockedWidth
+        {
+            get { return lockedWidth; }
+            set { lockedWidth = value; Apply(); }
+        }
+        private bool lockedWidth;
+
+        public int MaxLength
+        {
+            get { return maxLength; }
+            set { maxLength = value; Apply(); }
+        }
+        private int maxLength;
 
         internal DataGridViewColumn GridColumn { get; private set; }
         internal bool Unbound { get; set; }
@@ -115,7 +158,7 @@ namespace Infragistics.Win.UltraWinGrid
             set
             {
                 sortIndicator = value;
-                UltraGrid grid = Band == null ? null : Band.Grid;
+                UltraGridBase grid = Band == null ? null : Band.Grid;
                 if (grid == null || GridColumn == null || (value != SortIndicator.Ascending && value != SortIndicator.Descending)) return;
                 IBindingList list = ListBindingHelper.GetList(grid.DataSource, grid.DataMember) as IBindingList;
                 ListSortDirection direction = value == SortIndicator.Descending ? ListSortDirection.Descending : ListSortDirection.Ascending;
@@ -140,8 +183,13 @@ namespace Infragistics.Win.UltraWinGrid
             GridColumn.HeaderText = header.Caption;
             GridColumn.ReadOnly = cellActivation != Activation.AllowEdit;
             if (format != null) GridColumn.DefaultCellStyle.Format = format;
-            int count = GridColumn.DataGridView.Columns.Count;
-            if (header.PositionSet) GridColumn.DisplayIndex = Math.Max(0, Math.Min(header.VisiblePosition, count - 1));
+            if (autoSizeMode == ColumnAutoSizeMode.VisibleRows) GridColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.DisplayedCells;
+            else if (autoSizeMode == ColumnAutoSizeMode.AllRowsInBand || autoSizeMode == ColumnAutoSizeMode.SiblingRowsOnly) GridColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+            GridColumn.Resizable = lockedWidth ? DataGridViewTriState.False : DataGridViewTriState.NotSet;
+            DataGridViewTextBoxColumn textColumn = GridColumn as DataGridViewTextBoxColumn;
+            if (textColumn != null && maxLength > 0) textColumn.MaxInputLength = maxLength;
+            UltraGridBase grid = GridColumn.DataGridView as UltraGridBase;
+            if (header.PositionSet && grid != null) grid.ApplyPositions();
         }
     }
 }

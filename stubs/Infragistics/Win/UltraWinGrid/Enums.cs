@@ -1,6 +1,10 @@
 // Stand-in for Infragistics NetAdvantage (Infragistics.Win.UltraWinGrid): grid setting enums.
 namespace Infragistics.Win.UltraWinGrid
 {
+    [System.Flags]
+    public enum UltraGridState { None = 0, Row = 1, Cell = 2, InEdit = 4, FirstRowInGrid = 8, LastRowInGrid = 16, FirstCellInRow = 32, LastCellInRow = 64 }
+    public enum AllowRowSummaries { Default, True, False, BasedOnDataType, Single }
+    public enum CardStyle { MergedLabels, StandardLabels, VariableHeight, Compressed }
     public enum ViewStyle { Standard, SingleBand, MultiBand }
     public enum ViewStyleBand { Vertical, Horizontal, OutlookGroupBy }
     public enum Activation { AllowEdit, ActivateOnly, NoEdit, Disabled }

@@ -16,6 +16,40 @@ namespace Infragistics.Win.UltraWinGrid
     public delegate void AfterColPosChangedEventHandler(object sender, AfterColPosChangedEventArgs e);
     public delegate void ColScrollRegionEventHandler(object sender, ColScrollRegionEventArgs e);
 
+    public delegate void CancelableCellEventHandler(object sender, CancelableCellEventArgs e);
+    public delegate void BeforeRowRegionScrollEventHandler(object sender, BeforeRowRegionScrollEventArgs e);
+
+    public class CancelableCellEventArgs : CancelEventArgs
+    {
+        public CancelableCellEventArgs(UltraGridCell cell) { Cell = cell; }
+        public UltraGridCell Cell { get; private set; }
+    }
+
+    /// <summary>The rows shown by a scroll region: the first one's index and how many are visible.</summary>
+    public class RowScrollRegion
+    {
+        internal RowScrollRegion(int scrollPosition, int visibleCount)
+        {
+            ScrollPosition = scrollPosition;
+            VisibleRows = new VisibleRowsCollection(visibleCount);
+        }
+
+        public int ScrollPosition { get; private set; }
+        public VisibleRowsCollection VisibleRows { get; private set; }
+    }
+
+    public class VisibleRowsCollection
+    {
+        internal VisibleRowsCollection(int count) { Count = count; }
+        public int Count { get; private set; }
+    }
+
+    public class BeforeRowRegionScrollEventArgs : CancelEventArgs
+    {
+        public BeforeRowRegionScrollEventArgs(RowScrollRegion newState) { NewState = newState; }
+        public RowScrollRegion NewState { get; private set; }
+    }
+
     public enum PosChanged { Moved, Swapped, Sized, HiddenStateChanged }
 
     public class InitializeLayoutEventArgs : EventArgs

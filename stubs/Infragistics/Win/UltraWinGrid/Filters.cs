@@ -34,7 +34,7 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>Shows the rows that meet every condition, hides the others.</summary>
         internal void Apply()
         {
-            UltraGrid grid = band.Grid;
+            UltraGridBase grid = band.Grid;
             if (grid == null) return;
             foreach (UltraGridRow row in grid.Rows)
             {

@@ -10,10 +10,10 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class UltraGridLayout
     {
-        private readonly UltraGrid grid;
+        private readonly UltraGridBase grid;
         private readonly BandsCollection bands;
 
-        internal UltraGridLayout(UltraGrid grid)
+        internal UltraGridLayout(UltraGridBase grid)
         {
             this.grid = grid;
             bands = new BandsCollection(this);
@@ -24,13 +24,14 @@ namespace Infragistics.Win.UltraWinGrid
             ColScrollRegions = new ColScrollRegionsCollection();
         }
 
-        public UltraGrid Grid { get { return grid; } }
+        public UltraGridBase Grid { get { return grid; } }
+        public UltraGridUIElement UIElement { get { return new UltraGridUIElement(grid); } }
         public BandsCollection Bands { get { return bands; } }
         public BandsCollection BandsSerializer { get { return bands; } }
         public RowsCollection Rows { get { return grid.Rows; } }
         public ValueListsCollection ValueLists { get; private set; }
         public UltraGridOverride Override { get; private set; }
-        public Appearance Appearance { get; set; }
+        public AppearanceBase Appearance { get; set; }
         public GroupByBox GroupByBox { get; private set; }
         public ColScrollRegionsCollection ColScrollRegions { get; private set; }
         public ViewStyle ViewStyle { get; set; }
@@ -73,9 +74,9 @@ namespace Infragistics.Win.UltraWinGrid
 
         public bool Hidden { get; set; }
         public UIElementBorderStyle BorderStyle { get; set; }
-        public Appearance Appearance { get; set; }
-        public Appearance PromptAppearance { get; set; }
-        public Appearance BandLabelAppearance { get; set; }
+        public AppearanceBase Appearance { get; set; }
+        public AppearanceBase PromptAppearance { get; set; }
+        public AppearanceBase BandLabelAppearance { get; set; }
     }
 
     public class ColScrollRegion
@@ -106,16 +107,16 @@ namespace Infragistics.Win.UltraWinGrid
             MergedCellAppearance = new Appearance();
         }
 
-        public Appearance CellAppearance { get; set; }
-        public Appearance RowAppearance { get; set; }
-        public Appearance RowAlternateAppearance { get; set; }
-        public Appearance TemplateAddRowAppearance { get; set; }
-        public Appearance HeaderAppearance { get; set; }
-        public Appearance GroupByRowAppearance { get; set; }
-        public Appearance CardAreaAppearance { get; set; }
-        public Appearance ActiveRowAppearance { get; set; }
-        public Appearance ActiveCellAppearance { get; set; }
-        public Appearance MergedCellAppearance { get; set; }
+        public AppearanceBase CellAppearance { get; set; }
+        public AppearanceBase RowAppearance { get; set; }
+        public AppearanceBase RowAlternateAppearance { get; set; }
+        public AppearanceBase TemplateAddRowAppearance { get; set; }
+        public AppearanceBase HeaderAppearance { get; set; }
+        public AppearanceBase GroupByRowAppearance { get; set; }
+        public AppearanceBase CardAreaAppearance { get; set; }
+        public AppearanceBase ActiveRowAppearance { get; set; }
+        public AppearanceBase ActiveCellAppearance { get; set; }
+        public AppearanceBase MergedCellAppearance { get; set; }
         public HeaderClickAction HeaderClickAction { get; set; }
         public DefaultableBoolean AllowDelete { get; set; }
         public AllowAddNew AllowAddNew { get; set; }
@@ -174,6 +175,11 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
+        public bool Exists(string key)
+        {
+            return bands.Exists(b => b.Key == key) || (bands.Count == 0 && key == "Band 0");
+        }
+
         public void Add(UltraGridBand band)
         {
             band.Layout = layout;
@@ -190,6 +196,11 @@ namespace Infragistics.Win.UltraWinGrid
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }
 
+    public class CardSettings
+    {
+        public CardStyle Style { get; set; }
+    }
+
     public class UltraGridBand
     {
         private readonly ColumnsCollection columns;
@@ -202,6 +213,7 @@ namespace Infragistics.Win.UltraWinGrid
             SortedColumns = new SortedColumnsCollection(this);
             ColumnFilters = new ColumnFiltersCollection(this);
             ColHeadersVisible = true;
+            CardSettings = new CardSettings();
         }
 
         public string Key { get; set; }
@@ -213,8 +225,10 @@ namespace Infragistics.Win.UltraWinGrid
         public ColumnFiltersCollection ColumnFilters { get; private set; }
         public bool ColHeadersVisible { get; set; }
         public bool Hidden { get; set; }
+        public bool CardView { get; set; }
+        public CardSettings CardSettings { get; private set; }
 
-        internal UltraGrid Grid { get { return Layout == null ? null : Layout.Grid; } }
+        internal UltraGridBase Grid { get { return Layout == null ? null : Layout.Grid; } }
 
         internal UltraGridColumn ColumnOf(DataGridViewColumn gridColumn)
         {

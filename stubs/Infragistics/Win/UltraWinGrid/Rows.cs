@@ -9,13 +9,13 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class UltraGridRow
     {
-        private readonly UltraGrid grid;
+        private readonly UltraGridBase grid;
         private readonly DataGridViewRow gridRow;
         private readonly CellsCollection cells;
-        private Appearance appearance;
+        private AppearanceBase appearance;
         private Activation activation;
 
-        internal UltraGridRow(UltraGrid grid, DataGridViewRow gridRow)
+        internal UltraGridRow(UltraGridBase grid, DataGridViewRow gridRow)
         {
             this.grid = grid;
             this.gridRow = gridRow;
@@ -23,18 +23,27 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         internal DataGridViewRow GridRow { get { return gridRow; } }
-        internal UltraGrid Grid { get { return grid; } }
+        internal UltraGridBase Grid { get { return grid; } }
         internal bool HasAppearance { get { return appearance != null; } }
 
         public CellsCollection Cells { get { return cells; } }
         public UltraGridBand Band { get { return grid.DisplayLayout.Bands[0]; } }
         public int Index { get { return gridRow.Index; } }
         public object ListObject { get { return gridRow.DataBoundItem; } }
+
+        /// <summary>The row's index in its data source list.</summary>
+        public int ListIndex
+        {
+            get
+            {
+                System.Collections.IList list = ListBindingHelper.GetList(grid.DataSource, grid.DataMember) as System.Collections.IList;
+                return list == null || ListObject == null ? gridRow.Index : list.IndexOf(ListObject);
+            }
+        }
         public bool IsAddRow { get { return gridRow.IsNewRow; } }
-        public UltraGridRow ParentRow { get { return null; } }
         public object Tag { get; set; }
 
-        public Appearance Appearance
+        public AppearanceBase Appearance
         {
             get { return appearance ?? (appearance = new Appearance()); }
             set { appearance = value; }
@@ -51,9 +60,31 @@ namespace Infragistics.Win.UltraWinGrid
             get { return !gridRow.Visible; }
             set
             {
-                if (value && grid.CurrentRow == gridRow) grid.CurrentCell = null;
+                if (value && grid.CurrentRow == gridRow && !MoveCurrentAway())
+                {
+                    // the bound position cannot rest on a hidden row: hide it with binding suspended
+                    CurrencyManager manager = grid.BindingContext == null || grid.DataSource == null ? null : grid.BindingContext[grid.DataSource, grid.DataMember] as CurrencyManager;
+                    if (manager != null) manager.SuspendBinding();
+                    gridRow.Visible = false;
+                    if (manager != null) manager.ResumeBinding();
+                    return;
+                }
                 gridRow.Visible = !value;
             }
+        }
+
+        /// <summary>Makes another visible row the current one.</summary>
+        private bool MoveCurrentAway()
+        {
+            foreach (DataGridViewRow other in grid.GridRows)
+            {
+                if (other == gridRow || !other.Visible || other.IsNewRow) continue;
+                foreach (DataGridViewCell cell in other.Cells)
+                {
+                    if (cell.Visible) { grid.CurrentCell = cell; return true; }
+                }
+            }
+            return false;
         }
 
         public bool Selected
@@ -77,6 +108,15 @@ namespace Infragistics.Win.UltraWinGrid
         public void Delete()
         {
             grid.GridRows.Remove(gridRow);
+        }
+
+        /// <summary>Deletes the row, asking the user first when displayPrompt is true.</summary>
+        public bool Delete(bool displayPrompt)
+        {
+            if (displayPrompt && MessageBox.Show("Delete the selected row?", grid.FindForm() == null ? string.Empty : grid.FindForm().Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                return false;
+            Delete();
+            return true;
         }
 
         public bool Update()
@@ -132,7 +172,7 @@ namespace Infragistics.Win.UltraWinGrid
     {
         private readonly UltraGridRow row;
         private readonly UltraGridColumn column;
-        private Appearance appearance;
+        private AppearanceBase appearance;
         private Activation activation;
         private object originalValue;
 
@@ -148,7 +188,7 @@ namespace Infragistics.Win.UltraWinGrid
             get { return column.GridColumn == null ? null : row.GridRow.Cells[column.GridColumn.Index]; }
         }
 
-        internal Appearance AppearanceIfSet { get { return appearance; } }
+        internal AppearanceBase AppearanceIfSet { get { return appearance; } }
 
         public UltraGridRow Row { get { return row; } }
         public UltraGridColumn Column { get { return column; } }
@@ -156,12 +196,31 @@ namespace Infragistics.Win.UltraWinGrid
         public object Tag { get; set; }
         public ColumnStyle Style { get; set; }
         public Control EditorComponent { get; set; }
-        public EmbeddableEditorBase Editor { get; set; }
-        public Appearance SelectedAppearance { get; set; }
+
+        public AccessibleObject AccessibilityObject
+        {
+            get { DataGridViewCell cell = GridCell; return cell == null ? null : cell.AccessibilityObject; }
+        }
+        /// <summary>The cell's own editor, else its column's.</summary>
+        public EmbeddableEditorBase Editor
+        {
+            get { return editor ?? column.Editor; }
+            set { editor = value; }
+        }
+        private EmbeddableEditorBase editor;
+        public AppearanceBase SelectedAppearance { get; set; }
+
+        public AppearanceBase ActiveAppearance
+        {
+            get { return activeAppearance ?? (activeAppearance = new Appearance()); }
+            set { activeAppearance = value; }
+        }
+        private AppearanceBase activeAppearance;
+        internal AppearanceBase ActiveAppearanceIfSet { get { return activeAppearance; } }
         public object OriginalValue { get { return originalValue; } }
         public bool DataChanged { get { return !Equals(originalValue, Value); } }
 
-        public Appearance Appearance
+        public AppearanceBase Appearance
         {
             get { return appearance ?? (appearance = new Appearance()); }
             set { appearance = value; }
@@ -221,9 +280,9 @@ namespace Infragistics.Win.UltraWinGrid
 
     public class RowsCollection : IEnumerable<UltraGridRow>
     {
-        private readonly UltraGrid grid;
+        private readonly UltraGridBase grid;
 
-        internal RowsCollection(UltraGrid grid) { this.grid = grid; }
+        internal RowsCollection(UltraGridBase grid) { this.grid = grid; }
 
         public int Count { get { return AllRows().Count; } }
         public UltraGridRow this[int index] { get { return AllRows()[index]; } }
@@ -257,16 +316,16 @@ namespace Infragistics.Win.UltraWinGrid
     {
         private readonly SelectedRowsCollection rows;
 
-        internal Selected(UltraGrid grid) { rows = new SelectedRowsCollection(grid); }
+        internal Selected(UltraGridBase grid) { rows = new SelectedRowsCollection(grid); }
 
         public SelectedRowsCollection Rows { get { return rows; } }
     }
 
     public class SelectedRowsCollection : IEnumerable<UltraGridRow>
     {
-        private readonly UltraGrid grid;
+        private readonly UltraGridBase grid;
 
-        internal SelectedRowsCollection(UltraGrid grid) { this.grid = grid; }
+        internal SelectedRowsCollection(UltraGridBase grid) { this.grid = grid; }
 
         private List<UltraGridRow> SelectedRows()
         {

@@ -5,12 +5,14 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Infragistics.Win;
 
 namespace Infragistics.Win.UltraWinGrid
 {
-    public class UltraGrid : DataGridView
+    /// <summary>The grid shared by UltraGrid and UltraDropDown.</summary>
+    public abstract class UltraGridBase : DataGridView
     {
         private readonly UltraGridLayout layout;
         private readonly Dictionary<DataGridViewRow, UltraGridRow> rowMap = new Dictionary<DataGridViewRow, UltraGridRow>();
@@ -19,7 +21,7 @@ namespace Infragistics.Win.UltraWinGrid
         private bool inLayout;
         private bool inInitializeRow;
 
-        public UltraGrid()
+        protected UltraGridBase()
         {
             layout = new UltraGridLayout(this);
             rows = new RowsCollection(this);
@@ -29,8 +31,6 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridLayout DisplayLayout { get { return layout; } }
         public new RowsCollection Rows { get { return rows; } }
         public Selected Selected { get { return selected; } }
-        public bool SyncWithCurrencyManager { get; set; }
-        public bool UpdateMode { get; set; }
 
         public UltraGridRow ActiveRow
         {
@@ -88,7 +88,23 @@ namespace Infragistics.Win.UltraWinGrid
         internal void SyncColumns()
         {
             UltraGridBand band = layout.Bands[0];
-            foreach (DataGridViewColumn gridColumn in Columns)
+            syncing = true;
+            try
+            {
+                SyncColumnsCore(band);
+            }
+            finally
+            {
+                syncing = false;
+            }
+            ApplyPositions();
+        }
+
+        private bool syncing;
+
+        private void SyncColumnsCore(UltraGridBand band)
+        {
+            foreach (DataGridViewColumn gridColumn in new List<DataGridViewColumn>(Columns.Cast<DataGridViewColumn>()))
             {
                 string key = string.IsNullOrEmpty(gridColumn.DataPropertyName) ? gridColumn.Name : gridColumn.DataPropertyName;
                 UltraGridColumn column = band.Columns.Exists(key) ? band.Columns[key] : band.Columns.AddBound(key);
@@ -97,6 +113,30 @@ namespace Infragistics.Win.UltraWinGrid
             foreach (UltraGridColumn column in band.Columns)
             {
                 if (column.GridColumn == null && column.Unbound) CreateUnboundColumn(column);
+            }
+        }
+
+        /// <summary>Orders the DataGridView columns by the band columns' visible positions.</summary>
+        internal void ApplyPositions()
+        {
+            if (syncing) return;
+            List<UltraGridColumn> placed = new List<UltraGridColumn>();
+            foreach (UltraGridColumn column in layout.Bands[0].Columns)
+            {
+                if (column.GridColumn != null && column.GridColumn.DataGridView == this) placed.Add(column);
+            }
+            List<UltraGridColumn> ordered = new List<UltraGridColumn>(placed);
+            ordered.Sort((a, b) => a.Header.VisiblePosition != b.Header.VisiblePosition
+                ? a.Header.VisiblePosition.CompareTo(b.Header.VisiblePosition) : placed.IndexOf(a).CompareTo(placed.IndexOf(b)));
+            for (int i = 0; i < ordered.Count; i++) ordered[i].GridColumn.DisplayIndex = i;
+            if (ordered.TrueForAll(c => c.GridColumn.DisplayIndex == ordered.IndexOf(c))) return;
+            // where DisplayIndex does not move columns (Mono), they are put in order by their index
+            for (int i = 0; i < ordered.Count; i++)
+            {
+                DataGridViewColumn gridColumn = ordered[i].GridColumn;
+                if (gridColumn.Index == i) continue;
+                Columns.Remove(gridColumn);
+                Columns.Insert(i, gridColumn);
             }
         }
 
@@ -117,18 +157,49 @@ namespace Infragistics.Win.UltraWinGrid
             base.OnDataBindingComplete(e);
             rowMap.Clear();
             SyncColumns();
-            if (e.ListChangedType == System.ComponentModel.ListChangedType.Reset)
+            object source = ListBindingHelper.GetList(base.DataSource, base.DataMember);
+            if (!ReferenceEquals(source, layoutSource))
             {
+                // a new data source: its layout and rows are initialized once
+                layoutSource = source;
+                initializedItems.Clear();
                 inLayout = true;
                 try { OnInitializeLayout(new InitializeLayoutEventArgs(layout)); }
                 finally { inLayout = false; }
                 SyncColumns();
             }
+            ApplyOverride();
             foreach (DataGridViewRow gridRow in base.Rows)
             {
-                if (!gridRow.IsNewRow) RaiseInitializeRow(GetRow(gridRow), false);
+                object item = gridRow.DataBoundItem;
+                if (gridRow.IsNewRow || (item != null && !initializedItems.Add(item))) continue;
+                RaiseInitializeRow(GetRow(gridRow), false);
             }
         }
+
+        /// <summary>Puts the layout's override settings (add, delete, row selectors, row selection) on the DataGridView.</summary>
+        private void ApplyOverride()
+        {
+            UltraGridOverride grid = layout.Override;
+            UltraGridOverride band = layout.Bands[0].Override;
+            AllowAddNew addNew = band.AllowAddNew != AllowAddNew.Default ? band.AllowAddNew : grid.AllowAddNew;
+            AllowUserToAddRows = addNew != AllowAddNew.Default && addNew != AllowAddNew.No;
+            AllowUserToDeleteRows = band.AllowDelete != DefaultableBoolean.False && grid.AllowDelete != DefaultableBoolean.False;
+            RowHeadersVisible = band.RowSelectors != DefaultableBoolean.False && grid.RowSelectors != DefaultableBoolean.False;
+            ColumnHeadersVisible = layout.Bands[0].ColHeadersVisible;
+            CellClickAction click = band.CellClickAction != CellClickAction.Default ? band.CellClickAction : grid.CellClickAction;
+            if (click == CellClickAction.RowSelect) SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+        }
+
+        /// <summary>Whether the layout, band, column, row and cell let the cell be edited.</summary>
+        private bool CanEdit(UltraGridCell cell)
+        {
+            if (layout.Override.AllowUpdate == DefaultableBoolean.False || cell.Band.Override.AllowUpdate == DefaultableBoolean.False) return false;
+            return cell.Column.CellActivation == Activation.AllowEdit && cell.Row.Activation == Activation.AllowEdit && cell.Activation == Activation.AllowEdit;
+        }
+
+        private object layoutSource;
+        private readonly HashSet<object> initializedItems = new HashSet<object>();
 
         protected override void OnRowsAdded(DataGridViewRowsAddedEventArgs e)
         {
@@ -160,9 +231,13 @@ namespace Infragistics.Win.UltraWinGrid
                 if (text != null) { e.Value = text; e.FormattingApplied = true; }
             }
             UltraGridRow row = GetRow(base.Rows[e.RowIndex]);
-            Appearance rowAppearance = row.HasAppearance ? row.Appearance : null;
-            Appearance cellAppearance = column != null && row.Cells.Has(column) ? row.Cells[column].AppearanceIfSet : null;
-            foreach (Appearance appearance in new[] { rowAppearance, cellAppearance })
+            UltraGridCell editorCell = column != null && row.Cells.Has(column) ? row.Cells[column] : null;
+            DefaultEditorOwner owner = editorCell == null || editorCell.Editor == null ? null : editorCell.Editor.DefaultOwner as DefaultEditorOwner;
+            if (owner != null && e.Value != null && e.Value != DBNull.Value) { e.Value = owner.Format(e.Value); e.FormattingApplied = true; }
+            AppearanceBase rowAppearance = row.HasAppearance ? row.Appearance : null;
+            AppearanceBase cellAppearance = editorCell == null ? null : editorCell.AppearanceIfSet;
+            AppearanceBase activeAppearance = editorCell != null && CurrentCell != null && CurrentCell.RowIndex == e.RowIndex && CurrentCell.ColumnIndex == e.ColumnIndex ? editorCell.ActiveAppearanceIfSet : null;
+            foreach (AppearanceBase appearance in new[] { rowAppearance, cellAppearance, activeAppearance })
             {
                 if (appearance == null) continue;
                 if (!appearance.BackColor.IsEmpty) e.CellStyle.BackColor = appearance.BackColor;
@@ -228,6 +303,29 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
+        protected override void OnRowValidating(DataGridViewCellCancelEventArgs e)
+        {
+            base.OnRowValidating(e);
+            if (BeforeRowDeactivate == null || e.Cancel) return;
+            CancelEventArgs args = new CancelEventArgs();
+            BeforeRowDeactivate(this, args);
+            e.Cancel = args.Cancel;
+        }
+
+        protected override void OnUserDeletedRow(DataGridViewRowEventArgs e)
+        {
+            base.OnUserDeletedRow(e);
+            if (AfterRowsDeleted != null) AfterRowsDeleted(this, EventArgs.Empty);
+        }
+
+        protected override void OnCellEnter(DataGridViewCellEventArgs e)
+        {
+            base.OnCellEnter(e);
+            if (BeforeCellActivate == null || e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            CancelableCellEventArgs args = new CancelableCellEventArgs(CellAt(e.RowIndex, e.ColumnIndex));
+            BeforeCellActivate(this, args);
+        }
+
         protected override void OnRowValidated(DataGridViewCellEventArgs e)
         {
             base.OnRowValidated(e);
@@ -252,6 +350,8 @@ namespace Infragistics.Win.UltraWinGrid
         protected override void OnScroll(ScrollEventArgs e)
         {
             base.OnScroll(e);
+            if (e.ScrollOrientation == ScrollOrientation.VerticalScroll && BeforeRowRegionScroll != null)
+                BeforeRowRegionScroll(this, new BeforeRowRegionScrollEventArgs(new RowScrollRegion(e.NewValue, DisplayedRowCount(false))));
             if (e.ScrollOrientation == ScrollOrientation.HorizontalScroll)
                 OnAfterColRegionScroll(new ColScrollRegionEventArgs(layout.ColScrollRegions[0]));
         }
@@ -262,6 +362,143 @@ namespace Infragistics.Win.UltraWinGrid
             return column == null ? null : GetRow(base.Rows[rowIndex]).Cells[column];
         }
 
+        public new object DataSource
+        {
+            get { return base.DataSource; }
+            set { base.DataSource = value; AddSchemaColumns(); }
+        }
+
+        public new string DataMember
+        {
+            get { return base.DataMember; }
+            set { base.DataMember = value; AddSchemaColumns(); }
+        }
+
+        /// <summary>Adds band columns for the data source's fields at once, as the DataGridView makes its own only when shown.</summary>
+        private void AddSchemaColumns()
+        {
+            if (base.DataSource == null) return;
+            UltraGridBand band = layout.Bands[0];
+            foreach (PropertyDescriptor property in ListBindingHelper.GetListItemProperties(ListBindingHelper.GetList(base.DataSource, base.DataMember)))
+            {
+                if (!band.Columns.Exists(property.Name)) band.Columns.AddBound(property.Name).DataType = property.PropertyType;
+            }
+        }
+
+        public IUIElementDrawFilter DrawFilter { get; set; }
+
+        /// <summary>Where the active row and cell are: first/last row, first/last cell, editing.</summary>
+        public UltraGridState CurrentState
+        {
+            get
+            {
+                UltraGridState state = UltraGridState.None;
+                if (CurrentCell == null) return state;
+                int rowCount = base.Rows.Count - (AllowUserToAddRows ? 1 : 0);
+                state |= UltraGridState.Row | UltraGridState.Cell;
+                if (IsCurrentCellInEditMode) state |= UltraGridState.InEdit;
+                if (CurrentCell.RowIndex == 0) state |= UltraGridState.FirstRowInGrid;
+                if (CurrentCell.RowIndex == rowCount - 1) state |= UltraGridState.LastRowInGrid;
+                if (CurrentCell.OwningColumn.DisplayIndex == 0) state |= UltraGridState.FirstCellInRow;
+                if (CurrentCell.OwningColumn.DisplayIndex == Columns.Count - 1) state |= UltraGridState.LastCellInRow;
+                return state;
+            }
+        }
+
+        public bool PerformAction(UltraGridAction action, bool shift, bool control)
+        {
+            switch (action)
+            {
+                case UltraGridAction.EnterEditMode: return BeginEdit(true);
+                case UltraGridAction.ExitEditMode: return EndEdit();
+                case UltraGridAction.NextRow: return MoveRow(1);
+                case UltraGridAction.PrevRow: return MoveRow(-1);
+                case UltraGridAction.ToggleCellSel:
+                    if (CurrentCell == null) return false;
+                    CurrentCell.Selected = !CurrentCell.Selected;
+                    return true;
+            }
+            return false;
+        }
+
+        private bool MoveRow(int step)
+        {
+            if (CurrentCell == null) return false;
+            int index = CurrentCell.RowIndex + step;
+            if (index < 0 || index >= base.Rows.Count) return false;
+            CurrentCell = base.Rows[index].Cells[CurrentCell.ColumnIndex];
+            return true;
+        }
+
+        protected override void OnRowPostPaint(DataGridViewRowPostPaintEventArgs e)
+        {
+            base.OnRowPostPaint(e);
+            IUIElementDrawFilter filter = DrawFilter;
+            if (filter == null || !RowHeadersVisible || e.RowIndex < 0) return;
+            Rectangle rect = new Rectangle(e.RowBounds.Left, e.RowBounds.Top, RowHeadersWidth, e.RowBounds.Height);
+            UIElementDrawParams drawParams = new UIElementDrawParams(new RowSelectorUIElement(layout.UIElement, GetRow(base.Rows[e.RowIndex]), rect), e.Graphics);
+            DrawPhase phases = filter.GetPhasesToFilter(ref drawParams);
+            if ((phases & DrawPhase.BeforeDrawElement) != 0) filter.DrawElement(DrawPhase.BeforeDrawElement, ref drawParams);
+            if ((phases & DrawPhase.AfterDrawForeground) != 0) filter.DrawElement(DrawPhase.AfterDrawForeground, ref drawParams);
+        }
+
+        protected override void OnCurrentCellChanged(EventArgs e)
+        {
+            base.OnCurrentCellChanged(e);
+            if (CurrentCell != null && AfterCellActivate != null) AfterCellActivate(this, e);
+            DataGridViewRow current = CurrentRow;
+            if (current != lastActiveRow)
+            {
+                lastActiveRow = current;
+                if (current != null && AfterRowActivate != null) AfterRowActivate(this, e);
+            }
+        }
+        private DataGridViewRow lastActiveRow;
+
+        protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
+        {
+            base.OnCellBeginEdit(e);
+            UltraGridCell editing = e.RowIndex >= 0 && e.ColumnIndex >= 0 ? CellAt(e.RowIndex, e.ColumnIndex) : null;
+            if (editing != null && !CanEdit(editing)) e.Cancel = true;
+            if (!e.Cancel && BeforeEnterEditMode != null)
+            {
+                CancelEventArgs args = new CancelEventArgs();
+                BeforeEnterEditMode(this, args);
+                e.Cancel = args.Cancel;
+            }
+            if (!e.Cancel && AfterEnterEditMode != null) AfterEnterEditMode(this, EventArgs.Empty);
+        }
+
+        protected override void OnEditingControlShowing(DataGridViewEditingControlShowingEventArgs e)
+        {
+            base.OnEditingControlShowing(e);
+            e.Control.KeyDown -= EditingControlKeyDown;
+            e.Control.KeyDown += EditingControlKeyDown;
+        }
+
+        /// <summary>Passes the keys typed in a cell to the editor of the cell's column.</summary>
+        private void EditingControlKeyDown(object sender, KeyEventArgs e)
+        {
+            if (CurrentCell == null) return;
+            UltraGridColumn column = layout.Bands[0].ColumnOf(CurrentCell.OwningColumn);
+            if (column != null) column.Editor.RaiseKeyDown(sender, e);
+        }
+
+        protected override void OnCellEndEdit(DataGridViewCellEventArgs e)
+        {
+            base.OnCellEndEdit(e);
+            if (AfterExitEditMode != null) AfterExitEditMode(this, EventArgs.Empty);
+        }
+
+        public event CancelEventHandler BeforeEnterEditMode;
+        public event EventHandler AfterRowActivate;
+        public event EventHandler AfterRowsDeleted;
+        public event CancelEventHandler BeforeRowDeactivate;
+        public event CancelableCellEventHandler BeforeCellActivate;
+        public event BeforeRowRegionScrollEventHandler BeforeRowRegionScroll;
+        public event EventHandler AfterCellActivate;
+        public event EventHandler AfterEnterEditMode;
+        public event EventHandler AfterExitEditMode;
         public event InitializeLayoutEventHandler InitializeLayout;
         public event InitializeRowEventHandler InitializeRow;
         public event CellEventHandler AfterCellUpdate;
@@ -291,5 +528,36 @@ namespace Infragistics.Win.UltraWinGrid
         protected virtual void OnBeforeRowsDeleted(BeforeRowsDeletedEventArgs e) { if (BeforeRowsDeleted != null) BeforeRowsDeleted(this, e); }
         protected virtual void OnAfterColPosChanged(AfterColPosChangedEventArgs e) { if (AfterColPosChanged != null) AfterColPosChanged(this, e); }
         protected virtual void OnAfterColRegionScroll(ColScrollRegionEventArgs e) { if (AfterColRegionScroll != null) AfterColRegionScroll(this, e); }
+    }
+
+    public class UltraGrid : UltraGridBase
+    {
+    }
+
+    /// <summary>A grid used as a column's value list: maps its rows' value member to their display member.</summary>
+    public class UltraDropDown : UltraGridBase, IValueList
+    {
+        public string ValueMember { get; set; }
+        public new string DisplayMember { get; set; }
+
+        public string GetText(object dataValue, ref int index)
+        {
+            System.Collections.IList list = ListBindingHelper.GetList(DataSource, DataMember) as System.Collections.IList;
+            if (list == null || ValueMember == null) { index = -1; return null; }
+            PropertyDescriptorCollection properties = ListBindingHelper.GetListItemProperties(list);
+            PropertyDescriptor valueProperty = properties.Find(ValueMember, true);
+            PropertyDescriptor textProperty = DisplayMember == null ? null : properties.Find(DisplayMember, true);
+            for (int i = 0; i < list.Count; i++)
+            {
+                object value = valueProperty == null ? null : valueProperty.GetValue(list[i]);
+                if (Equals(value, dataValue) || (value != null && dataValue != null && value.ToString() == dataValue.ToString()))
+                {
+                    index = i;
+                    return textProperty == null ? Convert.ToString(value) : Convert.ToString(textProperty.GetValue(list[i]));
+                }
+            }
+            index = -1;
+            return null;
+        }
     }
 }

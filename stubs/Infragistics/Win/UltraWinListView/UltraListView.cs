@@ -14,7 +14,7 @@ namespace Infragistics.Win.UltraWinListView
 
     public class UltraListViewItem : ListViewItem
     {
-        private Appearance appearance;
+        private AppearanceBase appearance;
 
         public UltraListViewItem() { }
         public UltraListViewItem(string key) : this(key, null) { }
@@ -38,7 +38,7 @@ namespace Infragistics.Win.UltraWinListView
         }
         private object value;
 
-        public Appearance Appearance
+        public AppearanceBase Appearance
         {
             get { return appearance ?? (appearance = new Appearance()); }
             set { appearance = value; }
@@ -117,7 +117,7 @@ namespace Infragistics.Win.UltraWinListView
     public class ItemSettings
     {
         public ItemSettings() { Appearance = new Appearance(); }
-        public Appearance Appearance { get; set; }
+        public AppearanceBase Appearance { get; set; }
         public SelectionType SelectionType { get; set; }
     }
 
@@ -139,7 +139,7 @@ namespace Infragistics.Win.UltraWinListView
         public new UltraListViewSelectedItemsCollection SelectedItems { get { return new UltraListViewSelectedItemsCollection(this); } }
         public ViewSettingsList ViewSettingsList { get; private set; }
         public ItemSettings ItemSettings { get; private set; }
-        public Appearance Appearance { get; set; }
+        public AppearanceBase Appearance { get; set; }
         public Size PreferredDropDownSize { get; set; }
 
         public new UltraListViewStyle View

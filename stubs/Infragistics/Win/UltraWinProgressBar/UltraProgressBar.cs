@@ -10,7 +10,7 @@ namespace Infragistics.Win.UltraWinProgressBar
     {
         public UltraProgressBar() { Appearance = new Appearance(); }
 
-        public Appearance Appearance { get; set; }
+        public AppearanceBase Appearance { get; set; }
         public new ProgressBarStyle Style { get; set; }
     }
 }

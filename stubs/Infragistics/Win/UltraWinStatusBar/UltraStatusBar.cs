@@ -30,7 +30,7 @@ namespace Infragistics.Win.UltraWinStatusBar
         public int Value { get { return value; } set { this.value = value; panel.Refresh(); } }
     }
 
-    public class UltraStatusPanel : Component
+    public class UltraStatusPanel : Infragistics.Shared.DisposableObject
     {
         private readonly ToolStripStatusLabel label = new ToolStripStatusLabel();
         private readonly ToolStripProgressBar progress = new ToolStripProgressBar();
@@ -46,7 +46,7 @@ namespace Infragistics.Win.UltraWinStatusBar
         }
 
         public string Key { get; set; }
-        public Appearance Appearance { get; set; }
+        public AppearanceBase Appearance { get; set; }
         public ProgressBarInfo ProgressBarInfo { get; private set; }
         public object Tag { get; set; }
 
@@ -91,6 +91,12 @@ namespace Infragistics.Win.UltraWinStatusBar
         {
             get { return sizingMode; }
             set { sizingMode = value; label.Spring = value == PanelSizingMode.Spring; label.AutoSize = value != PanelSizingMode.Fixed; }
+        }
+
+        protected override void OnDispose()
+        {
+            label.Dispose();
+            progress.Dispose();
         }
 
         /// <summary>Puts the panel's appearance and progress on its items.</summary>
@@ -157,14 +163,15 @@ namespace Infragistics.Win.UltraWinStatusBar
         {
             panels = new UltraStatusPanelsCollection(this);
             Appearance = new Appearance();
-            PanelAppearance = new Appearance();
         }
 
         public UltraStatusPanelsCollection Panels { get { return panels; } }
-        public Appearance Appearance { get; set; }
-        public Appearance PanelAppearance { get; set; }
-        public UIElementBorderStyle BorderStylePanel { get; set; }
-        public bool SizeGripVisible { get { return SizingGrip; } set { SizingGrip = value; } }
+        public AppearanceBase Appearance { get; set; }
+        public DefaultableBoolean SizeGripVisible
+        {
+            get { return SizingGrip ? DefaultableBoolean.True : DefaultableBoolean.False; }
+            set { SizingGrip = value != DefaultableBoolean.False; }
+        }
 
         public void BeginInit() { }
         public void EndInit() { }

@@ -14,6 +14,7 @@ namespace Infragistics.Win.UltraWinTabControl
     public class UltraTabPageControl : TabPage
     {
         public UltraTab Tab { get; internal set; }
+        public UltraTabControl TabControl { get { return Tab == null ? null : Tab.TabControl; } }
     }
 
     /// <summary>The page whose controls show on every tab; it is not a tab of its own.</summary>
@@ -33,7 +34,7 @@ namespace Infragistics.Win.UltraWinTabControl
         public string Key { get; set; }
         public object Tag { get; set; }
         public string ForceApplyResources { get; set; }
-        public Appearance Appearance { get; set; }
+        public AppearanceBase Appearance { get; set; }
         public int Index { get { return TabControl == null ? -1 : TabControl.Tabs.IndexOf(this); } }
         public UltraTabControl TabControl { get; internal set; }
         public bool Enabled { get; set; }
@@ -65,6 +66,12 @@ namespace Infragistics.Win.UltraWinTabControl
         public bool Active
         {
             get { return Selected; }
+            set { Selected = value; }
+        }
+
+        public void Dispose()
+        {
+            if (tabPage != null) tabPage.Dispose();
         }
     }
 
@@ -90,6 +97,13 @@ namespace Infragistics.Win.UltraWinTabControl
 
         public bool Exists(string key) { return tabs.Exists(t => t.Key == key); }
         public int IndexOf(UltraTab tab) { return tabs.IndexOf(tab); }
+        public bool Contains(UltraTab tab) { return tabs.Contains(tab); }
+        public bool Contains(string key) { return Exists(key); }
+
+        public UltraTab Add(string key)
+        {
+            return Add(key, key);
+        }
 
         public void AddRange(UltraTab[] newTabs)
         {
@@ -150,8 +164,8 @@ namespace Infragistics.Win.UltraWinTabControl
 
         public UltraTabsCollection Tabs { get { return tabs; } }
         public UltraTabSharedControlsPage SharedControlsPage { get; set; }
-        public new Appearance Appearance { get; set; }
-        public Appearance ClientAreaAppearance { get; set; }
+        public new AppearanceBase Appearance { get; set; }
+        public AppearanceBase ClientAreaAppearance { get; set; }
         public TabPageMargins TabPageMargins { get; private set; }
         public UltraTabControlStyle Style { get; set; }
         public Infragistics.Win.UltraWinTabs.TabOrientation TabOrientation { get; set; }
@@ -173,6 +187,16 @@ namespace Infragistics.Win.UltraWinTabControl
         {
             get { return SelectedTab; }
             set { SelectedTab = value; }
+        }
+
+        public UltraTab TabFromPoint(Point point)
+        {
+            for (int i = 0; i < TabCount; i++)
+            {
+                UltraTabPageControl page = TabPages[i] as UltraTabPageControl;
+                if (page != null && GetTabRect(i).Contains(point)) return page.Tab;
+            }
+            return null;
         }
 
         /// <summary>Shows as tab pages the pages of the visible tabs, in the tabs' order.</summary>
@@ -201,10 +225,10 @@ namespace Infragistics.Win.UltraWinTabControl
         protected override void OnControlAdded(ControlEventArgs e)
         {
             base.OnControlAdded(e);
-            if (e.Control is UltraTabSharedControlsPage && !arranging) BeginInvokeRemove(e.Control);
+            if (e.Control is UltraTabSharedControlsPage && !arranging) RemoveSharedPage(e.Control);
         }
 
-        private void BeginInvokeRemove(Control page)
+        private void RemoveSharedPage(Control page)
         {
             if (TabPages.Contains((TabPage)page)) TabPages.Remove((TabPage)page);
         }

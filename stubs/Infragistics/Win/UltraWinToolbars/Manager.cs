@@ -19,6 +19,7 @@ namespace Infragistics.Win.UltraWinToolbars
         {
             Key = key;
             tools = new ToolsCollection(this);
+            Settings = new ToolbarSettings();
         }
 
         public string Key { get; private set; }
@@ -26,7 +27,15 @@ namespace Infragistics.Win.UltraWinToolbars
         public int DockedColumn { get; set; }
         public int DockedRow { get; set; }
         public DockedPosition DockedPosition { get; set; }
-        public bool IsMainMenuBar { get; set; }
+        public bool ShowInToolbarList { get; set; }
+        public ToolbarSettings Settings { get; private set; }
+
+        public bool IsMainMenuBar
+        {
+            get { return isMainMenuBar; }
+            set { isMainMenuBar = value; if (Manager != null) Manager.Build(); }
+        }
+        private bool isMainMenuBar;
         public Size FloatingSize { get; set; }
         public ToolsCollection Tools { get { return tools; } }
         public ToolsCollection NonInheritedTools { get { return tools; } }
@@ -80,6 +89,22 @@ namespace Infragistics.Win.UltraWinToolbars
     public class ToolbarSettings
     {
         public string ForceSerialization { get; set; }
+        public DefaultableBoolean AllowCustomize { get; set; }
+        public DefaultableBoolean AllowDockBottom { get; set; }
+        public DefaultableBoolean AllowDockTop { get; set; }
+        public DefaultableBoolean AllowDockLeft { get; set; }
+        public DefaultableBoolean AllowDockRight { get; set; }
+        public DefaultableBoolean AllowFloating { get; set; }
+        public DefaultableBoolean AllowHiding { get; set; }
+    }
+
+    public delegate void BeforeShortcutKeyProcessedEventHandler(object sender, BeforeShortcutKeyProcessedEventArgs e);
+
+    public class BeforeShortcutKeyProcessedEventArgs : CancelEventArgs
+    {
+        public BeforeShortcutKeyProcessedEventArgs(ToolBase tool, Shortcut shortcut) { Tool = tool; Shortcut = shortcut; }
+        public ToolBase Tool { get; private set; }
+        public Shortcut Shortcut { get; private set; }
     }
 
     public class UltraToolbarsManager : Component, ISupportInitialize
@@ -136,6 +161,16 @@ namespace Infragistics.Win.UltraWinToolbars
 
         public event ToolClickEventHandler ToolClick;
         public event ToolEventHandler ToolValueChanged;
+        public event BeforeShortcutKeyProcessedEventHandler BeforeShortcutKeyProcessed;
+
+        /// <summary>Whether the tool's shortcut key may work (a BeforeShortcutKeyProcessed handler may cancel it).</summary>
+        internal bool ShortcutAllowed(ToolBase tool, Shortcut shortcut)
+        {
+            if (BeforeShortcutKeyProcessed == null) return true;
+            BeforeShortcutKeyProcessedEventArgs args = new BeforeShortcutKeyProcessedEventArgs(tool, shortcut);
+            BeforeShortcutKeyProcessed(this, args);
+            return !args.Cancel;
+        }
 
         protected virtual void OnToolClick(ToolClickEventArgs e) { if (ToolClick != null) ToolClick(this, e); }
         protected virtual void OnToolValueChanged(ToolEventArgs e) { if (ToolValueChanged != null) ToolValueChanged(this, e); }
@@ -155,14 +190,16 @@ namespace Infragistics.Win.UltraWinToolbars
         public void EndUpdate() { if (--updating <= 0) { updating = 0; Build(); } }
 
         /// <summary>Shows the menu of the key as the control's context menu.</summary>
-        public void SetContextMenuUltra(Control control, string menuKey)
+        public void SetContextMenuUltra(Component target, string menuKey)
         {
+            Control control = target as Control;
+            if (control == null) return;
             PopupMenuTool menu = menuKey == null ? null : tools[menuKey] as PopupMenuTool;
             control.ContextMenuStrip = menu == null ? null : menu.CreateContextMenu();
         }
 
         /// <summary>Puts a strip per toolbar into the dock area of the toolbar's side.</summary>
-        private void Build()
+        internal void Build()
         {
             if (initializing || updating > 0) return;
             foreach (UltraToolbarsDockArea area in dockAreas)

@@ -18,10 +18,10 @@ namespace Infragistics.Win.UltraWinToolbars
 
     public class AppearancesSmall
     {
-        private Appearance appearance = new Appearance();
+        private AppearanceBase appearance = new Appearance();
         internal event EventHandler Changed;
 
-        public Appearance Appearance
+        public AppearanceBase Appearance
         {
             get { return appearance; }
             set { appearance = value ?? new Appearance(); if (Changed != null) Changed(this, EventArgs.Empty); }
@@ -70,7 +70,10 @@ namespace Infragistics.Win.UltraWinToolbars
                 item.ToolTipText = ToolTipText;
                 item.Image = AppearancesSmall.Appearance.Image as Image;
                 ToolStripMenuItem menuItem = item as ToolStripMenuItem;
-                if (menuItem != null && shortcut != Shortcut.None) menuItem.ShortcutKeys = (Keys)shortcut;
+                ToolBase tool = item.Tag as ToolBase;
+                UltraToolbarsManager manager = tool == null ? null : tool.FindManager();
+                if (menuItem != null && shortcut != Shortcut.None && (manager == null || manager.ShortcutAllowed(tool, shortcut)))
+                    menuItem.ShortcutKeys = (Keys)shortcut;
             }
         }
     }
@@ -95,6 +98,7 @@ namespace Infragistics.Win.UltraWinToolbars
         public UltraToolbarsManager ToolbarsManager { get { return Manager; } }
         public PopupMenuTool OwningMenu { get; internal set; }
         public UltraToolbar OwningToolbar { get; internal set; }
+        public ToolDisplayStyle CustomizedDisplayStyle { get; set; }
         public bool OwnerIsMenu { get { return OwningMenu != null; } }
         public bool OwnerIsToolbar { get { return OwningToolbar != null; } }
 
@@ -124,6 +128,7 @@ namespace Infragistics.Win.UltraWinToolbars
 
         internal void Wire(ToolStripItem item)
         {
+            item.Tag = this;
             SharedPropsInternal.Attach(item);
             item.Click += delegate { OnClick(); };
         }
@@ -165,6 +170,10 @@ namespace Infragistics.Win.UltraWinToolbars
         private readonly List<ToolStripItem> items = new List<ToolStripItem>();
 
         public StateButtonTool(string key) : base(key) { }
+        public StateButtonTool(string key, string optionSetKey) : base(key) { OptionSetKey = optionSetKey; }
+
+        /// <summary>State buttons of one option set are checked one at a time.</summary>
+        public string OptionSetKey { get; set; }
 
         public StateButtonMenuDisplayStyle MenuDisplayStyle { get; set; }
 
@@ -176,6 +185,15 @@ namespace Infragistics.Win.UltraWinToolbars
                 StateButtonTool root = (StateButtonTool)Root;
                 if (root.isChecked == value) return;
                 root.isChecked = value;
+                UltraToolbarsManager manager = FindManager();
+                if (value && manager != null && !string.IsNullOrEmpty(root.OptionSetKey))
+                {
+                    foreach (ToolBase tool in manager.Tools)
+                    {
+                        StateButtonTool other = tool as StateButtonTool;
+                        if (other != null && other != root && other.OptionSetKey == root.OptionSetKey) other.Checked = false;
+                    }
+                }
                 foreach (ToolStripItem item in root.items)
                 {
                     if (item is ToolStripButton) ((ToolStripButton)item).Checked = value;
@@ -366,16 +384,6 @@ namespace Infragistics.Win.UltraWinToolbars
             FillItems(menu.Items);
             return menu;
         }
-
-        public void ShowPopup()
-        {
-            CreateContextMenu().Show(Cursor.Position);
-        }
-
-        public void ShowPopup(Point location)
-        {
-            CreateContextMenu().Show(location);
-        }
     }
 
     public class ToolsCollection : IEnumerable<ToolBase>
@@ -425,6 +433,7 @@ namespace Infragistics.Win.UltraWinToolbars
         }
 
         public void Remove(ToolBase tool) { tools.Remove(tool); }
+        public void RemoveAt(int index) { tools.RemoveAt(index); }
         public void Clear() { tools.Clear(); }
 
         public IEnumerator<ToolBase> GetEnumerator() { return tools.GetEnumerator(); }

@@ -24,10 +24,11 @@ namespace Infragistics.Win.UltraWinTree
             SelectedNodeAppearance = new Appearance();
         }
 
-        public Appearance NodeAppearance { get; set; }
-        public Appearance ActiveNodeAppearance { get; set; }
-        public Appearance SelectedNodeAppearance { get; set; }
+        public AppearanceBase NodeAppearance { get; set; }
+        public AppearanceBase ActiveNodeAppearance { get; set; }
+        public AppearanceBase SelectedNodeAppearance { get; set; }
         public NodeStyle NodeStyle { get; set; }
+        public int NodeSpacingAfter { get; set; }
     }
 
     public class ImagesCollection : IEnumerable
@@ -68,16 +69,34 @@ namespace Infragistics.Win.UltraWinTree
         public void Clear() { nodes.Clear(); }
         public bool Exists(string key) { return nodes.ContainsKey(key); }
 
-        public IEnumerator<UltraTreeNode> GetEnumerator()
+        public UltraTreeNode.NodeEnumerator GetEnumerator()
         {
-            foreach (TreeNode node in nodes) yield return (UltraTreeNode)node;
+            List<UltraTreeNode> list = new List<UltraTreeNode>();
+            foreach (TreeNode node in nodes) list.Add((UltraTreeNode)node);
+            return new UltraTreeNode.NodeEnumerator(list);
         }
 
+        IEnumerator<UltraTreeNode> IEnumerable<UltraTreeNode>.GetEnumerator() { return GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }
 
     public class UltraTreeNode : TreeNode
     {
+        /// <summary>Walks a node collection (over the nodes it held when made).</summary>
+        public sealed class NodeEnumerator : IEnumerator<UltraTreeNode>
+        {
+            private readonly List<UltraTreeNode> nodes;
+            private int index = -1;
+
+            internal NodeEnumerator(List<UltraTreeNode> nodes) { this.nodes = nodes; }
+
+            public UltraTreeNode Current { get { return nodes[index]; } }
+            object IEnumerator.Current { get { return Current; } }
+            public bool MoveNext() { return ++index < nodes.Count; }
+            public void Reset() { index = -1; }
+            public void Dispose() { }
+        }
+
         private Override nodeOverride;
 
         public UltraTreeNode() : this(null, null) { }
@@ -97,6 +116,16 @@ namespace Infragistics.Win.UltraWinTree
         public ImagesCollection LeftImages { get; private set; }
         public bool Visible { get; set; }
         public bool IsRoot { get { return base.Parent == null; } }
+        public bool IsRootLevelNode { get { return base.Parent == null; } }
+        public bool IsActive { get { return IsSelected; } }
+
+        /// <summary>A disabled node shows grayed and cannot be selected.</summary>
+        public bool Enabled
+        {
+            get { return enabled; }
+            set { enabled = value; ForeColor = value ? Color.Empty : SystemColors.GrayText; }
+        }
+        private bool enabled = true;
         public bool HasNodes { get { return base.Nodes.Count > 0; } }
         public UltraTreeNode RootNode { get { UltraTreeNode node = this; while (node.Parent != null) node = node.Parent; return node; } }
 
@@ -117,6 +146,12 @@ namespace Infragistics.Win.UltraWinTree
         {
             get { return TreeView != null && TreeView.SelectedNode == this; }
             set { if (value && TreeView != null) TreeView.SelectedNode = this; }
+        }
+
+        /// <summary>Puts the check state back to unchecked.</summary>
+        public void ResetCheckedState()
+        {
+            CheckedState = CheckState.Unchecked;
         }
 
         public CheckState CheckedState
@@ -140,7 +175,7 @@ namespace Infragistics.Win.UltraWinTree
         /// <summary>Draws the node's text with its own override appearance (font style and colors).</summary>
         internal void DrawText(DrawTreeNodeEventArgs e, Font treeFont, Color treeForeColor)
         {
-            Appearance appearance = nodeOverride.NodeAppearance;
+            AppearanceBase appearance = nodeOverride.NodeAppearance;
             if (IsSelected && nodeOverride.ActiveNodeAppearance != null && !nodeOverride.ActiveNodeAppearance.BackColor.IsEmpty) appearance = nodeOverride.ActiveNodeAppearance;
             FontStyle style = FontStyle.Regular;
             if (appearance.FontData.Bold == DefaultableBoolean.True) style |= FontStyle.Bold;
@@ -160,26 +195,23 @@ namespace Infragistics.Win.UltraWinTree
         }
     }
 
+    /// <summary>The selected nodes (the TreeView selects one node at most).</summary>
     public class SelectedNodesCollection : IEnumerable<UltraTreeNode>
     {
-        private readonly UltraTree tree;
+        private readonly List<UltraTreeNode> nodes = new List<UltraTreeNode>();
 
-        internal SelectedNodesCollection(UltraTree tree) { this.tree = tree; }
+        internal SelectedNodesCollection(UltraTreeNode node) { if (node != null) nodes.Add(node); }
 
-        public int Count { get { return tree.SelectedNode == null ? 0 : 1; } }
-        public UltraTreeNode this[int index] { get { if (index != 0 || tree.SelectedNode == null) throw new ArgumentOutOfRangeException("index"); return (UltraTreeNode)tree.SelectedNode; } }
+        public int Count { get { return nodes.Count; } }
+        public UltraTreeNode this[int index] { get { return nodes[index]; } }
 
-        public IEnumerator<UltraTreeNode> GetEnumerator()
-        {
-            if (tree.SelectedNode != null) yield return (UltraTreeNode)tree.SelectedNode;
-        }
-
+        public IEnumerator<UltraTreeNode> GetEnumerator() { return nodes.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }
 
     public class UltraTree : TreeView, ISupportInitialize
     {
-        private readonly Override treeOverride = new Override();
+        private Override treeOverride = new Override();
 
         public UltraTree()
         {
@@ -188,10 +220,17 @@ namespace Infragistics.Win.UltraWinTree
             DrawMode = TreeViewDrawMode.OwnerDrawText;
         }
 
-        public Appearance Appearance { get; set; }
-        public Override Override { get { return treeOverride; } }
+        public AppearanceBase Appearance { get; set; }
+        public Override Override { get { return treeOverride; } set { treeOverride = value ?? new Override(); } }
+
+        public new UIElementBorderStyle BorderStyle
+        {
+            get { return borderStyle; }
+            set { borderStyle = value; base.BorderStyle = value == UIElementBorderStyle.None ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; }
+        }
+        private UIElementBorderStyle borderStyle;
         public new TreeNodesCollection Nodes { get { return new TreeNodesCollection(base.Nodes); } }
-        public SelectedNodesCollection SelectedNodes { get { return new SelectedNodesCollection(this); } }
+        public SelectedNodesCollection SelectedNodes { get { return new SelectedNodesCollection(SelectedNode as UltraTreeNode); } }
         public ViewStyle ViewStyle { get; set; }
         public NodeConnectorStyle NodeConnectorStyle { get; set; }
         public Color NodeConnectorColor { get; set; }
@@ -241,9 +280,11 @@ namespace Infragistics.Win.UltraWinTree
         protected override void OnBeforeSelect(TreeViewCancelEventArgs e)
         {
             base.OnBeforeSelect(e);
-            BeforeSelectEventArgs args = new BeforeSelectEventArgs(e.Node as UltraTreeNode);
+            UltraTreeNode selecting = e.Node as UltraTreeNode;
+            if (selecting != null && !selecting.Enabled) { e.Cancel = true; return; }
+            BeforeSelectEventArgs args = new BeforeSelectEventArgs(selecting);
             OnBeforeSelect(args);
-            BeforeNodeChangedEventArgs activate = new BeforeNodeChangedEventArgs(e.Node as UltraTreeNode);
+            CancelableNodeEventArgs activate = new CancelableNodeEventArgs(e.Node as UltraTreeNode);
             if (BeforeActivate != null) BeforeActivate(this, activate);
             e.Cancel = args.Cancel || activate.Cancel;
         }
@@ -259,15 +300,9 @@ namespace Infragistics.Win.UltraWinTree
         protected override void OnBeforeExpand(TreeViewCancelEventArgs e)
         {
             base.OnBeforeExpand(e);
-            BeforeNodeChangedEventArgs args = new BeforeNodeChangedEventArgs(e.Node as UltraTreeNode);
+            CancelableNodeEventArgs args = new CancelableNodeEventArgs(e.Node as UltraTreeNode);
             if (BeforeExpand != null) BeforeExpand(this, args);
             e.Cancel = args.Cancel;
-        }
-
-        protected override void OnAfterExpand(TreeViewEventArgs e)
-        {
-            base.OnAfterExpand(e);
-            if (AfterExpand != null) AfterExpand(this, new NodeEventArgs(e.Node as UltraTreeNode));
         }
 
         protected override void OnAfterCheck(TreeViewEventArgs e)
@@ -291,30 +326,29 @@ namespace Infragistics.Win.UltraWinTree
         public event BeforeNodeChangedEventHandler BeforeActivate;
         public event AfterNodeChangedEventHandler AfterActivate;
         public new event BeforeNodeChangedEventHandler BeforeExpand;
-        public new event AfterNodeChangedEventHandler AfterExpand;
         public new event AfterNodeChangedEventHandler AfterCheck;
     }
 
     public delegate void BeforeNodeSelectEventHandler(object sender, BeforeSelectEventArgs e);
     public delegate void AfterNodeSelectEventHandler(object sender, SelectEventArgs e);
-    public delegate void BeforeNodeChangedEventHandler(object sender, BeforeNodeChangedEventArgs e);
+    public delegate void BeforeNodeChangedEventHandler(object sender, CancelableNodeEventArgs e);
     public delegate void AfterNodeChangedEventHandler(object sender, NodeEventArgs e);
 
     public class BeforeSelectEventArgs : CancelEventArgs
     {
-        public BeforeSelectEventArgs(UltraTreeNode node) { NewSelections = node == null ? new UltraTreeNode[0] : new[] { node }; }
-        public UltraTreeNode[] NewSelections { get; private set; }
+        public BeforeSelectEventArgs(UltraTreeNode node) { NewSelections = new SelectedNodesCollection(node); }
+        public SelectedNodesCollection NewSelections { get; private set; }
     }
 
     public class SelectEventArgs : EventArgs
     {
-        public SelectEventArgs(UltraTreeNode node) { NewSelections = node == null ? new UltraTreeNode[0] : new[] { node }; }
-        public UltraTreeNode[] NewSelections { get; private set; }
+        public SelectEventArgs(UltraTreeNode node) { NewSelections = new SelectedNodesCollection(node); }
+        public SelectedNodesCollection NewSelections { get; private set; }
     }
 
-    public class BeforeNodeChangedEventArgs : CancelEventArgs
+    public class CancelableNodeEventArgs : CancelEventArgs
     {
-        public BeforeNodeChangedEventArgs(UltraTreeNode node) { TreeNode = node; }
+        public CancelableNodeEventArgs(UltraTreeNode node) { TreeNode = node; }
         public UltraTreeNode TreeNode { get; private set; }
     }
 

@@ -8,7 +8,6 @@ using BelriVel.Framework.BusinessObjectDataLayers;
 using BelriVel.Framework.BusinessDescriptors;
 using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.Exceptions;
-using BelriVel.Framework.Log;
 using BelriVel.Framework.Configuration;
 using BelriVel.Framework.Descriptors;
 using BelriVel.Framework.Divisa;

@@ -551,7 +551,7 @@ namespace BelriVel.Framework.BusinessObjects
                         {
                             if (!dic.ContainsKey(businessName))
                             {
-                                dic.Add(businessName, BusinessObjectFactory.CreateInstance(businessName, this.ConnectionInstance, this.InfoSystemInstance, this.TransactionInstance));
+                                dic.Add(businessName, (IBusinessObject)BusinessObjectFactory.CreateInstance(businessName, this.ConnectionInstance, this.InfoSystemInstance, this.TransactionInstance));
                             }
 
                             ((IValidatorStateFull)dic[businessName]).CheckData(resultSet);
@@ -561,7 +561,7 @@ namespace BelriVel.Framework.BusinessObjects
             }
             catch (Exception ex)
             {
-                ManageError("ExecuteQueryInternal", ex);
+                ManageError("ExecuteQueryInternal", ex, null, null, null);
             }
         }
 
@@ -650,7 +650,7 @@ namespace BelriVel.Framework.BusinessObjects
             }
             catch (Exception ex)
             {
-                ManageError("ExecuteQueryInternal", ex);
+                ManageError("ExecuteQueryInternal", ex, null, null, null);
             }
         }
 

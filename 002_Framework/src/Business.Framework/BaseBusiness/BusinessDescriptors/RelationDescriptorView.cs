@@ -44,11 +44,13 @@ namespace BelriVel.Framework.BusinessDescriptors
         public FieldDescriptorList ParentFields
         {
             get { return baseRelationDescriptor.ParentFields; }
+            set { baseRelationDescriptor.ParentFields = value; }
         }
 
         public FieldDescriptorList ChildFields
         {
             get { return baseRelationDescriptor.ChildFields; }
+            set { baseRelationDescriptor.ChildFields = value; }
         }
 
         public string Name
@@ -59,11 +61,13 @@ namespace BelriVel.Framework.BusinessDescriptors
         public string Description
         {
             get { return baseRelationDescriptor.Description; }
+            set { baseRelationDescriptor.Description = value; }
         }
 
         public SqlDom.RelationsType Type
         {
             get { return baseRelationDescriptor.Type; }
+            set { baseRelationDescriptor.Type = value; }
         }
 
         public Dictionary<string, string> Binds
@@ -85,6 +89,16 @@ namespace BelriVel.Framework.BusinessDescriptors
             {
                 serializeIfEmpty = value;
             }
+        }
+
+        public void AddBind(string parentKey, string childKey)
+        {
+            baseRelationDescriptor.AddBind(parentKey, childKey);
+        }
+
+        public void RemoveBind(string parentKey, string childKey)
+        {
+            baseRelationDescriptor.RemoveBind(parentKey, childKey);
         }
 
         #endregion IRelationDescriptor implementation

@@ -166,6 +166,7 @@ namespace BelriVel.Framework.BusinessDescriptors
         public string DescriptionID
         {
             get { return baseTableDescriptor.DescriptionID; }
+            set { throw new System.Exception("The method or operation is not implemented."); }
         }
 
         public string SubstituteStatement
@@ -213,6 +214,7 @@ namespace BelriVel.Framework.BusinessDescriptors
         public ModuleExpression Module
         {
             get { return baseTableDescriptor.Module; }
+            set { throw new System.Exception("The method or operation is not implemented."); }
         }
 
         public EntityDefinition EntityDefinitionInstance

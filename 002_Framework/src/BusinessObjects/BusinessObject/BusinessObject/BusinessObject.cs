@@ -19,15 +19,10 @@ namespace BelriVel.Framework.BusinessObjects
     using BusinessObjectDataLayers;
     using BusinessStatesManager;
     using DataProvider;
-    using Delegates;
 	using Descriptors;
 	using Divisa;
-	using DynamicProvider;
-	using Decimals;
-	using AlrilixSchema.SchemaData;
 	using AlrilixSystem;
     using Messages;
-    using PersistenceSynchronization;
 	using Specializer;
 	using Utilities;
 	#endregion

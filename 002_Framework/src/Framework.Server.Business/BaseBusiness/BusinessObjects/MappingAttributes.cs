@@ -58,6 +58,11 @@ namespace BelriVel.Framework.BusinessObjects
 				return this.fieldInfo;
 			}
 		}
+
+		/// <summary>
+		/// Il campo mappato non va aggiornato sul database.
+		/// </summary>
+		public bool FieldNotUpdatable { get; set; }
 	}
 
 #endregion

@@ -609,7 +609,7 @@ namespace BelriVel.Framework.BaseBusiness
                                 PkFKeyFields pkfk = virtualTable.GetPrimaryAndForeingKey(fromTable.KeyFieldList);
                                 IRelationDescriptorView virtualRelationView = CreateRelation(fromTable.Alias, tableAlias, pkfk.PkFields, pkfk.FkFields);
                                 virtualRelationView.Description = fromTable.Alias + "_" + virtualTable.VirtualTableName;
-                                virtualRelationView.Type = RelationsType.LeftJoin;
+                                virtualRelationView.Type = RelationsType.LeftOuterJoin;
                                 AddRelation(virtualRelationView);
                             }
                         }
@@ -715,7 +715,7 @@ namespace BelriVel.Framework.BaseBusiness
             ((IBaseElementDescriptor)externalTable).LocalAlias = localAlias;
             externalTable.ExternalBusinessName = businessName;
             externalTable.ForeignTableAlias = ((IBaseElementDescriptor)MasterTable).Alias;
-            externalTable.RelationType = RelationsType.LeftJoin;
+            externalTable.RelationType = RelationsType.LeftOuterJoin;
             ((IBaseElementDescriptor)externalTable).DBName = GetExternalTableDBName((IExternalTableDescriptorView)externalTable);
             ((IBaseElementDescriptor)externalTable).SubstituteStatement = GetExternalTableSubstituteStatement(
                                 (IExternalTableDescriptorView)externalTable

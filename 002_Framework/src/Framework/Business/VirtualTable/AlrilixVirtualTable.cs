@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data.EADynamicTables;
-using System.Data.EADynamicTables.EADataTypes.Definitions;
 using System.Data.EADynamicTables.Exceptions;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BusinessDescriptors;
@@ -436,7 +435,7 @@ namespace BelriVel.Framework.Business.VirtualTable
             try
             {
                 var colType = ConvertAlrilixDbTypeEADataType(columnType);
-                if (colType == EADataTypes.none)
+                if (colType == EADataTypes.Undefined)
                 {
                     string msg = string.Format("{0}: type non handled", columnType);
                     throw new ArgumentException(msg);
@@ -484,7 +483,7 @@ namespace BelriVel.Framework.Business.VirtualTable
         public void UpdateColumnType(string actualColumnName, AlrilixDbTypes newColumnType)
         {
             EADataTypes colType = ConvertAlrilixDbTypeEADataType(newColumnType);
-            if (colType == EADataTypes.none)
+            if (colType == EADataTypes.Undefined)
             {
                 string msg = string.Format("{0}: type non handled", newColumnType);
                 throw new ArgumentException(msg);
@@ -582,50 +581,48 @@ namespace BelriVel.Framework.Business.VirtualTable
         {
             switch (columnType)
             {
-                case AlrilixDbTypes.txtBool:
-                    return EADataTypes.bit;
+                case AlrilixDbTypes.AlrilixBool:
+                    return EADataTypes.Boolean;
 
-                case AlrilixDbTypes.txtChar:
-                    return EADataTypes.nchar;
+                case AlrilixDbTypes.AlrilixDate:
+                    return EADataTypes.Date;
 
-                case AlrilixDbTypes.txtDate:
-                    return EADataTypes.datetime;
+                case AlrilixDbTypes.AlrilixDateTime:
+                    return EADataTypes.DateTime;
 
-                case AlrilixDbTypes.txtDecimal:
+                case AlrilixDbTypes.AlrilixTime:
+                    return EADataTypes.Time;
+
+                case AlrilixDbTypes.AlrilixDecimal:
+                case AlrilixDbTypes.AlrilixQuantity:
                     return EADataTypes.Decimal;
 
-                case AlrilixDbTypes.txtEnum:
-                    return EADataTypes.@int;
+                case AlrilixDbTypes.AlrilixMoney:
+                    return EADataTypes.Money;
 
-                case AlrilixDbTypes.txtFlags:
-                    return EADataTypes.nchar;
+                case AlrilixDbTypes.AlrilixShort:
+                    return EADataTypes.Short;
 
-                case AlrilixDbTypes.txtGuid:
-                    return EADataTypes.unIdentifier;
+                case AlrilixDbTypes.AlrilixInt:
+                    return EADataTypes.Int;
 
-                case AlrilixDbTypes.txtImage:
-                    return EADataTypes.image;
+                case AlrilixDbTypes.AlrilixLong:
+                    return EADataTypes.Long;
 
-                case AlrilixDbTypes.txtInteger:
-                    return EADataTypes.@int;
+                case AlrilixDbTypes.AlrilixGuid:
+                    return EADataTypes.Guid;
 
-                case AlrilixDbTypes.txtMoney:
-                    return EADataTypes.money;
+                case AlrilixDbTypes.String:
+                    return EADataTypes.String;
 
-                case AlrilixDbTypes.txtMultiLineString:
-                    return EADataTypes.nvarchar;
+                case AlrilixDbTypes.AlrilixDivisa:
+                    return EADataTypes.Divisa;
 
-                case AlrilixDbTypes.txtString:
-                    return EADataTypes.nvarchar;
-
-                case AlrilixDbTypes.txtText:
-                    return EADataTypes.nvarchar;
-
-                case AlrilixDbTypes.txtTimeStamp:
-                    return EADataTypes.timestamp;
+                case AlrilixDbTypes.AlrilixTimeStamp:
+                    return EADataTypes.TimeStamp;
 
                 default:
-                    return EADataTypes.none;
+                    return EADataTypes.Undefined;
             }
         }
 

@@ -78,9 +78,9 @@ namespace BelriVel.Framework.Business.VirtualTable
                     return new AlrilixTimeVirtualColumn(parentTable,parentSchema,column);
                 case EADataTypes.Short:
                     return new AlrilixShortVirtualColumn(parentTable,parentSchema,column);
-                case EADataTypes.Bool:
+                case EADataTypes.Boolean:
                     return new AlrilixBoolVirtualColumn(parentTable,parentSchema,column);
-                case EADataTypes.LongText:
+                case EADataTypes.Text:
                     return new AlrilixStringVirtualColumn(parentTable, parentSchema, column);
                 case EADataTypes.Money:
                     return new AlrilixMoneyVirtualColumn(parentTable, parentSchema, column);

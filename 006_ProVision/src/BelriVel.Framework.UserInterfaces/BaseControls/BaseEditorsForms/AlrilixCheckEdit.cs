@@ -20,7 +20,7 @@ namespace BelriVel.Framework.BaseControls
    /// </summary>
    [Designer(typeof(AlrilixCheckEditDesigner))]
    [DefaultBindingProperty("Value")]
-   public class AlrilixCheckEdit : UltraCheckEditor, IAlrilixControl
+   public class AlrilixCheckEdit : UltraCheckEditor, IAlrilixControl, IProvidesEmbeddableEditor
    {
       private AlrilixCommonEventHandlers eventHandlers;
       private GenericFieldDescriptor bindingField;

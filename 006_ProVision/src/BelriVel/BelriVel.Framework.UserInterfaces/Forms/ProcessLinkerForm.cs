@@ -184,7 +184,7 @@ namespace BelriVel.Framework.BasePresentations
                         column.Header.Caption = labelColumnValue.Text;
                         column.Header.VisiblePosition = 1;
                         column.Width = maxWidth;
-                        column.Style = ColumnStyle.DropDownValidate;
+                        column.Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownValidate;
                         column.ValueList = e.Layout.ValueLists["Fields"];
                         break;
 

@@ -18,6 +18,7 @@ namespace BelriVel.Framework.BaseControls
 	public class AlrilixIntervalEdit
 		: UltraMaskedEdit
 		, IAlrilixControl
+		, IProvidesEmbeddableEditor
 	{
 		#region Constructor/Dispose
 

@@ -563,7 +563,7 @@ namespace BelriVel.Framework.QueryBuilder.UserInterfaces
             }
          }
 
-         this.SetRigthValueControl(this.currentActiveRow);
+         this.SetRigthValueControl(this.ActiveRow);
       }
       #endregion
       #region  SetRigthValueControl

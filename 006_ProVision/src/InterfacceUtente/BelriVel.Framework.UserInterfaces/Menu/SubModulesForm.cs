@@ -98,7 +98,7 @@ namespace BelriVel.Framework.ActKey
 
             e.Layout.Bands[0].Columns["Id"].Hidden = true;
 
-            e.Layout.Bands[0].Columns["Description"].Style = ColumnStyle.Button;
+            e.Layout.Bands[0].Columns["Description"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.Button;
             e.Layout.Bands[0].Columns["Description"].Header.Caption = "Descrizione sotto modulo";
             e.Layout.Bands[0].Columns["Description"].Width = Width - 100;
 

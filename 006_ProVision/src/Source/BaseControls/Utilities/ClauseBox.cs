@@ -11,7 +11,7 @@ using BelriVel.Framework.Utilities;
 namespace BelriVel.Framework.QueryBuilder.UserInterfaces
 {
     [ToolboxItem(false)]
-    public class ClauseBox : UltraTextEditor, IProvidesEmbeddableEditor, IProvidesValue, IDropTarget
+    public class ClauseBox : UltraTextEditor, IProvidesEmbeddableEditor, IProvidesValue, DragAndDropManager.IDropTarget
     {
         private readonly ClauseBoxEditor editor;
 
@@ -47,13 +47,19 @@ namespace BelriVel.Framework.QueryBuilder.UserInterfaces
 
         public string FormattingText(object value)
         {
-            if (value == null) return nullTextValue;
+            if (value == null) return NullText;
             return value.ToString();
         }
 
         #endregion
 
         #region IDropTarget Members
+
+        /// <summary>Segnala il cambio di valore (con il valore vecchio e nuovo) a chi ascolta ValueChanged.</summary>
+        protected void FireValueChanged(ValueChangedEventArgs e)
+        {
+            OnValueChanged(e);
+        }
 
         public void OnDropTargetNotify(object obj)
         {

@@ -38,7 +38,7 @@ namespace BelriVel.Framework.BehaviorUI
             get { return connection; }
             set { connection = value; }
         }
-        public BelriVel.Framework.ValmeTix.InfoSystem InfoSystem
+        public BelriVel.Framework.AlrilixSystem.InfoSystem InfoSystem
         {
             get { return infoSystem; }
             set { infoSystem = value; }

@@ -3,8 +3,6 @@ using System.Text;
 
 using BelriVel.eFiscali.AsciiDataImport;
 using BelriVel.eFiscali.ImportSource;
-using BelriVel.eFiscali.DataModel.Objects;
-using BelriVel.eFiscali.DataModel;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 

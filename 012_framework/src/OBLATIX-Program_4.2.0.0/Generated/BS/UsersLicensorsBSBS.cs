@@ -71,7 +71,7 @@ namespace BelriVel.Framework.Generated.BS {
 					((UsersLicensorsBS) this.RemoteObject).FlashUsersPassword(base.ConnectionInstance, base.InfoSystemInstance);
 					break;
 
-				case ServerModes.RemoteNET:
+				case ServerModes.Remote:
 					ThrowError(new NotImplementedException ("FlashUsersPassword"), null);
 					break;
 

@@ -26,5 +26,7 @@ namespace BelriVel.Framework.AlrilixSystem
 		CanCreateSubUsers = 1,
 		[EnumMember]
 		CanCreateUsers = 2,
+		[EnumMember]
+		Verifier = 4,
 	}
 }

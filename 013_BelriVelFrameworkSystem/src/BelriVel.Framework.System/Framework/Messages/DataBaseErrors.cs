@@ -3,6 +3,7 @@ namespace BelriVel.Framework.Messages
 	public enum DataBaseErrors
 	{
 		UNKNOWN = 0,																//Errore Sconosciuto
+		None = UNKNOWN,
 		CONNECTIONERROR = 99000,													//Errore di connessione al Database
 		CHANGEDATABASEERROR = 99001,												//Errore cambio Database
 		UNASPECTED_CLOSED_CONNECTION = 99002,										// Errore di mantenimento connessione

@@ -16,6 +16,8 @@ namespace BelriVel.Framework.SqlDom
 		EndWith,
 		NotContains,
 		NotStartWith,
-		NotEndWith
+		NotEndWith,
+		// name of the same operator in the callers of other versions
+		Equal = EqualTo
 	}
 }

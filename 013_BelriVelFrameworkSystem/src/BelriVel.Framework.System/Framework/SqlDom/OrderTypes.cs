@@ -3,6 +3,12 @@ namespace BelriVel.Framework.SqlDom
 	public enum OrderTypes
 	{
 		Asc,
-		Desc
+		Desc,
+
+		// names of other framework versions
+		Ascending = Asc,
+		Descending = Desc,
+		ASC = Asc,
+		DESC = Desc
 	}
 }

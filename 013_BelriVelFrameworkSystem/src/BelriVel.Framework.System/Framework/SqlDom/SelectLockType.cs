@@ -9,6 +9,13 @@ namespace BelriVel.Framework.SqlDom
 		//   "WITH (ROWLOCK, HOLDLOCK)" (MsSql)
 		// UpdRowLock:	
 		//   "FOR UPDATE"
-		UpdateRowLock
+		UpdateRowLock,
+
+		// names of other framework versions
+		NoLock = No,
+		ForUpdate = UpdateRowLock,
+		// read without waiting for locked rows: no hint in the statement, the session's
+		// isolation level (SetWaitSessionStatement) gives it
+		SQLRowLevelReadUncommitted
 	}
 }

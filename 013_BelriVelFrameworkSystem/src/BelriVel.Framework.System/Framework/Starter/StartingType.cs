@@ -3,6 +3,10 @@ namespace BelriVel.Framework.Starter
 	public enum StartingType
 	{
 		Default,
-		RunCommad
+		RunCommad,
+
+		// names of other framework versions
+		Normal = Default,
+		Command = RunCommad
 	}
 }

@@ -18,6 +18,36 @@ namespace BelriVel.Framework.Exceptions
 		{
 		}
 
+		protected BaseExceptionList(string message, Exception innerException)
+			: base(message, innerException)
+		{
+		}
+
+		protected BaseExceptionList(string message)
+			: base(message)
+		{
+		}
+
+		protected BaseExceptionList(int genericErrorCode)
+			: base(genericErrorCode)
+		{
+		}
+
+		protected BaseExceptionList(int genericErrorCode, Exception innerException)
+			: base(genericErrorCode, innerException)
+		{
+		}
+
+		protected BaseExceptionList(int genericErrorCode, params string[] args)
+			: base(genericErrorCode, args)
+		{
+		}
+
+		protected BaseExceptionList(int genericErrorCode, Exception innerException, params string[] args)
+			: base(genericErrorCode, innerException, args)
+		{
+		}
+
 		protected BaseExceptionList(SerializationInfo info, StreamingContext context)
 			: base(info, context)
 		{

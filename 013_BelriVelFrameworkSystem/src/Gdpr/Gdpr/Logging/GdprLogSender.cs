@@ -20,7 +20,7 @@ namespace BelriVel.Framework.Gdpr.Logging
             try
             {
                 DateTime today = DateTime.Today;
-                string userCode = string.IsNullOrEmpty(infoSystem.TeamSystemID) ? infoSystem.UserName : infoSystem.TeamSystemID;
+                string userCode = string.IsNullOrEmpty(infoSystem.SolraDexID) ? infoSystem.UserName : infoSystem.SolraDexID;
                 InitializeGdprLogTable(systemConnection, today);
 
                 bool haveToSend = HaveToSendGdprLog(systemConnection, today, userCode);
@@ -53,7 +53,7 @@ namespace BelriVel.Framework.Gdpr.Logging
         {
             try
             {
-                string logFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), @"BelriVel\eFiscali");
+                string logFolder = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.CommonApplicationData), @"BelriVel\eFiscali");
                 if (!Directory.Exists(logFolder))
                 {
                     Directory.CreateDirectory(logFolder);
@@ -122,7 +122,7 @@ namespace BelriVel.Framework.Gdpr.Logging
                 command.CommandText = "UPDATE FW_GdprLogSignal SET IsToReset = '0', SenderId = @SenderId, LastExecution = @LastExecution, SenderMachine = @SenderMachine WHERE RowId = 0";
                 command.Parameters.Add(new AlrilixParameter { ParameterName = "@SenderId", Value = userCode ?? string.Empty });
                 command.Parameters.Add(new AlrilixParameter { ParameterName = "@LastExecution", AlrilixDbType = AlrilixDbTypes.AlrilixDate, Value = lastExecution });
-                command.Parameters.Add(new AlrilixParameter { ParameterName = "@SenderMachine", Value = Environment.MachineName });
+                command.Parameters.Add(new AlrilixParameter { ParameterName = "@SenderMachine", Value = System.Environment.MachineName });
                 command.ExecuteNonQuery();
             }
         }
@@ -157,7 +157,7 @@ namespace BelriVel.Framework.Gdpr.Logging
                         Owner = owner,
                         Tenant = owner,
                         SystemInstallation = systemInstallation,
-                        Hostname = Environment.MachineName
+                        Hostname = System.Environment.MachineName
                     }
             };
 

@@ -37,7 +37,7 @@ namespace BelriVel.Framework.Gdpr.TsId
                 applicationCredential = new ApplicationCredential(ApplicationCode, ApplicationAESKey, ApplicationAESIV);
             }
 
-            Authentication authentication = new Authentication(applicationCredential);
+            TeamSystem.ESuite.PbD.TsId.Authentication authentication = new TeamSystem.ESuite.PbD.TsId.Authentication(applicationCredential);
             authentication.OnStage = isOnStage;
             Account authAccount = authentication.SignIn(new UserCredential(tsIdUserName, tsIdUserPassword));
 

@@ -79,11 +79,25 @@ namespace BelriVel.Framework.BaseTypes
 		[DataMember(Name = "precision")]
 		internal IntervalPrecisions precision;
 		/// <summary>
+		/// Maschera con cui l'intervallo è stato letto (solo per la visualizzazione, non serializzata).
+		/// </summary>
+		[NonSerialized]
+		private AlrilixIntervalInputMask format;
+		/// <summary>
+		/// Maschera con cui l'intervallo è stato letto.
+		/// </summary>
+		public AlrilixIntervalInputMask Format
+		{
+			get { return format; }
+			set { format = value; }
+		}
+		/// <summary>
 		/// Costruttore a partire dalla sola precisione, con intervallo zero.
 		/// </summary>
 		/// <param name="precision">Precisione.</param>
 		public AlrilixInterval(IntervalPrecisions precision)
 		{
+			format = default(AlrilixIntervalInputMask);
 			m_Intvl = TimeSpan.Zero;
 			this.precision = precision;
 			m_HasValue = true;
@@ -96,6 +110,7 @@ namespace BelriVel.Framework.BaseTypes
 		/// <param name="seconds">Secondi.</param>
 		public AlrilixInterval(int hours, int minutes, int seconds)
 		{
+			format = default(AlrilixIntervalInputMask);
 			m_HasValue = true;
 			this.precision = IntervalPrecisions.Seconds;
 			m_Intvl = new TimeSpan(hours, minutes, seconds);
@@ -110,6 +125,7 @@ namespace BelriVel.Framework.BaseTypes
 		/// <param name="seconds">Secondi.</param>
 		public AlrilixInterval(int days, int hours, int minutes, int seconds)
 		{
+			format = default(AlrilixIntervalInputMask);
 			m_HasValue = true;
 			this.precision = IntervalPrecisions.Seconds;
 			m_Intvl = new TimeSpan(days, hours, minutes, seconds);
@@ -125,6 +141,7 @@ namespace BelriVel.Framework.BaseTypes
 		/// <param name="milliseconds">Millisecondi</param>
 		public AlrilixInterval(int days, int hours, int minutes, int seconds, int milliseconds)
 		{
+			format = default(AlrilixIntervalInputMask);
 			m_HasValue = true;
 			this.precision = IntervalPrecisions.Milliseconds;
 			m_Intvl = new TimeSpan(days, hours, minutes, seconds, milliseconds);
@@ -154,6 +171,7 @@ namespace BelriVel.Framework.BaseTypes
 		/// <param name="precision">Precisione.</param>
 		public AlrilixInterval(long milliseconds, IntervalPrecisions precision)
 		{
+			format = default(AlrilixIntervalInputMask);
 			m_HasValue = true;
 			this.precision = precision;
 			long mtsVal = milliseconds * 10000; // Tempo nella rappresentazione di TimeSpan
@@ -176,6 +194,7 @@ namespace BelriVel.Framework.BaseTypes
 		/// <param name="precision">Precisione.</param>
 		public AlrilixInterval(TimeSpan val, IntervalPrecisions precision)
 		{
+			format = default(AlrilixIntervalInputMask);
 			m_HasValue = true;
 			this.precision = precision;
             m_Intvl = CreateConsistentTimeSpan(precision, val.Ticks); ;
@@ -186,6 +205,7 @@ namespace BelriVel.Framework.BaseTypes
 		/// <param name="val">Flag.</param>
 		public AlrilixInterval(DBNull Value)
 		{
+			format = default(AlrilixIntervalInputMask);
 			m_HasValue = false;
 			precision = DefaultPrecision;
 			m_Intvl = TimeSpan.Zero;

@@ -353,7 +353,7 @@ namespace BelriVel.Framework.Gdpr.Logging
         /// <returns>nome macchina</returns>
         static String GetMachineName()
         {
-            return Environment.MachineName;
+            return System.Environment.MachineName;
         }
         #endregion
 

@@ -526,7 +526,7 @@ namespace BelriVel.Framework.DataProvider {
 				ret = AlrilixLong.Parse(value);
 				break;
 			case AlrilixDbTypes.AlrilixInterval:
-				ret = AlrilixInterval.Parse(value);
+				ret = AlrilixIntervalManager.Parse(value);
 				break;
 			case AlrilixDbTypes.AlrilixShort:
 				ret = AlrilixShort.Parse(value);

@@ -6,7 +6,6 @@ using BelriVel.Framework.CommonControls;
 using BelriVel.Framework.Menu;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.eFiscali;
-using BelriVel.eFiscali.Menu;
 using BelriVel.eFiscali.Configurations;
 
 namespace BelriVel.eFiscali.SharedObjects.UI

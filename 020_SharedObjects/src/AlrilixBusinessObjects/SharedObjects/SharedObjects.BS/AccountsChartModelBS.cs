@@ -10,19 +10,14 @@ using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.Exceptions;
 using BelriVel.eFiscali.SharedObjects.DL;
 using BelriVel.eFiscali.SharedObjects.ED;
-using BelriVel.BaseObjects.ObjectsBase.Error.Base;
 
 
 using BelriVel.Framework.Messages;
 using BelriVel.eFiscali.SharedObjects.Objects;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 using System.ComponentModel;
-using BelriVel.Framework.BaseTypes.Locale;
-using BelriVel.Framework.Messages.Resources;
-using BelriVel.eFiscali.SharedObjects.DC;
 using BelriVel.Framework.BusinessDescriptors;
 using BelriVel.Framework.BaseBusiness;
-using BelriVel.eFiscali.Authentication.BO;
 
 
 namespace BelriVel.eFiscali.SharedObjects.BS

@@ -5,7 +5,6 @@ namespace BelriVel.eFiscali.SharedObjects.Objects
 	using BelriVel.Framework.Messages;
 	using BelriVel.Framework.Exceptions;
 	using BelriVel.Framework.BaseTypes;
-	using BelriVel.Framework.BaseTypes.Locale;
     using BelriVel.eFiscali.SharedObjects.Enumerations;
 	using BelriVel.Framework.BusinessObjects;
 	using BelriVel.eFiscali.SharedObjects.BS;

@@ -4,8 +4,6 @@ using System.Runtime.Serialization;
 
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.Framework.BusinessObjects.DB;
-using BelriVel.Framework.Helpers;
 
 using BelriVel.eFiscali.SharedObjects.DL;
 using BelriVel.eFiscali.SharedObjects.Enumerations;

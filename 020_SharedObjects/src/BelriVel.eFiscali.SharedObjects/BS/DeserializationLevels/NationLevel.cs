@@ -1,5 +1,4 @@
 using System;
-using BelriVel.Framework.System;
 using BelriVel.Framework.DeserializationLevels;
 
 namespace BelriVel.eFiscali.SharedObjects.ED

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using BelriVel.Framework.BusinessDescriptors;
-using BelriVel.Framework.System;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.BaseBusiness;

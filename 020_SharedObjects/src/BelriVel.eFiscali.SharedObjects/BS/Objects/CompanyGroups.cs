@@ -3,7 +3,6 @@ namespace BelriVel.eFiscali.SharedObjects.Objects
     using System;
 
     using BelriVel.Framework.BusinessObjects;
-    using BelriVel.Framework.System;
     using BelriVel.eFiscali.SharedObjects.DL;
 
     [Serializable()]

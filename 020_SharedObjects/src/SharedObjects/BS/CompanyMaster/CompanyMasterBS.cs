@@ -58,15 +58,15 @@ namespace BelriVel.eFiscali.SharedObjects.BS
             : base(connection, infoSystem, keys)
         { }
 
-        public CompanyMasterBS(Connection connection, InfoSystem infoSystem, Divisa.InfoDivisa infoDivisa, GenericTransaction transaction)
+        public CompanyMasterBS(Connection connection, InfoSystem infoSystem, Framework.Divisa.InfoDivisa infoDivisa, GenericTransaction transaction)
             : base(connection, infoSystem, infoDivisa, transaction)
         { }
 
-        public CompanyMasterBS(Connection connection, InfoSystem infoSystem, Divisa.InfoDivisa infoDivisa, GenericTransaction transaction, IBaseElementRows masterCollection)
+        public CompanyMasterBS(Connection connection, InfoSystem infoSystem, Framework.Divisa.InfoDivisa infoDivisa, GenericTransaction transaction, IBaseElementRows masterCollection)
             : base(connection, infoSystem, infoDivisa, transaction, masterCollection)
         { }
 
-        public CompanyMasterBS(Connection connection, InfoSystem infoSystem, Divisa.InfoDivisa infoDivisa, GenericTransaction transaction, BaseBusinessKey keys)
+        public CompanyMasterBS(Connection connection, InfoSystem infoSystem, Framework.Divisa.InfoDivisa infoDivisa, GenericTransaction transaction, BaseBusinessKey keys)
             : base(connection, infoSystem, infoDivisa, transaction, keys)
         { }
 

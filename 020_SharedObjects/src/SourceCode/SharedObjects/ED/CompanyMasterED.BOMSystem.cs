@@ -1,11 +1,9 @@
 using System;
 using BelriVel.Framework.BusinessDescriptors;
-using BelriVel.Framework.SystemServices;
 using BelriVel.Framework.Business;
 using BelriVel.Framework.BaseBusiness;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.Descriptors; 
-using BelriVel.Framework.BToolBar; 
 using System.Security.Permissions;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 

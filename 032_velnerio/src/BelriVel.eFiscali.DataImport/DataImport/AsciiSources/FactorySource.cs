@@ -7,7 +7,7 @@ using System.IO;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;
 
-using BelriVel.eFiscali.SharedObjects.Exceptions;
+using BelriVel.eFiscali.Exceptions;
 
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 

@@ -7,7 +7,6 @@ using BelriVel.eFiscali.DataImport.Configurations;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 using System.IO;
 using System.Text.RegularExpressions;
-using BelriVel.eFiscali.Logic;
 using BelriVel.eFiscali.Environment;
 
 namespace BelriVel.eFiscali.DataImport.AsciiConfigurations

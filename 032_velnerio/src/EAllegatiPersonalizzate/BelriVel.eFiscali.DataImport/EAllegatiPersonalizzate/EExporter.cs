@@ -247,7 +247,7 @@ namespace BelriVel.eFiscali.AsciiDataImport
         /// Inizializza il plug-in di esportazione.
         /// </summary>
         /// <returns>True se il plug-in è stato inizializzato correttamente, false altrimenti.</returns>
-        private bool InitializeExporter()
+        private unsafe bool InitializeExporter()
         {
             bool result = false;
 

@@ -3,13 +3,11 @@ using System;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;
 
-using BelriVel.eFiscali.ApplicationParams;
 
-using BelriVel.eFiscali.SharedObjects.Exceptions;
+using BelriVel.eFiscali.Exceptions;
 
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 
-using BelriVel.eFiscali.DataImport.DataProtection;
 using BelriVel.eFiscali.AsciiDataImport;
 
 using BelriVel.eFiscali.Environment;

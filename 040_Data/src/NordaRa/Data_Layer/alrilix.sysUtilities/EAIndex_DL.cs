@@ -87,7 +87,7 @@ namespace System.Data.EADynamicTables
 
 				//Set the where clause into the delete statement.
 				deleteDDOnePart.ClausesList.AddCompareToValue(BinaryLogicalOperators.And, indexIdKey,
-															  CompareOperators.Equal, indexId);
+															  CompareOperators.EqualTo, indexId);
 
 				//Execute the deletion of the index columns.
 				AlrilixCommand actionCmdOnePart = new AlrilixCommand();
@@ -104,11 +104,11 @@ namespace System.Data.EADynamicTables
 
 				//Set the where clause into the delete statement.
 				deleteDDTwoPart.ClausesList.AddCompareToValue(BinaryLogicalOperators.And, indexIdKey,
-															  CompareOperators.Equal, indexId);
-				deleteDDTwoPart.ClausesList.AddCompareToValue(BinaryLogicalOperators.Defer, schemaIdKey,
-															  CompareOperators.Equal, parentSchemaId);
-				deleteDDTwoPart.ClausesList.AddCompareToValue(BinaryLogicalOperators.Defer, tblIdKey,
-															  CompareOperators.Equal, parentTableId);
+															  CompareOperators.EqualTo, indexId);
+				deleteDDTwoPart.ClausesList.AddCompareToValue(BinaryLogicalOperators.And, schemaIdKey,
+															  CompareOperators.EqualTo, parentSchemaId);
+				deleteDDTwoPart.ClausesList.AddCompareToValue(BinaryLogicalOperators.And, tblIdKey,
+															  CompareOperators.EqualTo, parentTableId);
 
 
 				//Execute the deletion of the index.

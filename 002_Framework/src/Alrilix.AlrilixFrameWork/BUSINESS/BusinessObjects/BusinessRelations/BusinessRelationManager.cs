@@ -122,8 +122,8 @@ namespace BelriVel.Framework.BusinessRelations
             essClassSelect = new BelriVel.Framework.SqlDom.SelectStatement();
             essClassSelect.SelectsList.AddField("FW_META_CLASS","cod_class");
             essClassSelect.FromsList.AddElement("FW_META_CLASS");
-            essClassSelect.ClausesList.AddCompareToValue(SqlDom.BinaryLogicalOperators.And,"class_type",SqlDom.CompareOperators.Equal,BusinessRelationManager.ClassTypeId);
-            essClassSelect.ClausesList.AddCompareToValue(SqlDom.BinaryLogicalOperators.None,"is_interface",SqlDom.CompareOperators.Equal,false);
+            essClassSelect.ClausesList.AddCompareToValue(SqlDom.BinaryLogicalOperators.And,"class_type",SqlDom.CompareOperators.EqualTo,BusinessRelationManager.ClassTypeId);
+            essClassSelect.ClausesList.AddCompareToValue(SqlDom.BinaryLogicalOperators.None,"is_interface",SqlDom.CompareOperators.EqualTo,false);
 
             using (businessReader = DataProvider.AlrilixDataUtilities.BuildDataReader(essClassSelect,systemConnection,null))
             {

@@ -368,7 +368,7 @@ namespace BelriVel.Framework.QueryBuilder
                     }
                     else
                     {
-                        relationType = RelationsType.LeftJoin;
+                        relationType = RelationsType.LeftOuterJoin;
                     }
 
                     if (root.Name == null)

@@ -143,14 +143,14 @@ namespace BelriVel.Framework.BusinessObjects {
                     return propertyType;
                 } else {
                     if(baseType.IsGenericType) {
-                        Type super = typeof(BaseElement<BaseElementItem>).GetGenericTypeDefinition();
+                        Type super = typeof(BaseElementRows<,,>);
                         Type sub = baseType.GetGenericTypeDefinition();
                         if(sub.Equals(super)) {
                             Type[] typeParameters = baseType.GetGenericArguments();
                             if(typeParameters.Length > 0) {
                                 Type itemType = null;
                                 foreach (Type parameterType in typeParameters) {
-                                    if (parameterType.IsSubclassOf(typeof(BaseElementItem))) {
+                                    if (typeof(IBaseElementItemRow).IsAssignableFrom(parameterType)) {
                                         itemType = parameterType;
                                         break;
                                     }

@@ -21,6 +21,10 @@ namespace BelriVel.Framework.BaseBusiness
         Nullated,
         
         /// <summary>UnKnown field. It's for development purpose because it's a placeholder object only.</summary>
-        UnKnown
+        UnKnown,
+        
+        Enabled,
+        
+        ReadOnly
     }
 }

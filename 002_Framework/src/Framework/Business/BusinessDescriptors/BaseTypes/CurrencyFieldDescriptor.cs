@@ -86,7 +86,7 @@ namespace BelriVel.Framework.BusinessDescriptors
         public override void Validate(ValidateFieldBaseArgs arg)
         {
             ValidateFieldWithDivisaArgs validateArgs = (ValidateFieldWithDivisaArgs) arg;
-            decimal value = (AlrilixMoney)arg.ValueToValidate;
+            decimal value = (decimal)(AlrilixMoney)arg.ValueToValidate;
             short scale = validateArgs.InfoDivisa.GetScale(this.CurrencyType, this.CurrencyDepending);
             
             

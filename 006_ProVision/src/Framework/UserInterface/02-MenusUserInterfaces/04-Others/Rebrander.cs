@@ -35,7 +35,7 @@ namespace BelriVel.Framework.UserInterfaces
         {
             if(instance == null)
             {
-                instance = Factory.Factory.CreateInstance<Rebrander>(null);
+                instance = Factory.Factory.CreateInstance<Rebrander>(null, null);
             }
             return instance;
         }

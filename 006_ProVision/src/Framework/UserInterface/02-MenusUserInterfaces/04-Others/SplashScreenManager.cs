@@ -58,7 +58,7 @@ namespace BelriVel.Framework.UserInterfaces
         {
             lock (padLock)
             {
-                splashScreen = Factory.Factory.CreateInstance<SplashForm>(null);
+                splashScreen = Factory.Factory.CreateInstance<SplashForm>(null, null);
 
                 endSplashScreenDelegate = ()
                                           =>

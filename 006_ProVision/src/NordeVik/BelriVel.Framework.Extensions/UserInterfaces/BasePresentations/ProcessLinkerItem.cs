@@ -42,7 +42,7 @@ namespace BelriVel.Framework.BasePresentations
             var queryparams = new ExecutableQuery(element.Leaf as Query).QueryParameters;
             var translator = new ClauseCompareOperatorsTranslator();
 
-            foreach (var queryparam in queryparams)
+            foreach (QueryParameter queryparam in queryparams)
             {
                 var parameter = new ProcessLinkerItemParameter();
                 parameter.Description = string.Format("{0} : {1}", queryparam.Description, translator.GetEnumItemDescription(typeof(ClauseCompareOperators), (int)queryparam.Operator, culture));

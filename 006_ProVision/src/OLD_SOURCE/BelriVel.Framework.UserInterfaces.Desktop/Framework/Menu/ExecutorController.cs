@@ -154,7 +154,7 @@ namespace BelriVel.Framework.Menu {
         #region Inizialize
         public void Inizialize(Guid queryId) {
             LeafManager lm = new LeafManager(connection, infoSystem);
-            BaseLeaf leaf = lm.GetLeaf(queryId);
+            MenuLeafElement leaf = lm.GetLeaf(queryId);
             QueryBuilder.Query query = leaf.Leaf as QueryBuilder.Query;
             Inizialize(query);
         }
@@ -574,7 +574,7 @@ namespace BelriVel.Framework.Menu {
 
         #region GetUIClassName
         protected override string GetUIClassName(CreateNavigatorMarkParameter parameter) {
-            if (parameter.Mode != Mode.Custom && parameter.UiIndex != -1) {
+            if (parameter.Mode != CreateNavigatorMarkMode.DefaultRead && parameter.UiIndex != -1) {
                 return InternalGetUIClassName(parameter.ColumnKey, parameter.UiIndex);
             }
             else {

@@ -4,7 +4,7 @@ namespace BelriVel.eFiscali.Common.Import.Ascii
     using BelriVel.eFiscali.ImportSource;
     using BelriVel.eFiscali.DataImport;
     using BelriVel.Framework.Connections;
-    using BelriVel.Framework.ValmeTix;
+    using BelriVel.Framework.AlrilixSystem;
 
     public class DataImportCompanyGroupSymetor : DataImportCompanyGroup
     {

@@ -139,7 +139,7 @@ namespace BelriVel.Framework.Generated.BS {
                 case ServerModes.Remote:
                     ((UsersBS)(this.RemoteObject)).FlashUsersPassword(this.ConnectionInstance, this.InfoSystemInstance);
                     break;
-                case ServerModes.LocalDataBaseUnavailable:
+                case ServerModes.WebServices:
                     ThrowError(new NotImplementedException("FlashUsersPassword"), null);
                     break;
             }
@@ -259,7 +259,7 @@ namespace BelriVel.Framework.Generated.BS {
                     return this.FW_Users_MasterRow.Code;
                 }
                 else {
-                    throw new AlrilixException(SystemErrors.RowInexistent, new string[] { nameof(UsersBS) });
+                    throw new AlrilixException(SystemErrors.MasterRowNotExists, new string[] { nameof(UsersBS) });
                 }
             }
             set {
@@ -278,7 +278,7 @@ namespace BelriVel.Framework.Generated.BS {
                     return this.FW_Users_MasterRow.DBUser;
                 }
                 else {
-                    throw new AlrilixException(SystemErrors.RowInexistent, new string[] { nameof(UsersBS) });
+                    throw new AlrilixException(SystemErrors.MasterRowNotExists, new string[] { nameof(UsersBS) });
                 }
             }
             set {
@@ -297,7 +297,7 @@ namespace BelriVel.Framework.Generated.BS {
                     return this.FW_Users_MasterRow.DBPassword;
                 }
                 else {
-                    throw new AlrilixException(SystemErrors.RowInexistent, new string[] { nameof(UsersBS) });
+                    throw new AlrilixException(SystemErrors.MasterRowNotExists, new string[] { nameof(UsersBS) });
                 }
             }
             set {
@@ -316,7 +316,7 @@ namespace BelriVel.Framework.Generated.BS {
                     return this.FW_Users_MasterRow.Description;
                 }
                 else {
-                    throw new AlrilixException(SystemErrors.RowInexistent, new string[] { nameof(UsersBS) });
+                    throw new AlrilixException(SystemErrors.MasterRowNotExists, new string[] { nameof(UsersBS) });
                 }
             }
             set {
@@ -335,7 +335,7 @@ namespace BelriVel.Framework.Generated.BS {
                     return this.FW_Users_MasterRow.EMail;
                 }
                 else {
-                    throw new AlrilixException(SystemErrors.RowInexistent, new string[] { nameof(UsersBS) });
+                    throw new AlrilixException(SystemErrors.MasterRowNotExists, new string[] { nameof(UsersBS) });
                 }
             }
             set {
@@ -354,7 +354,7 @@ namespace BelriVel.Framework.Generated.BS {
                     return this.FW_Users_MasterRow.Password;
                 }
                 else {
-                    throw new AlrilixException(SystemErrors.RowInexistent, new string[] { nameof(UsersBS) });
+                    throw new AlrilixException(SystemErrors.MasterRowNotExists, new string[] { nameof(UsersBS) });
                 }
             }
             set {

@@ -56,7 +56,7 @@ namespace BelriVel.Framework.Generated.ED
 		{
 			get
 			{
-				InternalMakeDefinition(EntityDefinitionStatus.MastersDefined);
+				InternalMakeDefinition(EntityDefinitionStatus.MasterDefined);
 				return _FW_UserLicensor;
 			}
 		}
@@ -70,7 +70,7 @@ namespace BelriVel.Framework.Generated.ED
 		{
 			get
 			{
-				InternalMakeDefinition(EntityDefinitionStatus.MastersDefined);
+				InternalMakeDefinition(EntityDefinitionStatus.MasterDefined);
 				return _FW_UserLicensor_AllowMultiLicensor;
 			}
 		}
@@ -84,7 +84,7 @@ namespace BelriVel.Framework.Generated.ED
 		{
 			get
 			{
-				InternalMakeDefinition(EntityDefinitionStatus.MastersDefined);
+				InternalMakeDefinition(EntityDefinitionStatus.MasterDefined);
 				return _FW_UserLicensor_Code;
 			}
 		}
@@ -98,7 +98,7 @@ namespace BelriVel.Framework.Generated.ED
 		{
 			get
 			{
-				InternalMakeDefinition(EntityDefinitionStatus.MastersDefined);
+				InternalMakeDefinition(EntityDefinitionStatus.MasterDefined);
 				return _FW_UserLicensor_DBPassword;
 			}
 		}
@@ -112,7 +112,7 @@ namespace BelriVel.Framework.Generated.ED
 		{
 			get
 			{
-				InternalMakeDefinition(EntityDefinitionStatus.MastersDefined);
+				InternalMakeDefinition(EntityDefinitionStatus.MasterDefined);
 				return _FW_UserLicensor_DBUser;
 			}
 		}
@@ -126,7 +126,7 @@ namespace BelriVel.Framework.Generated.ED
 		{
 			get
 			{
-				InternalMakeDefinition(EntityDefinitionStatus.MastersDefined);
+				InternalMakeDefinition(EntityDefinitionStatus.MasterDefined);
 				return _FW_UserLicensor_DefaultLicensorCode;
 			}
 		}
@@ -140,7 +140,7 @@ namespace BelriVel.Framework.Generated.ED
 		{
 			get
 			{
-				InternalMakeDefinition(EntityDefinitionStatus.MastersDefined);
+				InternalMakeDefinition(EntityDefinitionStatus.MasterDefined);
 				return _FW_UserLicensor_Password;
 			}
 		}
@@ -154,7 +154,7 @@ namespace BelriVel.Framework.Generated.ED
 		{
 			get
 			{
-				InternalMakeDefinition(EntityDefinitionStatus.MastersDefined);
+				InternalMakeDefinition(EntityDefinitionStatus.MasterDefined);
 				return _FW_UserLicensor_Version;
 			}
 		}
@@ -189,7 +189,7 @@ namespace BelriVel.Framework.Generated.ED
 			this.FW_UserLicensor_Code.Nullable = false;
 			this.FW_UserLicensor_Code.KeyField = true;
 			this.FW_UserLicensor_Code.Length = 20;
-			this.FW_UserLicensor_Code.AllowedChars = AllowedChars.None;
+			this.FW_UserLicensor_Code.AllowedChars = AllowedChars.All;
 			this.FW_UserLicensor_Code.ZeroFilled = false;
 			FW_UserLicensor.AddField(_FW_UserLicensor_Code);
 			_FW_UserLicensor_DBPassword = FW_UserLicensor.CreateStringField();
@@ -201,7 +201,7 @@ namespace BelriVel.Framework.Generated.ED
 			this.FW_UserLicensor_DBPassword.Nullable = true;
 			this.FW_UserLicensor_DBPassword.KeyField = false;
 			this.FW_UserLicensor_DBPassword.Length = 80;
-			this.FW_UserLicensor_DBPassword.AllowedChars = AllowedChars.None;
+			this.FW_UserLicensor_DBPassword.AllowedChars = AllowedChars.All;
 			this.FW_UserLicensor_DBPassword.ZeroFilled = false;
 			FW_UserLicensor.AddField(_FW_UserLicensor_DBPassword);
 			_FW_UserLicensor_DBUser = FW_UserLicensor.CreateStringField();
@@ -213,7 +213,7 @@ namespace BelriVel.Framework.Generated.ED
 			this.FW_UserLicensor_DBUser.Nullable = true;
 			this.FW_UserLicensor_DBUser.KeyField = false;
 			this.FW_UserLicensor_DBUser.Length = 80;
-			this.FW_UserLicensor_DBUser.AllowedChars = AllowedChars.None;
+			this.FW_UserLicensor_DBUser.AllowedChars = AllowedChars.All;
 			this.FW_UserLicensor_DBUser.ZeroFilled = false;
 			FW_UserLicensor.AddField(_FW_UserLicensor_DBUser);
 			_FW_UserLicensor_DefaultLicensorCode = FW_UserLicensor.CreateStringField();
@@ -225,7 +225,7 @@ namespace BelriVel.Framework.Generated.ED
 			this.FW_UserLicensor_DefaultLicensorCode.Nullable = false;
 			this.FW_UserLicensor_DefaultLicensorCode.KeyField = false;
 			this.FW_UserLicensor_DefaultLicensorCode.Length = 50;
-			this.FW_UserLicensor_DefaultLicensorCode.AllowedChars = AllowedChars.None;
+			this.FW_UserLicensor_DefaultLicensorCode.AllowedChars = AllowedChars.All;
 			this.FW_UserLicensor_DefaultLicensorCode.ZeroFilled = false;
 			FW_UserLicensor.AddField(_FW_UserLicensor_DefaultLicensorCode);
 			_FW_UserLicensor_Password = FW_UserLicensor.CreateStringField();
@@ -237,7 +237,7 @@ namespace BelriVel.Framework.Generated.ED
 			this.FW_UserLicensor_Password.Nullable = true;
 			this.FW_UserLicensor_Password.KeyField = false;
 			this.FW_UserLicensor_Password.Length = 80;
-			this.FW_UserLicensor_Password.AllowedChars = AllowedChars.None;
+			this.FW_UserLicensor_Password.AllowedChars = AllowedChars.All;
 			this.FW_UserLicensor_Password.ZeroFilled = false;
 			FW_UserLicensor.AddField(_FW_UserLicensor_Password);
 			_FW_UserLicensor_Version = FW_UserLicensor.CreateTimeStampField();
@@ -258,7 +258,7 @@ namespace BelriVel.Framework.Generated.ED
 		{
 			get
 			{
-				InternalMakeDefinition(EntityDefinitionStatus.OneLevelRelationsDefined);
+				InternalMakeDefinition(EntityDefinitionStatus.FullDefined);
 				return _FW_UserLicensor_FW_Licensors;
 			}
 		}
@@ -272,7 +272,7 @@ namespace BelriVel.Framework.Generated.ED
 			externalTable.LocalAlias = @"FW_Licensors";
 			externalTable.ExternalBusinessName = @"BelriVel.Framework.Generated.BS.LicensorsBS";
 			externalTable.ForeignTableAlias = @"FW_UserLicensor";
-			externalTable.RelationType = RelationsType.MasterInstanceAssociation;
+			externalTable.RelationType = RelationsType.LeftOuterJoin;
 			externalTable.DBName = GetExternalTableDBName(externalTable);
 			externalTable.SubstituteStatement = GetExternalTableSubstituteStatement(externalTable);
 			parentTable.AddExternalTable(externalTable);

@@ -3,6 +3,7 @@ namespace BelriVel.Framework.Messages
 	public enum SystemErrors
 	{
 		Unknown = 0,
+		None = Unknown,
 	
 		IsTrue = 1,																		 // Per il messaggio che ci vuole un warning a parte rispetto al record corrente.
 

@@ -3,6 +3,8 @@ namespace BelriVel.Framework.Configuration
 	public enum ServerModes : short{
 		Remote,
 		WebServices,
-		None
+		None,
+		Local,
+		SRV
 	}
 }

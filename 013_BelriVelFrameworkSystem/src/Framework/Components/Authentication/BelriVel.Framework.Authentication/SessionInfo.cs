@@ -22,6 +22,8 @@ namespace BelriVel.Framework.Authentication
         private readonly ApplicationsCollection hostedApplications = new ApplicationsCollection();
         [NonSerialized]
         private MessageContainer messageBag;
+        [NonSerialized]
+        private User currentUser;
 
         protected SessionInfo(Connection connection, GenericTransaction transaction, InfoSystem system, BatchProcessInfoSystem batchProcInfo)
             : base(connection, transaction)
@@ -84,6 +86,24 @@ namespace BelriVel.Framework.Authentication
         /// Applicazione in uso nella sessione.
         /// </summary>
         public Application CurrentApplication { get; set; }
+
+        /// <summary>
+        /// L'utente della sessione (letto alla prima richiesta).
+        /// </summary>
+        public User CurrentUser
+        {
+            get
+            {
+                if (currentUser == null)
+                {
+                    User user = new User(this);
+                    user.Code = system.UserName;
+                    user.Read();
+                    currentUser = user;
+                }
+                return currentUser;
+            }
+        }
 
         /// <summary>
         /// La sessione serializzata in binario (memorizzata nella tabella delle sessioni).

@@ -3,6 +3,7 @@ namespace BelriVel.Framework.Configuration
 	public enum AuthenticationModes
 	{
 		Internal,
-		IntegratedWindows
+		IntegratedWindows,
+		Application = Internal
 	}
 }

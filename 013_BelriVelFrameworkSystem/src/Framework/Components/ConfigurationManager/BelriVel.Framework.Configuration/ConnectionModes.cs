@@ -9,6 +9,7 @@ namespace BelriVel.Framework.Configuration
 		/// NON USARE
 		/// </summary>
 		[Obsolete("NON USARE, la gestione viene fatta dal framework in automatico per sfruttare il connection pool.")]
-		Connected
+		Connected,
+		NonPooling
 	}
 }

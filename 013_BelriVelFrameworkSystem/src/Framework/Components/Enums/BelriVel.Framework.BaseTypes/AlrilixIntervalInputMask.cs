@@ -16,6 +16,14 @@ namespace BelriVel.Framework.BaseTypes {
         TenthHour = 12,
         TenthMinute = 13,
         HourMinuteSecond = 4,
-        PiecesPerHour = 18
+        PiecesPerHour = 18,
+        DayHour = 19,
+        DayHourMinute = 20,
+        DayHourMinuteSecondMSecond = 21,
+        HourMinute = 22,
+        HourMinuteSecondMSecond = 23,
+        MinuteSecond = 24,
+        MinuteSecondMSecond = 25,
+        SecondMSecond = 26
     }
 }

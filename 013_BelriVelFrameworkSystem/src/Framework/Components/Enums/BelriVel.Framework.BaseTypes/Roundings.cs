@@ -4,6 +4,8 @@ namespace BelriVel.Framework.BaseTypes
 	{
 		Math,
 		Ceiling,
-		Floor
+		Floor,
+		Upper = Ceiling,
+		Lower = Floor
 	}
 }

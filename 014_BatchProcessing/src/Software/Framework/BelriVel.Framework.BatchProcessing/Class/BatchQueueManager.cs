@@ -130,7 +130,7 @@ namespace BelriVel.Framework.BatchProcessing
                 SelectStatement select = new SelectStatement();
                 select.SelectsList.AddCount();
                 select.FromsList.AddElement("FW_QueuedJobInfo");
-                select.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "CompanyName", CompareOperators.Equal, companyName);
+                select.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "CompanyName", CompareOperators.EqualTo, companyName);
                 if (listStatus != null)
                 {
                     if (listStatus.Length > 0)
@@ -164,7 +164,7 @@ namespace BelriVel.Framework.BatchProcessing
                 SelectStatement select = new SelectStatement();
                 select.SelectsList.AddCount();
                 select.FromsList.AddElement("FW_QueuedJobInfo");
-                select.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "UserId", CompareOperators.Equal, userId);
+                select.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "UserId", CompareOperators.EqualTo, userId);
                 if (listStatus != null)
                 {
                     if (listStatus.Length > 0)
@@ -240,7 +240,7 @@ namespace BelriVel.Framework.BatchProcessing
                 SelectStatement select = new SelectStatement();
                 select.SelectsList.AddAllField("FW_QueuedJobInfo");
                 select.FromsList.AddElement("FW_QueuedJobInfo");
-                select.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "JobId", CompareOperators.Equal, jobId);
+                select.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "JobId", CompareOperators.EqualTo, jobId);
                 cmd.SetStatement(select, Connection);
                 using (var rd = cmd.ExecuteReader())
                 {
@@ -318,7 +318,7 @@ namespace BelriVel.Framework.BatchProcessing
                 SelectStatement select = new SelectStatement();
                 select.SelectsList.AddAllField("FW_QueuedJobInfoMsg");
                 select.FromsList.AddElement("FW_QueuedJobInfoMsg");
-                select.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "JobId", CompareOperators.Equal, jobId);
+                select.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "JobId", CompareOperators.EqualTo, jobId);
                 cmd.SetStatement(select, Connection);
                 using (var rd = cmd.ExecuteReader())
                 {
@@ -354,7 +354,7 @@ namespace BelriVel.Framework.BatchProcessing
                 using (AlrilixCommand cmd = new AlrilixCommand())
                 {
                     DeleteStatement deletestmt = new DeleteStatement("FW_QueuedJobInfo");
-                    deletestmt.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "FW_QueuedJobInfo", "JobId", CompareOperators.Equal, jobId);
+                    deletestmt.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "FW_QueuedJobInfo", "JobId", CompareOperators.EqualTo, jobId);
                     cmd.SetStatement(deletestmt, Connection);
                     cmd.Transaction = transaction;
                     cmd.ExecuteNonQuery();
@@ -364,7 +364,7 @@ namespace BelriVel.Framework.BatchProcessing
                 using (AlrilixCommand cmd = new AlrilixCommand())
                 {
                     DeleteStatement deletestmt = new DeleteStatement("FW_QueuedJobInfoData");
-                    deletestmt.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "FW_QueuedJobInfoData", "JobId", CompareOperators.Equal, jobId);
+                    deletestmt.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "FW_QueuedJobInfoData", "JobId", CompareOperators.EqualTo, jobId);
                     cmd.SetStatement(deletestmt, Connection);
                     cmd.Transaction = transaction;
                     cmd.ExecuteNonQuery();
@@ -374,7 +374,7 @@ namespace BelriVel.Framework.BatchProcessing
                 using (AlrilixCommand cmd = new AlrilixCommand())
                 {
                     DeleteStatement deletestmt = new DeleteStatement("FW_QueuedJobInfoMsg");
-                    deletestmt.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "FW_QueuedJobInfoMsg", "JobId", CompareOperators.Equal, jobId);
+                    deletestmt.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "FW_QueuedJobInfoMsg", "JobId", CompareOperators.EqualTo, jobId);
                     cmd.SetStatement(deletestmt, Connection);
                     cmd.Transaction = transaction;
                     cmd.ExecuteNonQuery();
@@ -404,9 +404,9 @@ namespace BelriVel.Framework.BatchProcessing
                 {
                     DeleteStatement deletestmt = new DeleteStatement("FW_QueuedJobInfoData");
                     deletestmt.FromsList.AddElement("FW_QueuedJobInfoData");
-                    deletestmt.FromsList.AddJoin("FW_QueuedJobInfoData", RelationsType.LeftJoin, "FW_QueuedJobInfo", new string[] { "JobId" }, new string[] { "JobId" });
-                    deletestmt.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "FW_QueuedJobInfo", "JobStatus", CompareOperators.Equal, (Int32)JobStatus.Completed);
-                    deletestmt.ClausesList.AddCompareToValue(BinaryLogicalOperators.And, "FW_QueuedJobInfo", "CompletedTime", CompareOperators.LessThanEqual, dt);
+                    deletestmt.FromsList.AddJoin("FW_QueuedJobInfoData", RelationsType.LeftOuterJoin, "FW_QueuedJobInfo", new string[] { "JobId" }, new string[] { "JobId" });
+                    deletestmt.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "FW_QueuedJobInfo", "JobStatus", CompareOperators.EqualTo, (Int32)JobStatus.Completed);
+                    deletestmt.ClausesList.AddCompareToValue(BinaryLogicalOperators.And, "FW_QueuedJobInfo", "CompletedTime", CompareOperators.LessThanOrEqual, dt);
                     cmd.SetStatement(deletestmt, Connection);
                     cmd.Transaction = transaction;
                     cmd.ExecuteNonQuery();
@@ -417,9 +417,9 @@ namespace BelriVel.Framework.BatchProcessing
                 {
                     DeleteStatement deletestmt = new DeleteStatement("FW_QueuedJobInfoMsg");
                     deletestmt.FromsList.AddElement("FW_QueuedJobInfoMsg");
-                    deletestmt.FromsList.AddJoin("FW_QueuedJobInfoMsg", RelationsType.LeftJoin, "FW_QueuedJobInfo", new string[] { "JobId" }, new string[] { "JobId" });
-                    deletestmt.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "FW_QueuedJobInfo", "JobStatus", CompareOperators.Equal, (Int32)JobStatus.Completed);
-                    deletestmt.ClausesList.AddCompareToValue(BinaryLogicalOperators.And, "FW_QueuedJobInfo", "CompletedTime", CompareOperators.LessThanEqual, dt);
+                    deletestmt.FromsList.AddJoin("FW_QueuedJobInfoMsg", RelationsType.LeftOuterJoin, "FW_QueuedJobInfo", new string[] { "JobId" }, new string[] { "JobId" });
+                    deletestmt.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "FW_QueuedJobInfo", "JobStatus", CompareOperators.EqualTo, (Int32)JobStatus.Completed);
+                    deletestmt.ClausesList.AddCompareToValue(BinaryLogicalOperators.And, "FW_QueuedJobInfo", "CompletedTime", CompareOperators.LessThanOrEqual, dt);
                     cmd.SetStatement(deletestmt, Connection);
                     cmd.Transaction = transaction;
                     cmd.ExecuteNonQuery();
@@ -430,8 +430,8 @@ namespace BelriVel.Framework.BatchProcessing
                 {
                     DeleteStatement deletestmt = new DeleteStatement("FW_QueuedJobInfo");
                     deletestmt.FromsList.AddElement("FW_QueuedJobInfo");
-                    deletestmt.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "FW_QueuedJobInfo", "JobStatus", CompareOperators.Equal, (Int32)JobStatus.Completed);
-                    deletestmt.ClausesList.AddCompareToValue(BinaryLogicalOperators.And, "FW_QueuedJobInfo", "CompletedTime", CompareOperators.LessThanEqual, dt);
+                    deletestmt.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "FW_QueuedJobInfo", "JobStatus", CompareOperators.EqualTo, (Int32)JobStatus.Completed);
+                    deletestmt.ClausesList.AddCompareToValue(BinaryLogicalOperators.And, "FW_QueuedJobInfo", "CompletedTime", CompareOperators.LessThanOrEqual, dt);
                     cmd.SetStatement(deletestmt, Connection);
                     cmd.Transaction = transaction;
                     cmd.ExecuteNonQuery();
@@ -462,7 +462,7 @@ namespace BelriVel.Framework.BatchProcessing
                 SelectStatement select = new SelectStatement();
                 select.SelectsList.AddCount("FW_QueuedJobInfo", "JobStatus");
                 select.FromsList.AddElement("FW_QueuedJobInfo");
-                select.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "JobStatus", CompareOperators.Equal, (Int32)JobStatus.Failed);
+                select.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "JobStatus", CompareOperators.EqualTo, (Int32)JobStatus.Failed);
                 cmd.SetStatement(select, Connection);
                 object obj = cmd.ExecuteScalar();
                 if (!ValueChecker.IsNull(obj))
@@ -536,7 +536,7 @@ namespace BelriVel.Framework.BatchProcessing
                     insert.InsertsList.SetValueToField("Description", description);
                     insert.InsertsList.SetValueToField("QueueName", "DEFAULT");
                     insert.InsertsList.SetValueToField("CompanyName", business.InfoSystemInstance.CompanyName);
-                    insert.InsertsList.SetValueToField("WorkstationName", Environment.MachineName);
+                    insert.InsertsList.SetValueToField("WorkstationName", System.Environment.MachineName);
                     insert.InsertsList.SetValueToField("UserId", business.InfoSystemInstance.UserID);
                     insert.InsertsList.SetValueToField("EnqueuedDate", DateTime.Now);
                     cmd.SetStatement(insert, Connection);
@@ -587,7 +587,7 @@ namespace BelriVel.Framework.BatchProcessing
                     UpdateStatement update = new UpdateStatement("FW_QueuedJobInfo");
                     update.UpdatesList.SetValueToField("JobStatus", (Int32)JobStatus.Enqueued);
                     update.UpdatesList.SetValueToField("EnqueuedDate", DateTime.Now);
-                    update.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "JobId", CompareOperators.Equal, jobId);
+                    update.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "JobId", CompareOperators.EqualTo, jobId);
                     cmd.SetStatement(update, Connection);
                     cmd.Transaction = transaction;
                     cmd.ExecuteNonQuery();
@@ -601,7 +601,7 @@ namespace BelriVel.Framework.BatchProcessing
                     data.FormName = string.Empty;
                     UpdateStatement update = new UpdateStatement("FW_QueuedJobInfoData");
                     update.UpdatesList.SetValueToField("SerializedData", Serialize(data));
-                    update.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "JobId", CompareOperators.Equal, jobId);
+                    update.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "JobId", CompareOperators.EqualTo, jobId);
                     cmd.SetStatement(update, Connection);
                     cmd.Transaction = transaction;
                     cmd.ExecuteNonQuery();
@@ -633,7 +633,7 @@ namespace BelriVel.Framework.BatchProcessing
                     UpdateStatement update = new UpdateStatement("FW_QueuedJobInfo");
                     update.UpdatesList.SetValueToField("JobStatus", (Int32)JobStatus.Enqueued);
                     update.UpdatesList.SetValueToField("EnqueuedDate", DateTime.Now);
-                    update.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "JobId", CompareOperators.Equal, jobId);
+                    update.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "JobId", CompareOperators.EqualTo, jobId);
                     cmd.SetStatement(update, Connection);
                     cmd.Transaction = transaction;
                     cmd.ExecuteNonQuery();
@@ -672,7 +672,7 @@ namespace BelriVel.Framework.BatchProcessing
                     SelectStatement select = new SelectStatement();
                     select.SelectsList.AddField("FW_QueuedJobInfo", "JobId");
                     select.FromsList.AddElement("FW_QueuedJobInfo");
-                    select.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "JobStatus", CompareOperators.Equal, (Int32)JobStatus.Enqueued);
+                    select.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "JobStatus", CompareOperators.EqualTo, (Int32)JobStatus.Enqueued);
                     select.OrderByList.AddElement("ExecutionOrder", OrderTypes.Asc);
                     cmd.SetStatement(select, Connection);
                     cmd.Transaction = transaction;
@@ -692,7 +692,7 @@ namespace BelriVel.Framework.BatchProcessing
                         UpdateStatement update = new UpdateStatement("FW_QueuedJobInfo");
                         update.UpdatesList.SetValueToField("JobStatus", (Int32)JobStatus.Running);
                         update.UpdatesList.SetValueToField("StartedTime", DateTime.Now);
-                        update.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "JobId", CompareOperators.Equal, jobId);
+                        update.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "JobId", CompareOperators.EqualTo, jobId);
                         cmd.SetStatement(update, Connection);
                         cmd.Transaction = transaction;
                         cmd.ExecuteNonQuery();
@@ -731,7 +731,7 @@ namespace BelriVel.Framework.BatchProcessing
                 {
                     UpdateStatement update = new UpdateStatement("FW_QueuedJobInfo");
                     update.UpdatesList.SetValueToField("JobStatus", (Int32)JobStatus.Enqueued);
-                    update.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "JobStatus", CompareOperators.Equal, (Int32)JobStatus.Running);
+                    update.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "JobStatus", CompareOperators.EqualTo, (Int32)JobStatus.Running);
                     cmd.SetStatement(update, Connection);
                     cmd.Transaction = transaction;
                     cmd.ExecuteNonQuery();
@@ -770,7 +770,7 @@ namespace BelriVel.Framework.BatchProcessing
                     SelectStatement select = new SelectStatement();
                     select.SelectsList.AddField("FW_QueuedJobInfoData", "SerializedData");
                     select.FromsList.AddElement("FW_QueuedJobInfoData");
-                    select.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "FW_QueuedJobInfoData", "JobId", CompareOperators.Equal, jobId);
+                    select.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "FW_QueuedJobInfoData", "JobId", CompareOperators.EqualTo, jobId);
                     cmd.SetStatement(select, Connection);
                     cmd.Transaction = transaction;
                     data = Deserialize<QueueableJobData>((byte[])cmd.ExecuteScalar());
@@ -783,7 +783,7 @@ namespace BelriVel.Framework.BatchProcessing
                     SelectStatement select = new SelectStatement();
                     select.SelectsList.AddField("FW_QueuedJobInfo", "Action");
                     select.FromsList.AddElement("FW_QueuedJobInfo");
-                    select.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "FW_QueuedJobInfo", "JobId", CompareOperators.Equal, jobId);
+                    select.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "FW_QueuedJobInfo", "JobId", CompareOperators.EqualTo, jobId);
                     cmd.SetStatement(select, Connection);
                     cmd.Transaction = transaction;
                     action = (String)cmd.ExecuteScalar();
@@ -879,7 +879,7 @@ namespace BelriVel.Framework.BatchProcessing
                     SelectStatement select = new SelectStatement();
                     select.FromsList.AddElement("FW_QueuedJobInfo");
                     select.SelectsList.AddField("FW_QueuedJobInfo", "Attempt");
-                    select.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "JobId", CompareOperators.Equal, jobId);
+                    select.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "JobId", CompareOperators.EqualTo, jobId);
                     cmd.SetStatement(select, Connection);
                     cmd.Transaction = transaction;
                     attempt = (int?)cmd.ExecuteScalar();
@@ -897,7 +897,7 @@ namespace BelriVel.Framework.BatchProcessing
                         {
                             update.UpdatesList.SetValueToField("CompletedTime", now);
                         }
-                        update.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "JobId", CompareOperators.Equal, jobId);
+                        update.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "JobId", CompareOperators.EqualTo, jobId);
                         cmd.SetStatement(update, Connection);
                         cmd.Transaction = transaction;
                         cmd.ExecuteNonQuery();
@@ -965,7 +965,7 @@ namespace BelriVel.Framework.BatchProcessing
                 select.SelectsList.AddField("FW_QueuedJobInfo", "JobStatus");
                 select.SelectsList.AddField("FW_QueuedJobInfo", "FormFullName");
                 select.FromsList.AddElement("FW_QueuedJobInfo");
-                select.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "FW_QueuedJobInfo", "JobId", CompareOperators.Equal, jobId);
+                select.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "FW_QueuedJobInfo", "JobId", CompareOperators.EqualTo, jobId);
                 cmd.SetStatement(select, Connection);
                 using (var rd = cmd.ExecuteReader())
                 {
@@ -987,7 +987,7 @@ namespace BelriVel.Framework.BatchProcessing
                     SelectStatement select = new SelectStatement();
                     select.SelectsList.AddField("FW_QueuedJobInfoData", "SerializedData");
                     select.FromsList.AddElement("FW_QueuedJobInfoData");
-                    select.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "FW_QueuedJobInfoData", "JobId", CompareOperators.Equal, jobId);
+                    select.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "FW_QueuedJobInfoData", "JobId", CompareOperators.EqualTo, jobId);
                     cmd.SetStatement(select, Connection);
                     data = Deserialize<QueueableJobData>((byte[])cmd.ExecuteScalar());
                 }
@@ -1051,7 +1051,7 @@ namespace BelriVel.Framework.BatchProcessing
             {
                 UpdateStatement update = new UpdateStatement("FW_QueuedJobInfo");
                 update.UpdatesList.SetValueToField("GroupId", groupId);
-                update.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "JobId", CompareOperators.Equal, jobId);
+                update.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "JobId", CompareOperators.EqualTo, jobId);
                 cmd.SetStatement(update, Connection);
                 cmd.ExecuteNonQuery();
             }
@@ -1068,8 +1068,8 @@ namespace BelriVel.Framework.BatchProcessing
             {
                 UpdateStatement update = new UpdateStatement("FW_QueuedJobInfo");
                 update.UpdatesList.SetValueToField("JobStatus", (Int32)JobStatus.Enqueued);
-                update.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "GroupId", CompareOperators.Equal, groupId);
-                update.ClausesList.AddCompareToValue(BinaryLogicalOperators.And, "JobStatus", CompareOperators.Equal, (Int32)JobStatus.Suspended);
+                update.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "GroupId", CompareOperators.EqualTo, groupId);
+                update.ClausesList.AddCompareToValue(BinaryLogicalOperators.And, "JobStatus", CompareOperators.EqualTo, (Int32)JobStatus.Suspended);
                 cmd.SetStatement(update, Connection);
                 cmd.ExecuteNonQuery();
             }
@@ -1092,8 +1092,8 @@ namespace BelriVel.Framework.BatchProcessing
                     SelectStatement subSelect = new SelectStatement();
                     subSelect.SelectsList.AddValue(1);
                     subSelect.FromsList.AddElement("FW_QueuedJobInfo");
-                    subSelect.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "FW_QueuedJobInfo", "GroupId", CompareOperators.Equal, groupId);
-                    subSelect.ClausesList.AddCompareToField(BinaryLogicalOperators.And, "FW_QueuedJobInfo", "JobId", CompareOperators.Equal, "FW_QueuedJobInfoData", "JobId");
+                    subSelect.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "FW_QueuedJobInfo", "GroupId", CompareOperators.EqualTo, groupId);
+                    subSelect.ClausesList.AddCompareToField(BinaryLogicalOperators.And, "FW_QueuedJobInfo", "JobId", CompareOperators.EqualTo, "FW_QueuedJobInfoData", "JobId");
                     delete.ClausesList.AddExists(BinaryLogicalOperators.None, subSelect);
                     cmd.SetStatement(delete, Connection);
                     cmd.Transaction = transaction;
@@ -1107,8 +1107,8 @@ namespace BelriVel.Framework.BatchProcessing
                     SelectStatement subSelect = new SelectStatement();
                     subSelect.SelectsList.AddValue(1);
                     subSelect.FromsList.AddElement("FW_QueuedJobInfo");
-                    subSelect.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "FW_QueuedJobInfo", "GroupId", CompareOperators.Equal, groupId);
-                    subSelect.ClausesList.AddCompareToField(BinaryLogicalOperators.And, "FW_QueuedJobInfo", "JobId", CompareOperators.Equal, "FW_QueuedJobInfoMsg", "JobId");
+                    subSelect.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "FW_QueuedJobInfo", "GroupId", CompareOperators.EqualTo, groupId);
+                    subSelect.ClausesList.AddCompareToField(BinaryLogicalOperators.And, "FW_QueuedJobInfo", "JobId", CompareOperators.EqualTo, "FW_QueuedJobInfoMsg", "JobId");
                     delete.ClausesList.AddExists(BinaryLogicalOperators.None, subSelect);
                     cmd.SetStatement(delete, Connection);
                     cmd.Transaction = transaction;
@@ -1119,7 +1119,7 @@ namespace BelriVel.Framework.BatchProcessing
                 using (AlrilixCommand cmd = new AlrilixCommand())
                 {
                     DeleteStatement delete = new DeleteStatement("FW_QueuedJobInfo");
-                    delete.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "FW_QueuedJobInfo", "GroupId", CompareOperators.Equal, groupId);
+                    delete.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "FW_QueuedJobInfo", "GroupId", CompareOperators.EqualTo, groupId);
                     cmd.SetStatement(delete, Connection);
                     cmd.Transaction = transaction;
                     cmd.ExecuteNonQuery();

@@ -3,16 +3,12 @@ using System.ComponentModel;
 using System.Data.Common;
 using System.Windows.Forms;
 using BelriVel.Framework.Authentication;
-using BelriVel.Framework.BusinessObject;
 using BelriVel.eFiscali.Environment;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.AlrilixSystem;
-using BelriVel.Framework.Globalization;
 using BelriVel.Framework.SqlDom;
-using BelriVel.Framework.Trace;
 using BelriVel.Framework.UserInterfaces;
-using BelriVel.eFiscali.Properties;
 using UCInterop = Infragistics.Win;
 
 namespace BelriVel.eFiscali.Authentication

@@ -12,7 +12,6 @@ using BelriVel.Framework.GenericDataProvider;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
-using BelriVel.Framework.ExternalObjects;
 
 namespace BelriVel.eFiscali.SharedObjects.BS
 {
@@ -35,6 +34,14 @@ namespace BelriVel.eFiscali.SharedObjects.BS
             : base(connection, infoSystem, infoDivisa, transaction, masterCollection) { }
         public LocationMasterBS(Connection connection, InfoSystem infoSystem, InfoDivisa infoDivisa, GenericTransaction transaction, BaseBusinessKey keys)
             : base(connection, infoSystem, infoDivisa, transaction, keys) { }
+
+        /// <summary>
+        /// True if the company has more than one location
+        /// </summary>
+        public AlrilixBool HasMultipleLocation(string companyCode)
+        {
+            return BusinessObjectDataLayerInstance.HasMultipleLocation(ConnectionInstance, companyCode);
+        }
         
         //********** Elements **********//
       	#region Elements
@@ -61,7 +68,7 @@ namespace BelriVel.eFiscali.SharedObjects.BS
                 }
                 else
                 {
-                    throw new AlrilixException((INFOSYSTEMNumericRange)SystemErrors.MASTER_ROW_NOT_FOUND, "LocationMasterBS");
+                    throw new AlrilixException(SystemErrors.MASTER_ROW_NOT_FOUND, "LocationMasterBS");
                 }
             }
             set
@@ -86,7 +93,7 @@ namespace BelriVel.eFiscali.SharedObjects.BS
             {
                 if (LocationMaster_MasterRow != null)
                     return LocationMaster_MasterRow.CompanyCode;
-                throw new AlrilixException((INFOSYSTEMNumericRange)SystemErrors.MASTER_ROW_NOT_FOUND, "LocationMasterBS");
+                throw new AlrilixException(SystemErrors.MASTER_ROW_NOT_FOUND, "LocationMasterBS");
             }
             set
             {
@@ -104,7 +111,7 @@ namespace BelriVel.eFiscali.SharedObjects.BS
             {
                 if (LocationMaster_MasterRow != null)
                     return LocationMaster_MasterRow.LocationCode;
-                throw new AlrilixException((INFOSYSTEMNumericRange)SystemErrors.MASTER_ROW_NOT_FOUND, "LocationMasterBS");
+                throw new AlrilixException(SystemErrors.MASTER_ROW_NOT_FOUND, "LocationMasterBS");
             }
             set
             {
@@ -122,7 +129,7 @@ namespace BelriVel.eFiscali.SharedObjects.BS
             {
                 if (LocationMaster_MasterRow != null)
                     return LocationMaster_MasterRow.LocationName;
-                throw new AlrilixException((INFOSYSTEMNumericRange)SystemErrors.MASTER_ROW_NOT_FOUND, "LocationMasterBS");
+                throw new AlrilixException(SystemErrors.MASTER_ROW_NOT_FOUND, "LocationMasterBS");
             }
             set
             {
@@ -141,7 +148,7 @@ namespace BelriVel.eFiscali.SharedObjects.BS
             {
                 if (LocationMaster_MasterRow != null)
                     return LocationMaster_MasterRow.MadeDate;
-                throw new AlrilixException((INFOSYSTEMNumericRange)SystemErrors.MASTER_ROW_NOT_FOUND, "LocationMasterBS");
+                throw new AlrilixException(SystemErrors.MASTER_ROW_NOT_FOUND, "LocationMasterBS");
             }
             set
             {
@@ -160,7 +167,7 @@ namespace BelriVel.eFiscali.SharedObjects.BS
             {
                 if (LocationMaster_MasterRow != null)
                     return LocationMaster_MasterRow.MadeUser;
-                throw new AlrilixException((INFOSYSTEMNumericRange)SystemErrors.MASTER_ROW_NOT_FOUND, "LocationMasterBS");
+                throw new AlrilixException(SystemErrors.MASTER_ROW_NOT_FOUND, "LocationMasterBS");
             }
             set
             {
@@ -179,7 +186,7 @@ namespace BelriVel.eFiscali.SharedObjects.BS
             {
                 if (LocationMaster_MasterRow != null)
                     return LocationMaster_MasterRow.UpdateDate;
-                throw new AlrilixException((INFOSYSTEMNumericRange)SystemErrors.MASTER_ROW_NOT_FOUND, "LocationMasterBS");
+                throw new AlrilixException(SystemErrors.MASTER_ROW_NOT_FOUND, "LocationMasterBS");
             }
             set
             {
@@ -198,7 +205,7 @@ namespace BelriVel.eFiscali.SharedObjects.BS
             {
                 if (LocationMaster_MasterRow != null)
                     return LocationMaster_MasterRow.UpdateUser;
-                throw new AlrilixException((INFOSYSTEMNumericRange)SystemErrors.MASTER_ROW_NOT_FOUND, "LocationMasterBS");
+                throw new AlrilixException(SystemErrors.MASTER_ROW_NOT_FOUND, "LocationMasterBS");
             }
             set
             {
@@ -210,13 +217,13 @@ namespace BelriVel.eFiscali.SharedObjects.BS
         /// Field Concerning the white-box mapping from Master Table LocationMaster
         /// </summary>
         [MappingField(LocationMasters.ElementAlias, LocationMasters.LocationTypeIndicator)]
-        public LocationType LocationTypeIndicator
+        public LocationIndicatorType LocationTypeIndicator
         {
             get
             {
                 if (LocationMaster_MasterRow != null)
                     return LocationMaster_MasterRow.LocationTypeIndicator;
-                throw new AlrilixException((INFOSYSTEMNumericRange)SystemErrors.MASTER_ROW_NOT_FOUND, "LocationMasterBS");
+                throw new AlrilixException(SystemErrors.MASTER_ROW_NOT_FOUND, "LocationMasterBS");
             }
             set
             {

@@ -12,7 +12,6 @@ using System.ComponentModel;
 using BelriVel.Framework.Exceptions;
 using BelriVel.Framework.Messages;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
-using BelriVel.Framework.ExternalObjects;
 
 namespace BelriVel.eFiscali.SharedObjects.BS
 {

@@ -11,7 +11,6 @@ using BelriVel.Framework.Divisa;
 using BelriVel.Framework.GenericDataProvider;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;
-using BelriVel.Framework.ExternalObjects;
 
 namespace BelriVel.eFiscali.SharedObjects.BS
 {

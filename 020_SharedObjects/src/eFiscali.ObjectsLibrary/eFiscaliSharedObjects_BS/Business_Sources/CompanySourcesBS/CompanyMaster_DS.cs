@@ -4,15 +4,10 @@ using System.Data;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
-using BelriVel.Framework.SystemCoding;
 using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.Business;
-using BelriVel.Framework.Business.AlrilixBusinessSource;
-using BelriVel.Framework.Business.AlrilixBusinessValidate;
-using BelriVel.Framework.Business.AlrilixBusinessComplianceControl;
 using BelriVel.Framework.Business.ALRILIXDataProvider;
-using BelriVel.Framework.Business.AlrilixBusinessSessioner;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 
 namespace BelriVel.eFiscali.SharedObjects.DL
@@ -21,50 +16,7 @@ namespace BelriVel.eFiscali.SharedObjects.DL
 
 	#region Table
 	#region Rows delegates
-	/// <summary>
-	/// Row event argument class
-	/// </summary>
-	public class CompanyMasterRowChangeEventArgs : System.EventArgs
-	{
-		/// <summary>
-		/// Private member of the Action property
-		/// </summary>
-		private System.Data.DataRowAction _Action ;
-		/// <summary>
-		/// Private member of the Row property
-		/// </summary>
-		private CompanyMasterRow _Row ;
-
-		/// <summary>
-		/// Public constructor of the class
-		/// </summary>
-		/// <param name="row">The changed row</param>
-		/// <param name="action">The DataRowAction value associated to the action invocated</param>
-		public CompanyMasterRowChangeEventArgs(CompanyMasterRow row, System.Data.DataRowAction action)
-		{
-			_Row = row;
-			_Action = action;
-		}
-
-		/// <summary>
-		/// Gets or sets the action performed on the row.
-		/// </summary>
-		public System.Data.DataRowAction Action
-		{
-			get { return _Action; }
-			set { _Action = value; }
-		}
-
-		/// <summary>
-		/// Returns the row being acted upon
-		/// </summary>
-		public CompanyMasterRow Row
-		{
-			get { return this._Row; }
-			set { _Row = value; }
-		}
-	}
-
+	// CompanyMasterRowChangeEventArgs / CompanyMasterColumnChangeEventArgs: see CompanyMasterFix.cs (DL)
 	/// <summary>
 	/// Represents the method that will handle the events of the row.
 	/// </summary>
@@ -72,15 +24,6 @@ namespace BelriVel.eFiscali.SharedObjects.DL
 	#endregion
 
 	#region Columns delegates
-	/// <summary>
-	/// Column event argument class
-	/// </summary>
-	public class CompanyMasterColumnChangeEventArgs : AlrilixDataColumnChangeEventArgs
-	{
-		public CompanyMasterColumnChangeEventArgs(AlrilixDataRow row, DataColumn column, object value) : base(row, column, value)
-		{}
-	}
-	
 	public delegate void CompanyMasterColumnChangeEventHandler(object sender, CompanyMasterColumnChangeEventArgs e);
 	#endregion
 

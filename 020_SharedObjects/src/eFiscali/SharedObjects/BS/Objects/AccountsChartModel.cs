@@ -1,10 +1,8 @@
 using System;
 using System.Xml.Serialization;
-using BelriVel.Framework.Business.BaseElements.IO;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
-using BelriVel.Framework.Business.BaseElements.Descriptors;
 using BelriVel.eFiscali.SharedObjects.BS;
 using BelriVel.eFiscali.SharedObjects.DL;
 using BelriVel.eFiscali.ObjectsLibrary;

@@ -12,15 +12,12 @@ using BelriVel.Framework.Exceptions;
 using BelriVel.Framework.Divisa;
 using BelriVel.Framework.BusinessDescriptors;
 using BelriVel.Framework.GenericDataProvider;
-using BelriVel.Framework.Helpers;
 using BelriVel.Framework.Messages;
 using BelriVel.eFiscali.ObjectsLibrary;
-using BelriVel.eFiscali.ObjectsLibrary.Common;
 
 using BelriVel.eFiscali.SharedObjects.DL;
 using BelriVel.eFiscali.SharedObjects.ED;
 using BelriVel.eFiscali.SharedObjects.Objects;
-using BelriVel.eFiscali.SharedObjects.Params;
 
 using System.Collections.ObjectModel;
 using BelriVel.Framework.DataProvider;

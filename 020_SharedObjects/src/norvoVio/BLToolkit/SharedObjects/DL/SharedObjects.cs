@@ -1,14 +1,10 @@
 using BelriVel.eFiscali.SharedObjects.ED;
 using BelriVel.Framework.BaseBusiness;
 using BelriVel.Framework.BusinessObjectDataLayers;
-using BelriVel.Framework.Common;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Exceptions;
-using BelriVel.Framework.Helpers;
 using BelriVel.Framework.Messages;
-using BelriVel.Framework.MetaDataUtility;
-using BelriVel.eFiscali.SharedObjects.Params;
 
 namespace BelriVel.eFiscali.SharedObjects.DL
 {

@@ -2,15 +2,12 @@ using System;
 using System.Collections.Generic;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.BaseBusiness;
-using BelriVel.Framework.Common;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BusinessDescriptors;
 using BelriVel.Framework.Messages;
 using BelriVel.eFiscali.ObjectsLibrary;
-using BelriVel.eFiscali.ObjectsLibrary.Common;
 using BelriVel.eFiscali.SharedObjects.ED;
 using BelriVel.eFiscali.SharedObjects.DL;
-using BelriVel.eFiscali.SharedObjects.Params;
 using System.Runtime.Serialization;
 
 namespace BelriVel.eFiscali.SharedObjects.Objects

@@ -809,6 +809,21 @@ namespace BelriVel.eFiscali.PKC
             this.productsReleases.Add(productRelease.ProductCode, productRelease);
         }
 
+        // The first commit holds no table of the products and releases allowed for these years:
+        // no product is known for them, so CheckProduct refuses every key.
+        private void InitializeProductRelease_2012() { this.InitializeProductRelease(); }
+        private void InitializeProductRelease_2013() { this.InitializeProductRelease(); }
+        private void InitializeProductRelease_2014() { this.InitializeProductRelease(); }
+        private void InitializeProductRelease_2015() { this.InitializeProductRelease(); }
+        private void InitializeProductRelease_2016() { this.InitializeProductRelease(); }
+        private void InitializeProductRelease_2017() { this.InitializeProductRelease(); }
+        private void InitializeProductRelease_2018() { this.InitializeProductRelease(); }
+        private void InitializeProductRelease_2019() { this.InitializeProductRelease(); }
+        private void InitializeProductRelease_2020() { this.InitializeProductRelease(); }
 
+        private void InitializeProductRelease()
+        {
+            this.productsReleases = new ProductsReleases();
+        }
     }
 }

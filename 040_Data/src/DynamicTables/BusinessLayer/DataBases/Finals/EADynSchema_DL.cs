@@ -90,8 +90,8 @@ namespace System.Data.EADynamicTables
                 sel.SelectsList.AddField("DYND_TABLESCHEMAS", EADynSchema_DL.descriptionFieldName);
                 sel.SelectsList.AddField("DYND_TABLESCHEMAS", EADynSchema_DL.StmEnumFieldName);
 
-                sel.ClausesList.AddCompareToParameter(BinaryLogicalOperators.OpNone, EADynSchema_DL.tblIdFieldName, CompareOperators.opEqual, EADynSchema_DL.tblIdFieldName);
-                sel.ClausesList.AddCompareToParameter(BinaryLogicalOperators.OpAND, EADynSchema_DL.SchemaIdFieldName, CompareOperators.opEqual, EADynSchema_DL.SchemaIdFieldName);
+                sel.ClausesList.AddCompareToParameter(BinaryLogicalOperators.None, EADynSchema_DL.tblIdFieldName, CompareOperators.EqualTo, EADynSchema_DL.tblIdFieldName);
+                sel.ClausesList.AddCompareToParameter(BinaryLogicalOperators.And, EADynSchema_DL.SchemaIdFieldName, CompareOperators.EqualTo, EADynSchema_DL.SchemaIdFieldName);
 
                 sel.SetParameterValue(EADynSchema_DL.tblIdFieldName, tblId);
                 sel.SetParameterValue(EADynSchema_DL.SchemaIdFieldName, schemaId);
@@ -127,10 +127,10 @@ namespace System.Data.EADynamicTables
                 sel.SelectsList.AddField("DYND_COLS", EADynSchema_DL.descriptionFieldName);
                 sel.SelectsList.AddField("DYND_COLS", EADynSchema_DL.colIdFieldName);
 
-                sel.ClausesList.AddCompareToParameter(BinaryLogicalOperators.OpNone, EADynSchema_DL.tblIdFieldName, CompareOperators.opEqual, EADynSchema_DL.tblIdFieldName);
-                sel.ClausesList.AddCompareToParameter(BinaryLogicalOperators.OpAND, EADynSchema_DL.SchemaIdFieldName, CompareOperators.opEqual, EADynSchema_DL.SchemaIdFieldName);
+                sel.ClausesList.AddCompareToParameter(BinaryLogicalOperators.None, EADynSchema_DL.tblIdFieldName, CompareOperators.EqualTo, EADynSchema_DL.tblIdFieldName);
+                sel.ClausesList.AddCompareToParameter(BinaryLogicalOperators.And, EADynSchema_DL.SchemaIdFieldName, CompareOperators.EqualTo, EADynSchema_DL.SchemaIdFieldName);
 
-                sel.OrderByList.AddElement(EADynSchema_DL.colNumFieldName, OrderTypes.OpAscending);
+                sel.OrderByList.AddElement(EADynSchema_DL.colNumFieldName, OrderTypes.Asc);
 
                 sel.SetParameterValue(EADynSchema_DL.tblIdFieldName, tblId);
                 sel.SetParameterValue(EADynSchema_DL.SchemaIdFieldName, schemaId);
@@ -165,13 +165,13 @@ namespace System.Data.EADynamicTables
                 sel.SelectsList.AddField("DYND_INDEXCOLS", EADynSchema_DL.ascendingFieldName);
 
                 sel.FromsList.AddElement("DYND_INDEXES");
-                sel.FromsList.AddJoin("DYND_INDEXES", RelationsType.OpInner, "DYND_INDEXCOLS", new string[] { EADynSchema_DL.indexIdFieldName }, new string[] { EADynSchema_DL.indexIdFieldName });
+                sel.FromsList.AddJoin("DYND_INDEXES", RelationsType.InnerJoin, "DYND_INDEXCOLS", new string[] { EADynSchema_DL.indexIdFieldName }, new string[] { EADynSchema_DL.indexIdFieldName });
 
-                sel.ClausesList.AddCompareToParameter(BinaryLogicalOperators.OpNone, EADynSchema_DL.tblIdFieldName, CompareOperators.opEqual, EADynSchema_DL.tblIdFieldName);
-                sel.ClausesList.AddCompareToParameter(BinaryLogicalOperators.OpAND, EADynSchema_DL.SchemaIdFieldName, CompareOperators.opEqual, EADynSchema_DL.SchemaIdFieldName);
+                sel.ClausesList.AddCompareToParameter(BinaryLogicalOperators.None, EADynSchema_DL.tblIdFieldName, CompareOperators.EqualTo, EADynSchema_DL.tblIdFieldName);
+                sel.ClausesList.AddCompareToParameter(BinaryLogicalOperators.And, EADynSchema_DL.SchemaIdFieldName, CompareOperators.EqualTo, EADynSchema_DL.SchemaIdFieldName);
 
-                sel.OrderByList.AddElement("DYND_INDEXES", EADynSchema_DL.indexIdFieldName, OrderTypes.OpAscending);
-                sel.OrderByList.AddElement("DYND_INDEXCOLS", EADynSchema_DL.colIdFieldName, OrderTypes.OpAscending);
+                sel.OrderByList.AddElement("DYND_INDEXES", EADynSchema_DL.indexIdFieldName, OrderTypes.Asc);
+                sel.OrderByList.AddElement("DYND_INDEXCOLS", EADynSchema_DL.colIdFieldName, OrderTypes.Asc);
 
 
                 sel.SetParameterValue(EADynSchema_DL.tblIdFieldName, tblId);
@@ -209,13 +209,13 @@ namespace System.Data.EADynamicTables
                 sel.SelectsList.AddField("DYND_FKEYCOLS", EADynSchema_DL.fkOrderFieldName);
 
                 sel.FromsList.AddElement("DYND_FKEYCOLS");
-                sel.FromsList.AddJoin("DYND_FKEYCOLS", RelationsType.OpInner, "DYND_FKEYS", new string[] { EADynSchema_DL.fKeyIdFieldName }, new string[] { EADynSchema_DL.fKeyIdFieldName });
+                sel.FromsList.AddJoin("DYND_FKEYCOLS", RelationsType.InnerJoin, "DYND_FKEYS", new string[] { EADynSchema_DL.fKeyIdFieldName }, new string[] { EADynSchema_DL.fKeyIdFieldName });
 
-                sel.ClausesList.AddCompareToParameter(BinaryLogicalOperators.OpNone, EADynSchema_DL.srcTblIdFieldName, CompareOperators.opEqual, EADynSchema_DL.srcTblIdParamName);
-                sel.ClausesList.AddCompareToParameter(BinaryLogicalOperators.OpAND, EADynSchema_DL.srcSchemaIdFieldName, CompareOperators.opEqual, EADynSchema_DL.srcSchemaIdParamName);
+                sel.ClausesList.AddCompareToParameter(BinaryLogicalOperators.None, EADynSchema_DL.srcTblIdFieldName, CompareOperators.EqualTo, EADynSchema_DL.srcTblIdParamName);
+                sel.ClausesList.AddCompareToParameter(BinaryLogicalOperators.And, EADynSchema_DL.srcSchemaIdFieldName, CompareOperators.EqualTo, EADynSchema_DL.srcSchemaIdParamName);
 
-                sel.OrderByList.AddElement("DYND_FKEYCOLS", EADynSchema_DL.fKeyIdFieldName, OrderTypes.OpAscending);
-                sel.OrderByList.AddElement("DYND_FKEYCOLS", EADynSchema_DL.fkOrderFieldName, OrderTypes.OpAscending);
+                sel.OrderByList.AddElement("DYND_FKEYCOLS", EADynSchema_DL.fKeyIdFieldName, OrderTypes.Asc);
+                sel.OrderByList.AddElement("DYND_FKEYCOLS", EADynSchema_DL.fkOrderFieldName, OrderTypes.Asc);
 
                 sel.SetParameterValue(EADynSchema_DL.srcTblIdFieldName, parentTableId);
                 sel.SetParameterValue(EADynSchema_DL.srcSchemaIdFieldName, schemaId);
@@ -251,13 +251,13 @@ namespace System.Data.EADynamicTables
                 sel.SelectsList.AddField("DYND_FKEYCOLS", EADynSchema_DL.fkOrderFieldName);
 
                 sel.FromsList.AddElement("DYND_FKEYCOLS");
-                sel.FromsList.AddJoin("DYND_FKEYCOLS", RelationsType.OpInner, "DYND_FKEYS", new string[] { EADynSchema_DL.fKeyIdFieldName }, new string[] { EADynSchema_DL.fKeyIdFieldName });
+                sel.FromsList.AddJoin("DYND_FKEYCOLS", RelationsType.InnerJoin, "DYND_FKEYS", new string[] { EADynSchema_DL.fKeyIdFieldName }, new string[] { EADynSchema_DL.fKeyIdFieldName });
 
-                sel.ClausesList.AddCompareToParameter(BinaryLogicalOperators.OpNone, EADynSchema_DL.dstTableIdFieldName, CompareOperators.opEqual, EADynSchema_DL.srcTblIdParamName);
-                sel.ClausesList.AddCompareToParameter(BinaryLogicalOperators.OpAND, EADynSchema_DL.dstSchemaIdFieldName, CompareOperators.opEqual, EADynSchema_DL.srcSchemaIdParamName);
+                sel.ClausesList.AddCompareToParameter(BinaryLogicalOperators.None, EADynSchema_DL.dstTableIdFieldName, CompareOperators.EqualTo, EADynSchema_DL.srcTblIdParamName);
+                sel.ClausesList.AddCompareToParameter(BinaryLogicalOperators.And, EADynSchema_DL.dstSchemaIdFieldName, CompareOperators.EqualTo, EADynSchema_DL.srcSchemaIdParamName);
 
-                sel.OrderByList.AddElement("DYND_FKEYS", EADynSchema_DL.fKeyIdFieldName, OrderTypes.OpAscending);
-                sel.OrderByList.AddElement("DYND_FKEYCOLS", EADynSchema_DL.fkOrderFieldName, OrderTypes.OpAscending);
+                sel.OrderByList.AddElement("DYND_FKEYS", EADynSchema_DL.fKeyIdFieldName, OrderTypes.Asc);
+                sel.OrderByList.AddElement("DYND_FKEYCOLS", EADynSchema_DL.fkOrderFieldName, OrderTypes.Asc);
 
                 sel.SetParameterValue(EADynSchema_DL.srcTblIdFieldName, parentTableId);
                 sel.SetParameterValue(EADynSchema_DL.srcSchemaIdFieldName, schemaId);
@@ -285,8 +285,8 @@ namespace System.Data.EADynamicTables
                 sel.FromsList.AddElement("DYND_ROWS");
 
                 sel.SelectsList.AddField("DYND_ROWS", EADynSchema_DL.rowIndexFieldName);
-                sel.ClausesList.AddCompareToParameter(BinaryLogicalOperators.OpNone, EADynSchema_DL.tblIdFieldName, CompareOperators.opEqual, EADynSchema_DL.tblIdFieldName);
-                sel.ClausesList.AddCompareToParameter(BinaryLogicalOperators.OpAND, EADynSchema_DL.SchemaIdFieldName, CompareOperators.opEqual, EADynSchema_DL.SchemaIdFieldName);
+                sel.ClausesList.AddCompareToParameter(BinaryLogicalOperators.None, EADynSchema_DL.tblIdFieldName, CompareOperators.EqualTo, EADynSchema_DL.tblIdFieldName);
+                sel.ClausesList.AddCompareToParameter(BinaryLogicalOperators.And, EADynSchema_DL.SchemaIdFieldName, CompareOperators.EqualTo, EADynSchema_DL.SchemaIdFieldName);
 
                 sel.SetParameterValue(EADynSchema_DL.tblIdFieldName, tblId);
                 sel.SetParameterValue(EADynSchema_DL.SchemaIdFieldName, schemaId);
@@ -403,8 +403,8 @@ namespace System.Data.EADynamicTables
                 rows.SelectsList.AddField("DYND_ROWS", EADynSchema_DL.rowIndexFieldName);
                 rows.SelectsList.AddValue(columnId, colIdFieldName);
                 rows.SelectsList.AddValue(defaultValue, DataTypesConverter.DBFieldTypeName(columnType));
-                rows.ClausesList.AddCompareToParameter(BinaryLogicalOperators.OpNone, tblIdFieldName, CompareOperators.opEqual, tblIdFieldName);
-                rows.ClausesList.AddCompareToParameter(BinaryLogicalOperators.OpAND, SchemaIdFieldName, CompareOperators.opEqual, SchemaIdFieldName);
+                rows.ClausesList.AddCompareToParameter(BinaryLogicalOperators.None, tblIdFieldName, CompareOperators.EqualTo, tblIdFieldName);
+                rows.ClausesList.AddCompareToParameter(BinaryLogicalOperators.And, SchemaIdFieldName, CompareOperators.EqualTo, SchemaIdFieldName);
                 rows.SetParameterValue(tblIdFieldName, parentTableId);
                 rows.SetParameterValue(SchemaIdFieldName, schemaId);
                 
@@ -445,7 +445,7 @@ namespace System.Data.EADynamicTables
                 sel.FromsList.AddElement("DYND_IDRESERVATION");
 
                 sel.SelectsList.AddMax("DYND_IDRESERVATION", EADynSchema_DL.lastVColIdReservedFieldName, "MAXID");
-                sel.ClausesList.AddCompareToValue(BinaryLogicalOperators.OpNone, EADynSchema_DL.lastVColIdReservedFieldName, CompareOperators.opGreater, 0);
+                sel.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, EADynSchema_DL.lastVColIdReservedFieldName, CompareOperators.GreaterThan, 0);
 
                 AlrilixCommand command = new AlrilixCommand();
                 command.SetStatement(sel, this.CurrentSessionInfo.ConnectionManager.Connection);
@@ -471,8 +471,8 @@ namespace System.Data.EADynamicTables
             {
                 UpdateStatement upd = new UpdateStatement("DYND_IDRESERVATION");
                 upd.UpdatesList.SetParameterToField(EADynSchema_DL.lastVColIdReservedFieldName, EADynSchema_DL.lastVColIdReservedFieldName);
-                upd.ClausesList.AddCompareToValue(BinaryLogicalOperators.OpNone, EADynSchema_DL.lastVColIdReservedFieldName, CompareOperators.opGreater, 0);
-                upd.ClausesList.AddCompareToParameter(BinaryLogicalOperators.OpAND, EADynSchema_DL.lastVColIdReservedFieldName, CompareOperators.opLessEqual, EADynSchema_DL.lastVColIdReservedFieldName);
+                upd.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, EADynSchema_DL.lastVColIdReservedFieldName, CompareOperators.GreaterThan, 0);
+                upd.ClausesList.AddCompareToParameter(BinaryLogicalOperators.And, EADynSchema_DL.lastVColIdReservedFieldName, CompareOperators.LessThanOrEqual, EADynSchema_DL.lastVColIdReservedFieldName);
 
                 upd.SetParameterValue(EADynSchema_DL.lastVColIdReservedFieldName, newColId);
 
@@ -502,8 +502,8 @@ namespace System.Data.EADynamicTables
             try
             {
                 UpdateStatement upd = new UpdateStatement("DYND_IDRESERVATION");
-                upd.UpdatesList.SetOperationToField(EADynSchema_DL.lastVColIdReservedFieldName, EADynSchema_DL.lastVColIdReservedFieldName, MathematicalOperators.opPlus, 1);
-                upd.ClausesList.AddCompareToValue(BinaryLogicalOperators.OpNone, EADynSchema_DL.lastVColIdReservedFieldName, CompareOperators.opGreater, 0);
+                upd.UpdatesList.SetOperationToField(EADynSchema_DL.lastVColIdReservedFieldName, EADynSchema_DL.lastVColIdReservedFieldName, MathematicalOperators.Sum, 1);
+                upd.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, EADynSchema_DL.lastVColIdReservedFieldName, CompareOperators.GreaterThan, 0);
 
                 AlrilixCommand command = new AlrilixCommand();
                 command.SetStatement(upd, this.CurrentSessionInfo.ConnectionManager.Connection);
@@ -529,7 +529,7 @@ namespace System.Data.EADynamicTables
                 sel.FromsList.AddElement("DYND_COLS");
 
                 sel.SelectsList.AddCount("DYND_COLS", colIdFieldName, "conteggio");
-                sel.ClausesList.AddCompareToValue(BinaryLogicalOperators.OpNone, colIdFieldName, CompareOperators.opEqual, colId);
+                sel.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, colIdFieldName, CompareOperators.EqualTo, colId);
 
                 AlrilixCommand command = new AlrilixCommand();
                 command.SetStatement(sel, this.CurrentSessionInfo.ConnectionManager.Connection);
@@ -575,8 +575,8 @@ namespace System.Data.EADynamicTables
                 upd.UpdatesList.SetParameterToField(EADynSchema_DL.StmEnumFieldName, EADynSchema_DL.stmEnumParamName);
 
 
-                upd.ClausesList.AddCompareToParameter(BinaryLogicalOperators.OpNone, EADynSchema_DL.tblIdFieldName, CompareOperators.opEqual, EADynSchema_DL.tableIdParamName);
-                upd.ClausesList.AddCompareToParameter(BinaryLogicalOperators.OpAND, EADynSchema_DL.SchemaIdFieldName, CompareOperators.opEqual, EADynSchema_DL.SchemaIdFieldName);
+                upd.ClausesList.AddCompareToParameter(BinaryLogicalOperators.None, EADynSchema_DL.tblIdFieldName, CompareOperators.EqualTo, EADynSchema_DL.tableIdParamName);
+                upd.ClausesList.AddCompareToParameter(BinaryLogicalOperators.And, EADynSchema_DL.SchemaIdFieldName, CompareOperators.EqualTo, EADynSchema_DL.SchemaIdFieldName);
 
 
                 upd.SetParameterValue(EADynSchema_DL.parentSchemaIdParamName, parentSchemaId);
@@ -618,8 +618,8 @@ namespace System.Data.EADynamicTables
                 upd.UpdatesList.SetParameterToField(EADynSchema_DL.StmEnumFieldName, EADynSchema_DL.stmEnumParamName);
 
 
-                upd.ClausesList.AddCompareToParameter(BinaryLogicalOperators.OpNone, EADynSchema_DL.tblIdFieldName, CompareOperators.opEqual, EADynSchema_DL.tableIdParamName);
-                upd.ClausesList.AddCompareToParameter(BinaryLogicalOperators.OpAND, EADynSchema_DL.SchemaIdFieldName, CompareOperators.opEqual, EADynSchema_DL.SchemaIdFieldName);
+                upd.ClausesList.AddCompareToParameter(BinaryLogicalOperators.None, EADynSchema_DL.tblIdFieldName, CompareOperators.EqualTo, EADynSchema_DL.tableIdParamName);
+                upd.ClausesList.AddCompareToParameter(BinaryLogicalOperators.And, EADynSchema_DL.SchemaIdFieldName, CompareOperators.EqualTo, EADynSchema_DL.SchemaIdFieldName);
 
                 upd.SetParameterValue(EADynSchema_DL.stmEnumParamName, stmEnum);
                 upd.SetParameterValue(EADynSchema_DL.tableIdParamName, tableID);
@@ -671,8 +671,8 @@ namespace System.Data.EADynamicTables
                 upd.UpdatesList.SetParameterToField(EADynSchema_DL.descriptionFieldName, EADynSchema_DL.descriptionParamName);
 
 
-                upd.ClausesList.AddCompareToParameter(BinaryLogicalOperators.OpNone, EADynSchema_DL.tblIdFieldName, CompareOperators.opEqual, EADynSchema_DL.tableIdParamName);
-                upd.ClausesList.AddCompareToParameter(BinaryLogicalOperators.OpAND, EADynSchema_DL.colIdFieldName, CompareOperators.opEqual, EADynSchema_DL.colIdFieldName);
+                upd.ClausesList.AddCompareToParameter(BinaryLogicalOperators.None, EADynSchema_DL.tblIdFieldName, CompareOperators.EqualTo, EADynSchema_DL.tableIdParamName);
+                upd.ClausesList.AddCompareToParameter(BinaryLogicalOperators.And, EADynSchema_DL.colIdFieldName, CompareOperators.EqualTo, EADynSchema_DL.colIdFieldName);
 
 
                 upd.SetParameterValue(EADynSchema_DL.colNameParamName, columnName);
@@ -713,12 +713,12 @@ namespace System.Data.EADynamicTables
                 SelectStatement sel = new SelectStatement();
                 sel.SelectsList.AddField("DYND_TABLESCHEMAS",SchemaIdFieldName);
                 sel.FromsList.AddElement("DYND_TABLESCHEMAS");
-                sel.ClausesList.AddCompareToParameter(BinaryLogicalOperators.OpNone,ParentSchemaIdFieldName,CompareOperators.opEqual,parentSchemaIdParamName);
+                sel.ClausesList.AddCompareToParameter(BinaryLogicalOperators.None,ParentSchemaIdFieldName,CompareOperators.EqualTo,parentSchemaIdParamName);
                 sel.SetParameterValue(parentSchemaIdParamName, parentSchemaID);
 
                 UpdateStatement upd = new UpdateStatement("DYND_COLS");
                 upd.UpdatesList.SetParameterToField(EADynSchema_DL.fixedFieldName, EADynSchema_DL.fixedParmName);
-                upd.ClausesList.AddIn(BinaryLogicalOperators.OpNone,SchemaIdFieldName,sel);
+                upd.ClausesList.AddIn(BinaryLogicalOperators.None,SchemaIdFieldName,sel);
                 upd.SetParameterValue(EADynSchema_DL.fixedParmName, false);
 
                 AlrilixCommand command = new AlrilixCommand();
@@ -729,7 +729,7 @@ namespace System.Data.EADynamicTables
 
                 UpdateStatement upd2 = new UpdateStatement("DYND_TABLESCHEMAS");
                 upd2.UpdatesList.SetValueToField(EADynSchema_DL.ParentSchemaIdFieldName, DBNull.Value);
-                upd2.ClausesList.AddCompareToParameter(BinaryLogicalOperators.OpNone,ParentSchemaIdFieldName,CompareOperators.opEqual,parentSchemaIdParamName);
+                upd2.ClausesList.AddCompareToParameter(BinaryLogicalOperators.None,ParentSchemaIdFieldName,CompareOperators.EqualTo,parentSchemaIdParamName);
                 upd2.SetParameterValue(parentSchemaIdParamName, parentSchemaID);
 
                 command = new AlrilixCommand();
@@ -756,8 +756,8 @@ namespace System.Data.EADynamicTables
             try
             {
                 DeleteStatement delVal = new DeleteStatement("DYND_ROWVALUES");
-                delVal.ClausesList.AddCompareToParameter(BinaryLogicalOperators.OpNone, colIdFieldName, CompareOperators.opEqual, colIdParamName);
-                delVal.ClausesList.AddCompareToParameter(BinaryLogicalOperators.OpAND, tblIdFieldName, CompareOperators.opEqual, tableIdParamName);
+                delVal.ClausesList.AddCompareToParameter(BinaryLogicalOperators.None, colIdFieldName, CompareOperators.EqualTo, colIdParamName);
+                delVal.ClausesList.AddCompareToParameter(BinaryLogicalOperators.And, tblIdFieldName, CompareOperators.EqualTo, tableIdParamName);
 
 
                 delVal.SetParameterValue(colIdParamName, ColId);
@@ -774,8 +774,8 @@ namespace System.Data.EADynamicTables
 
 
                 DeleteStatement del = new DeleteStatement("DYND_COLS");
-                del.ClausesList.AddCompareToParameter(BinaryLogicalOperators.OpNone, colIdFieldName, CompareOperators.opEqual, colIdParamName);
-                del.ClausesList.AddCompareToParameter(BinaryLogicalOperators.OpAND, tblIdFieldName, CompareOperators.opEqual, tableIdParamName);
+                del.ClausesList.AddCompareToParameter(BinaryLogicalOperators.None, colIdFieldName, CompareOperators.EqualTo, colIdParamName);
+                del.ClausesList.AddCompareToParameter(BinaryLogicalOperators.And, tblIdFieldName, CompareOperators.EqualTo, tableIdParamName);
 
                 del.SetParameterValue(colIdParamName, ColId);
                 del.SetParameterValue(tableIdParamName, tblId);
@@ -813,8 +813,8 @@ namespace System.Data.EADynamicTables
                 selInternal.SelectsList.AddField("DYND_ROWS", EADynSchema_DL.rowIndexFieldName);
                 selInternal.FromsList.AddElement("DYND_ROWS");
 
-                selInternal.ClausesList.AddCompareToParameter(BinaryLogicalOperators.OpNone, EADynSchema_DL.tblIdFieldName, CompareOperators.opEqual, EADynSchema_DL.tableIdParamName);
-                selInternal.ClausesList.AddCompareToParameter(BinaryLogicalOperators.OpAND, EADynSchema_DL.SchemaIdFieldName, CompareOperators.opEqual, EADynSchema_DL.SchemaIdFieldName);
+                selInternal.ClausesList.AddCompareToParameter(BinaryLogicalOperators.None, EADynSchema_DL.tblIdFieldName, CompareOperators.EqualTo, EADynSchema_DL.tableIdParamName);
+                selInternal.ClausesList.AddCompareToParameter(BinaryLogicalOperators.And, EADynSchema_DL.SchemaIdFieldName, CompareOperators.EqualTo, EADynSchema_DL.SchemaIdFieldName);
 
 
                 selInternal.SetParameterValue(EADynSchema_DL.tableIdParamName, tableID);
@@ -822,9 +822,9 @@ namespace System.Data.EADynamicTables
 
                 DeleteStatement delVal = new DeleteStatement("DYND_ROWVALUES");
 
-                delVal.ClausesList.AddCompareToParameter(BinaryLogicalOperators.OpNone, EADynSchema_DL.tblIdFieldName, CompareOperators.opEqual, EADynSchema_DL.tableIdParamName);
+                delVal.ClausesList.AddCompareToParameter(BinaryLogicalOperators.None, EADynSchema_DL.tblIdFieldName, CompareOperators.EqualTo, EADynSchema_DL.tableIdParamName);
 
-                delVal.ClausesList.AddIn(BinaryLogicalOperators.OpAND, EADynSchema_DL.rowIndexFieldName, selInternal);
+                delVal.ClausesList.AddIn(BinaryLogicalOperators.And, EADynSchema_DL.rowIndexFieldName, selInternal);
 
 
                 delVal.SetParameterValue(EADynSchema_DL.tableIdParamName, tableID);
@@ -839,8 +839,8 @@ namespace System.Data.EADynamicTables
 
 
                 DeleteStatement del = new DeleteStatement("DYND_ROWS");
-                del.ClausesList.AddCompareToParameter(BinaryLogicalOperators.OpNone, EADynSchema_DL.tblIdFieldName, CompareOperators.opEqual, EADynSchema_DL.tableIdParamName);
-                del.ClausesList.AddCompareToParameter(BinaryLogicalOperators.OpAND, EADynSchema_DL.SchemaIdFieldName, CompareOperators.opEqual, EADynSchema_DL.SchemaIdFieldName);
+                del.ClausesList.AddCompareToParameter(BinaryLogicalOperators.None, EADynSchema_DL.tblIdFieldName, CompareOperators.EqualTo, EADynSchema_DL.tableIdParamName);
+                del.ClausesList.AddCompareToParameter(BinaryLogicalOperators.And, EADynSchema_DL.SchemaIdFieldName, CompareOperators.EqualTo, EADynSchema_DL.SchemaIdFieldName);
 
 
 
@@ -874,8 +874,8 @@ namespace System.Data.EADynamicTables
             {
 
                 DeleteStatement del = new DeleteStatement("DYND_COLS");
-                del.ClausesList.AddCompareToParameter(BinaryLogicalOperators.OpNone, EADynSchema_DL.tblIdFieldName, CompareOperators.opEqual, EADynSchema_DL.tableIdParamName);
-                del.ClausesList.AddCompareToParameter(BinaryLogicalOperators.OpAND, EADynSchema_DL.SchemaIdFieldName, CompareOperators.opEqual, EADynSchema_DL.SchemaIdFieldName);
+                del.ClausesList.AddCompareToParameter(BinaryLogicalOperators.None, EADynSchema_DL.tblIdFieldName, CompareOperators.EqualTo, EADynSchema_DL.tableIdParamName);
+                del.ClausesList.AddCompareToParameter(BinaryLogicalOperators.And, EADynSchema_DL.SchemaIdFieldName, CompareOperators.EqualTo, EADynSchema_DL.SchemaIdFieldName);
 
                 del.SetParameterValue(EADynSchema_DL.tableIdParamName, tableID);
                 del.SetParameterValue(EADynSchema_DL.SchemaIdFieldName, schemaId);
@@ -888,8 +888,8 @@ namespace System.Data.EADynamicTables
 
 
                 DeleteStatement delSchemaData = new DeleteStatement("DYND_TABLESCHEMAS");
-                delSchemaData.ClausesList.AddCompareToParameter(BinaryLogicalOperators.OpNone, EADynSchema_DL.tblIdFieldName, CompareOperators.opEqual, EADynSchema_DL.tableIdParamName);
-                delSchemaData.ClausesList.AddCompareToParameter(BinaryLogicalOperators.OpAND, EADynSchema_DL.SchemaIdFieldName, CompareOperators.opEqual, EADynSchema_DL.SchemaIdFieldName);
+                delSchemaData.ClausesList.AddCompareToParameter(BinaryLogicalOperators.None, EADynSchema_DL.tblIdFieldName, CompareOperators.EqualTo, EADynSchema_DL.tableIdParamName);
+                delSchemaData.ClausesList.AddCompareToParameter(BinaryLogicalOperators.And, EADynSchema_DL.SchemaIdFieldName, CompareOperators.EqualTo, EADynSchema_DL.SchemaIdFieldName);
 
                 delSchemaData.SetParameterValue(EADynSchema_DL.tableIdParamName, tableID);
                 delSchemaData.SetParameterValue(EADynSchema_DL.SchemaIdFieldName, schemaId);

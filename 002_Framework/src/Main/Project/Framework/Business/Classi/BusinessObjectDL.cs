@@ -27,9 +27,6 @@ using BelriVel.Framework.BusinessRelations;
 using BelriVel.Framework.Messages;
 using BelriVel.Framework.Authentication;
 using BelriVel.Framework.Configuration;
-using BelriVel.Framework.Decorators;
-using BelriVel.Framework.DynamicTables;
-using BelriVel.Framework.BusinessCache;
     #endregion
 namespace BelriVel.Framework.BusinessObjectDataLayers
 {
@@ -43,7 +40,7 @@ namespace BelriVel.Framework.BusinessObjectDataLayers
     /// una rappresentazione dell'intera o di parte di una struttura di dipendenza di un documento.
     /// </typeparam>
     [CLSCompliant(true)]
-    public partial class BusinessObjectDataLayer<TDataSet, TEntity> : MarshalByRefObject, IBusinessObjectDataLayer<TDataSet>, IReferencedObjectDL,
+    public partial class BusinessObjectDataLayer<TDataSet, TEntity> : MarshalByRefObject, IReferencedObjectDL,
         ICRUD<TDataSet>, ISpecializerFactory<TDataSet>, IQuery
         where TDataSet : EntityDataSet
         where TEntity : EntityDefinition
@@ -294,7 +291,7 @@ namespace BelriVel.Framework.BusinessObjectDataLayers
                 }
             }
             //Definizione chiavi 
-            BinaryLogicalOperators binaryLogicalOperator = BinaryLogicalOperators.AND;
+            BinaryLogicalOperators binaryLogicalOperator = BinaryLogicalOperators.And;
             GenericFieldDescriptor keyFieldDescriptor;
             foreach (string keyField in key)
             {
@@ -302,7 +299,7 @@ namespace BelriVel.Framework.BusinessObjectDataLayers
                 if (!String.IsNullOrEmpty(keyFieldDescriptor.DBName))
                 {
                     statement.ClausesList.AddCompareToValue(binaryLogicalOperator, tableDescriptor.Alias, keyFieldDescriptor.DBName,
-                        CompareOperators.Equal, key[keyFieldDescriptor.Alias]);
+                        CompareOperators.EqualTo, key[keyFieldDescriptor.Alias]);
                     binaryLogicalOperator = BinaryLogicalOperators.None;
                 }
             }
@@ -750,6 +747,96 @@ namespace BelriVel.Framework.BusinessObjectDataLayers
         #endregion ExceptionHandling
         #region InternalSave
 
+        private void SaveInternal_ConnectionControl_ExceptionHandling(Connection connection, InfoSystem infoSystem,
+            InfoDivisa infoDivisa, SaveActions saveActions, ref TDataSet documentDataSet, BaseSpecializer specializer,
+            GenericTransaction transaction, ref WarningMessageLogList warningToIgnore)
+        {
+            this.CreateSystemObjectsByIDSession(ref connection, ref infoSystem);
+            connection.Open();
+            try
+            {
+                this.SaveInternal(connection, infoSystem, infoDivisa, saveActions, ref documentDataSet, specializer, transaction, ref warningToIgnore);
+            }
+            catch (Exception exc)
+            {
+                this.ThrowError(exc, warningToIgnore);
+            }
+            finally
+            {
+                connection.Close();
+            }
+        }
+
+        protected virtual void SaveInternal(Connection connection, InfoSystem infoSystem,
+            InfoDivisa infoDivisa, SaveActions saveActions, ref TDataSet documentDataSet, BaseSpecializer specializer,
+            GenericTransaction transaction, ref WarningMessageLogList warningToIgnore)
+        {
+            Boolean transactionOpenedHere = false;
+            IEntityView entityView = (IEntityView)this.GetEntityDefinition(infoSystem, connection, transaction, EntityDefinitionStatus.FullDefined);
+            try
+            {
+                if (transaction == null)
+                {
+                    transaction = (GenericTransaction)connection.BeginTransaction();
+                    transactionOpenedHere = true;
+                }
+                this.SaveInTransaction(connection, infoSystem, infoDivisa, saveActions, ref documentDataSet, specializer, transaction, ref warningToIgnore, entityView);
+            }
+            catch
+            {
+                if (transactionOpenedHere)
+                {
+                    transaction.Rollback();
+                    transaction.Dispose();
+                    transaction = null;
+                }
+                throw;
+            }
+            if (transactionOpenedHere)
+            {
+                transaction.Commit();
+                transaction.Dispose();
+            }
+
+            if ((saveActions & SaveActions.AcceptChanges) == SaveActions.AcceptChanges)
+            {
+                documentDataSet.AcceptChanges();
+            }
+        }
+
+        /// <summary>
+        /// Scrive il dataset sul database (prima le cancellazioni, poi modifiche e inserimenti) e, se richiesto, lo rilegge.
+        /// </summary>
+        protected virtual void SaveAndRequery(Connection connection, InfoSystem infoSystem, InfoDivisa infoDivisa, SaveActions saveActions,
+            ref TDataSet documentDataSet, BaseSpecializer specializer, GenericTransaction transaction, ref WarningMessageLogList warningToIgnore,
+            RequeryMode requeryMode)
+        {
+            if ((saveActions & SaveActions.SaveDocument) != SaveActions.SaveDocument)
+            {
+                return;
+            }
+            IEntityView entityView = (IEntityView)this.GetEntityDefinition(infoSystem, connection, transaction, EntityDefinitionStatus.FullDefined);
+            bool requery = (saveActions & SaveActions.Requery) == SaveActions.Requery;
+            bool requery4RowUpdated = requery && requeryMode == RequeryMode.RowUpdatedEvent;
+            bool requery4Read = requery && requeryMode == RequeryMode.Requery;
+
+            DataTable masterTable = documentDataSet.Tables[entityView.MasterTable.Alias];
+            this.UpdateDatasetUsingRelations(connection, infoSystem, masterTable, transaction, entityView, UpdateDatasetActions.Delete, specializer, false);
+            this.UpdateDatasetUsingRelations(connection, infoSystem, masterTable, transaction, entityView, UpdateDatasetActions.Update | UpdateDatasetActions.Insert, specializer, requery4RowUpdated);
+
+            if (requery4Read)
+            {
+                BaseBusinessKey masterKey = new BaseBusinessKey();
+                DataRow masterRow = masterTable.Rows[0];
+                foreach (GenericFieldDescriptor field in entityView.MasterTable.KeyFieldList)
+                {
+                    masterKey[field.Alias] = masterRow[field.Alias];
+                }
+                this.ReadInternal(connection, infoSystem, transaction, masterKey, DeserializationLevels.DeserializationLevel.FullExternals, specializer, true,
+                    out infoDivisa, new StatementOptions(), ref warningToIgnore, out documentDataSet);
+            }
+        }
+
         protected virtual void SaveInTransaction(Connection connection, InfoSystem infoSystem,
             InfoDivisa infoDivisa, SaveActions saveActions, ref TDataSet documentDataSet, BaseSpecializer specializer,
         GenericTransaction transaction, ref WarningMessageLogList warningToIgnore, IEntityView entityDefinition)
@@ -808,6 +895,47 @@ namespace BelriVel.Framework.BusinessObjectDataLayers
             finally
             {
                 connection.Close();
+            }
+        }
+
+        protected virtual void DeleteInternal(Connection connection, InfoSystem infoSystem,
+            TDataSet documentDataSet, BaseSpecializer specializer, GenericTransaction transaction, ref WarningMessageLogList warningToIgnore)
+        {
+            IEntityView entityView = (IEntityView)this.GetEntityDefinition(infoSystem, connection, transaction, EntityDefinitionStatus.FullDefined);
+            DataTable masterTable = documentDataSet.Tables[entityView.MasterTable.Alias];
+            if (masterTable.Rows.Count != 1)
+            {
+                throw new AlrilixException(SystemErrors.WQError);
+            }
+            if (masterTable.Rows[0].RowState != DataRowState.Deleted)
+            {
+                masterTable.Rows[0].Delete();
+            }
+
+            Boolean transactionOpenedHere = false;
+            try
+            {
+                if (transaction == null)
+                {
+                    transaction = (GenericTransaction)connection.BeginTransaction();
+                    transactionOpenedHere = true;
+                }
+                this.DeleteInTransaction(connection, infoSystem, documentDataSet, specializer, transaction, ref warningToIgnore);
+            }
+            catch
+            {
+                if (transactionOpenedHere)
+                {
+                    transaction.Rollback();
+                    transaction.Dispose();
+                    transaction = null;
+                }
+                throw;
+            }
+            if (transactionOpenedHere)
+            {
+                transaction.Commit();
+                transaction.Dispose();
             }
         }
 
@@ -1009,6 +1137,65 @@ namespace BelriVel.Framework.BusinessObjectDataLayers
             {
                 this.InitializeInfoDivisa(connection, infoSystem, ref infoDivisa, documentDataSet, transaction);
                 documentDataSet.DecimalSettings = infoDivisa;
+            }
+        }
+
+        /// <summary>
+        /// Crea il dataset del documento (se non c'è) e lo riempie a partire dalla tabella master con la chiave data,
+        /// scendendo le relazioni dell'entità.
+        /// </summary>
+        private void BuildDataset(Connection connection, InfoSystem infoSystem, GenericTransaction transaction, InfoDivisa infoDivisa,
+            IEntityView entityView, BaseBusinessKey key, BaseSpecializer specializer, StatementOptions statementOptions, ref TDataSet documentDataSet)
+        {
+            foreach (GenericFieldDescriptor keyField in entityView.MasterTable.KeyFieldList)
+            {
+                if (!key.ContainsKey(keyField.Alias))
+                {
+                    throw new AlrilixException(SystemErrors.KeyMainTableSegmentsMissing, new String[] { this.GetType().FullName });
+                }
+            }
+            if (documentDataSet == null)
+            {
+                documentDataSet = this.CreateAlrilixDataSet(connection, infoSystem, transaction, true, true);
+            }
+            this.RecursiveBuildDataset(connection, infoSystem, transaction, infoDivisa, entityView, entityView.MasterTable, key, specializer, statementOptions, documentDataSet);
+        }
+
+        private void RecursiveBuildDataset(Connection connection, InfoSystem infoSystem, GenericTransaction transaction, InfoDivisa infoDivisa,
+            IEntityView entityView, ITableDescriptorView rootTable, BaseBusinessKey key, BaseSpecializer specializer, StatementOptions statementOptions, TDataSet dataSet)
+        {
+            if (!dataSet.Tables.Contains(rootTable.Alias))
+            {
+                return;
+            }
+            if (!rootTable.UnboundTable)
+            {
+                SelectStatement select = this.GetSelectStatement(connection, infoSystem, transaction, infoDivisa, entityView, rootTable, key, specializer, statementOptions, dataSet);
+                this.InternalFillTable(connection, infoSystem, transaction, rootTable, key, select, statementOptions, dataSet);
+                this.FillTable(connection, infoSystem, transaction, entityView, rootTable, key, select, specializer, statementOptions, dataSet);
+            }
+            else if (rootTable.IsVirtualTable)
+            {
+                FillVirtualTable(connection, transaction, infoSystem, dataSet, rootTable);
+            }
+            else
+            {
+                this.FillUnboundTable(connection, infoSystem, transaction, entityView, rootTable, key, specializer, statementOptions, dataSet);
+            }
+            foreach (IRelationDescriptorView relation in entityView.Relations.Values)
+            {
+                if (relation.ParentTable == rootTable)
+                {
+                    BaseBusinessKey childKey = (BaseBusinessKey)key.Clone();
+                    foreach (String keyField in key)
+                    {
+                        if (relation.Binds.ContainsKey(keyField))
+                        {
+                            childKey.RenameKey(keyField, relation.Binds[keyField]);
+                        }
+                    }
+                    this.RecursiveBuildDataset(connection, infoSystem, transaction, infoDivisa, entityView, relation.ChildTable, childKey, specializer, statementOptions, dataSet);
+                }
             }
         }
 
@@ -1295,13 +1482,13 @@ namespace BelriVel.Framework.BusinessObjectDataLayers
                 if ((key.ContainsKey(fld.Alias)) && (!fld.UnboundField))
                 {
                     statement.ClausesList.AddCompareToParameter(binaryLogicalOperator, fld.AliasTableForStatement, fld.DBName,
-                        CompareOperators.Equal, fld.Alias);
+                        CompareOperators.EqualTo, fld.Alias);
                 }
             }
             if ((infoSystem.CompanyName != null) && (tableDescriptor.CompanyCode != null) && (!key.ContainsKey(tableDescriptor.CompanyCode.Alias)) && !tableDescriptor.CompanyCode.UnboundField)
             {
                 statement.ClausesList.AddCompareToParameter(binaryLogicalOperator, tableDescriptor.CompanyCode.AliasTableForStatement, tableDescriptor.CompanyCode.DBName,
-                    CompareOperators.Equal, tableDescriptor.CompanyCode.Alias);
+                    CompareOperators.EqualTo, tableDescriptor.CompanyCode.Alias);
             }
             if (statementOptions.OnlyValidDate && entityView.MasterTable.Equals(tableDescriptor))
             {
@@ -1380,10 +1567,10 @@ namespace BelriVel.Framework.BusinessObjectDataLayers
                 {
                     if (!fldList[j].UnboundField)
                     {
-                        updStmt.ClausesList.AddCompareToParameter(BinaryLogicalOperators.None, fldList[j].DBName, CompareOperators.Equal, fldList[j].Alias);
+                        updStmt.ClausesList.AddCompareToParameter(BinaryLogicalOperators.None, fldList[j].DBName, CompareOperators.EqualTo, fldList[j].Alias);
                     }
                 }
-                updStmt.ClausesList.AddCompareToParameter(BinaryLogicalOperators.None, tdv.TimeStampField.DBName, CompareOperators.Equal, tdv.TimeStampField.Alias);
+                updStmt.ClausesList.AddCompareToParameter(BinaryLogicalOperators.None, tdv.TimeStampField.DBName, CompareOperators.EqualTo, tdv.TimeStampField.Alias);
             }
             else
             {
@@ -1401,10 +1588,10 @@ namespace BelriVel.Framework.BusinessObjectDataLayers
             {
                 if (!fldList[j].UnboundField)
                 {
-                    delStmt.ClausesList.AddCompareToParameter(BinaryLogicalOperators.None, fldList[j].DBName, CompareOperators.Equal, fldList[j].Alias);
+                    delStmt.ClausesList.AddCompareToParameter(BinaryLogicalOperators.None, fldList[j].DBName, CompareOperators.EqualTo, fldList[j].Alias);
                 }
             }
-            delStmt.ClausesList.AddCompareToParameter(BinaryLogicalOperators.None, tdv.TimeStampField.DBName, CompareOperators.Equal, tdv.TimeStampField.Alias);
+            delStmt.ClausesList.AddCompareToParameter(BinaryLogicalOperators.None, tdv.TimeStampField.DBName, CompareOperators.EqualTo, tdv.TimeStampField.Alias);
             return delStmt;
         }
         #endregion Get-Select-Update-delete-Statements
@@ -1549,7 +1736,7 @@ namespace BelriVel.Framework.BusinessObjectDataLayers
                     if (!fldList[i].UnboundField)
                     {
                         statement.ClausesList.AddCompareToParameter(BinaryLogicalOperators.None, fldList[i].DBName,
-                                                                     CompareOperators.Equal, fldList[i].Alias);
+                                                                     CompareOperators.EqualTo, fldList[i].Alias);
                     }
                 }
                 return statement;
@@ -1999,12 +2186,12 @@ namespace BelriVel.Framework.BusinessObjectDataLayers
                                         object keyValue = key[externalTable.ExternalBinds[bindName].Alias];
                                         if (firstClause)
                                         {
-                                            statement.ClausesList.AddCompareToValue(BinaryLogicalOperators.AND, fieldExpression, CompareOperators.Equal, keyValue);
+                                            statement.ClausesList.AddCompareToValue(BinaryLogicalOperators.And, fieldExpression, CompareOperators.EqualTo, keyValue);
                                             firstClause = false;
                                         }
                                         else
                                         {
-                                            statement.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, fieldExpression, CompareOperators.Equal, keyValue);
+                                            statement.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, fieldExpression, CompareOperators.EqualTo, keyValue);
                                         }
                                     }
                                 }
@@ -2141,7 +2328,7 @@ namespace BelriVel.Framework.BusinessObjectDataLayers
                 field = entity.Tables[key.ObjectName].AllFieldsList[keyName];
                 if (!String.IsNullOrEmpty(field.DBName))
                 {
-                    statement.ClausesList.AddCompareToParameter(BinaryLogicalOperators.None, tableDBName ?? field.AliasTableForStatement, field.DBName, CompareOperators.Equal, field.Alias);
+                    statement.ClausesList.AddCompareToParameter(BinaryLogicalOperators.None, tableDBName ?? field.AliasTableForStatement, field.DBName, CompareOperators.EqualTo, field.Alias);
                 }
             }
         }

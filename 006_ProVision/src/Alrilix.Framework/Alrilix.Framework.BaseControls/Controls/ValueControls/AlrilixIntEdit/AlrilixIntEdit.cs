@@ -15,7 +15,7 @@ namespace BelriVel.Framework.BaseControls
     /// </summary>
     [Designer(typeof(AlrilixIntEditDesigner))]
     [ToolboxItem(true)]
-    public class AlrilixIntEdit : AlrilixNumericEdit, ISupportedTypes, IProvidesValue, IProvidesEmbeddableEditor
+    public class AlrilixIntEdit : AlrilixNumericEdit, ISupportedTypes, IProvidesValue, IProvidesAppearance, IProvidesEmbeddableEditor
     {
         #region Private Fields
 

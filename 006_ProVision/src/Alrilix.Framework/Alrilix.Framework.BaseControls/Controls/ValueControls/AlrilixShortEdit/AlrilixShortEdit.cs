@@ -15,7 +15,7 @@ namespace BelriVel.Framework.BaseControls
     /// </summary>
     [ToolboxItem(true)]
     [Designer(typeof(AlrilixShortEditDesigner))]
-    public class AlrilixShortEdit : AlrilixNumericEdit, ISupportedTypes, IProvidesValue, IProvidesEmbeddableEditor
+    public class AlrilixShortEdit : AlrilixNumericEdit, ISupportedTypes, IProvidesValue, IProvidesAppearance, IProvidesEmbeddableEditor
     {
         #region Private Fields
 

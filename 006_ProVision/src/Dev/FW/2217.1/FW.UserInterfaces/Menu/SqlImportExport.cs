@@ -322,7 +322,7 @@ namespace BelriVel.Framework.Menu
 
         #region Utilies
 
-        private static readonly string newLine = Environment.NewLine;
+        private static readonly string newLine = System.Environment.NewLine;
 
         private static string EscapeText(object value)
         {

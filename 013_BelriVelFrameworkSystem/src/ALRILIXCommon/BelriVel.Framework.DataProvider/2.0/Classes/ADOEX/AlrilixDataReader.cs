@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Data.Common;
 
-using AlrilixDataUtilities;
+using static BelriVel.Framework.DataProvider.AlrilixDataUtilities;
 
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.GenericDataProvider;
@@ -93,7 +93,7 @@ namespace BelriVel.Framework.DataProvider
 
         public AlrilixDateTime GetAlrilixDateTime(int i)
         {
-            AlrilixDateTime ret = IsDBNull(i) ? (AlrilixDateTime)null : new BelriVel.Framework.BaseTypes.AlrilixDateTime(this.GetDateTime(i));
+            AlrilixDateTime ret = IsDBNull(i) ? AlrilixDateTime.Null : new BelriVel.Framework.BaseTypes.AlrilixDateTime(this.GetDateTime(i));
             return ret;
         }
 
@@ -183,19 +183,19 @@ namespace BelriVel.Framework.DataProvider
 
         public AlrilixShort GetAlrilixShort(int i)
         {
-            AlrilixShort ret = IsDBNull(i) ? (AlrilixShort)null : new BelriVel.Framework.BaseTypes.AlrilixShort(this.GetInt16(i));
+            AlrilixShort ret = IsDBNull(i) ? AlrilixShort.Null : new BelriVel.Framework.BaseTypes.AlrilixShort(this.GetInt16(i));
             return ret;
         }
 
         public AlrilixInt GetAlrilixInt(int i)
         {
-            AlrilixInt ret = IsDBNull(i) ? (AlrilixInt)null : new BelriVel.Framework.BaseTypes.AlrilixInt(this.GetInt32(i));
+            AlrilixInt ret = IsDBNull(i) ? AlrilixInt.Null : new BelriVel.Framework.BaseTypes.AlrilixInt(this.GetInt32(i));
             return ret;
         }
 
         public AlrilixLong GetAlrilixLong(int i)
         {
-            AlrilixLong ret = IsDBNull(i) ? (AlrilixLong)null : new BelriVel.Framework.BaseTypes.AlrilixLong(this.GetInt64(i));
+            AlrilixLong ret = IsDBNull(i) ? AlrilixLong.Null : new BelriVel.Framework.BaseTypes.AlrilixLong(this.GetInt64(i));
             return ret;
         }
 
@@ -215,7 +215,7 @@ namespace BelriVel.Framework.DataProvider
 
         public AlrilixDate GetAlrilixDate(int i)
         {
-            AlrilixDate ret = IsDBNull(i) ? (AlrilixDate)null : new BelriVel.Framework.BaseTypes.AlrilixDate(this.GetDateTime(i));
+            AlrilixDate ret = IsDBNull(i) ? AlrilixDate.Null : new BelriVel.Framework.BaseTypes.AlrilixDate(this.GetDateTime(i));
             return ret;
         }
 
@@ -281,7 +281,7 @@ namespace BelriVel.Framework.DataProvider
 						return retAlrilixBoolean;
 
 					case AlrilixDbTypes.AlrilixDateTime:
-                        AlrilixDateTime retAlrilixDateTime = IsDBNull(index) ? (AlrilixDateTime)null : new BelriVel.Framework.BaseTypes.AlrilixDateTime(base.GetValue(index));
+                        AlrilixDateTime retAlrilixDateTime = IsDBNull(index) ? AlrilixDateTime.Null : new BelriVel.Framework.BaseTypes.AlrilixDateTime(base.GetValue(index));
 						return retAlrilixDateTime;
 
 					case AlrilixDbTypes.AlrilixDecimal:
@@ -293,15 +293,15 @@ namespace BelriVel.Framework.DataProvider
 						return retAlrilixGuid;
 
 					case AlrilixDbTypes.AlrilixShort:
-                        AlrilixShort retAlrilixShort = IsDBNull(index) ? (AlrilixShort)null : new BelriVel.Framework.BaseTypes.AlrilixShort(base.GetValue(index));
+                        AlrilixShort retAlrilixShort = IsDBNull(index) ? AlrilixShort.Null : new BelriVel.Framework.BaseTypes.AlrilixShort(base.GetValue(index));
 						return retAlrilixShort;
 
 					case AlrilixDbTypes.AlrilixInt:
-                        AlrilixInt retAlrilixInt = IsDBNull(index) ? (AlrilixInt)null : new BelriVel.Framework.BaseTypes.AlrilixInt(base.GetValue(index));
+                        AlrilixInt retAlrilixInt = IsDBNull(index) ? AlrilixInt.Null : new BelriVel.Framework.BaseTypes.AlrilixInt(base.GetValue(index));
 						return retAlrilixInt;
 
 					case AlrilixDbTypes.AlrilixLong:
-                        AlrilixLong retAlrilixLong = IsDBNull(index) ? (AlrilixLong)null : new BelriVel.Framework.BaseTypes.AlrilixLong(base.GetValue(index));
+                        AlrilixLong retAlrilixLong = IsDBNull(index) ? AlrilixLong.Null : new BelriVel.Framework.BaseTypes.AlrilixLong(base.GetValue(index));
 						return retAlrilixLong;
 
 					case AlrilixDbTypes.String:
@@ -316,7 +316,7 @@ namespace BelriVel.Framework.DataProvider
 						return retAlrilixInterval;
 
 					case AlrilixDbTypes.AlrilixDate:
-						AlrilixDate retAlrilixDate = IsDBNull(index) ? (AlrilixDate)null : new BelriVel.Framework.BaseTypes.AlrilixDate(base.GetValue(index));
+						AlrilixDate retAlrilixDate = IsDBNull(index) ? AlrilixDate.Null : new BelriVel.Framework.BaseTypes.AlrilixDate(base.GetValue(index));
 						return retAlrilixDate;
 
 					case AlrilixDbTypes.AlrilixTime:

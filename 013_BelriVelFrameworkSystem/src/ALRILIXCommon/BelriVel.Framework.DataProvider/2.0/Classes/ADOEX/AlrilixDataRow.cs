@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Xml.Serialization;
 
-using AlrilixDataUtilities;
+using static BelriVel.Framework.DataProvider.AlrilixDataUtilities;
 
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.Utilities;

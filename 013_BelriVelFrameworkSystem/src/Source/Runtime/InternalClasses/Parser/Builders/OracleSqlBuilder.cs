@@ -718,7 +718,7 @@ namespace BelriVel.Framework.DataProvider
             this.Keywords.Add("SELECTIVITY",a);
             this.Keywords.Add("SEQUENCE",a);
             this.Keywords.Add("SEQUENCED",a);
-            this.Keywords.Add(this.KeyWordSerializable,a);
+            this.Keywords.Add(KeyWordSerializable,a);
             this.Keywords.Add("SERVERERROR",a);
             this.Keywords.Add("SESSION",a);
             this.Keywords.Add("SESSION_CACHED_CURSORS",a);

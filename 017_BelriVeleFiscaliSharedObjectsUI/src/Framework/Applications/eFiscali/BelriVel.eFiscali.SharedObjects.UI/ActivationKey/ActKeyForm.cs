@@ -105,12 +105,12 @@ namespace BelriVel.eFiscali.SharedObjects.UI
 			{
 				switch(SaveActKey())
 				{
-					case ActKeyBS.SaveActKeyReturn.WrongActKey:
+					case ActKeyBS.SaveActKeyReturn.False:
 						MessageView.Show
 							(MessageView.Level.Warning,
 							"Chiave attivazione non valida");
 						break;
-					case ActKeyBS.SaveActKeyReturn.ChangesTakeEffectRighNow:
+					case ActKeyBS.SaveActKeyReturn.Restart:
 						MessageView.Show
 							(MessageView.Level.Warning,
 							"Per rendere effettive le impostazioni della " +
@@ -118,7 +118,7 @@ namespace BelriVel.eFiscali.SharedObjects.UI
 							"rientrare in e/fiscali.");
 						Close();
 						break;
-					case ActKeyBS.SaveActKeyReturn.Changed:
+					case ActKeyBS.SaveActKeyReturn.True:
 					default:
 						Close();
 						break;
@@ -133,7 +133,7 @@ namespace BelriVel.eFiscali.SharedObjects.UI
 
         private ActKeyBS.SaveActKeyReturn SaveActKey()
         {
-            ActKeyBS.SaveActKeyReturn ret = ActKeyBS.SaveActKeyReturn.WrongActKey;
+            ActKeyBS.SaveActKeyReturn ret = ActKeyBS.SaveActKeyReturn.False;
 
             ActKeyBS.ActKeyInfo ak;
             ak.productCode = txtProductCode.Text;
@@ -146,7 +146,7 @@ namespace BelriVel.eFiscali.SharedObjects.UI
 
             ret = ActKeyBS.SaveActKey(ConnectionIstance, InfoSystemInstance, ak);
 
-            if (ret != ActKeyBS.SaveActKeyReturn.WrongActKey)
+            if (ret != ActKeyBS.SaveActKeyReturn.False)
             {
                 GlobalParam.Instance.ActKey = ActKeyBS.GetComplitedActKey(ak);
 

@@ -8,20 +8,10 @@ using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.BaseBusiness;
 using BelriVel.Framework.BasePresentations;
-using BelriVel.Framework.BusinessItems;
 using BelriVel.Framework.Configuration;
 using BelriVel.Framework.BaseBusinessStateFull;
 using Infragistics.Win.UltraWinToolbars;
-using BelriVel.eFiscali.ObjectsLibrary.Objects.OpTab;
-using BelriVel.eFiscali.ObjectsLibrary.Objects.Letters;
-using BelriVel.eFiscali.ObjectsLibrary.Objects.Loci.Company;
 using BelriVel.eFiscali.Messages;
-using BelriVel.eFiscali.ObjectsLibrary.Objects.Gatherer;
-using BelriVel.eFiscali.ObjectsLibrary.Objects.LibroBeniAmmortizzabili;
-using BelriVel.eFiscali.ObjectsLibrary.Objects;
-using BelriVel.eFiscali.ObjectsLibrary.Objects.BankRemittance;
-using BelriVel.eFiscali.ObjectsLibrary.Objects.BankRemittance.SDD;
-using BelriVel.eFiscali.Messages.UIMessages;
 using BelriVel.eFiscali.PKC;
 
 

@@ -2,18 +2,13 @@
 
 using System;
 using System.Collections.Generic;
-using BelriVel.Framework.AgentServices.Services;
 using BelriVel.Framework.BasePresentations;
 using BelriVel.Framework.Business;
 using BelriVel.Framework.CommandLine;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;
-using BelriVel.Framework.Library;
-using BelriVel.Framework.Library.Menu;
 using BelriVel.Framework.Log;
 using BelriVel.Framework.Menu;
-using BelriVel.Framework.MessageBox;
-using BelriVel.Framework.Resources;
 using MenuConverter;
 
 #endregion using

@@ -2,7 +2,6 @@ namespace BelriVel.Framework.BusinessDescriptors
 {
     using System.Collections.Generic;
     using BusinessDescriptors;
-    using EntityDefinition;
     using SqlDom;
     using DeserializationLevels;
     using Descriptors;

@@ -2,7 +2,6 @@ namespace BelriVel.Framework.BusinessDescriptors
 {
     using System.Collections;
     using System.Collections.Generic;
-    using Data;
     using BaseTypes;
     using System;
     using System.Collections.Specialized;

@@ -15,7 +15,7 @@ var stringBuilder = new StringBuilder();
 var messages = (List<string>)value;
 foreach (var item in messages)
 {
-stringBuilder.AppendFormat(@"{0}{1}", item, Environment.NewLine);
+stringBuilder.AppendFormat(@"{0}{1}", item, System.Environment.NewLine);
 }
 return stringBuilder.ToString();
 }

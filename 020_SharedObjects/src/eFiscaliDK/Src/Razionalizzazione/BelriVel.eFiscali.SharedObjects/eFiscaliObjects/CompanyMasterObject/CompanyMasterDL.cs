@@ -10,7 +10,6 @@ using BelriVel.Framework.Specializer;
 using BelriVel.Framework.BaseBusiness;
 using BelriVel.Framework.SqlDom;
 
-using BelriVel.Framework.Criteria;
 using BelriVel.eFiscali.SharedObjects.ED;
 
 

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinListView;
 using BelriVel.Framework.Connections;
-using BelriVel.Framework.Query;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.BasePresentations;
 using Infragistics.Win;
@@ -12,7 +11,6 @@ using BelriVel.eFiscali.SharedObjects.BS;
 using BelriVel.Framework.BaseControls;
 using BelriVel.Framework.BusinessDescriptors;
 using BelriVel.Framework.BaseBusinessStateFull;
-using BelriVel.Framework.BaseUserInterface.ViewUtility;
 using BelriVel.Framework.BusinessObjects;
 
 namespace BelriVel.eFiscali.SharedObjects.UI

@@ -4,7 +4,6 @@ using BelriVel.Framework.Business;
 using BelriVel.Framework.Business.ALRILIXDataProvider;
 using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.Enums;
-using BelriVel.Framework.Business.AlrilixCompare;
 using BelriVel.eFiscali.SharedObjects.ED;
 using System.Data.SqlTypes;  
 

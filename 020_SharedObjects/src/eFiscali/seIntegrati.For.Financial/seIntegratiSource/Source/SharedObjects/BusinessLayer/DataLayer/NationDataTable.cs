@@ -7,10 +7,8 @@ using BelriVel.Framework.Business;
 using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.Business.ALRILIXDataProvider;
 using System.Data.SqlTypes;
-using BelriVel.Framework.Business.AlrilixCompare;
 using BelriVel.eFiscali.SharedObjects.ED;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
-using BelriVel.Framework.Interface;
 
 
 namespace BelriVel.eFiscali.SharedObjects.DL 

@@ -4,8 +4,6 @@ using System.Xml.Schema;
 using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.Business;
 using BelriVel.Framework.Enums;
-using BelriVel.Framework.Xml;
-using BelriVel.Framework.Business.AlrilixCompare;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
  

@@ -82,7 +82,7 @@ namespace BelriVel.Framework.Menu
         {
         }
 
-        public LookUpSerializatorInfo(string formIdentity, LookUpBind bind)
+        public LookUpSerializatorInfo(string formIdentity, LookUpBindOld bind)
             : this(formIdentity, bind.LookUpQuery, bind.EditForm)
         {
             BusinessName = bind.BusinessName;

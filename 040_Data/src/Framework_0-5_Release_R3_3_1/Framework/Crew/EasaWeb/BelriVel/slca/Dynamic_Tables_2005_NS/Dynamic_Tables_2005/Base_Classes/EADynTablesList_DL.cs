@@ -36,7 +36,7 @@ namespace System.Data.EADynamicTables
 				selStmt.SelectsList.AddField(EADynTablesList_DL.m_TableTablesName, EADynTablesList_DL.tblNameFieldName);
 				selStmt.SelectsList.AddField(EADynTablesList_DL.m_TableTablesName, EADynTablesList_DL.descriptionFieldName);
 				selStmt.SelectsList.AddField(EADynTablesList_DL.m_TableTablesName, EADynTablesList_DL.tblIdFieldName);
-				selStmt.OrderByList.AddElement(EADynTablesList_DL.tblNameFieldName, OrderTypes.Ascending);
+				selStmt.OrderByList.AddElement(EADynTablesList_DL.tblNameFieldName, OrderTypes.Asc);
 
 				AlrilixDataUtilities.FillDataTableInternal(selStmt, myCon, CurrentSessionInfo.ConnectionManager.Transaction, myTbl);
 				return ALRILIX.EATools.ErrorClasses.EADataLayerErrors.NoError;

@@ -38,7 +38,7 @@ namespace System.Data.EADynamicTables
 					, new string[] { tblIdFieldName, rowIndexFieldName });
 				selStmt.SelectsList.AddField(m_TableRowsValuseName, tblIdFieldName);
 				selStmt.SelectsList.AddField(m_TableRowsValuseName, rowIndexFieldName);
-				selStmt.ClausesList.AddCompareToParameter(BinaryLogicalOperators.AndOperator, m_TableRowsName, rowGroupIdParamName, CompareOperators.EquivalentOperator, rowGroupIdParamName);
+				selStmt.ClausesList.AddCompareToParameter(BinaryLogicalOperators.And, m_TableRowsName, rowGroupIdParamName, CompareOperators.EqualTo, rowGroupIdParamName);
 				selStmt.SetParameterValue(rowGroupIdParamName, groupIdToRemove);
 				AlrilixDataTable selectValuesTable = base.AlrilixTable("tbltmp");
 				AlrilixDataUtilities.FillDataTableInternal(selStmt, myCon, CurrentSessionInfo.ConnectionManager.Transaction, selectValuesTable);
@@ -49,7 +49,7 @@ namespace System.Data.EADynamicTables
 				}
 
 				DeleteStatement delStmt = new DeleteStatement(m_TableRowsName);
-				delStmt.ClausesList.AddCompareToParameter(BinaryLogicalOperators.AndOperator, rowGroupIdParamName, CompareOperators.EquivalentOperator, rowGroupIdParamName);
+				delStmt.ClausesList.AddCompareToParameter(BinaryLogicalOperators.And, rowGroupIdParamName, CompareOperators.EqualTo, rowGroupIdParamName);
 				delStmt.SetParameterValue(rowGroupIdParamName, groupIdToRemove);
 
 				AlrilixCommand myCmd = new AlrilixCommand();

@@ -1,0 +1,377 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Runtime.Serialization;
+using System.Security.Permissions;
+
+using BelriVel.Framework.AlrilixSystem;
+using BelriVel.Framework.BaseBusinessStateFull;
+using BelriVel.Framework.BusinessDescriptors;
+using BelriVel.Framework.BusinessStates;
+using BelriVel.Framework.Connections;
+using BelriVel.Framework.DataProvider;
+using BelriVel.Framework.GenericDataProvider;
+
+namespace BelriVel.Framework.BusinessObjects
+{
+    /// <summary>
+    /// Collezione degli oggetti riga (<typeparamref name="TItem"/>) di un elemento dell'entità,
+    /// legati uno a uno alle righe (<typeparamref name="TRow"/>) della tabella dati associata.
+    /// </summary>
+    [Serializable]
+    public abstract class BaseElementRows<TItem, TDataTable, TRow> : BindingList<TItem>, IBaseElementRows, ISerializable
+        where TItem : BaseElementItemRow<TRow>
+        where TDataTable : AlrilixDataTable
+        where TRow : AlrilixDataRow
+    {
+        [NonSerialized]
+        private TDataTable dataTable;
+        [NonSerialized]
+        private IBaseElementItemRow parent;
+        [NonSerialized]
+        private IBusinessObject associatedBusiness;
+        [NonSerialized]
+        private IEntityHost associatedEntityHost;
+        [NonSerialized]
+        private Framework.BaseBusiness.EntityDefinition associatedEntity;
+
+        #region Constructors
+
+        protected BaseElementRows()
+        {
+        }
+
+        protected BaseElementRows(TDataTable dataTable)
+            : this(dataTable, false)
+        {
+        }
+
+        protected BaseElementRows(TDataTable dataTable, bool autoPopulateRows)
+            : this(dataTable, autoPopulateRows, (IBaseElementItemRow)null)
+        {
+        }
+
+        protected BaseElementRows(TDataTable dataTable, TRow[] rows)
+            : this(dataTable, rows, null)
+        {
+        }
+
+        protected BaseElementRows(TDataTable dataTable, bool autoPopulateRows, IBaseElementItemRow parent)
+            : this(dataTable, autoPopulateRows, parent, (IBusinessObject)null)
+        {
+        }
+
+        protected BaseElementRows(TDataTable dataTable, TRow[] rows, IBaseElementItemRow parent)
+            : this(dataTable, rows, parent, null)
+        {
+        }
+
+        protected BaseElementRows(TDataTable dataTable, IBaseElementItemRow parent, IBusinessObject businessObject)
+            : this(dataTable, false, parent, businessObject)
+        {
+        }
+
+        protected BaseElementRows(TDataTable dataTable, IBaseElementItemRow parent, IEntityHost entityHost)
+            : this(dataTable, false, parent, entityHost)
+        {
+        }
+
+        protected BaseElementRows(TDataTable dataTable, bool autoPopulateRows, IBaseElementItemRow parent, IBusinessObject businessObject)
+        {
+            this.Initialize(dataTable, parent, businessObject as IEntityHost);
+            this.associatedBusiness = businessObject;
+            if (autoPopulateRows)
+            {
+                this.PopulateRows(AllRows(dataTable));
+            }
+        }
+
+        protected BaseElementRows(TDataTable dataTable, bool autoPopulateRows, IBaseElementItemRow parent, IEntityHost entityHost)
+        {
+            this.Initialize(dataTable, parent, entityHost);
+            this.associatedBusiness = entityHost as IBusinessObject;
+            if (autoPopulateRows)
+            {
+                this.PopulateRows(AllRows(dataTable));
+            }
+        }
+
+        protected BaseElementRows(TDataTable dataTable, TRow[] rows, IBaseElementItemRow parent, IBusinessObject businessObject)
+        {
+            this.Initialize(dataTable, parent, businessObject as IEntityHost);
+            this.associatedBusiness = businessObject;
+            this.PopulateRows(rows);
+        }
+
+        protected BaseElementRows(SerializationInfo info, StreamingContext context)
+        {
+            int count = info.GetInt32("count");
+            for (int i = 0; i < count; i++)
+            {
+                this.Add((TItem)info.GetValue("row" + i, typeof(TItem)));
+            }
+        }
+
+        private void Initialize(TDataTable table, IBaseElementItemRow parentRow, IEntityHost entityHost)
+        {
+            this.dataTable = table;
+            this.parent = parentRow;
+            this.associatedEntityHost = entityHost;
+            if (entityHost != null)
+            {
+                this.associatedEntity = entityHost.DefinitionEntity;
+            }
+        }
+
+        private static TRow[] AllRows(TDataTable table)
+        {
+            List<TRow> rows = new List<TRow>();
+            if (table != null)
+            {
+                foreach (DataRow row in table.Rows)
+                {
+                    if (row.RowState != DataRowState.Deleted && row.RowState != DataRowState.Detached)
+                    {
+                        rows.Add((TRow)row);
+                    }
+                }
+            }
+            return rows.ToArray();
+        }
+
+        private void PopulateRows(TRow[] rows)
+        {
+            if (rows == null)
+            {
+                return;
+            }
+            foreach (TRow row in rows)
+            {
+                this.Add(this.CreateItem(row));
+            }
+        }
+
+        #endregion
+
+        #region Items
+
+        /// <summary>
+        /// Crea l'oggetto riga per la riga dati (costruttore (TRow, IBaseElementRows) dell'oggetto).
+        /// </summary>
+        protected virtual TItem CreateItem(TRow row)
+        {
+            return (TItem)Activator.CreateInstance(typeof(TItem), row, this);
+        }
+
+        /// <summary>
+        /// Aggiunge alla tabella dati una nuova riga e alla collezione il suo oggetto, che restituisce.
+        /// </summary>
+        public virtual TItem NewItem()
+        {
+            TRow row = (TRow)this.dataTable.NewRow();
+            this.dataTable.Rows.Add(row);
+            TItem item = this.CreateItem(row);
+            this.Add(item);
+            return item;
+        }
+
+        /// <summary>
+        /// AddNew della lista (griglie, riga master del documento nuovo): come <see cref="NewItem"/>.
+        /// </summary>
+        protected override object AddNewCore()
+        {
+            return this.NewItem();
+        }
+
+        /// <summary>
+        /// Toglie l'oggetto dalla collezione e ne cancella la riga dati.
+        /// </summary>
+        protected override void RemoveItem(int index)
+        {
+            TRow row = this[index].Row;
+            base.RemoveItem(index);
+            if (row != null && row.RowState != DataRowState.Detached && row.RowState != DataRowState.Deleted)
+            {
+                row.Delete();
+            }
+        }
+
+        public IBaseElementItemRow Find(BaseBusinessKey key)
+        {
+            foreach (TItem item in this)
+            {
+                bool found = true;
+                foreach (string keyField in key)
+                {
+                    if (!object.Equals(item.Row[keyField], key[keyField]))
+                    {
+                        found = false;
+                        break;
+                    }
+                }
+                if (found)
+                {
+                    return item;
+                }
+            }
+            return null;
+        }
+
+        object IBaseElementRows.NewItem()
+        {
+            return this.NewItem();
+        }
+
+        void IBaseElementRows.Add(object item)
+        {
+            this.Add((TItem)item);
+        }
+
+        void IBaseElementRows.Remove(object item)
+        {
+            this.Remove((TItem)item);
+        }
+
+        [Obsolete("Usare indexer", false)]
+        public IBaseElementItemRow Get(int index)
+        {
+            return this[index];
+        }
+
+        public object AddNewItemWithExestingRow(AlrilixDataRow row)
+        {
+            TItem item = this.CreateItem((TRow)row);
+            this.Add(item);
+            return item;
+        }
+
+        #endregion
+
+        #region Properties
+
+        public IBaseElementItemRow Parent
+        {
+            get { return this.parent; }
+        }
+
+        public IBusinessObject AssociatedBusiness
+        {
+            get { return this.associatedBusiness; }
+            set { this.associatedBusiness = value; }
+        }
+
+        public TDataTable DataTable
+        {
+            get { return this.dataTable; }
+        }
+
+        public AlrilixDataTable AssociatedDataTable
+        {
+            get { return this.dataTable; }
+        }
+
+        public Framework.BaseBusiness.EntityDefinition AssociatedEntity
+        {
+            get { return this.associatedEntity; }
+            set { this.associatedEntity = value; }
+        }
+
+        public IEntityHost AssociatedEntityHost
+        {
+            get { return this.associatedEntityHost; }
+            set { this.associatedEntityHost = value; }
+        }
+
+        /// <summary>
+        /// Descrittore della tabella dell'elemento nella definizione dell'entità associata.
+        /// </summary>
+        public ITableDescriptorView AssociateTableDescriptor
+        {
+            get
+            {
+                if (this.associatedEntity == null || this.dataTable == null || !this.associatedEntity.Tables.Contains(this.dataTable.TableName))
+                {
+                    return null;
+                }
+                return this.associatedEntity.Tables[this.dataTable.TableName];
+            }
+        }
+
+        /// <summary>
+        /// Stato corrente del business associato.
+        /// </summary>
+        public BusinessState CurrentBusinessStateSerialized
+        {
+            get
+            {
+                IBusinessStateFullProperties business = this.associatedBusiness as IBusinessStateFullProperties;
+                return business != null && business.StateManager != null ? business.StateManager.CurrentBusinessState : null;
+            }
+        }
+
+        #endregion
+
+        #region Remoting
+
+        private IEnumerable<IBaseElementRows> ChildCollections()
+        {
+            foreach (TItem item in this)
+            {
+                foreach (string alias in item.AliasElementList)
+                {
+                    IBaseElementRows childs = item.GetChilds(alias);
+                    if (childs != null)
+                    {
+                        yield return childs;
+                    }
+                }
+            }
+        }
+
+        public void CreateExternalBusinessRecursive(Connection connection, InfoSystem infoSystem, GenericTransaction trx)
+        {
+            foreach (IBaseElementRows childs in this.ChildCollections())
+            {
+                childs.CreateExternalBusinessRecursive(connection, infoSystem, trx);
+            }
+        }
+
+        public void ClearExternalBusinessRecursive()
+        {
+            foreach (IBaseElementRows childs in this.ChildCollections())
+            {
+                childs.ClearExternalBusinessRecursive();
+            }
+        }
+
+        /// <summary>
+        /// Scollega da questa collezione in giù il business e l'host dell'entità.
+        /// </summary>
+        public void ClearAssociatedObjectDown()
+        {
+            this.associatedBusiness = null;
+            this.associatedEntityHost = null;
+            foreach (IBaseElementRows childs in this.ChildCollections())
+            {
+                childs.ClearAssociatedObjectDown();
+            }
+        }
+
+        #endregion
+
+        #region ISerializable
+
+        [SecurityPermission(SecurityAction.LinkDemand, Flags = SecurityPermissionFlag.SerializationFormatter)]
+        public virtual void GetObjectData(SerializationInfo info, StreamingContext context)
+        {
+            info.AddValue("count", this.Count);
+            for (int i = 0; i < this.Count; i++)
+            {
+                info.AddValue("row" + i, this[i]);
+            }
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,9 @@
+namespace BelriVel.Framework.Menu
+{
+    /// <summary>
+    /// Vista ad albero delle query di un menu.
+    /// </summary>
+    public interface IQueryTreeView
+    {
+    }
+}

@@ -1,0 +1,87 @@
+namespace BelriVel.eFiscali.ObjectsLibrary.TelematicSupplies
+{
+    // Campi non posizionali dei telematici: codice campo di 8 caratteri seguito dal valore su 16 caratteri
+    // (alfanumerici, codici fiscali e partite IVA allineati a sinistra; numeri, importi, date e caselle a destra;
+    // riempimento con spazi).
+
+    public class VATFileAlfanumericElement : TelematicFileAlfanumericField
+    {
+        public const int ElementValueLength = 16;
+
+        public VATFileAlfanumericElement(string id)
+        {
+            this.Id = id;
+            this.MaxLength = ElementValueLength;
+        }
+    }
+
+    /// <summary>Casella barrata: "1" allineato a destra; "0" o nessun valore e' una casella vuota.</summary>
+    public class VATFileCheckElement : TelematicFileAlfanumericField
+    {
+        public VATFileCheckElement(string id)
+        {
+            this.Id = id;
+            this.MaxLength = VATFileAlfanumericElement.ElementValueLength;
+        }
+
+        public override bool IsEmpty
+        {
+            get { return base.IsEmpty || this.Value.Trim() == "0"; }
+        }
+
+        protected override TelematicFileFieldAlignment DefaultAlignment
+        {
+            get { return TelematicFileFieldAlignment.Right; }
+        }
+    }
+
+    public class VATFileFiscalCodeElement : TelematicFileFiscalCode
+    {
+        public VATFileFiscalCodeElement(string id)
+        {
+            this.Id = id;
+            this.MaxLength = VATFileAlfanumericElement.ElementValueLength;
+        }
+    }
+
+    public class VATFileRegNumberElement : TelematicFileRegNumber
+    {
+        public VATFileRegNumberElement(string id)
+        {
+            this.Id = id;
+            this.MaxLength = VATFileAlfanumericElement.ElementValueLength;
+        }
+
+        protected override TelematicFileFieldAlignment DefaultAlignment
+        {
+            get { return TelematicFileFieldAlignment.Left; }
+        }
+    }
+
+    public class VATFileDateElement : TelematicFileDateField
+    {
+        public VATFileDateElement(string id)
+        {
+            this.Id = id;
+            this.MaxLength = VATFileAlfanumericElement.ElementValueLength;
+        }
+    }
+
+    public class VATFileAmountElement : TelematicFileAmountField
+    {
+        public VATFileAmountElement(string id)
+        {
+            this.Id = id;
+            this.MaxLength = VATFileAlfanumericElement.ElementValueLength;
+        }
+    }
+
+    public class VATFileProgressiveNumberElement : TelematicFileNumericField
+    {
+        public VATFileProgressiveNumberElement(string id)
+        {
+            this.Id = id;
+            this.MaxLength = VATFileAlfanumericElement.ElementValueLength;
+        }
+    }
+}
