@@ -9,7 +9,7 @@ using BelriVel.Framework.SqlDom;
 namespace BelriVel.eFiscali.SupplyVATOperations.ED
 {
   [Serializable]
-  public class VATInvoiceDataED : BelriVel.Framework.BaseBusiness.EntityDefinition
+  public partial class VATInvoiceDataED : BelriVel.Framework.BaseBusiness.EntityDefinition
   {
     #region VATInvoiceData
     public ITableDescriptorView VATInvoiceData
@@ -20,51 +20,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
       }
     }
     #endregion
-    #region VATInvoiceDataIssued
-    public ITableDescriptorView VATInvoiceDataIssued
-    {
-      get
-      {
-        return this.Tables["VATInvoiceDataIssued"];
-      }
-    }
-    #endregion
-    #region VATInvoiceDataIssuedRows
-    public ITableDescriptorView VATInvoiceDataIssuedRows
-    {
-      get
-      {
-        return this.Tables["VATInvoiceDataIssuedRows"];
-      }
-    }
-    #endregion
-    #region VATInvoiceDataFileSending
-    public ITableDescriptorView VATInvoiceDataFileSending
-    {
-      get
-      {
-        return this.Tables["VATInvoiceDataFileSending"];
-      }
-    }
-    #endregion
-    #region VATInvoiceDataReceived
-    public ITableDescriptorView VATInvoiceDataReceived
-    {
-      get
-      {
-        return this.Tables["VATInvoiceDataReceived"];
-      }
-    }
-    #endregion
-    #region VATInvoiceDataReceivedRows
-    public ITableDescriptorView VATInvoiceDataReceivedRows
-    {
-      get
-      {
-        return this.Tables["VATInvoiceDataReceivedRows"];
-      }
-    }
-    #endregion
+    // VATInvoiceDataIssued, VATInvoiceDataIssuedRows, VATInvoiceDataFileSending, VATInvoiceDataReceived, VATInvoiceDataReceivedRows: in the other pieces of this class
     #region VATInvoiceData_Company
     private IExternalTableDescriptorView _VATInvoiceData_Company;
     private GenericFieldDescriptor _VATInvoiceData_Company_SourceApplType;

@@ -9,7 +9,7 @@ using BelriVel.eFiscali.VATInvoiceDataFileComunication;
 using BelriVel.eFiscali.SupplyVATOperations.DL;
 using BelriVel.eFiscali.SupplyVATOperations.ED;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
-using BelriVel.eFiscali.SupplyVATOperations.Exceptions;
+using BelriVel.eFiscali.Exceptions;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.eFiscali.SupplyVATOperations.Resources;
 using BelriVel.eFiscali.SupplyVATOperations.Utilities;

@@ -14,7 +14,7 @@ using System.IO;
 using System.Xml.Serialization;
 using BelriVel.eFiscali.VATAnagCounterpartyManagement.ReferenceObjects;
 using BelriVel.eFiscali.VATInvoiceDataFileComunication;
-using BelriVel.eFiscali.SupplyVATOperations.Exceptions;
+using BelriVel.eFiscali.Exceptions;
 using BelriVel.eFiscali.TelematicMessages.SigningWrapper;
 
 using System;

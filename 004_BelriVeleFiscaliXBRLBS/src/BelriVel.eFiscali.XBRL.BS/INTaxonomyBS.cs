@@ -1,11 +1,8 @@
 using System;
 using System.ComponentModel;
-using BelriVel.Framework.Diagnostic;
 using BelriVel.Framework.Exceptions;
-using BelriVel.Framework.SecurityManager;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.Framework.I18n;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.GenericDataProvider;
 using BelriVel.Framework.Divisa;

@@ -6,7 +6,6 @@ using BelriVel.Framework.BusinessDescriptors;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.Descriptors;
 using BelriVel.Framework.AlrilixSystem;
-using BelriVel.Framework.Filters;
 using BelriVel.Framework.SqlDom;
 
 namespace BelriVel.eFiscali.XBRL.ED

@@ -1,9 +1,7 @@
 using System;
-using BelriVel.Framework.BaseVariables;
 using BelriVel.Framework.BusinessDescriptors;
 using BelriVel.Framework.Descriptors;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.BaseConstants;
 using BelriVel.Framework.BaseBusiness;
 using BelriVel.eFiscali.XBRL.BS;
 namespace BelriVel.eFiscali.XBRL.ED

@@ -250,12 +250,12 @@ namespace BelriVel.Framework.BaseProcess
         public void OnPressedButton(Control sender, GenericFieldDescriptor field, KeyEventArgs arg)
         {
             BatchProcessingActions action = this.behavior.GetAction(arg);
-            if (action.Equals(BatchProcessingActions.DoNothing))
+            if (action.Equals(BatchProcessingActions.None))
             {
                 arg.Handled = false;
             }
             else if (action.Equals(BatchProcessingActions.Help) ||
-                     action.Equals(BatchProcessingActions.HelpWindow))
+                     action.Equals(BatchProcessingActions.HelpSelect))
             {
                 this.MakeAction(action, this, field, arg);
             }
@@ -279,7 +279,7 @@ namespace BelriVel.Framework.BaseProcess
                     }
                     HelpManager.ShowHelp(this, context);
                     break;
-                case BatchProcessingActions.HelpWindow:
+                case BatchProcessingActions.HelpSelect:
                     context = new HelpContext();
                     context.business = string.Empty;
                     context.form = this.Name;

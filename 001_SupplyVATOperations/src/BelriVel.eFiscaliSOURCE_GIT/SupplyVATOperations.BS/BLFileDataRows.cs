@@ -6,7 +6,7 @@ using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.GenericDataProvider;
 
 using BelriVel.eFiscali.SupplyVATOperations.DL;
-using BelriVel.eFiscali.SupplyVATOperations.Exceptions;
+using BelriVel.eFiscali.Exceptions;
 using BelriVel.eFiscali.SupplyVATOperations.BS;
 using BelriVel.eFiscali.SupplyVATOperations.ED;
 using BelriVel.eFiscali.SharedObjects.BS;

@@ -26,7 +26,7 @@ using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using BelriVel.eFiscali.SupplyVATOperations.DL;
 using BelriVel.eFiscali.SupplyVATOperations.ED;
-using BelriVel.eFiscali.SupplyVATOperations.Exceptions;
+using BelriVel.eFiscali.Exceptions;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS
 {

@@ -14,7 +14,7 @@ using BelriVel.eFiscali.SharedObjects.Objects;
 using BelriVel.eFiscali.SupplyVATOperations.DL;
 using BelriVel.eFiscali.SupplyVATOperations.ED;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
-using BelriVel.eFiscali.SupplyVATOperations.Messages;
+using BelriVel.eFiscali.Messages;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.eFiscali.VATCommonObjects.Objects;
 using BelriVel.ItalianSoftwareHouse.ILS.TSS.AGYO;

@@ -10,7 +10,7 @@ using BelriVel.Framework.BaseBusiness;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 using BelriVel.eFiscali.SharedObjects.Tables;
 using BelriVel.eFiscali.SupplyVATOperations.DL;
-using BelriVel.eFiscali.SupplyVATOperations.Messages;
+using BelriVel.eFiscali.Messages;
 using BelriVel.eFiscali.SupplyVATOperations.CompilationAid;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 

@@ -35,23 +35,13 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
 	{
 		
 		#region Constants
-		private const string SoftwareFactoryID = "00000000000";
 		#endregion
 
     #region Properties
     #endregion
 
     #region Private Fields
-		private SPFileHead					spFileHead;
-		private SPFileRecB					spFileRecB;
-		private SPFileRecE					spFileRecE;
-		private SPFileRecM					spFileRecM;
-		private int									fileRecCountB;
-		private int									fileRecCountM;
-		private int									supplyRecCountE;
-		private int									fileRecCountE;
-    private int                 suffixLength;
-    private AlrilixBool             isBlackListCommunication;
+    // declared in the other piece of this class: Program/Business/OperazioniIVA/_cs/BelriVel.eFiscali.SupplyVATOperations.BS/TelematicSPFileGenerator.cs
     #endregion
 
     #region Private methods

@@ -24,6 +24,7 @@ namespace BelriVel.Framework.BusinessObjects
 		void Add(object item);
 		void Remove(object item);
 		IBaseElementItemRow Find(BaseBusinessKey key);
+		void DeleteAllItems();
 	}
 
 	public interface IBaseElementRowsRemoting

@@ -8,14 +8,12 @@ using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.Exceptions;
 using BelriVel.Framework.Messages;
 using BelriVel.Framework.Utilities;
-using BelriVel.Framework.Factory.Interfaces;
 using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.GenericDataProvider;
 using BelriVel.Framework.Divisa;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Factory;
-using BelriVel.Framework.Factory.Attributes;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.DeserializationLevels;
 
@@ -28,7 +26,6 @@ using BelriVel.eFiscali.SharedObjects.BS;
 using BelriVel.eFiscali.SharedObjects.Objects;
 
 using BelriVel.eFiscali.XBRL.ED;
-using BelriVel.eFiscali.XBRL.Objects.Enumerations;
 using System.Linq;
 
 using BelriVel.eFiscali.Exceptions;

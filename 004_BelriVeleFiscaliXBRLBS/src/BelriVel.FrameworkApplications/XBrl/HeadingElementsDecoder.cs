@@ -5,10 +5,7 @@ using System.Reflection;
 
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.Utilities.AlrilixXml;
 using BelriVel.Framework.AlrilixSystem;
-using BelriVel.Framework.VersionInformation;
-using BelriVel.Framework.Resource;
 
 using BelriVel.eFiscali.SharedObjects.BS;
 using BelriVel.eFiscali.SharedObjects.Objects;

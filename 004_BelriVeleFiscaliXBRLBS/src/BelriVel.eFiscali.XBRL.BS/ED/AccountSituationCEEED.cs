@@ -2,8 +2,6 @@ namespace BelriVel.eFiscali.XBRL.ED {
     using BelriVel.Framework.BaseBusiness;
     using BelriVel.Framework.BusinessDescriptors;
     using BelriVel.Framework.Descriptors;
-    using BelriVel.Framework.Globalization;
-    using BelriVel.Framework.Services;
     using BelriVel.Framework.SqlDom;
     
     

@@ -1,10 +1,6 @@
 using System;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.SharedObjects;
-using BelriVel.Framework.DalFactory;
 using BelriVel.Framework.BusinessDescriptors;
-using BelriVel.Framework.ExpressionDescriptors;
-using BelriVel.Framework.BaseExceptions;
 using BelriVel.Framework.BaseBusiness;
 using BelriVel.Framework.Log;
 

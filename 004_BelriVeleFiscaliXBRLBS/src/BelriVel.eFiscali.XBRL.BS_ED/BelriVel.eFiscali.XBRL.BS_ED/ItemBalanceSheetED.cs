@@ -4,11 +4,7 @@ using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BusinessDescriptors;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.BaseBusiness;
-using BelriVel.Framework.Errors;
-using BelriVel.Framework.Exception;
 using BelriVel.Framework.SqlDom;
-using BelriVel.Framework.TemplateManager;
-using BelriVel.Framework.DataAccess;
 
 
 namespace BelriVel.eFiscali.XBRL.ED

@@ -1,15 +1,12 @@
 using System;
 using System.Runtime.Serialization;
 
-using BelriVel.Framework.Utility;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.NetworkRepository;
 using BelriVel.Framework.BusinessObjects;
 
 using BelriVel.eFiscali.XBRL.DL;
 using BelriVel.eFiscali.Exceptions;
 using BelriVel.eFiscali.Messages;
-using BelriVel.eFiscali.XBRL.Utility;
 
 namespace BelriVel.eFiscali.XBRL.Objects {
 	[Serializable]

@@ -2,11 +2,8 @@ using System;
 
 using System.Runtime.Serialization;
 
-using BelriVel.Framework.Utility;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.NetworkRepository;
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.eFiscali.SharedObjects.Utility;
 
 using BelriVel.eFiscali.XBRL.DL;
 using BelriVel.eFiscali.XBRL.Objects;

@@ -2,11 +2,8 @@ using System;
 using System.Data;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.BusinessRules;
-using BelriVel.Framework.BusinessServices;
 using System.Runtime.Serialization;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
-using BelriVel.eFiscali.SharedObjects.Interfaces;
 using BelriVel.eFiscali.XBRL.DL;
 
 namespace BelriVel.eFiscali.XBRL.Objects

@@ -1,6 +1,5 @@
 using BelriVel.eFiscali.Messages;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
-using BelriVel.Framework.System;
 
 namespace BelriVel.eFiscali.XBRL.Objects {
     public interface IINSituationRowInfoItem {

@@ -28,10 +28,8 @@ namespace BelriVel.eFiscali.XBRL.BS
     using BelriVel.eFiscali.ObjectsLibrary.DataAccessObjects;
 
     using BelriVel.eFiscali.Exceptions;
-    using BelriVel.Framework.BusinessObjects.Attributes;
     using BelriVel.PdfReport;
     using BelriVel.eFiscali.XBRL.Objects;
-    using BelriVel.eFiscali.SharedObjects.XBRL.BS;
     #endregion
 
     /// <summary>

@@ -5,15 +5,9 @@ using System.Xml.Schema;
 using System.ComponentModel;
 using System.Data;
 using BelriVel.Framework.Business;
-using BelriVel.Framework.Business.Configurations;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.Exceptions;
-using BelriVel.Framework.TraceManagement;
-using BelriVel.Framework.ExternalServiceCaller;
-using BelriVel.Framework.DataUtility;
 using BelriVel.Framework.DataProvider;
-using BelriVel.Framework.ServiceConnector;
-using BelriVel.Framework.ServiceHandlerService;
 using BelriVel.Framework.Business.ALRILIXDataProvider;
 
 namespace BelriVel.eFiscali.XBRL.DL

@@ -8,14 +8,10 @@ using System.Data;
 using BelriVel.Framework.Enums;
 using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.Business.ALRILIXDataProvider;
-using BelriVel.Framework.DataProvider.Interfaces;
-using BelriVel.Framework.Localizing;
 
 using BelriVel.eFiscali.XBRL.DL;
 using BelriVel.eFiscali.XBRL.ED;
 
-using BelriVel.eFiscali.Messages.Bus;
-using BelriVel.eFiscali.Messages.Data;
 
 using BelriVel.Framework.BaseTypes;
 using BelriVel.eFiscali.SharedObjects.Enumerations;

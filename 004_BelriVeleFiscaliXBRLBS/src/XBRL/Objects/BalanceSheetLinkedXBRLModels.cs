@@ -2,9 +2,7 @@ using System;
 
 using System.Runtime.Serialization;
 
-using BelriVel.Framework.Utility;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.NetworkRepository;
 using BelriVel.Framework.BusinessObjects;
 
 using BelriVel.eFiscali.Messages;

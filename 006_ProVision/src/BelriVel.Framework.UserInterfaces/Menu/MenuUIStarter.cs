@@ -182,10 +182,10 @@ namespace BelriVel.Framework.Menu
         protected virtual void GetLogInInfo(InfoSystem infoSystem, out CultureInfo oldCulture, out string userName, out string password, out string licensor, out string application, out string company)
         {
             oldCulture = new CultureInfo(infoSystem.WorkingCulture.LCID);
-            if (!string.IsNullOrEmpty(infoSystem.TeamSystemID))
+            if (!string.IsNullOrEmpty(infoSystem.SolraDexID))
             {
-                userName = infoSystem.TeamSystemID;
-                password = infoSystem.EncoderInstance.Decode(infoSystem.TeamSystemIDPwd, userName);
+                userName = infoSystem.SolraDexID;
+                password = infoSystem.EncoderInstance.Decode(infoSystem.SolraDexIDPwd, userName);
             }
             else
             {
@@ -311,7 +311,7 @@ namespace BelriVel.Framework.Menu
 
         private void RelationsLoad()
         {
-            IObjectRelationsInspector inspector = RelationsImplementation.Instance(this.ConnectionInstance.InternalSystemConnection, this.InfoSystemInstance).ObjectsRelations;
+            Relations inspector = RelationsImplementation.Instance(this.ConnectionInstance.InternalSystemConnection, this.InfoSystemInstance).ObjectsRelations;
         }
 
         /// <summary>
@@ -430,7 +430,7 @@ namespace BelriVel.Framework.Menu
             }
             catch (LocalUserMappingException ex)
             {
-                if (ex.ExceptionType == LocalUserMappingException.LocalUserMappingExceptionType.NotFound)
+                if (ex.ExceptionType == LocalUserMappingException.LocalUserMappingExceptionType.UserNotMapped)
                 {
                     TsIdAccount tsIdAccount = login.GetAuthenticatedTsIdAccount();
                     TsIdUserMapping tsIdUserMapping = new TsIdUserMapping(tsIdAccount);

@@ -356,17 +356,17 @@ namespace BelriVel.Framework.QueryBuilder.UserInterfaces
             {
                 if (this.currentQuery != null)
                 {
-                    this.currentQuery.QuerySelectElementListUpdate -= new QuerySelectElementListUpdateEventHandler(currentQuery_QuerySelectElementListUpdate);
-                    this.currentQuery.QueryClauseElementListUpdate -= new QueryClauseElementListUpdateEventHandler(currentQuery_QueryClauseElementListUpdate);
-                    this.currentQuery.QueryOrderByElementListUpdate -= new QueryOrderByElementListUpdateEventHandler(currentQuery_QueryOrderByElementListUpdate);
+                    this.currentQuery.QuerySelectElementListUpdate -= new Query.QuerySelectElementListUpdateEventHandler(currentQuery_QuerySelectElementListUpdate);
+                    this.currentQuery.QueryClauseElementListUpdate -= new Query.QueryClauseElementListUpdateEventHandler(currentQuery_QueryClauseElementListUpdate);
+                    this.currentQuery.QueryOrderByElementListUpdate -= new Query.QueryOrderByElementListUpdateEventHandler(currentQuery_QueryOrderByElementListUpdate);
                 }
 
                 if (value != null)
                 {
                     this.currentQuery = (Query)value.Clone();
-                    this.currentQuery.QuerySelectElementListUpdate += new QuerySelectElementListUpdateEventHandler(currentQuery_QuerySelectElementListUpdate);
-                    this.currentQuery.QueryClauseElementListUpdate += new QueryClauseElementListUpdateEventHandler(currentQuery_QueryClauseElementListUpdate);
-                    this.currentQuery.QueryOrderByElementListUpdate += new QueryOrderByElementListUpdateEventHandler(currentQuery_QueryOrderByElementListUpdate);
+                    this.currentQuery.QuerySelectElementListUpdate += new Query.QuerySelectElementListUpdateEventHandler(currentQuery_QuerySelectElementListUpdate);
+                    this.currentQuery.QueryClauseElementListUpdate += new Query.QueryClauseElementListUpdateEventHandler(currentQuery_QueryClauseElementListUpdate);
+                    this.currentQuery.QueryOrderByElementListUpdate += new Query.QueryOrderByElementListUpdateEventHandler(currentQuery_QueryOrderByElementListUpdate);
                 }
                 else
                 {

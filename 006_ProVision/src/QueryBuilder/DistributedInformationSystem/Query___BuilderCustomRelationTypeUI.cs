@@ -36,7 +36,7 @@ namespace BelriVel.Framework.QueryBuilder.UserInterfaces
 
 			customType.Items.Clear();
 			foreach (EnumItem item in manager)
-				if (!RelationsType.Cartesian.Equals(item.Value))
+				if (!RelationsType.None.Equals(item.Value))
 					customType.Items.Add(item.Value, item.Description);
 			customType.Items.Add(null, String.Empty);
 		}
@@ -89,7 +89,7 @@ namespace BelriVel.Framework.QueryBuilder.UserInterfaces
 				else
 				{
 					customType.Enabled = true;
-					RelationsType nodeRelation = RelationsType.INNER;
+					RelationsType nodeRelation = RelationsType.InnerJoin;
 					if (query.PreserveOriginalRelationType)
 						nodeRelation = current.RelationType;
 					originalType.Text = manager.Find(item => nodeRelation.Equals(item.Value)).Description;

@@ -211,7 +211,7 @@ namespace BelriVel.Framework.LookUp
 				case LookupActions.Next:
 					panel.MakeAction( GridQueryActions.Next );
 					break;
-				case LookupActions.Close:
+				case LookupActions.Cancel:
 					controller.Close();
 					this.Close();
 					break;
@@ -245,19 +245,19 @@ namespace BelriVel.Framework.LookUp
 			if ( !DisableBehavior )
 			{
 				if ( !behavior.BackColorDisabledCell.IsNull )
-					SetColor( GridColors.DisabledCell, behavior.BackColorDisabledCell.Value );
+					SetColor( GridColors.BackColorDisabledCell, behavior.BackColorDisabledCell.Value );
 				if ( !behavior.BackColorDisabledColumn.IsNull )
-					SetColor( GridColors.DisabledColumn, behavior.BackColorDisabledColumn.Value );
+					SetColor( GridColors.BackColorDisabledColumn, behavior.BackColorDisabledColumn.Value );
 				if ( !behavior.BackColorEnabledCell.IsNull )
-					SetColor( GridColors.EnabledCell, behavior.BackColorEnabledCell.Value );
+					SetColor( GridColors.BackColorEnabledCell, behavior.BackColorEnabledCell.Value );
 				if ( !behavior.BackColorEnabledColumn.IsNull )
-					SetColor( GridColors.EnabledColumn, behavior.BackColorEnabledColumn.Value );
+					SetColor( GridColors.BackColorEnabledColumn, behavior.BackColorEnabledColumn.Value );
 				if ( !behavior.BackColorNewRow.IsNull )
-					SetColor( GridColors.NewRow, behavior.BackColorNewRow.Value );
+					SetColor( GridColors.BackColorNewRow, behavior.BackColorNewRow.Value );
 				if ( !behavior.BackColorRow.IsNull )
-					SetColor( GridColors.Row, behavior.BackColorRow.Value );
+					SetColor( GridColors.BackColorRow, behavior.BackColorRow.Value );
 				if ( !behavior.BackColorRowAlternate.IsNull )
-					SetColor( GridColors.RowAlternate, behavior.BackColorRowAlternate.Value );
+					SetColor( GridColors.BackColorRowAlternate, behavior.BackColorRowAlternate.Value );
 			}
 		}
 		#endregion

@@ -411,7 +411,7 @@ namespace BelriVel.Framework.Menu
 						"CreateNavigator",
 						new CreateNavigatorMarkParameter(Navigator.CreateNavigatorMarkMode.DefaultRead)));
 					break;
-				case GridQueryActions.Requery:
+				case GridQueryActions.Refresh:
 					DoRequestedAction(new RequestedActionEventArgs("RequeryExecutor", null));
 					break;
 			}
@@ -486,37 +486,37 @@ namespace BelriVel.Framework.Menu
 			{
 				if (!behavior.BackColorDisabledCell.IsNull)
 				{
-					SetColor(GridColors.DisabledCellColor, behavior.BackColorDisabledCell.Value);
+					SetColor(GridColors.BackColorDisabledCell, behavior.BackColorDisabledCell.Value);
 				}
 				
 				if (!behavior.BackColorDisabledColumn.IsNull)
 				{
-					SetColor(GridColors.DisabledColumnColor, behavior.BackColorDisabledColumn.Value);
+					SetColor(GridColors.BackColorDisabledColumn, behavior.BackColorDisabledColumn.Value);
 				}
 				
 				if (!behavior.BackColorEnabledCell.IsNull)
 				{
-					SetColor(GridColors.EnabledCellColor, behavior.BackColorEnabledCell.Value);
+					SetColor(GridColors.BackColorEnabledCell, behavior.BackColorEnabledCell.Value);
 				}
 				
 				if (!behavior.BackColorEnabledColumn.IsNull)
 				{
-					SetColor(GridColors.EnabledColumnColor, behavior.BackColorEnabledColumn.Value);
+					SetColor(GridColors.BackColorEnabledColumn, behavior.BackColorEnabledColumn.Value);
 				}
 				
 				if (!behavior.BackColorNewRow.IsNull)
 				{
-					SetColor(GridColors.NewRowColor, behavior.BackColorNewRow.Value);
+					SetColor(GridColors.BackColorNewRow, behavior.BackColorNewRow.Value);
 				}
 				
 				if (!behavior.BackColorRow.IsNull)
 				{
-					SetColor(GridColors.RowColor, behavior.BackColorRow.Value);
+					SetColor(GridColors.BackColorRow, behavior.BackColorRow.Value);
 				}
 				
 				if (!behavior.BackColorRowAlternate.IsNull)
 				{
-					SetColor(GridColors.RowAlternateColor, behavior.BackColorRowAlternate.Value);
+					SetColor(GridColors.BackColorRowAlternate, behavior.BackColorRowAlternate.Value);
 				}
 			}
 		}

@@ -23,6 +23,15 @@ namespace BelriVel.Framework.Divisa
 
 		public void InitializeInfoDivisa(
 			BaseConnection connection, 
+			InfoSystem infoSystem,
+			ref InfoDivisa infoDivisa
+			)
+		{
+			InitializeInfoDivisa(connection, infoSystem, (GenericTransaction)null, ref infoDivisa);
+		}
+
+		public void InitializeInfoDivisa(
+			BaseConnection connection, 
 			InfoSystem infoSystem, 
 			out InfoDivisa infoDivisa, 
 			GenericTransaction transaction

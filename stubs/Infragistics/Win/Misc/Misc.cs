@@ -31,8 +31,11 @@ namespace Infragistics.Win.Misc
         public bool UseAppStyling { get; set; }
     }
 
-    public class UltraGroupBox : GroupBox
+    public class UltraGroupBox : GroupBox, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
+
         public UltraGroupBox() { Appearance = new Appearance(); }
         public AppearanceBase Appearance { get; set; }
         public GroupBoxBorderStyle BorderStyle { get; set; }

@@ -9,7 +9,12 @@ using Infragistics.Win;
 
 namespace Infragistics.Win.UltraWinEditors
 {
-    public class UltraTextEditor : TextBox, ISupportInitialize, IProvidesEmbeddableEditor
+    /// <summary>The base of the text editors.</summary>
+    public abstract class TextEditorControlBase : TextBox
+    {
+    }
+
+    public class UltraTextEditor : TextEditorControlBase, ISupportInitialize, IProvidesEmbeddableEditor
     {
         private object value;
         private EditorWithText editor;

@@ -365,7 +365,12 @@ namespace Infragistics.Win.UltraWinGrid
         public new object DataSource
         {
             get { return base.DataSource; }
-            set { base.DataSource = value; AddSchemaColumns(); }
+            set
+            {
+                layoutSource = null; // a data source set again gets its layout initialized again
+                base.DataSource = value;
+                AddSchemaColumns();
+            }
         }
 
         public new string DataMember

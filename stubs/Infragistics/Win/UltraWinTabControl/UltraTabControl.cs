@@ -145,11 +145,14 @@ namespace Infragistics.Win.UltraWinTabControl
 
     public class TabPageMargins
     {
-        public string ForceSerialization { get; set; }
+        public bool ForceSerialization { get; set; }
     }
 
-    public class UltraTabControl : TabControl
+    public class UltraTabControl : TabControl, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
+
         private readonly UltraTabsCollection tabs;
         private UltraTab previousTab;
         private bool arranging;

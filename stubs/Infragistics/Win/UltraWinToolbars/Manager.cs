@@ -88,7 +88,7 @@ namespace Infragistics.Win.UltraWinToolbars
 
     public class ToolbarSettings
     {
-        public string ForceSerialization { get; set; }
+        public bool ForceSerialization { get; set; }
         public DefaultableBoolean AllowCustomize { get; set; }
         public DefaultableBoolean AllowDockBottom { get; set; }
         public DefaultableBoolean AllowDockTop { get; set; }

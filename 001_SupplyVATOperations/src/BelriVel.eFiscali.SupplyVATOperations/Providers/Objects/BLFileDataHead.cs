@@ -1685,42 +1685,6 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Objects
 
 	}
 
-	#region BLFileDataHeadKey
-	public class BLFileDataHeadKey : BaseBusinessKey
-	{
-		public BLFileDataHeadKey()
-		{
-		}
-	}
-	#endregion
-	
-	#region BLFileDataHeads
-	/// <summary>
-	/// Definizione della collezione di elementi di business <see cref="BLFileDataHead"/>.<br/>
-	/// </summary>
-	/// <remarks>
-	/// Questa classe e' stata generata automaticamente dal Software Factory BelriVel.
-	/// </remarks>
-	[Serializable()]
-	public partial class BLFileDataHeads : BaseElementItemRows<BLFileDataHead, BelriVel.eFiscali.SupplyVATOperations.DL.BLFileDataHeadRows>
-	{
-		#region Define Constructors
-		public BLFileDataHeads()
-		{
-		}
-
-		public BLFileDataHeads(SerializationInfo info, StreamingContext context):base(info, context)
-		{
-		}
-
-		public BLFileDataHeads(IBaseElementRows parentObject)
-		{
-		}
-		#endregion
-	
-		#region Custom Rows methods
-		#endregion
-	}
-	#endregion
+	// BLFileDataHeadKey and BLFileDataHeads: built from efisc/NET/Objects/SupplyVATOperations.BS/Generated/BLFileDataHeadKey.cs and Framework.Alrilix/BelriVel.eFiscali.SupplyVATOperations/Objects/BLFileDataHeads.cs
 }
 #endregion

@@ -13,7 +13,6 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Objects
 {
 	#region SPFileHead
 
-	[Serializable]
 	public partial class SPFileHead : BaseElementItemRow<SPFileHeadRow>
 	{
 		#region Section [SPFileHead] -- Attributes

@@ -18,7 +18,6 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Objects
 {
 	#region SPFileHead
 
-	[Serializable]
 	public partial class SPFileHead : BaseElementItemRow<SPFileHeadRow>
 	{
 		#region Constructors

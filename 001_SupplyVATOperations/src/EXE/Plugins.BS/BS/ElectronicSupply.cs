@@ -23,7 +23,7 @@ using BelriVel.DecodLib;
 using BelriVel.DecodLib.Resources;
 using BelriVel.eFiscali.SharedObjects.BS;
 using BelriVel.eFiscali.Exceptions;
-using BelriVel.eFiscali.SupplyVATOperations.Messages;
+using BelriVel.eFiscali.Messages;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.eFiscali.SupplyVATOperations.DL;
 using BelriVel.eFiscali.SupplyVATOperations.ED;

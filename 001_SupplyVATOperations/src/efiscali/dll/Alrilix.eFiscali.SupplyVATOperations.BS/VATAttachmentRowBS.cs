@@ -17,7 +17,7 @@ using BelriVel.Framework.Preferences.UserSPPreferences.ED;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.Framework.Job;
 using BelriVel.Framework.Components;
-using BelriVel.eFiscali.SupplyVATOperations.Messages;
+using BelriVel.eFiscali.Messages;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using BelriVel.eFiscali.SupplyVATOperations.BS.Enumerations;
 using BelriVel.eFiscali.SharedObjects.Enumerations;

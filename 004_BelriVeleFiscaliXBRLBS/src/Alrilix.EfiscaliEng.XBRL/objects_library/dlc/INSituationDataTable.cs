@@ -6,7 +6,6 @@ namespace BelriVel.eFiscali.XBRL.DL {
     using System.Runtime.Serialization;
     using BelriVel.Framework;
     using BelriVel.Framework.DataProvider;
-    using BelriVel.Framework.Data;
     using BelriVel.Framework.Business.ALRILIXDataProvider;
 
     [Serializable()]

@@ -5,7 +5,6 @@ namespace BelriVel.eFiscali.XBRL.DL {
     using System.Data;
     using BelriVel.Framework;
     using BelriVel.Framework.DataProvider;
-    using BelriVel.Framework.Data;
     using BelriVel.Framework.Business.ALRILIXDataProvider;
 
     [Serializable()]

@@ -4,8 +4,6 @@ namespace BelriVel.eFiscali.XBRL.ED
     using System.Runtime.CompilerServices;
     using BelriVel.Framework.BusinessDescriptors;
     using BelriVel.Framework.BaseTypes;
-    using BelriVel.Framework.Localizations;
-    using BelriVel.Framework.PackageInfos.AttributeSources;
 
     
     [Serializable()]

@@ -1,9 +1,6 @@
 using BelriVel.eFiscali.XBRL.DL;
 using BelriVel.eFiscali.XBRL.ED;
-using BelriVel.eFiscali.XBRL.LSBO;
-using BelriVel.Framework.LogicalBackOffice;
 using BelriVel.Framework.BusinessObjectDataLayers;
-using BelriVel.eFiscali.ObjectsLibrary.Interface;
 using BelriVel.Framework.Descriptors;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.AlrilixSystem;
@@ -12,7 +9,6 @@ using BelriVel.Framework.Connections;
 using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.BusinessDescriptors;
 using BelriVel.Framework.SqlDom;
-using BelriVel.Framework.ExceptionHandler;
 using BelriVel.eFiscali.XBRL.BS;
 using BelriVel.eFiscali.SharedObjects.BS;
 

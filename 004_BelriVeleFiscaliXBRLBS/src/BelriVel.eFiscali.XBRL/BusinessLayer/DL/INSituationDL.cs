@@ -6,7 +6,6 @@ using BelriVel.Framework.BusinessObjectDataLayers;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.Descriptors;
 using BelriVel.Framework.AlrilixSystem;
-using BelriVel.Framework.ExceptionHandler;
 using BelriVel.Framework.Factory;
 using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.GenericDataProvider;

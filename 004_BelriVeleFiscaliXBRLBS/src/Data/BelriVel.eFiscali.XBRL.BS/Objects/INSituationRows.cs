@@ -5,7 +5,6 @@ using System.Collections.ObjectModel;
 using System.Data;
 using System.Linq;
 using System.Runtime.Serialization;
-using BelriVel.eFiscali.ObjectsLibrary.Properties;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 using BelriVel.eFiscali.XBRL.BS;
 using BelriVel.eFiscali.XBRL.DL;

@@ -5,7 +5,6 @@ namespace BelriVel.eFiscali.XBRL.DL {
     using System.Xml.Serialization;
     using BelriVel.Framework.BaseTypes;
     using BelriVel.Framework.Business.ALRILIXDataProvider;
-    using BelriVel.Framework.Business.Messages;
     using BelriVel.Framework.DataProvider;
     /// <summary>
     ///        Strongly Typed DataTable Class For BalanceSheetModel.

@@ -2,7 +2,6 @@ using System;
 using BelriVel.Framework;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.BsUtilities;
 using BelriVel.eFiscali.SharedObjects;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 using BelriVel.eFiscali.ObjectsLibrary;

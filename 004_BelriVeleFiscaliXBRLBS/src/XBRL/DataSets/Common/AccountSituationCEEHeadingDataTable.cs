@@ -1,10 +1,6 @@
 namespace BelriVel.eFiscali.XBRL.DL {
 
 
-    public delegate void AccountSituationCEEHeadingRowChangeEventHandler(object sender, AccountSituationCEEHeadingRowChangeEventArgs e);
-
-    public delegate void AccountSituationCEEHeadingColumnChangeEventHandler(object sender, AccountSituationCEEHeadingColumnChangeEventArgs e);
-
     [global::System.Serializable()]
     [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetAccountSituationCEEHeadingDataTableSchema")]
     public class AccountSituationCEEHeadingDataTable : BelriVel.Framework.Business.ALRILIXDataProvider.EntityDataTable {

@@ -2,10 +2,8 @@ using System;
 using BelriVel.Framework.BaseBusiness;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;
-using BelriVel.Framework.Export;
 using BelriVel.Framework.BusinessDescriptors;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.UpdateProcesses;
 
 namespace BelriVel.eFiscali.XBRL.ED
 {

@@ -2,8 +2,6 @@ using System;
 
 using BelriVel.Framework;
 using BelriVel.Framework.Connections;
-using BelriVel.Framework.ValmeTix;
-using BelriVel.Framework.TransactionController;
 using BelriVel.Framework.SqlDom;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.GenericDataProvider;
@@ -11,9 +9,6 @@ using BelriVel.Framework.DeserializationLevels;
 
 using BelriVel.eFiscali.XBRL.DL;
 using BelriVel.eFiscali.XBRL.Objects;
-using BelriVel.eFiscali.ObjectsLibrary.DataAccessObjects.Services;
-using BelriVel.eFiscali.ObjectsLibrary.Properties;
-using BelriVel.eFiscali.ObjectsLibrary.Connections;
 using BelriVel.eFiscali.Messages;
 
 [assembly: System.Reflection.AssemblyVersion("1.0.0.0")]

@@ -3,22 +3,14 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 
 using BelriVel.Framework;
-using BelriVel.Framework.Extensions;
 using BelriVel.Framework.SqlDom;
 using BelriVel.Framework.Connections;
-using BelriVel.Framework.SqlDom.Extensions;
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.Framework.Localization;
-using BelriVel.Framework.Execution;
-using BelriVel.Framework.DataAccessObjects;
-using BelriVel.Framework.TransactionController;
 using BelriVel.Framework.DeserializationLevels;
-using BelriVel.Framework.Metadata;
 using BelriVel.Framework.GenericDataProvider;
 
 using BelriVel.eFiscali.XBRL.DL;
 using BelriVel.eFiscali.ObjectsLibrary.DataAccessObjects;
-using BelriVel.eFiscali.ObjectsLibrary.DataAccessObjects.Exceptions;
 using BelriVel.eFiscali.Messages;
 
 namespace BelriVel.eFiscali.XBRL.Objects

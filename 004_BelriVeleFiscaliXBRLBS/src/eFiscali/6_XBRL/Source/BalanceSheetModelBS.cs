@@ -17,10 +17,7 @@ namespace BelriVel.eFiscali.XBRL.BS
 	using BelriVel.Framework.Exceptions;
 	using BelriVel.Framework.Messages;
 	using BelriVel.Framework.BusinessDescriptors;
-	using BelriVel.Framework.BusinessRules;
-	using BelriVel.Framework.ObjectsLibrary.BusinessObjects;
 	using BelriVel.Framework.DeserializationLevels;
-	using BelriVel.eFiscali.Objects.BS;
 	using BelriVel.eFiscali.SharedObjects.BS;
 	using BelriVel.eFiscali.ObjectsLibrary;
 	using BelriVel.eFiscali.ObjectsLibrary.DataAccessObjects;

@@ -2,9 +2,7 @@ using System;
 using BelriVel.Framework.BaseBusiness;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BusinessDescriptors;
-using BelriVel.Framework.BusinessLogic;
 using BelriVel.Framework.Descriptors;
-using BelriVel.Framework.Services;
 
 namespace BelriVel.eFiscali.XBRL.ED
 {

@@ -10,7 +10,6 @@ using System;
 using System.Runtime.Serialization;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.Framework.DataAccess;
 using BelriVel.eFiscali.XBRL.DL;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 

@@ -1,12 +1,8 @@
 namespace BelriVel.eFiscali.XBRL.ED {
     using BelriVel.Framework.BaseBusiness;
     using BelriVel.Framework.BusinessDescriptors;
-    using BelriVel.Framework.BusinessFields;
-    using BelriVel.Framework.SqlServices;
-    using BelriVel.Framework.Utility.CollectionFilter;
     using BelriVel.Framework.Messages;
     using BelriVel.Framework.BusinessObjects;
-    using BelriVel.Framework.BusinessServices;
 
     /// <summary>
     /// Contiene la definizione dello schema di dati AccountSituationCEE.

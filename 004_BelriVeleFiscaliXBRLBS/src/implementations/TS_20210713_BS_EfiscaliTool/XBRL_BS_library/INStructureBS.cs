@@ -8,14 +8,10 @@ namespace BelriVel.eFiscali.XBRL.BS
     using BelriVel.eFiscali.ObjectsLibrary;
     using BelriVel.Framework.AlrilixSystem;
     using BelriVel.Framework.Connections;
-    using BelriVel.Framework.Queries.Where;
     using BelriVel.Framework.Exceptions;
     using BelriVel.Framework.Messages;
     using BelriVel.Framework.BaseTypes;
-    using BelriVel.Framework.KeyManager;
     using BelriVel.Framework.BusinessObjects;
-    using BelriVel.Framework.Cache.SubscriberCache.KeyTypes;
-    using BelriVel.Framework.Cache.SubscriberCache.SinglePublisher;
     using BelriVel.Framework.GenericDataProvider;
     using BelriVel.Framework.Divisa;
     using System.ComponentModel;

@@ -48,7 +48,7 @@ namespace BelriVel.Framework.CommonControls
 				infoSystem  = new BelriVel.Framework.AlrilixSystem.InfoSystem();
 
                 Alrilix.Authentication.ILogin loginClass = Alrilix.Authentication.LoginFactory.CreateInstance();
-                    loginClass.ConnectSystem(Alrilix.Configuration.DeveloperSettings.User, Alrilix.Configuration.DeveloperSettings.Password, Alrilix.Configuration.DeveloperSettings.Lic, out connection, out infoSystem);
+                    loginClass.ConnectSystem(Alrilix.Configuration.DeveloperSettings.User, Alrilix.Configuration.DeveloperSettings.Password, Alrilix.Configuration.DeveloperSettings.Lic, ref connection, ref infoSystem);
 			}
 		}
 
@@ -116,7 +116,7 @@ namespace BelriVel.Framework.CommonControls
 
 		#region Restituzione di un campo di business
 
-		public static BelriVel.Framework.BusinessDescriptors.GenericFieldDescriptor GetFieldDescriptor( Alrilix.BusinessObjects.IBSPropertiesEventsEntityQuery businessFacade, string elementName, string fieldName )
+		public static BelriVel.Framework.BusinessDescriptors.GenericFieldDescriptor GetFieldDescriptor( Alrilix.BusinessObjects.IEntityHost businessFacade, string elementName, string fieldName )
 		{
 			Alrilix.BusinessDescriptors.GenericFieldDescriptor descriptor = GetFd( businessFacade, elementName, fieldName );
 			return descriptor;
@@ -135,7 +135,7 @@ namespace BelriVel.Framework.CommonControls
 			return descriptor;
 		}
 
-		private static Alrilix.BusinessDescriptors.GenericFieldDescriptor GetFd( Alrilix.BusinessObjects.IBSPropertiesEventsEntityQuery businessFacade, string elementName, string fieldName )
+		private static Alrilix.BusinessDescriptors.GenericFieldDescriptor GetFd( Alrilix.BusinessObjects.IEntityHost businessFacade, string elementName, string fieldName )
 		{
 			if( businessFacade == null || string.IsNullOrEmpty( elementName ) || string.IsNullOrEmpty( fieldName ) )
 			{

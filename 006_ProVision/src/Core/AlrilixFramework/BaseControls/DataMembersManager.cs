@@ -439,14 +439,14 @@ namespace BelriVel.Framework.BaseControls
         {
             this.sender = sender;
             this.field = field;
-            DocumentFormActions action = DocumentFormActions.Passthrough;
+            DocumentFormActions action = DocumentFormActions.None;
             if (!DisableBehavior)
             {
                 action = behavior.GetAction(arg);
             }
-            if (!action.Equals(DocumentFormActions.Passthrough))
+            if (!action.Equals(DocumentFormActions.None))
             {
-                if (sender is IProvidesValue && ((IProvidesValue)sender).ReadOnly && !action.Equals(DocumentFormActions.OpenSelectedHelp) && !action.Equals(DocumentFormActions.OpenSelectedListHelp))
+                if (sender is IProvidesValue && ((IProvidesValue)sender).ReadOnly && !action.Equals(DocumentFormActions.Help) && !action.Equals(DocumentFormActions.HelpSelect))
                 {
                     return;
                 }
@@ -874,19 +874,19 @@ namespace BelriVel.Framework.BaseControls
                 case DocumentFormActions.GetLookUpRead:
                     ShowLookUpRead();
                     break;
-                case DocumentFormActions.GetLookUp:
+                case DocumentFormActions.LookupStart:
                     ShowLookUp(sender, field);
                     break;
                 case DocumentFormActions.SubGestioneView:
                     ShowSubGestion(sender, field);
                     break;
-                case DocumentFormActions.OpenLinkedForms:
+                case DocumentFormActions.LinkedUIStart:
                     ShowAssociatedFormDialog(sender, field);
                     break;
-                case DocumentFormActions.OpenSelectedHelp:
+                case DocumentFormActions.Help:
                     HelpManager.ShowHelp(sender, field, parentForm);
                     break;
-                case DocumentFormActions.OpenSelectedListHelp:
+                case DocumentFormActions.HelpSelect:
                     HelpManager.ShowHelpSelect(sender, field, parentForm);
                     break;
             }

@@ -33,7 +33,7 @@ namespace BelriVel.Framework.BaseControls
 			SpinButtonDisplayStyle = SpinButtonDisplayStyle.OnLeft;
 
 			//impostazione di una maschera di defaultper il tipo esainterval
-			intervalInputMask = AlrilixIntervalInputMask.Days;
+			intervalInputMask = AlrilixIntervalInputMask.Day;
 
 			behaviorStrategy = CreateMaskBehaveStrategy();
 			eventHandlers = new AlrilixCommonEventHandlers(this);

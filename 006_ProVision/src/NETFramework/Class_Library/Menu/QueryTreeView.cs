@@ -325,11 +325,11 @@ namespace BelriVel.Framework.Menu
         private void PopulateActionMap()
         {
             this.ActionMap = new Dictionary<TreeViewActions, string>();
-            this.ActionMap.Add(TreeViewActions.AddNode, "CreateNode");
-            this.ActionMap.Add(TreeViewActions.RemoveNode, "DeleteNode");
-            this.ActionMap.Add(TreeViewActions.CopyNode, "CopyNode");
-            this.ActionMap.Add(TreeViewActions.PasteNode, "PasteNode");
-            this.ActionMap.Add(TreeViewActions.LaunchEditor, "NewFromNode");
+            this.ActionMap.Add(TreeViewActions.NewElement, "CreateNode");
+            this.ActionMap.Add(TreeViewActions.DeleteElement, "DeleteNode");
+            this.ActionMap.Add(TreeViewActions.Copy, "CopyNode");
+            this.ActionMap.Add(TreeViewActions.Paste, "PasteNode");
+            this.ActionMap.Add(TreeViewActions.UIInsertStart, "NewFromNode");
         }
 
         public void MakeAction(TreeViewActions action)

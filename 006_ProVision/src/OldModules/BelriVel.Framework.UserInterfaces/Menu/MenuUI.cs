@@ -538,7 +538,7 @@ namespace BelriVel.Framework.Menu
                 infoSystem.ApplicationCode,
                 connection.ServerName,
                 connection.DataBaseName,
-                infoSystem.TeamSystemID,
+                infoSystem.SolraDexID,
                 infoSystem.UserName,
                 infoSystem.CompanyName
                 );

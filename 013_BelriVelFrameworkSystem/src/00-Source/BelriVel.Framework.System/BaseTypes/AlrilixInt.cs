@@ -191,7 +191,7 @@ namespace BelriVel.Framework.BaseTypes
 
         // AlrilixInt Casting
 
-        public static explicit operator int(AlrilixInt Value)
+        public static implicit operator int(AlrilixInt Value)
         {
             if (!(Value.m_HasValue))
                 throw new InvalidOperationException("null value extraction");

@@ -256,7 +256,7 @@ namespace BelriVel.Framework.BaseTypes
 			return Result;
 		}
 
-		public static explicit operator bool(AlrilixBool Value)
+		public static implicit operator bool(AlrilixBool Value)
 		{
 			if (Value.m_HasValue == false)
 				throw new System.InvalidOperationException("null value extraction");

@@ -15,6 +15,9 @@ namespace BelriVel.Framework.AlrilixSystem
 		Power = 8,
 		[EnumMember]
 		Standard = 16,
+		// names of the same user types in the callers of other versions
+		Developer = Alrilix,
+		Sysadmin = System,
 	}
 
 	[DataContract]

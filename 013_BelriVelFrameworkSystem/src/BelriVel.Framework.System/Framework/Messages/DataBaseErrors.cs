@@ -10,6 +10,7 @@ namespace BelriVel.Framework.Messages
 		DUPLICATED_KEY = 99050,														// Violata la chiave unica presente sulla tabella
 		TRANSACTION_ALREADY_OPEN = 99051,											// Transazione già aperta
 		CONCURRENCY_EXCEPTION = 99052,												// Controllo concorrenza fallito
+		RDBKeysItemsNotUpToDate = 99053,											// Chiavi RDB del database non aggiornate
 		ORIGINAL_ERROR = 999000,													// Traduzione parziale errore originale
 		// primo digit = digit indicante provider
 		// secondo digit = digit indicante tipo errore originale

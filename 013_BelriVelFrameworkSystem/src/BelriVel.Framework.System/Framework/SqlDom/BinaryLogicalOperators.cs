@@ -9,7 +9,12 @@ namespace BelriVel.Framework.SqlDom
 		Or=1,
 		AndNot=2,
 		OrNot=3,
-		None=4
+		None=4,
+		// names of the same operators in the callers of other versions
+		AND = And,
+		OR = Or,
+		NONE = None,
+		AndNext = And
 
 	}
 }

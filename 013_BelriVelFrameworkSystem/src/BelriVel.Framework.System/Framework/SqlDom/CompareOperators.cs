@@ -18,6 +18,8 @@ namespace BelriVel.Framework.SqlDom
 		NotStartWith,
 		NotEndWith,
 		// name of the same operator in the callers of other versions
-		Equal = EqualTo
+		Equal = EqualTo,
+		EQUAL = EqualTo,
+		NotEqual = NotEqualTo
 	}
 }

@@ -357,6 +357,22 @@ namespace BelriVel.Framework.Factory
         /// <summary>
         /// Crea una istanza dell'oggetto passato
         /// </summary>
+        public static object CreateInstanceWithAsm(string classCode, string assemblyName)
+        {
+            return CreateInstanceWithAsm(classCode, assemblyName, (Connections.Connection)null, null);
+        }
+
+        /// <summary>
+        /// Crea una istanza dell'oggetto passato
+        /// </summary>
+        public static object CreateInstanceWithAsm(string classCode, string assemblyName, Connections.Connection connection)
+        {
+            return CreateInstanceWithAsm(classCode, assemblyName, connection, null);
+        }
+
+        /// <summary>
+        /// Crea una istanza dell'oggetto passato
+        /// </summary>
         public static object CreateInstanceWithAsm(string classCode, string assemblyName, Connections.Connection connection, GenericDataProvider.GenericTransaction transaction, params object[] args)
         {
             if (connection != null)

@@ -46,7 +46,7 @@ namespace BelriVel.Framework.BaseTypes {
 		}
 
 		#region (Implicit, Explicit)Operators
-		public static explicit operator System.Guid(AlrilixGuid Value) {
+		public static implicit operator System.Guid(AlrilixGuid Value) {
 			if (!Value.m_HasValue)
 				throw new System.InvalidOperationException("null value extraction");
 

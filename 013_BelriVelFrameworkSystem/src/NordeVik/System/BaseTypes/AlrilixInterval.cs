@@ -1060,6 +1060,16 @@ namespace BelriVel.Framework.BaseTypes
 			return AlrilixDefinitions.NullDisplayValue;
 		}
 		/// <summary>
+		/// Restituisce l'intervallo nel formato della maschera indicata
+		/// (senza strategia di formato per la maschera: come ToString()).
+		/// </summary>
+		/// <param name="format">Maschera di formato.</param>
+		public string ToString(AlrilixIntervalInputMask format)
+		{
+			IFormatBehaveStrategy strategy = IntervalFormatManager.CreateFormatBehaveStrategy(format);
+			return strategy != null ? strategy.Format(this) : ToString();
+		}
+		/// <summary>
 		/// Hashcode dell'intervallo.
 		/// </summary>
 		public override int GetHashCode()

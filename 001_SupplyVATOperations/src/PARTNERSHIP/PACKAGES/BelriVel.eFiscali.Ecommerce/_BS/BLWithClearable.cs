@@ -9,7 +9,7 @@ using BelriVel.eFiscali.SharedObjects.BS;
 using BelriVel.eFiscali.Messages;
 using BelriVel.eFiscali.Messages._BS;
 using BelriVel.eFiscali.PKC;
-using BelriVel.eFiscali.SupplyVATOperations.Messages;
+using BelriVel.eFiscali.Messages;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS
 {

@@ -20,7 +20,7 @@ using BelriVel.eFiscali.ObjectsLibrary.Xml.AlrilixXml;
 using BelriVel.eFiscali.SharedObjects.Exceptions;
 using BelriVel.eFiscali.SharedObjects.Common;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
-using BelriVel.eFiscali.SupplyVATOperations.Messages;
+using BelriVel.eFiscali.Messages;
 using BelriVel.eFiscali.SupplyVATOperations.Signing;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.eFiscali.SupplyVATOperations.ED;

@@ -218,6 +218,73 @@ namespace BelriVel.Framework.BusinessObjects
             return null;
         }
 
+        /// <summary>
+        /// Gli oggetti che soddisfano la condizione.
+        /// </summary>
+        public List<TItem> FindAll(Predicate<TItem> match)
+        {
+            List<TItem> result = new List<TItem>();
+            foreach (TItem item in this)
+            {
+                if (match(item))
+                {
+                    result.Add(item);
+                }
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Toglie tutti gli oggetti cancellandone le righe dati.
+        /// </summary>
+        public void DeleteAllItems()
+        {
+            while (this.Count > 0)
+            {
+                this.RemoveAt(this.Count - 1);
+            }
+        }
+
+        /// <summary>
+        /// Conferma le modifiche in corso di tutti gli oggetti.
+        /// </summary>
+        public void EndEdit()
+        {
+            foreach (TItem item in this)
+            {
+                item.EndEdit();
+            }
+        }
+
+        /// <summary>
+        /// Ordina gli oggetti per il valore della colonna data (i valori nulli per primi in ordine crescente).
+        /// </summary>
+        public void ApplySort(string columnName, ListSortDirection direction)
+        {
+            List<TItem> sorted = new List<TItem>(this.Items);
+            sorted.Sort(delegate(TItem x, TItem y)
+            {
+                object xValue = ((DataRow)x.Row)[columnName];
+                object yValue = ((DataRow)y.Row)[columnName];
+                int result;
+                if (Convert.IsDBNull(xValue) || Convert.IsDBNull(yValue))
+                {
+                    result = Convert.IsDBNull(xValue) ? (Convert.IsDBNull(yValue) ? 0 : -1) : 1;
+                }
+                else
+                {
+                    result = System.Collections.Comparer.Default.Compare(xValue, yValue);
+                }
+                return direction == ListSortDirection.Ascending ? result : -result;
+            });
+            this.Items.Clear();
+            foreach (TItem item in sorted)
+            {
+                this.Items.Add(item);
+            }
+            this.ResetBindings();
+        }
+
         object IBaseElementRows.NewItem()
         {
             return this.NewItem();

@@ -14,7 +14,6 @@ using BelriVel.eFiscali.XBRL.Objects;
 using BS2X = BelriVel.eFiscali.XBRL.BS;
 using RendImp = BelriVel.eFiscali.SharedObjects;
 using BelriVel.eFiscali.SharedObjects.DL;
-using BelriVel.Framework.DataLayerClient;
 using BelriVel.eFiscali.Exceptions;
 
 

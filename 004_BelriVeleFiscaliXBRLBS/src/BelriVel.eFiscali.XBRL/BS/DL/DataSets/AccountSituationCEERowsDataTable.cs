@@ -10,16 +10,6 @@ namespace BelriVel.eFiscali.XBRL.DL
     using BelriVel.Framework.Business;
     using BelriVel.Framework.Business.ALRILIXDataProvider;
 
-    /// <summary>
-    ///DataTables funzionali per la business rule AccountSituationCEERows.
-    ///</summary>
-    public delegate void AccountSituationCEERowsRowChangeEventHandler(object sender, AccountSituationCEERowsRowChangeEventArgs e);
-
-    /// <summary>
-    ///DataTables funzionali per la business rule AccountSituationCEERows.
-    ///</summary>
-    public delegate void AccountSituationCEERowsColumnChangeEventHandler(object sender, AccountSituationCEERowsColumnChangeEventArgs e);
-
     [Serializable()]
     [XmlSchemaProvider("GetAccountSituationCEERowsDataTableSchema")]
     public class AccountSituationCEERowsDataTable : EntityDataTable

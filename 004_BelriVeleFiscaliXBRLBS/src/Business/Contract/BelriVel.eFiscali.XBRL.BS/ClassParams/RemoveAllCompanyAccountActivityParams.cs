@@ -1,8 +1,6 @@
 using System;
 using System.Data.Common;
-using BelriVel.Framework.Text;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.XmlSerialization;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.GenericDataProvider;
 using BelriVel.Framework.Connections;

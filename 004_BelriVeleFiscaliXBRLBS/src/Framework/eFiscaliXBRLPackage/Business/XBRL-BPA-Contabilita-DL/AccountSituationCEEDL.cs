@@ -1,5 +1,4 @@
 using System;
-using BelriVel.Framework.DataAccess;
 using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.SqlDom;
 using BelriVel.Framework.Messages;

@@ -1,7 +1,6 @@
 using System;
 using System.Data.Common;
 
-using BelriVel.Framework.Data;
 using BelriVel.Framework;
 using BelriVel.Framework.Exceptions;
 using BelriVel.Framework.Messages;
@@ -12,7 +11,6 @@ using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.Log;
 using BelriVel.Framework.Divisa;
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.Framework.Conversions;
 using BelriVel.Framework.Descriptors;
 
 using BelriVel.eFiscali.Messages;

@@ -3,11 +3,9 @@ using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.BaseBusiness;
 using BelriVel.Framework.BusinessDescriptors;
-using BelriVel.Framework.TechnicalDescriptors;
 
 namespace BelriVel.eFiscali.XBRL.ED
 {
-	[Serializable]
 	public partial class BalanceSheetModelED : EntityDefinition
 	{
 		// Data structure entity fields

@@ -8,9 +8,7 @@ using BelriVel.Framework.BusinessObjectDataLayers;
 using BelriVel.Framework.SqlDom;
 using BelriVel.Framework.GenericDataProvider;
 using BelriVel.Framework.Messages;
-using BelriVel.Framework.AlrilixDataDictionary;
 using BelriVel.Framework.Specializer;
-using BelriVel.Framework.Framework;
 
 using BelriVel.eFiscali.ObjectsLibrary.DataAccessObjects;
 using BelriVel.eFiscali.XBRL.ED;

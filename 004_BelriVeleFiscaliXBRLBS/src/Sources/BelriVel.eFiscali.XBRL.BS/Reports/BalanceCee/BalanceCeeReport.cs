@@ -1,4 +1,3 @@
-using BelriVel.eFiscali.ReportingServices;
 
 namespace BelriVel.eFiscali.XBRL.BS.Reports
 {

@@ -1,7 +1,5 @@
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.Business;
-using BelriVel.Framework.System;
-using BelriVel.eFiscali.ReportingServices;
 using BelriVel.eFiscali.Messages;
 
 namespace BelriVel.eFiscali.XBRL.BS

@@ -10,16 +10,11 @@ using BelriVel.eFiscali.XBRL.BS;
 using BelriVel.eFiscali.XBRL.Objects;
 using BelriVel.Framework;
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.Framework.CommonMessages;
 using BelriVel.Framework.Configuration;
 using BelriVel.Framework.Connections;
-using BelriVel.Framework.AlrilixFile;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Exceptions;
-using BelriVel.Framework.FormProcessing;
 using BelriVel.Framework.GenericDataProvider;
-using BelriVel.Framework.Reporting.Reporting;
-using BelriVel.Framework.Utility;
 
 namespace BelriVel.eFiscali.XBRL.BS {
     public class RemoveAllXbrlCompanyData : CompaniesToProcess {

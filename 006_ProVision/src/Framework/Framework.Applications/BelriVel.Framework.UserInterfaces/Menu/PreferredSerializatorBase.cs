@@ -418,7 +418,7 @@ namespace BelriVel.Framework.Menu
             select.SelectsList.AddField(TABLE, VERSION, VERSION_PREFERRED);
 
             select.FromsList.AddElement(TABLE); 
-            select.FromsList.AddElement(RelationsType.Left, TABLE_DETAIL, TABLE,
+            select.FromsList.AddElement(RelationsType.LeftOuterJoin, TABLE_DETAIL, TABLE,
                  new string[] { PREFERRED_CODE }, new string[] { PREFERRED_CODE });
 
             return select;

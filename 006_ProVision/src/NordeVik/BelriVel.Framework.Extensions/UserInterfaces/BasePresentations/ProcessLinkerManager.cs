@@ -117,7 +117,7 @@ namespace BelriVel.Framework.BasePresentations
             {
                 var statement = new DeleteStatement(FW_ProcessLinkerItem);
 
-                statement.ClausesList.AddCompareToValue(BinaryLogicalOperators.RightBracket, ApplicationCodeColumn, 
+                statement.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, ApplicationCodeColumn, 
                     CompareOperators.Equal, key.ApplicationCode);
 
                 statement.ClausesList.AddCompareToValue(BinaryLogicalOperators.And, CompanyCodeColumn, 
@@ -136,7 +136,7 @@ namespace BelriVel.Framework.BasePresentations
                 statement.SelectsList.AddField(FW_ProcessLinkerItem, ParametersColumn);
                 statement.SelectsList.AddField(FW_ProcessLinkerItem, ProcessIdColumn);
 
-                statement.ClausesList.AddCompareToValue(BinaryLogicalOperators.RightBracket, ApplicationCodeColumn,
+                statement.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, ApplicationCodeColumn,
                     CompareOperators.Equal, key.ApplicationCode);
 
                 statement.ClausesList.AddCompareToValue(BinaryLogicalOperators.And, CompanyCodeColumn,

@@ -215,7 +215,7 @@ namespace BelriVel.Framework.Menu
       selectStatement.FromsList.AddElement(TABLE);
 
       selectStatement.FromsList.AddElement(
-        RelationsType.Inner, TABLE_DETAIL, TABLE, new string[] { ELEMENT_CODE },
+        RelationsType.InnerJoin, TABLE_DETAIL, TABLE, new string[] { ELEMENT_CODE },
         new string[] { ELEMENT_CODE });
 
       return
@@ -423,7 +423,7 @@ namespace BelriVel.Framework.Menu
         selectStatement.FromsList.AddElement(TABLE);
 
         selectStatement.FromsList.AddElement(
-          RelationsType.Inner, TABLE_DETAIL, TABLE, new string[] { ELEMENT_CODE },
+          RelationsType.InnerJoin, TABLE_DETAIL, TABLE, new string[] { ELEMENT_CODE },
           new string[] { ELEMENT_CODE });
 
         selectStatement.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, TABLE, APPLICATION_CODE, CompareOperators.Equal, applicationCode);

@@ -4,11 +4,15 @@ namespace BelriVel.Framework.Messages
 	{
 		Unknown = 0,
 		None = Unknown,
+		GENERIC_EXCEPTION = Unknown,
 	
 		IsTrue = 1,																		 // Per il messaggio che ci vuole un warning a parte rispetto al record corrente.
 
 		// HyperLibrary
 		InvalidActivationKey = 600,
+
+		// BaseControls
+		ECOFW7011 = 7011,													// Ora non valida
 
 		// Framework.Authentication
 		InvalidUserOrPassword = 1000,
@@ -157,6 +161,7 @@ namespace BelriVel.Framework.Messages
 		DATE_NOT_GREATER_CURRENT_DATE = 99111,								// Date deve essere maggiore alla data corrente
 		DATE_NOT_GREATER_EQUAL_CURRENT_DATE = 99112,							// Date deve essere maggiore o uguale alla data corrente
 
+		IncorrectDate = 99119,												// Data non valida
 		STATE_OFF_ALREADY_ON = 99113,										// Error, State Client not switch Off because it's already switched Off
 
 		// Messaggi custom state client, xps client

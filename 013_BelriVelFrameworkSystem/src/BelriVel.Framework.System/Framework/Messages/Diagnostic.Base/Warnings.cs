@@ -23,6 +23,28 @@ namespace BelriVel.Framework.Messages
 		QueryRowsNumber = 20030,																	// Informations message about query rows numbers.
 		DescriptionDuplicated = 20031,																// Warning per segnalare la duplicazione delle frasi creare il componente di IML
 		UserInterfaceNotAssociated = 20032,															// Warning per segnalare che l'interfaccia utente associata all'activity non è stata trovata
+		ConfirmCancelChangedMessage = 20013,														// Request about discarding current changes.
+		ChangeCompany = 20014,																		// Request about changing company (the open forms are closed).
+
+		// names of the same warnings in the callers of other versions
+		se20000 = SaveCurrentChangesRequest,
+		W20000 = SaveCurrentChangesRequest,
+		ConfirmSaveChangedMessage = SaveCurrentChangesRequest,
+		NeedSaveWarning = SaveCurrentChangesRequest,
+		se23001 = ConcurrencyExceptionRestoreOriginalDataRequest,
+		ConfirmDelete = DeleteCurrentRecordRequest,
+		DoYouReallyWantCloseProgram = CloseRequest,
+		RemoveMenu = DeleteMenuRequest,
+		RemoveNode = DeleteNodeRequest,
+		RemoveTab = DeleteTabRequest,
+		RemoveLeaf = DeleteElementRequest,
+		RemovePreferred = DeletePreferredRequest,
+		RemoveLeafPreferred = DeletePreferredLeafRequest,
+		ResultCountWarning = QueryRowsNumber,
+		DuplicatedViewName = DescriptionDuplicated,
+		SaveDescriptionError = DescriptionDuplicated,
+		se20032 = UserInterfaceNotAssociated,
+		DefaultFormNotDefined = UserInterfaceNotAssociated,
 
 	}
 }

@@ -14,6 +14,14 @@ namespace BelriVel.Framework.Behaviors
 		Delete,
 		Help,
 		HelpSelect,
-		None
+		None,
+		GetLookUpRead,
+		SubGestioneView,
+		Insert,
+		SaveAndNew,
+		EnableDisableObject,
+		EnableDisableTable,
+		UsedFrom,
+		Print
 	}
 }

@@ -11,6 +11,12 @@ namespace BelriVel.Framework.Behaviors
 		LinkedUIInsertStart,
 		Refresh,
 		Help,
-		HelpSelect
+		HelpSelect,
+		Read,
+		Edit,
+		View,
+		First,
+		Previous,
+		Next
 	}
 }

@@ -10,6 +10,9 @@ namespace BelriVel.Framework.Behaviors
 		Refresh,
 		Return,
 		Cancel,
-		None
+		None,
+		First,
+		Previous,
+		Next
 	}
 }

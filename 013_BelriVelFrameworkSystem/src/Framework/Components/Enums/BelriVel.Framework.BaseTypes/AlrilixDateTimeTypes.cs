@@ -3,6 +3,9 @@ namespace BelriVel.Framework.BaseTypes
 	public enum AlrilixDateTimeTypes
 	{
 		AlrilixDate,
-		AlrilixDateTime
+		AlrilixDateTime,
+		// names of the same types in the callers of other versions
+		DateOnly = AlrilixDate,
+		DateTime = AlrilixDateTime
 	}
 }

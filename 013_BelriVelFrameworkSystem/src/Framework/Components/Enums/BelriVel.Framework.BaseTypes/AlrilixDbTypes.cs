@@ -20,6 +20,23 @@ namespace BelriVel.Framework.BaseTypes {
         [EnumMember] AlrilixDivisa,
         [EnumMember] AlrilixUnit,
         [EnumMember] AlrilixIntervalType,
-        [EnumMember] UnManaged
+        [EnumMember] UnManaged,
+        // database types of the callers of other versions, with no Alrilix equivalent
+        [EnumMember] Float,
+        [EnumMember] Numeric,
+        [EnumMember] NumericAlrilixInt,
+        [EnumMember] BLOB,
+        // names of the same types in the callers of other versions
+        Date = AlrilixDate,
+        TimeStamp = AlrilixTimeStamp,
+        Guid = AlrilixGuid,
+        Int = AlrilixInt,
+        ESAINT = AlrilixInt,
+        TinyInt = AlrilixShort,
+        Decimal = AlrilixDecimal,
+        Number = AlrilixDecimal,
+        AlrilixText = String,
+        None = UnManaged,
+        Variant = UnManaged
     }
 }

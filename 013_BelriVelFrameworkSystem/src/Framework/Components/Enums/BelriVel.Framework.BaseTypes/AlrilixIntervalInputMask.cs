@@ -24,6 +24,7 @@ namespace BelriVel.Framework.BaseTypes {
         HourMinuteSecondMSecond = 23,
         MinuteSecond = 24,
         MinuteSecondMSecond = 25,
-        SecondMSecond = 26
+        SecondMSecond = 26,
+        DayHourMinuteSecond = 27
     }
 }

@@ -5,6 +5,14 @@ namespace BelriVel.Framework.BaseTypes
 		AlrilixDecimal,
 		AlrilixLong,
 		AlrilixInt,
-		AlrilixShort
+		AlrilixShort,
+		// types of the callers of other versions, with no Alrilix equivalent
+		NULL,
+		DivisaStandardType,
+		// names of the same types in the callers of other versions
+		Decimal = AlrilixDecimal,
+		Numeric = AlrilixDecimal,
+		Order = AlrilixInt,
+		Rate = AlrilixShort
 	}
 }

@@ -12,7 +12,6 @@ using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.Business.ALRILIXDataProvider;
 using BelriVel.eFiscali.Messages;
 using BelriVel.eFiscali.ObjectsLibrary;
-using BelriVel.eFiscali.ReportingServices;
 using BelriVel.eFiscali.XBRL.ED;
 using BelriVel.eFiscali.XBRL.BS;
 

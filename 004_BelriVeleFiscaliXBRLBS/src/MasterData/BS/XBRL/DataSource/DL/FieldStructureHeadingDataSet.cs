@@ -11,17 +11,12 @@ namespace BelriVel.eFiscali.XBRL.DL
 
 	using BelriVel.Framework.Business;
 	using BelriVel.Framework.Business.ALRILIXDataProvider;
-	using BelriVel.Framework.DataAccess;
-	using BelriVel.Framework.DataAccess.ALRILIXDataAccessManagement;
 	using BelriVel.Framework.DataProvider;
 	using BelriVel.Framework.Enums;
 	using BelriVel.Framework.Exceptions;
-	using BelriVel.Framework.Formatting;
-	using BelriVel.Framework.Formatting.Validation;
 	using BelriVel.Framework.BaseTypes;
 	using BelriVel.eFiscali.XBRL.BS;
 	using BelriVel.eFiscali.XBRL.ED;
-	using BelriVel.eFiscali.ObjectsLibrary.Siti.Services;
 
 	/// ************************************************************
 	/// <summary>

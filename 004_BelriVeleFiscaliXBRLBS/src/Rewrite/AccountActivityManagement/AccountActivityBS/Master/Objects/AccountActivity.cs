@@ -5,8 +5,6 @@ using System.Runtime.Serialization;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.GenericDataProvider;
-using BelriVel.Framework.Data;
-using BelriVel.Framework.Filtering;
 using BelriVel.Framework.Exceptions;
 using BelriVel.Framework;
 using BelriVel.Framework.Descriptors;

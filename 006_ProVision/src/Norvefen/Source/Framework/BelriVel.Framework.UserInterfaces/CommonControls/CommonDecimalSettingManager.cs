@@ -60,8 +60,8 @@ namespace BelriVel.Framework.BaseControls
                 }
                 else
                 {
-                    scale = infoDivisa.GetScale(DecimalKind.Prezzo, DecimalDepending.Documento);
-                    rounding = infoDivisa.GetRouding(DecimalKind.Prezzo, DecimalDepending.Documento);
+                    scale = infoDivisa.GetScale(DecimalKind.Price, DecimalDepending.Document);
+                    rounding = infoDivisa.GetRouding(DecimalKind.Price, DecimalDepending.Document);
                 }
                 actualNumericFormat = new AlrilixNumericFormat(AlrilixNumericTypes.Decimal, precision, scale, (Roundings) rounding);
             }

@@ -777,7 +777,7 @@ namespace BelriVel.Framework.Menu
             selectSt.SelectsList.AddField(TABLE_TAB_CUSTOM_LEAF, HIDDEN);
             selectSt.SelectsList.AddField(TABLE_TAB_LEAF, VERSION, VERSION_MASTER);
             selectSt.FromsList.AddElement(TABLE_TAB_LEAF);
-			selectSt.FromsList.AddElement(RelationsType.Right, 
+			selectSt.FromsList.AddElement(RelationsType.RightOuterJoin, 
 				TABLE_TAB_CUSTOM_LEAF, TABLE_TAB_LEAF, new String[] { MENU_CODE, NODE_CODE, TAB_CODE, LEAF_CODE }, 
 				new String[] { MENU_CODE, NODE_CODE, TAB_CODE, LEAF_CODE });
             selectSt.OrderByList.AddElement(POSITION, OrderTypes.Asc);
@@ -912,10 +912,10 @@ namespace BelriVel.Framework.Menu
             selectSt.SelectsList.AddField(TABLE_TAB, VERSION, VERSION_MASTER);
             selectSt.SelectsList.AddField(TABLE_TAB_DETAIL, VERSION, VERSION_DESCRIPTION);
             selectSt.FromsList.AddElement(TABLE_TAB);
-            selectSt.FromsList.AddElement(RelationsType.Inner,
+            selectSt.FromsList.AddElement(RelationsType.InnerJoin,
                 TABLE_TAB_DETAIL, TABLE_TAB, new String[] { MENU_CODE, NODE_CODE, TAB_CODE },
                 new String[] { MENU_CODE, NODE_CODE, TAB_CODE });
-            selectSt.FromsList.AddElement(RelationsType.Right,
+            selectSt.FromsList.AddElement(RelationsType.RightOuterJoin,
                 TABLE_TAB_CUSTOM_DETAIL, TABLE_TAB, new String[] { MENU_CODE, NODE_CODE, TAB_CODE },
                 new String[] { MENU_CODE, NODE_CODE, TAB_CODE });
 
@@ -1148,10 +1148,10 @@ namespace BelriVel.Framework.Menu
             selectSt.SelectsList.AddField(TABLE_NODE, VERSION, VERSION_MASTER);
             selectSt.SelectsList.AddField(TABLE_NODE_DETAIL, VERSION, VERSION_DESCRIPTION);
             selectSt.FromsList.AddElement(TABLE_NODE);
-            selectSt.FromsList.AddElement(RelationsType.Inner,
+            selectSt.FromsList.AddElement(RelationsType.InnerJoin,
                 TABLE_NODE_DETAIL, TABLE_NODE, new String[] { MENU_CODE, NODE_CODE },
                 new String[] { MENU_CODE, NODE_CODE });
-            selectSt.FromsList.AddElement(RelationsType.Right,
+            selectSt.FromsList.AddElement(RelationsType.RightOuterJoin,
                 TABLE_NODE_CUSTOM_DETAIL, TABLE_NODE, new String[] { MENU_CODE, NODE_CODE },
                 new String[] { MENU_CODE, NODE_CODE });
             return selectSt;
@@ -1504,7 +1504,7 @@ namespace BelriVel.Framework.Menu
             selectSt.SelectsList.AddField(TABLE_MENU, VERSION, VERSION_MASTER);
             selectSt.SelectsList.AddField(TABLE_MENU_DETAIL, VERSION, VERSION_DESCRIPTION);
             selectSt.FromsList.AddElement(TABLE_MENU);
-            selectSt.FromsList.AddElement(RelationsType.Inner,
+            selectSt.FromsList.AddElement(RelationsType.InnerJoin,
                 TABLE_MENU_DETAIL, TABLE_MENU, new String[] { MENU_CODE },
                 new String[] { MENU_CODE });
             return selectSt;

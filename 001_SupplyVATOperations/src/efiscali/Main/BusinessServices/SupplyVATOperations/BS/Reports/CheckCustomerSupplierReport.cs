@@ -8,7 +8,7 @@ using BelriVel.eFiscali.SharedObjects.Enumerations;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.eFiscali.SharedObjects.Messages;
-using BelriVel.eFiscali.SupplyVATOperations.Messages;
+using BelriVel.eFiscali.Messages;
 using BelriVel.eFiscali.PKC;
 using UserOpt = BelriVel.eFiscali.SupplyVATOperations.BS.Opt.Gen.UserOptSupplyVATOperations;
 using BelriVel.Framework.OptGen.Gen;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using BelriVel.eFiscali.Messages;
-using BelriVel.eFiscali.Objects;
 using BelriVel.eFiscali.ObjectsLibrary.Elaborations;
 using BelriVel.eFiscali.XBRL.Objects;
 using BelriVel.Framework.BusinessObjects;
@@ -12,7 +11,6 @@ using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.GenericDataProvider;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.ReportingServices.DataSources;
-using BelriVel.ReportingServices.Reports;
 
 namespace BelriVel.eFiscali.XBRL.BS.Reports
 {

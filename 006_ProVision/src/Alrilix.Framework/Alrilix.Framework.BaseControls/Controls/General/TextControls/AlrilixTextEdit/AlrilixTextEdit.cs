@@ -435,10 +435,10 @@ namespace BelriVel.Framework.BaseControls
             {
                 switch (TrimType)
                 {
-                    case TrimTypes.Left:
+                    case TrimTypes.TrimStart:
                         result = charPressed.Equals(' ');
                         break;
-                    case TrimTypes.Both:
+                    case TrimTypes.Trim:
                         result = charPressed.Equals(' ');
                         break;
                 }
@@ -460,15 +460,15 @@ namespace BelriVel.Framework.BaseControls
                         result = !char.IsLetter(charKey) && !char.IsNumber(charKey);
                         break;
 
-                    case AllowedChars.AlphaOnly:
+                    case AllowedChars.Alphabetical:
                         result = !char.IsLetter(charKey);
                         break;
 
-                    case AllowedChars.NumericOnly:
+                    case AllowedChars.Numeric:
                         result = !char.IsNumber(charKey);
                         break;
 
-                    case AllowedChars.AllowAll:
+                    case AllowedChars.All:
                         result = false;
                         break;
                 }

@@ -36,7 +36,7 @@ namespace BelriVel.Framework.BaseControls
     class DayHourMinuteSecondMSecond : MaskBehaveStrategy, IMaskBehaveStrategy
     {
         public DayHourMinuteSecondMSecond() : 
-            base(AlrilixIntervalInputMask._DayHourMinSecMSec)
+            base(AlrilixIntervalInputMask.DayHourMinuteSecondMSecond)
         {
         }
 
@@ -70,7 +70,7 @@ namespace BelriVel.Framework.BaseControls
     class DayHourMinuteSecond : MaskBehaveStrategy, IMaskBehaveStrategy
     {
         public DayHourMinuteSecond()
-            : base(AlrilixIntervalInputMask._DayHourMinSec)
+            : base(AlrilixIntervalInputMask.DayHourMinuteSecond)
         {
         }
 
@@ -103,7 +103,7 @@ namespace BelriVel.Framework.BaseControls
     class HourMinuteSecondMSecond : MaskBehaveStrategy, IMaskBehaveStrategy
     {
         public HourMinuteSecondMSecond()
-            : base(AlrilixIntervalInputMask._HourMinSecMSec)
+            : base(AlrilixIntervalInputMask.HourMinuteSecondMSecond)
         {
         }
 
@@ -134,7 +134,7 @@ namespace BelriVel.Framework.BaseControls
     class DayHourMinute : MaskBehaveStrategy, IMaskBehaveStrategy
     {
         public DayHourMinute()
-            : base(AlrilixIntervalInputMask._DayHourMin)
+            : base(AlrilixIntervalInputMask.DayHourMinute)
         {
         }
 
@@ -165,7 +165,7 @@ namespace BelriVel.Framework.BaseControls
     class HourMinuteSecond : MaskBehaveStrategy, IMaskBehaveStrategy
     {
         public HourMinuteSecond()
-            : base(AlrilixIntervalInputMask._HourMinSec)
+            : base(AlrilixIntervalInputMask.HourMinuteSecond)
         {
         }
 
@@ -196,7 +196,7 @@ namespace BelriVel.Framework.BaseControls
     class MinuteSecondMSecond : MaskBehaveStrategy, IMaskBehaveStrategy
     {
         public MinuteSecondMSecond()
-            : base(AlrilixIntervalInputMask._MinSecMSec)
+            : base(AlrilixIntervalInputMask.MinuteSecondMSecond)
         {
         }
 
@@ -227,7 +227,7 @@ namespace BelriVel.Framework.BaseControls
     class DayHour : MaskBehaveStrategy, IMaskBehaveStrategy
     {
         public DayHour()
-            : base(AlrilixIntervalInputMask._DayHour)
+            : base(AlrilixIntervalInputMask.DayHour)
         {
         }
 
@@ -257,7 +257,7 @@ namespace BelriVel.Framework.BaseControls
     class MinuteSecond : MaskBehaveStrategy, IMaskBehaveStrategy
     {
         public MinuteSecond()
-            : base(AlrilixIntervalInputMask._MinSec)
+            : base(AlrilixIntervalInputMask.MinuteSecond)
         {
         }
 
@@ -288,7 +288,7 @@ namespace BelriVel.Framework.BaseControls
     class HourMinute : MaskBehaveStrategy, IMaskBehaveStrategy
     {
         public HourMinute()
-            : base(AlrilixIntervalInputMask._HourMin)
+            : base(AlrilixIntervalInputMask.HourMinute)
         {
         }
 
@@ -319,7 +319,7 @@ namespace BelriVel.Framework.BaseControls
     class SecondMSecond : MaskBehaveStrategy, IMaskBehaveStrategy
     {
         public SecondMSecond()
-            : base(AlrilixIntervalInputMask._SecMSec)
+            : base(AlrilixIntervalInputMask.SecondMSecond)
         {
         }
 
@@ -350,7 +350,7 @@ namespace BelriVel.Framework.BaseControls
     class Hour : MaskBehaveStrategy, IMaskBehaveStrategy
     {
         public Hour()
-            : base(AlrilixIntervalInputMask._Hour)
+            : base(AlrilixIntervalInputMask.Hour)
         {
         }
     }
@@ -358,7 +358,7 @@ namespace BelriVel.Framework.BaseControls
     class Minute : MaskBehaveStrategy, IMaskBehaveStrategy
     {
         public Minute()
-            : base(AlrilixIntervalInputMask._Min)
+            : base(AlrilixIntervalInputMask.Minute)
         {
         }
     }
