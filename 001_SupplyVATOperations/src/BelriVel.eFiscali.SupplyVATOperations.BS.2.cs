@@ -6,9 +6,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Objects
     using BelriVel.Framework;
     using BelriVel.Framework.Business;
     using BelriVel.Framework.BaseTypes;
-    using BelriVel.Framework.System;
     using BelriVel.Framework.BusinessObjects;
-    using BelriVel.Framework.Query;
     using BelriVel.eFiscali.ObjectsLibrary;
     using BelriVel.eFiscali.SharedObjects.BS;
     using BelriVel.eFiscali.SharedObjects.Enumerations;

@@ -7,7 +7,6 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
 	using BelriVel.Framework.Descriptors;
 	using BelriVel.Framework.BusinessDescriptors;
 	using BelriVel.Framework.Configuration;
-	using BelriVel.Framework.DataLayer;
 	using BelriVel.Framework.BaseBusiness;
 	using BelriVel.Framework.SqlDom;
 	using BelriVel.Framework.AlrilixSystem;

@@ -2,9 +2,6 @@ using System;
 using System.Security;
 using BelriVel.Framework;
 using BelriVel.Framework.BusinessDescriptors;
-using BelriVel.Framework.ExceptionsManagement;
-using BelriVel.Framework.Providers;
-using BelriVel.Framework.Synchronization.BusinessDescriptors;
 using BelriVel.Framework.SqlDom;
 namespace BelriVel.eFiscali.SupplyVATOperations.ED
 {

@@ -13,9 +13,6 @@ using BelriVel.Framework.Navigator;
 using BelriVel.Framework.ListControls;
 using BelriVel.Framework.UserInterfaces;
 using BelriVel.Framework.GridControls;
-using BelriVel.Framework.UserControls;
-using BelriVel.Framework.BaseStrings;
-using BelriVel.Framework.Services.Collections;
 
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 using BelriVel.eFiscali.SharedObjects.BS;

@@ -7,7 +7,6 @@ using BelriVel.Framework.UserInterfaces;
 using BelriVel.eFiscali.SupplyVATOperations.DL;
 using BelriVel.eFiscali.SupplyVATOperations.ED;
 using BelriVel.eFiscali.SupplyVATOperations.BS;
-using BelriVel.eFiscali.ObjectsLibrary.Searchers;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using System.Collections.Generic;
 

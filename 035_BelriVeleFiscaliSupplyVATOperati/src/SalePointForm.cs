@@ -4,9 +4,7 @@ using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
 
-using BelriVel.Framework.BaseCommands;
 using BelriVel.Framework.BasePresentations;
-using BelriVel.Framework.Common;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;
 

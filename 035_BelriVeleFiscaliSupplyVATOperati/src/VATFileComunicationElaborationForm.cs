@@ -11,8 +11,6 @@ using BelriVel.Framework.BaseControls;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.Connections;
-using BelriVel.Framework.DataObjects;
-using BelriVel.Framework.Error;
 using BelriVel.Framework.ListControls;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Utilities;

@@ -1,17 +1,10 @@
 using System;
 using BelriVel.eFiscali.Environment;
-using BelriVel.eFiscali.ModelsLibrary;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.Business.Directory;
 using BelriVel.eFiscali.ImportSource;
 using BelriVel.eFiscali.AsciiDataImport;
-using ALRILIX.VATBS;
-using ALRILIX.VATCommonLibrary;
-using ALRILIX.VATBL;
-using ALRILIX.VATDA;
 using BelriVel.eFiscali.ObjectsLibrary;
-using BelriVel.eFiscali.CommonImport;
 
 namespace BelriVel.eFiscali.SupplyVatOperations.Import.Ascii
 {

@@ -15,6 +15,7 @@ using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.BaseTypes.IO;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.Business.SqlDom;
+using BelriVel.Framework.SqlDom;
 using BelriVel.Framework.GenericDataProvider;
 
 #endregion

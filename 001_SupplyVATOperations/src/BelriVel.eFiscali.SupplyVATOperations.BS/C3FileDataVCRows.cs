@@ -2,12 +2,8 @@ using System;
 using System.Data;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.Framework.System.EnterpriseServices;
-using BelriVel.Framework.ExceptionManagement;
-using BelriVel.Framework.BaseTypes.Utilities;
 using BelriVel.eFiscali.SupplyVATOperations.DL;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
-using BelriVel.eFiscali.ObjectsLibrary.BusinessObjects;
 using BelriVel.Framework.BaseBusiness;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 

@@ -3,15 +3,12 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
     using System;
 
     using BelriVel.Framework.BaseTypes;
-    using BelriVel.Framework.CommonTypes.Elaboration;
-    using BelriVel.Framework.CommonTypes.Logging;
     using BelriVel.eFiscali.SharedObjects.Enumerations;
     using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
     using BelriVel.eFiscali.SupplyVATOperations.Objects;
     using BelriVel.eFiscali.Elaboration;
     using BelriVel.eFiscali.ObjectsLibrary.TelematicSupplies;
     using BelriVel.eFiscali.ObjectsLibrary;
-    using BelriVel.eFiscali.SupplyVATOperations.Special_Issue;
 
     public partial class TelematicSPFileGenerator : TelematicFileManager, IProgressElaborationEvent
     {

@@ -1,20 +1,14 @@
 #region Using directives
 using System;
 using System.Data.Common;
-using BelriVel.Framework.BlockSettings;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.DataProvider;
-using BelriVel.Framework.CommonTypes;
 using BelriVel.Framework.BaseBusiness;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.ObjectsBase;
 using BelriVel.Framework.GenericDataProvider;
-using BelriVel.Framework.DataSessionObject;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.BusinessObjectDataLayers;
-using BelriVel.Framework.Expressions;
-using BelriVel.Framework.Datasets;
 using BelriVel.Framework.SqlDom;
 
 using BelriVel.eFiscali.SupplyVATOperations.ED;

@@ -5,10 +5,8 @@ using BelriVel.Framework.BaseBusiness;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.DataSessionObject;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.GenericDataProvider;
-using BelriVel.Framework.ObjectsBase;
 using BelriVel.Framework.SqlDom; 
 using BelriVel.Framework.BusinessObjectDataLayers;
 

@@ -5,8 +5,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 
 using BelriVel.Framework.DataProvider;
-using BelriVel.Framework.Context;
-using BelriVel.Framework.cTools;
 using BelriVel.Framework.Exceptions;
 using BelriVel.Framework.Business.ALRILIXDataProvider;
 using BelriVel.Framework.Business;

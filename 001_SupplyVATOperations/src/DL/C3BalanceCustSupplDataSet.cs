@@ -11,8 +11,6 @@ using EFH = BelriVel.eFiscali.SharedObjects.Enumerations;
 
 using BelriVel.eFiscali.SupplyVATOperations.ED;
 using BelriVel.Framework.DataProvider;
-using BelriVel.Framework.Context;
-using BelriVel.Framework.cTools;
 using BelriVel.Framework.Exceptions;
 using BelriVel.Framework.Enums;
 using BelriVel.Framework.Business.ALRILIXDataProvider;

@@ -3,23 +3,14 @@ using System.Data ;
 
 using BelriVel.Framework.BaseTypes ;
 using BelriVel.Framework.Configuration ;
-using BelriVel.Framework.ErrorManagement ;
-using BelriVel.Framework.ResourceManagement ;
-using BelriVel.Framework.Expressions ;
 using BelriVel.Framework.DataProvider ;
 using BelriVel.Framework.Enums ;
 //---
-using TSS.AgyoConnector;
 //---
-using BelriVel.eFiscali.Resources ;
 using BelriVel.eFiscali.ObjectsLibrary ;
 using BelriVel.eFiscali.SharedObjects.DL ;
 //---
 using BelriVel.eFiscali.SharedObjects.Enumerations ;
-using BelriVel.eFiscali.SharedObjects.Common.AppSetting ;
-using BelriVel.eFiscali.SharedObjects.Common.SendingBatchManagement ;
-using BelriVel.eFiscali.SharedObjects.Common.FileNameProtocol ;
-using BelriVel.eFiscali.SharedObjects.Common.InvoicesApplObjData ;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.DL
 {

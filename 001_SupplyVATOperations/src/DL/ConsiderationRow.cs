@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 
-using BelriVel.eFiscali.SharedObjects.BasicObjects;
 using BelriVel.eFiscali.SharedObjects.Objects;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 using BelriVel.eFiscali.SupplyVATOperations.DL;

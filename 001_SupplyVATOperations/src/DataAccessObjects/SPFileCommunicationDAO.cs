@@ -3,7 +3,6 @@ using System;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.Environment;
-using BelriVel.Framework.Environment.Exceptions;
 using BelriVel.Framework.SqlDom;
 using BelriVel.eFiscali.ObjectsLibrary;
 using BelriVel.eFiscali.ObjectsLibrary.DataAccessObjects;

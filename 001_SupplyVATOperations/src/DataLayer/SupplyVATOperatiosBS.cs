@@ -1,10 +1,6 @@
 using System;
 using System.Data;
-using BelriVel.Framework.Common;
 using BelriVel.Framework.DataProvider;
-using BelriVel.Framework.AlrilixException;
-using BelriVel.eFiscali.Messages.MasterData;
-using BelriVel.eFiscali.Protocollo;
 
 
 

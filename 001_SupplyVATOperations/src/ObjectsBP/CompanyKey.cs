@@ -2,7 +2,6 @@ using System;
 
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.Framework.System.Data.Sql.Generic;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.Objects
 {

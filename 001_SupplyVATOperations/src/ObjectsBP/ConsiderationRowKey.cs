@@ -4,7 +4,6 @@ using BelriVel.eFiscali.SharedObjects.Enumerations;
 
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.Framework.System.Data.Sql.Generic;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.Objects
 {

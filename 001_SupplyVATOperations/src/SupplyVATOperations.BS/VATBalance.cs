@@ -1,6 +1,5 @@
 using System;
 using System.Data.SqlTypes;
-using Framework = BelriVel.Framework.BaseTypes;
 using DataProvider = BelriVel.Framework.DataProvider;
 
 using SharedObject = BelriVel.eFiscali.SharedObjects;
@@ -10,6 +9,8 @@ using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS
 {
+	// inside the namespace: the namespace BelriVel.Framework would hide it
+	using Framework = BelriVel.Framework.BaseTypes;
 	public class VATBalance
 	{
 		

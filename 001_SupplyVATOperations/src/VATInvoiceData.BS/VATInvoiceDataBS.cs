@@ -3,6 +3,7 @@ using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.WinInterface;
 using BelriVel.eFiscali.SupplyVATOperations.DL;
 using BelriVel.eFiscali.SupplyVATOperations.ED;
+using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using PDF;
 using BelriVel.Framework.Reports;
 using BelriVel.eFiscali.Configurations;

@@ -144,7 +144,7 @@ namespace BelriVel.Framework.BusinessObjects
         #region Local operations
 
         /// <summary>
-        /// Nuovo documento in locale: dataset nuovo dal data layer con la riga master aggiunta.
+        /// Nuovo documento in locale (<see cref="NewInternal"/>) con la gestione dello stato.
         /// </summary>
         private void PreNewInternal()
         {
@@ -158,18 +158,7 @@ namespace BelriVel.Framework.BusinessObjects
             {
                 StateManager.Suspend();
                 WarningMessageLogList warningToIgnore = this.WarningMessageLogListToIgnore;
-                TDataSet dataSet;
-                this.BusinessObjectDataLayerInstance.New(this.ConnectionInstance, this.InfoSystemInstance, out this.infoDivisa, out dataSet,
-                                                         this.Specializer, this.TransactionInstance, ref warningToIgnore);
-                this.addMasterNewRowHandler = AddMasterNewRow;
-                try
-                {
-                    this.DocumentAlrilixDataSet = dataSet;
-                }
-                finally
-                {
-                    this.addMasterNewRowHandler = null;
-                }
+                this.NewInternal(ref warningToIgnore);
             }
             catch (Exception e)
             {
@@ -189,6 +178,25 @@ namespace BelriVel.Framework.BusinessObjects
                 {
                     StateManager.New();
                 }
+            }
+        }
+
+        /// <summary>
+        /// Nuovo dataset del documento dal data layer, con la riga master aggiunta alla collezione master.
+        /// </summary>
+        public virtual void NewInternal(ref WarningMessageLogList warningToIgnore)
+        {
+            TDataSet dataSet;
+            this.BusinessObjectDataLayerInstance.New(this.ConnectionInstance, this.InfoSystemInstance, out this.infoDivisa, out dataSet,
+                                                     this.Specializer, this.TransactionInstance, ref warningToIgnore);
+            this.addMasterNewRowHandler = AddMasterNewRow;
+            try
+            {
+                this.DocumentAlrilixDataSet = dataSet;
+            }
+            finally
+            {
+                this.addMasterNewRowHandler = null;
             }
         }
 

@@ -17,6 +17,10 @@ namespace BelriVel.Framework.ActKey
 			public bool ModuleExist(uint moduleNumber) { return false; }
 			public uint GetModuleNumber(string moduleName) { throw new ArgumentOutOfRangeException("moduleName"); }
 			public string GetModuleName(uint moduleNumber) { throw new ArgumentOutOfRangeException("moduleNumber"); }
+			public IList<uint> AllModuleNumbers { get { return new uint[0]; } }
+			public IList<string> AllModuleNames { get { return new string[0]; } }
+			public IList<uint> LevelNumbers { get { return new uint[0]; } }
+			public IList<string> LevelDescriptions { get { return new string[0]; } }
 		}
 
 		public ActivationKey(string packedActivationKey) : base(packedActivationKey)

@@ -8,7 +8,6 @@ using BelriVel.eFiscali.DataImport;
 using BelriVel.eFiscali.SharedObjects.LookUp;
 using BelriVel.eFiscali.SharedObjects.Objects;
 using BelriVel.eFiscali.SharedObjects.UI;
-using BelriVel.eFiscali.SupplyVATOperations.BL;
 using BelriVel.eFiscali.SupplyVATOperations.DL;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
@@ -16,7 +15,6 @@ using BelriVel.Framework.BaseBusiness;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.eFiscali.PKC;
-using BelriVel.Framework.System;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.UI
 {

@@ -204,7 +204,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixEditIntermediaryName.Size = new System.Drawing.Size(320, 21);
             this.alrilixEditIntermediaryName.TabIndex = 29;
             this.alrilixEditIntermediaryName.TabStop = false;
-            this.alrilixEditIntermediaryName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Unspecified;
+            this.alrilixEditIntermediaryName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.None;
             this.alrilixEditIntermediaryName.ZeroFilled = false;
             // 
             // alrilixEditIntermediaryCode
@@ -221,7 +221,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixEditIntermediaryCode.Name = "alrilixEditIntermediaryCode";
             this.alrilixEditIntermediaryCode.Size = new System.Drawing.Size(144, 21);
             this.alrilixEditIntermediaryCode.TabIndex = 28;
-            this.alrilixEditIntermediaryCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Unspecified;
+            this.alrilixEditIntermediaryCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.None;
             this.alrilixEditIntermediaryCode.ZeroFilled = false;
             this.alrilixEditIntermediaryCode.Validated += new System.EventHandler(this.alrilixEditIntermediaryCode_Validated);
             this.alrilixEditIntermediaryCode.KeyDown += new System.Windows.Forms.KeyEventHandler(this.alrilixEditIntermediaryCode_KeyDown);
@@ -270,7 +270,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixEditIntermediaryFiscalCode.Size = new System.Drawing.Size(189, 21);
             this.alrilixEditIntermediaryFiscalCode.TabIndex = 32;
             this.alrilixEditIntermediaryFiscalCode.TabStop = false;
-            this.alrilixEditIntermediaryFiscalCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Unspecified;
+            this.alrilixEditIntermediaryFiscalCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.None;
             this.alrilixEditIntermediaryFiscalCode.ZeroFilled = false;
             // 
             // lblFiscalCode

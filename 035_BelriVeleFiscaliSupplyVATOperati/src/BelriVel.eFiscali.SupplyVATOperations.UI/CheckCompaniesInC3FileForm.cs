@@ -105,11 +105,11 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             }
             catch (WritingException exception)
             {
-                MessageView.Show(MessageView.Level.ERROR, exception.Message);
+                MessageView.Show(MessageView.Level.Error, exception.Message);
             }
             catch (Exception exception)
             {
-                MessageView.Show(MessageView.Level.ERROR, exception.Message);
+                MessageView.Show(MessageView.Level.Error, exception.Message);
             }
         }
 
@@ -130,12 +130,12 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
                         }
                     }
                     else
-                        MessageView.Show(MessageView.Level.INFO, "Operazione interrotta dall'utente.");
+                        MessageView.Show(MessageView.Level.Info, "Operazione interrotta dall'utente.");
                 }
             }
             catch (Exception exception)
             {
-                MessageView.Show(MessageView.Level.ERROR, exception.Message);
+                MessageView.Show(MessageView.Level.Error, exception.Message);
             }
         }
         #endregion Handler Method

@@ -17,7 +17,6 @@ using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using BelriVel.eFiscali.Messages;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.Framework.ExceptionsHandling;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Enums;

@@ -654,7 +654,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixEditIntermediaryFiscalCode.Size = new System.Drawing.Size(189, 21);
             this.alrilixEditIntermediaryFiscalCode.TabIndex = 54;
             this.alrilixEditIntermediaryFiscalCode.TabStop = false;
-            this.alrilixEditIntermediaryFiscalCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimFreeAll;
+            this.alrilixEditIntermediaryFiscalCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixEditIntermediaryFiscalCode.ZeroFilled = false;
             // 
             // alrilixComboBoxCommitmentType
@@ -713,7 +713,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixEditIntermediaryName.Size = new System.Drawing.Size(320, 21);
             this.alrilixEditIntermediaryName.TabIndex = 51;
             this.alrilixEditIntermediaryName.TabStop = false;
-            this.alrilixEditIntermediaryName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimFreeAll;
+            this.alrilixEditIntermediaryName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixEditIntermediaryName.ZeroFilled = false;
             // 
             // alrilixEditIntermediaryCode
@@ -730,7 +730,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixEditIntermediaryCode.Name = "alrilixEditIntermediaryCode";
             this.alrilixEditIntermediaryCode.Size = new System.Drawing.Size(144, 21);
             this.alrilixEditIntermediaryCode.TabIndex = 82;
-            this.alrilixEditIntermediaryCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimFreeAll;
+            this.alrilixEditIntermediaryCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixEditIntermediaryCode.ZeroFilled = false;
             this.alrilixEditIntermediaryCode.KeyDown += new System.Windows.Forms.KeyEventHandler(this.alrilixEditIntermediaryCode_KeyDown);
             this.alrilixEditIntermediaryCode.Validated += new System.EventHandler(this.alrilixEditIntermediaryCode_Validated);

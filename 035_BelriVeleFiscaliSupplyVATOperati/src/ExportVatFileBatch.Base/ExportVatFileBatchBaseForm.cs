@@ -9,7 +9,6 @@ using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.Connections;
-using BelriVel.Framework.Document;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.eFiscali.SharedObjects.LookUp;
 using BelriVel.Framework.Exceptions;
@@ -159,7 +158,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
                 }
                 catch (Exception ex)
                 {
-                    MessageView.Show(MessageView.Level.error, ex.Message);
+                    MessageView.Show(MessageView.Level.Error, ex.Message);
                     this.Close();
                 }
             }
@@ -334,7 +333,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             if (!this.checkCreateVatCodesLinks.Checked && !this.checkCreateBalances.Checked && !this.checkCreateTelematicSupplies.Checked && !this.checkCreateTelematicFile.Checked)
             {
                 ret = false;
-                MessageView.Show(MessageView.Level.warning, "Selezionare almeno un'operazione da effettuare.");
+                MessageView.Show(MessageView.Level.Warning, "Selezionare almeno un'operazione da effettuare.");
             }
             else
             {
@@ -343,7 +342,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
                     if (((AlrilixDate)this.alrilixDateTimeEditCommitmentDate.Value).IsNull)
                     {
                         ret = false;
-                        MessageView.Show(MessageView.Level.warning, "Attenzione, se è indicato l'intermediario il campo 'Data dell'impegno' è obbligatorio.");
+                        MessageView.Show(MessageView.Level.Warning, "Attenzione, se è indicato l'intermediario il campo 'Data dell'impegno' è obbligatorio.");
                         alrilixDateTimeEditCommitmentDate.Focus();
                     }
                 }

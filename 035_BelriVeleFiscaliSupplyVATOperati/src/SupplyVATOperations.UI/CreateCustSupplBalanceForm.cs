@@ -7,7 +7,6 @@ using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.Enums;
 using BelriVel.Framework.AlrilixSystem;
-using BelriVel.Framework.ExceptionHandling;
 using BelriVel.Framework.ListControls;
 using BelriVel.Framework.Serialization;
 using BelriVel.eFiscali.Environment;
@@ -25,7 +24,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinTabControl;
 using UltraInfragistics = Infragistics.Win;
-using BelriVel.eFiscali.SharedObjects.Reports;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.UI
 {

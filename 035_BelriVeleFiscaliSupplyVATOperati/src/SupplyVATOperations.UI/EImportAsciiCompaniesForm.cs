@@ -1,18 +1,9 @@
 using System.Windows.Forms;
 
 
-using BelriVel.DataImportManager.DataImport;
 
-using BelriVel.Framework.DataAccess;
-using BelriVel.Framework.AlrilixDB;
-using BelriVel.Framework.ExceptionManagement;
-using BelriVel.Framework.SysTables;
-using BelriVel.DataImportManager.DataImport.DataContracts;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;
-using BelriVel.eFiscali.SharedObjects.BusinessFacade;
-using BelriVel.eFiscali.SharedObjects.BusinessFacade.Audit;
-using BelriVel.eFiscali.SharedObjects.BusinessFacade.DataImport;
 using BelriVel.eFiscali.SharedObjects.UI;
 using BelriVel.eFiscali.ObjectsLibrary;
 

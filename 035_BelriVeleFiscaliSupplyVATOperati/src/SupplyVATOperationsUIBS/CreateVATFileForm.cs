@@ -8,14 +8,12 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI {
 	using Infragistics.Win.UltraWinToolbars;
 	using Infragistics.Win.UltraWinGrid;
 	using Infragistics.Win.Misc;
-	using BelriVel.Framework.Types;
 
 	using BelriVel.Framework.BaseTypes;
 	using BelriVel.Framework.Serialization;
 	using BelriVel.eFiscali;
 	using BelriVel.eFiscali.Environment;
 	using BelriVel.eFiscali.PKC;
-	using BelriVel.eFiscali.Business.Elaborations;
 	using BelriVel.eFiscali.Messages;
 	using BelriVel.eFiscali.SupplyVATOperations.BS;
 	using BelriVel.eFiscali.SupplyVATOperations.ED;

@@ -5,14 +5,12 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI {
 	using System.Windows.Forms;
 	using Infragistics.Win.UltraWinToolbars;
 	using Infragistics.Win.UltraWinGrid;
-	using BelriVel.Framework.Types;
 
 	using BelriVel.Framework.BaseTypes;
 	using BelriVel.Framework.Serialization;
 	using BelriVel.eFiscali;
 	using BelriVel.eFiscali.Environment;
 	using BelriVel.eFiscali.DataImport;
-	using BelriVel.eFiscali.Business.Elaborations;
 	using BelriVel.eFiscali.SupplyVATOperations.BS;
 	using BelriVel.eFiscali.ObjectsLibrary.Elaborations;
 	using BelriVel.eFiscali.Messages;

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 
 using BelriVel.Framework.BasePresentations;
 using BelriVel.Framework.Connections;
-using BelriVel.Framework.AlrilixData;
 using BelriVel.Framework.AlrilixSystem;
 
 using BelriVel.eFiscali.SupplyVATOperations.BS;

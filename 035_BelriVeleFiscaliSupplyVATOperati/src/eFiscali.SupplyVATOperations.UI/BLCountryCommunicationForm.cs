@@ -8,13 +8,10 @@ using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.eFiscali.Exceptions;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 using BelriVel.eFiscali.SharedObjects.BS;
-using BelriVel.eFiscali.SharedObjects.Resources;
 using BelriVel.Framework.EncodeWr;
 using BelriVel.Framework.BaseBusinessStateFull;
 using Infragistics.Win;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.PivotTableWrapper;
-using BelriVel.eFiscali.SupplyVatOperationsImport;
 namespace BelriVel.eFiscali.SupplyVATOperations.UI
 {
   /// <summary>
@@ -34,68 +31,68 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
         col.Hidden = true;
       }
 
-      UltraGridColumn targetColumn = cols[BLFileDataRows.PropertyNames.ModuleNumber];
+      UltraGridColumn targetColumn = cols[nameof(BLFileDataRows.ModuleNumber)];
       targetColumn.Hidden = false;
       targetColumn.Header.Caption = "Progressivo riga";
       targetColumn.Header.VisiblePosition = i++;
 
-      targetColumn = cols[BLFileDataRows.PropertyNames.CustSourceApplType];
+      targetColumn = cols[nameof(BLFileDataRows.CustSourceApplType)];
       targetColumn.Hidden = false;
       targetColumn.Header.VisiblePosition = i++;
 
-      targetColumn = cols[BLFileDataRows.PropertyNames.CustCode];
+      targetColumn = cols[nameof(BLFileDataRows.CustCode)];
       targetColumn.Hidden = false;
       targetColumn.Header.VisiblePosition = i++;
 
-      targetColumn = cols[BLFileDataRows.PropertyNames.SupplSourceApplType];
+      targetColumn = cols[nameof(BLFileDataRows.SupplSourceApplType)];
       targetColumn.Hidden = false;
       targetColumn.Header.VisiblePosition = i++;
 
-      targetColumn = cols[BLFileDataRows.PropertyNames.SupplCode];
+      targetColumn = cols[nameof(BLFileDataRows.SupplCode)];
       targetColumn.Hidden = false;
       targetColumn.Header.VisiblePosition = i++;
 
-      targetColumn = cols[BLFileDataRows.PropertyNames.CompanyName];
+      targetColumn = cols[nameof(BLFileDataRows.CompanyName)];
       targetColumn.Hidden = false;
       targetColumn.Header.VisiblePosition = i++;
 
-      targetColumn = cols[BLFileDataRows.PropertyNames.FirstName];
+      targetColumn = cols[nameof(BLFileDataRows.FirstName)];
       targetColumn.Hidden = false;
       targetColumn.Header.VisiblePosition = i++;
 
-      targetColumn = cols[BLFileDataRows.PropertyNames.BirthDate];
+      targetColumn = cols[nameof(BLFileDataRows.BirthDate)];
       targetColumn.Hidden = false;
       targetColumn.Header.VisiblePosition = i++;
 
-      targetColumn = cols[BLFileDataRows.PropertyNames.BirthCity];
+      targetColumn = cols[nameof(BLFileDataRows.BirthCity)];
       targetColumn.Hidden = false;
       targetColumn.Header.VisiblePosition = i++;
 
-      targetColumn = cols[BLFileDataRows.PropertyNames.BirthProvince];
+      targetColumn = cols[nameof(BLFileDataRows.BirthProvince)];
       targetColumn.Hidden = false;
       targetColumn.Header.VisiblePosition = i++;
 
-      targetColumn = cols[BLFileDataRows.PropertyNames.ForeignStateCode];
+      targetColumn = cols[nameof(BLFileDataRows.ForeignStateCode)];
       targetColumn.Hidden = false;
       targetColumn.Header.VisiblePosition = i++;
 
-      targetColumn = cols[BLFileDataRows.PropertyNames.CountyName];
+      targetColumn = cols[nameof(BLFileDataRows.CountyName)];
       targetColumn.Hidden = false;
       targetColumn.Header.VisiblePosition = i++;
 
-      targetColumn = cols[BLFileDataRows.PropertyNames.ResidenceCity];
+      targetColumn = cols[nameof(BLFileDataRows.ResidenceCity)];
       targetColumn.Hidden = false;
       targetColumn.Header.VisiblePosition = i++;
 
-      targetColumn = cols[BLFileDataRows.PropertyNames.ForeignAddress];
+      targetColumn = cols[nameof(BLFileDataRows.ForeignAddress)];
       targetColumn.Hidden = false;
       targetColumn.Header.VisiblePosition = i++;
 
-      targetColumn = cols[BLFileDataRows.PropertyNames.VATRegNo];
+      targetColumn = cols[nameof(BLFileDataRows.VATRegNo)];
       targetColumn.Hidden = false;
       targetColumn.Header.VisiblePosition = i++;
 
-      targetColumn = cols[BLFileDataRows.PropertyNames.FiscalCode];
+      targetColumn = cols[nameof(BLFileDataRows.FiscalCode)];
       targetColumn.Hidden = false;
       targetColumn.Header.VisiblePosition = i++;
 
@@ -112,11 +109,11 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
     {
       SPFileRowsBL rowEntity = (SPFileRowsBL)row.ListObject;
 
-      row.Cells[SPFileRowsBL.PropertyNames.SupplyRowProgr].Activation = Activation.NoEdit;
+      row.Cells[nameof(SPFileRowsBL.SupplyRowProgr)].Activation = Activation.NoEdit;
 
       Activation CompanyCodeOrIstatDepositCodeActivation = String.IsNullOrEmpty(this.BusinessStateFullInstanceTyped.CompanyCode) ? Activation.NoEdit : Activation.AllowEdit;
-      row.Cells[SPFileRowsBL.PropertyNames.SourceApplTypeC].Activation = CompanyCodeOrIstatDepositCodeActivation;
-      row.Cells[SPFileRowsBL.PropertyNames.SourceApplTypeS].Activation = CompanyCodeOrIstatDepositCodeActivation;
+      row.Cells[nameof(SPFileRowsBL.SourceApplTypeC)].Activation = CompanyCodeOrIstatDepositCodeActivation;
+      row.Cells[nameof(SPFileRowsBL.SourceApplTypeS)].Activation = CompanyCodeOrIstatDepositCodeActivation;
 
       if (rowEntity != null)
       {
@@ -146,20 +143,20 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
           }
         }
 
-        row.Cells[SPFileRowsBL.PropertyNames.CustSupplCodeC].Activation = CustomerCodeActivation;
-        row.Cells[SPFileRowsBL.PropertyNames.CustSupplCodeS].Activation = CustomerCodeActivation;
+        row.Cells[nameof(SPFileRowsBL.CustSupplCodeC)].Activation = CustomerCodeActivation;
+        row.Cells[nameof(SPFileRowsBL.CustSupplCodeS)].Activation = CustomerCodeActivation;
 
-        row.Cells[SPFileRowsBL.PropertyNames.FamilyName].Activation = CustomerAnagActivation;
-        row.Cells[SPFileRowsBL.PropertyNames.FirstName].Activation = CustomerAnagActivation;
-        row.Cells[SPFileRowsBL.PropertyNames.BirthDate].Activation = CustomerAnagActivation;
-        row.Cells[SPFileRowsBL.PropertyNames.BirthCity].Activation = CustomerAnagActivation;
-        row.Cells[SPFileRowsBL.PropertyNames.BirthProvince].Activation = CustomerAnagActivation;
-        row.Cells[SPFileRowsBL.PropertyNames.ForeignStateCode].Activation = CustomerAnagActivation;
+        row.Cells[nameof(SPFileRowsBL.FamilyName)].Activation = CustomerAnagActivation;
+        row.Cells[nameof(SPFileRowsBL.FirstName)].Activation = CustomerAnagActivation;
+        row.Cells[nameof(SPFileRowsBL.BirthDate)].Activation = CustomerAnagActivation;
+        row.Cells[nameof(SPFileRowsBL.BirthCity)].Activation = CustomerAnagActivation;
+        row.Cells[nameof(SPFileRowsBL.BirthProvince)].Activation = CustomerAnagActivation;
+        row.Cells[nameof(SPFileRowsBL.ForeignStateCode)].Activation = CustomerAnagActivation;
 
-        row.Cells[SPFileRowsBL.PropertyNames.CompanyName].Activation = CustomerAnagActivation;
-        row.Cells[SPFileRowsBL.PropertyNames.LegalCity].Activation = CustomerAnagActivation;
-        row.Cells[SPFileRowsBL.PropertyNames.LegalStateCode].Activation = CustomerAnagActivation;
-        row.Cells[SPFileRowsBL.PropertyNames.LegalAddress].Activation = CustomerAnagActivation;
+        row.Cells[nameof(SPFileRowsBL.CompanyName)].Activation = CustomerAnagActivation;
+        row.Cells[nameof(SPFileRowsBL.LegalCity)].Activation = CustomerAnagActivation;
+        row.Cells[nameof(SPFileRowsBL.LegalStateCode)].Activation = CustomerAnagActivation;
+        row.Cells[nameof(SPFileRowsBL.LegalAddress)].Activation = CustomerAnagActivation;
       }
     }
 
@@ -174,11 +171,11 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
       {
       BLFileDataRows rowEntity = (BLFileDataRows)row.ListObject;
 
-      row.Cells[BLFileDataRows.PropertyNames.ModuleNumber].Activation = Activation.NoEdit;
+      row.Cells[nameof(BLFileDataRows.ModuleNumber)].Activation = Activation.NoEdit;
 
       Activation CompanyCodeOrIstatDepositCodeActivation = String.IsNullOrEmpty(this.BusinessStateFullInstanceTyped.CompanyCode) ? Activation.NoEdit : Activation.AllowEdit;
-      row.Cells[BLFileDataRows.PropertyNames.SupplSourceApplType].Activation = CompanyCodeOrIstatDepositCodeActivation;
-      row.Cells[BLFileDataRows.PropertyNames.CustSourceApplType].Activation = CompanyCodeOrIstatDepositCodeActivation;
+      row.Cells[nameof(BLFileDataRows.SupplSourceApplType)].Activation = CompanyCodeOrIstatDepositCodeActivation;
+      row.Cells[nameof(BLFileDataRows.CustSourceApplType)].Activation = CompanyCodeOrIstatDepositCodeActivation;
 
       if (rowEntity != null)
       {
@@ -208,20 +205,20 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
           }
         }
 
-        row.Cells[BLFileDataRows.PropertyNames.CustCode].Activation = CustomerCodeActivation;
-        row.Cells[BLFileDataRows.PropertyNames.SupplCode].Activation = CustomerCodeActivation;
+        row.Cells[nameof(BLFileDataRows.CustCode)].Activation = CustomerCodeActivation;
+        row.Cells[nameof(BLFileDataRows.SupplCode)].Activation = CustomerCodeActivation;
 
-        row.Cells[BLFileDataRows.PropertyNames.FiscalCode].Activation = CustomerAnagActivation;
-        row.Cells[BLFileDataRows.PropertyNames.VATRegNo].Activation = CustomerAnagActivation;
-        row.Cells[BLFileDataRows.PropertyNames.CompanyName].Activation = CustomerAnagActivation;
-        row.Cells[BLFileDataRows.PropertyNames.FirstName].Activation = CustomerAnagActivation;
-        row.Cells[BLFileDataRows.PropertyNames.BirthDate].Activation = CustomerAnagActivation;
-        row.Cells[BLFileDataRows.PropertyNames.BirthCity].Activation = CustomerAnagActivation;
-        row.Cells[BLFileDataRows.PropertyNames.BirthProvince].Activation = CustomerAnagActivation;
-        row.Cells[BLFileDataRows.PropertyNames.CountyName].Activation = CustomerAnagActivation;
-        row.Cells[BLFileDataRows.PropertyNames.ResidenceCity].Activation = CustomerAnagActivation;
-        row.Cells[BLFileDataRows.PropertyNames.ForeignAddress].Activation = CustomerAnagActivation;
-        row.Cells[BLFileDataRows.PropertyNames.ForeignStateCode].Activation = CustomerAnagActivation;
+        row.Cells[nameof(BLFileDataRows.FiscalCode)].Activation = CustomerAnagActivation;
+        row.Cells[nameof(BLFileDataRows.VATRegNo)].Activation = CustomerAnagActivation;
+        row.Cells[nameof(BLFileDataRows.CompanyName)].Activation = CustomerAnagActivation;
+        row.Cells[nameof(BLFileDataRows.FirstName)].Activation = CustomerAnagActivation;
+        row.Cells[nameof(BLFileDataRows.BirthDate)].Activation = CustomerAnagActivation;
+        row.Cells[nameof(BLFileDataRows.BirthCity)].Activation = CustomerAnagActivation;
+        row.Cells[nameof(BLFileDataRows.BirthProvince)].Activation = CustomerAnagActivation;
+        row.Cells[nameof(BLFileDataRows.CountyName)].Activation = CustomerAnagActivation;
+        row.Cells[nameof(BLFileDataRows.ResidenceCity)].Activation = CustomerAnagActivation;
+        row.Cells[nameof(BLFileDataRows.ForeignAddress)].Activation = CustomerAnagActivation;
+        row.Cells[nameof(BLFileDataRows.ForeignStateCode)].Activation = CustomerAnagActivation;
       }
     }
     private void alrilixTECompanyCode_Validated(object sender, EventArgs e)
@@ -442,8 +439,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
     {
       CellEventArgs cellEventArgs = (CellEventArgs)e;
 
-      if (cellEventArgs.Cell.Column.Key.Equals(BLFileDataRows.PropertyNames.CustCode) ||
-          cellEventArgs.Cell.Column.Key.Equals(BLFileDataRows.PropertyNames.SupplCode))
+      if (cellEventArgs.Cell.Column.Key.Equals(nameof(BLFileDataRows.CustCode)) ||
+          cellEventArgs.Cell.Column.Key.Equals(nameof(BLFileDataRows.SupplCode)))
       {
         Warning warning = new DifferentCustomerSupplier();
 
@@ -453,7 +450,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
           this.BusinessStateFullInstance.WarningMessageLogListToIgnore.Remove(warning);
           if (ErrorWarningForm.ShowStandardDialog(MessageBoxButtons.YesNo, MessageBoxIcon.Question, warning.Message) == DialogResult.No)
           {
-            if (cellEventArgs.Cell.Column.Key.Equals(BLFileDataRows.PropertyNames.CustCode))
+            if (cellEventArgs.Cell.Column.Key.Equals(nameof(BLFileDataRows.CustCode)))
             {
               ((BLFileDataRows)cellEventArgs.Cell.Row.ListObject).CustCode = null;
             }

@@ -206,7 +206,7 @@ namespace BelriVel.eFiscali.SupplyVatOperations.Import
                 }
             }
 
-            LogWriter.Instance.Add(infoSystem.UserName, LogType.Debug, "Elaborato record n. " + customerSupplierRec.Record.Number);
+            LogWriter.Instance.Add(infoSystem.UserName, LogType.DeepLevelInformation, "Elaborato record n. " + customerSupplierRec.Record.Number);
 
             return flagReadSave;
         }

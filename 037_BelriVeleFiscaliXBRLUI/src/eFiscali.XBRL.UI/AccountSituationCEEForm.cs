@@ -19,7 +19,6 @@ namespace BelriVel.eFiscali.XBRL.UI
     using BelriVel.Framework.BaseTypes;
     using BelriVel.Framework.BaseControls;
     using BelriVel.Framework.GridControls;
-    using BelriVel.Framework.ExportControls;
     using BelriVel.Framework.GenericDataProvider;
     using BelriVel.Framework.BusinessObjects;
     using BelriVel.Framework.Exceptions;
@@ -506,7 +505,6 @@ namespace BelriVel.eFiscali.XBRL.UI
                 Cursor.Current = Cursors.Default;
             }
         }
-        private bool enableCalculateBalances;
 
         private void balanceSheetModelXbrlLinkedLookUp_LookUpReturn(object sender, IBusinessObject business)
         {

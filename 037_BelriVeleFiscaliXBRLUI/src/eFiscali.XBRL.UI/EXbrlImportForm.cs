@@ -7,7 +7,6 @@ using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.UserInterfaces;
-using BelriVel.eFiscali.SharedObjects.Application;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 using BelriVel.eFiscali.SharedObjects.UI;
 using BelriVel.eFiscali.DataImport;

@@ -14,7 +14,6 @@ Date:     2011-07-29
 #region namespaces
 
 using System;
-using BelriVel.eFiscali.Xbrl.Import.ImportSources;
 using BelriVel.eFiscali.AsciiDataImport;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.eFiscali.XBRL.BS;

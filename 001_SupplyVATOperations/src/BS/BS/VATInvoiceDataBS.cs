@@ -17,7 +17,6 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
     using System.Xml.Schema;
     using System.Xml.Serialization;
     using BelriVel.eFiscali.ObjectsLibrary;
-    using BelriVel.eFiscali.ObjectsLibrary.Subjects.StateManager;
     using BelriVel.eFiscali.Elaboration;
     using BelriVel.eFiscali.Environment;
     using BelriVel.eFiscali.SharedObjects.BS;
@@ -26,42 +25,22 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
     using BelriVel.eFiscali.SupplyVATOperations.ED;
     using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
     using BelriVel.eFiscali.SupplyVATOperations.Objects;
-    using BelriVel.eFiscali.Sap.Messages;
     using BelriVel.eFiscali.Configurations;
     using BelriVel.eFiscali.Messages;
-    using BelriVel.eFiscali.Messages.ObjectParams.Header;
-    using BelriVel.eFiscali.Messages.ObjectParams.ReceivedMessageObjectData;
     using BelriVel.eFiscali.SharedObjects;
-    using BelriVel.eFiscali.SharedObjects.BaseException;
     using BelriVel.eFiscali.SharedObjects.ED;
-    using BelriVel.eFiscali.Sign;
     using BelriVel.Framework.Connections;
     using BelriVel.Framework.DeserializationLevels;
     using BelriVel.Framework.Enums;
     using BelriVel.Framework.AlrilixSystem;
-    using BelriVel.Framework.AlrilixSecurity;
     using BelriVel.Framework.BusinessObjects;
     using BelriVel.Framework.BaseTypes;
-    using BelriVel.Framework.Exceptions.OutOfDataException;
-    using BelriVel.Framework.Data;
     using BelriVel.Framework.Business;
     using BelriVel.Framework.GenericDataProvider;
-    using BelriVel.Framework.XmlManager;
     using BelriVel.Framework.Divisa;
-    using BelriVel.Framework.GenericPredicate;
-    using BelriVel.Framework.PK;
     using BelriVel.Framework.Exceptions;
     using BelriVel.Framework.Serialization;
-    using BelriVel.Framework.XmlSigner.XmlSigner;
     using BelriVel.eFiscali.PKC;
-    using BelriVel.PdfReport.ExceptionObjects;
-    using BelriVel.PdfReport.ExportFormsPdf;
-    using BelriVel.PdfReport.MitDocObjects;
-    using BelriVel.PdfReport.XMLDTO;
-    using BelriVel.eFiscali.Send.ObjectsLibrary;
-    using BelriVel.eFiscali.Pkc;
-    using BES.WSFDp;
-    using BES.WSFRp;
 
 
     #endregion

@@ -1,6 +1,4 @@
 using System;
-using System.Data.Objects;
-using System.Data.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters;
 using System.Runtime.Serialization.Formatters.Binary;
@@ -8,7 +6,6 @@ using System.Runtime.Serialization.Formatters.Binary;
 using BelriVel.Framework;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.Framework.DataTypes;
 
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;

@@ -2,17 +2,11 @@ using System.Collections.Generic;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.Framework.DataHelper;
 using BelriVel.Framework.GenericDataProvider;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
-using BelriVel.eFiscali.SupplyVATOperations.Interfaces;
-using BelriVel.eFiscali.ObjectsLibrary.Objects;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
-using BelriVel.eFiscali.SharedObjects.Interfaces;
-using BelriVel.eFiscali.SharedObjects.Utilities;
-using BelriVel.Utilities;
 using BelriVel.eFiscali.Exceptions;
 using BelriVel.Framework.Exceptions;
 

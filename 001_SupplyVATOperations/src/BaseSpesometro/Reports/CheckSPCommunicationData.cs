@@ -2,15 +2,10 @@ using BelriVel.Framework.GenericDataProvider;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.ExcelReport;
-using BelriVel.eFiscali.Tables.Business;
-using BelriVel.eFiscali.SupplyVATOperations.Bases;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.PdfReport;
-using BelriVel.eFiscali.SupplyVATOperations.BS.Data;
 using BelriVel.eFiscali.Exceptions;
-using BelriVel.eFiscali.SupplyVATOperations.Interfaces;
 using BelriVel.eFiscali.SupplyVATOperations.BS.Elaborations;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports

@@ -1,5 +1,4 @@
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.DataTypes;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using SharedEnums=BelriVel.eFiscali.SharedObjects.Enumerations;
 

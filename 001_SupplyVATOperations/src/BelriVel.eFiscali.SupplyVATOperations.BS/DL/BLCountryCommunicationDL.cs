@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using BelriVel.Framework.BusinessObjectDataLayers;
 using BelriVel.eFiscali.SupplyVATOperations.BS.Elaborations;
-using BelriVel.eFiscali.SupplyVATOperations.BS.DL;
-using BelriVel.eFiscali.SupplyVATOperations.BS.DL.BL;
 using BelriVel.eFiscali.SupplyVATOperations.ED;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;
@@ -17,7 +15,6 @@ using BelriVel.Framework.Business.SqlDom;
 using System.Data.Common;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
-using BelriVel.eFiscali.SupplyVATOperations.BS.Elaborations.Params;
 
 
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using BelriVel.Framework.BusinessConnector;
 using BelriVel.Framework.BusinessObjectDataLayers;
 using BelriVel.Framework.BaseBusiness;
 using BelriVel.Framework.BaseTypes;

@@ -6,8 +6,6 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Objects
     using System;
     using BelriVel.Framework.BaseTypes;
     using BelriVel.Framework.BusinessObjects;
-    using BelriVel.Framework.BusinessObjects.Serialization;
-    using BelriVel.Framework.MergeStatements;
     using BelriVel.eFiscali.SupplyVATOperations.DL;
 
     #endregion

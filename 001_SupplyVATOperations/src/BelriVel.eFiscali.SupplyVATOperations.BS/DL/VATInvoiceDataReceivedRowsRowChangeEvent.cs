@@ -1,7 +1,6 @@
 namespace BelriVel.eFiscali.SupplyVATOperations.DL {
     using System;
     using System.Data;
-    using BelriVel.Framework.Data;
     using BelriVel.Framework.DataProvider;
 
     /// <summary>

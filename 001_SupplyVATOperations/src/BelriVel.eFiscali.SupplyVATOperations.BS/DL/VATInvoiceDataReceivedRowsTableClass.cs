@@ -3,8 +3,6 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
     using System.Data;
     using BelriVel.Framework.BaseTypes;
     using BelriVel.Framework.Exceptions;
-    using BelriVel.Framework.Data;
-    using BelriVel.Framework.Functions;
     using BelriVel.Framework.DataProvider;
 
     /// <summary>

@@ -2,18 +2,13 @@
 using System.Collections.Generic;
 using BelriVel.Framework.Log;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.eFiscali.ObjectsLibrary.Configurations;
 using System;
 using BelriVel.eFiscali.ObjectsLibrary;
 using BelriVel.eFiscali.Messages;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
-using BelriVel.Framework.Utility;
-using BelriVel.Framework.System;
 using BelriVel.eFiscali.SharedObjects.BS;
-using BelriVel.eFiscali.SharedObjects.Resources;
 using BelriVel.eFiscali.Elaboration;
 using BelriVel.eFiscali.SharedObjects;
-using BelriVel.eFiscali.SupplyVATOperations.Libraries;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.eFiscali.ObjectsLibrary.TelematicSupplies;
 #endregion

@@ -3,17 +3,11 @@ using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using BelriVel.eFiscali.SupplyVATOperations.DL;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.BaseTypes.Enumerations;
-using BelriVel.Framework.ExceptionManagement;
-using BelriVel.Framework.Logging;
-using BelriVel.Framework.DL;
 using System.Security.Cryptography;  
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Diagnostics.CodeAnalysis;
-using BelriVel.Framework.WCFClientUtility;
-using BelriVel.Framework.ExceptionManagement.BaseExceptions;
 using System.Transactions;
 using System.Security.Cryptography.X509Certificates;
 

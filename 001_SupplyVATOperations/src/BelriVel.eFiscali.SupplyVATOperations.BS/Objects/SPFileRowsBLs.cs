@@ -7,18 +7,13 @@ using System.Runtime.Serialization;
 
 using BelriVel.Framework.BaseBusinessStateFull;
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.Framework.BusinessRules;
-using BelriVel.Framework.CommonBusinessRules;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.GenericDataProvider;
 using BelriVel.Framework.Messages;
-using BelriVel.Framework.String;
-using BelriVel.Framework.System;
 using BelriVel.eFiscali.SupplyVATOperations.DL;
 using BelriVel.eFiscali.SupplyVATOperations.BS;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
-using BelriVel.eFiscali.SharedObjects.MessagesKeys;
 
 
 namespace BelriVel.eFiscali.SupplyVATOperations.Objects

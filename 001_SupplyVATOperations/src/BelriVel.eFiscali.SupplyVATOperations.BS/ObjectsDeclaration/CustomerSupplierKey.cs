@@ -1,9 +1,6 @@
 using System;
 using System.Data.SqlClient;
-using BelriVel.Framework.Data;
-using BelriVel.Framework.BaseErrorHandling;
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.Framework.Base;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.eFiscali.SupplyVATOperations.DL;
 using BelriVel.eFiscali.SharedObjects.Enumerations;

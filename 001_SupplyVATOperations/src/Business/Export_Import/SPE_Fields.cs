@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.eFiscali.ObjectsLibrary.TelematicSupplies;
-using BelriVel.eFiscali.SharedObjectsBS;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS
 	{

@@ -3,10 +3,7 @@ using System;
 using System.Xml.Serialization;
 
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.CreditRisk;
 using BelriVel.Framework.Business;
-using BelriVel.Framework.ExceptionManagement;
-using BelriVel.Framework.DataSetTypes;
 using BelriVel.Framework.BusinessObjects;
 #endregion
 

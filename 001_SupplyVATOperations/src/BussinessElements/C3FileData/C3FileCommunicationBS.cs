@@ -5,25 +5,14 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
 	using BelriVel.Framework.BaseTypes;
 	using BelriVel.Framework.Messages;
 	using BelriVel.Framework.Exceptions;
-	using BelriVel.Framework.Collections;
 	using BelriVel.Framework.Utilities;
-	using BelriVel.Framework.Utilities.StringsAlrilixCode;
-	using BelriVel.Framework.TypeConverter;
-	using BelriVel.Framework.Trace;
-	using BelriVel.Framework.Localization;
 	using System.Data.SqlClient;
 	using System.Xml.Schema;
-	using BelriVel.Framework.Database.Interfaces.Command;
-	using BelriVel.Framework.Database.Interfaces;
-	using BelriVel.Framework.Database;
 	using BelriVel.eFiscali.SharedObjects.Enumerations;
-	using BelriVel.eFiscali.Support;
 	using BelriVel.eFiscali.SharedObjects.BS;
-	using BelriVel.eFiscali.ObjectsLibrary.Elements;
 	using BelriVel.eFiscali.SupplyVATOperations.DL;
 	using BelriVel.eFiscali.SupplyVATOperations.ED;
 	using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
-	using BelriVel.eFiscali.PKC.BS;
 	
 	/// <summary>
 	/// The 'BusinessObject' object class of the 'C3FileData' entity.

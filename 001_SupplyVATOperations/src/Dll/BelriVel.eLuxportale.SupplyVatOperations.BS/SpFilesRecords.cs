@@ -1,12 +1,7 @@
 using System;
 using BelriVel.eFiscali.ObjectsLibrary.TelematicSupplies;
 using BelriVel.eFiscali.ObjectsLibrary;
-using BelriVel.Framework.BaseObjects.BusinessContext;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.Data;
-using BelriVel.Framework.Data.Hibernate;
-using BelriVel.eFiscali.SharedObjects.BS.GenericValidationObject;
-using BelriVel.eFiscali.SharedObjects.BS.ClientManager;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS
 {

@@ -12,8 +12,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Enumerations
 	public enum OperationType
 	{
 		Non_definito = 0, Nessuno = 0, NoTipoOperazione = 0,
-		Beni = 1, Operazioni_attive = 1, Attiva = 1, Debit = 1,
-		Servizi = 2, Operazioni_passive = 2, Passiva = 2,
+		Beni = 1, Operazioni_attive = 1, Attiva = 1, Debit = 1, Sell = 1,
+		Servizi = 2, Operazioni_passive = 2, Passiva = 2, Buy = 2,
 		Non_rilevante = 3
 	}
 
@@ -35,8 +35,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Enumerations
 	/// </summary>
 	public enum CommitmentType
 	{
-		Comunicazione_predisposta_dal_contribuente = 1,
-		Comunicazione_predisposta_da_chi_effettua_invio = 2
+		Comunicazione_predisposta_dal_contribuente = 1, FromTaxpayer = 1, TransmitterTaxpayer = 1, CommitmentInvolvingAuthorized = 1,
+		Comunicazione_predisposta_da_chi_effettua_invio = 2, FromIntermediary = 2, SenderIntermediary = 2, CommitmentInvolvingSender = 2
 	}
 
 	/// <summary>
@@ -55,8 +55,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Enumerations
 	/// </summary>
 	public enum SendingType
 	{
-		Invio_ordinario = 0, Ordinario = 0, Normal = 0,
-		Invio_sostitutivo = 1,
+		Invio_ordinario = 0, Ordinario = 0, Ordinaria = 0, Normal = 0,
+		Invio_sostitutivo = 1, Corrective = 1,
 		Annullamento = 2
 	}
 
@@ -65,8 +65,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Enumerations
 	/// </summary>
 	public enum SendingServiceType
 	{
-		Entratel = 0, Ec = 0, GovernativeBody = 0, To_transmission = 0,
-		Fisconline = 1
+		Entratel = 0, entratel = 0, Ec = 0, GovernativeBody = 0, To_transmission = 0,
+		Fisconline = 1, fisconline = 1
 	}
 
 	/// <summary>
@@ -74,12 +74,12 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Enumerations
 	/// </summary>
 	public enum ElectronicSupplyType
 	{
-		Elenchi_clienti_fornitori = 1,
+		Elenchi_clienti_fornitori = 1, ListCustomersSuppliers = 1,
 		Corrispettivi = 2,
-		Comunicazione_Black_list = 3,
-		Comunicazione_3000_euro = 4,
-		Comunicazione_Dati_fatture = 5,
-		Comunicazione_Liquidazione_IVA = 6
+		Comunicazione_Black_list = 3, BlackList = 3,
+		Comunicazione_3000_euro = 4, ThreeThousandEuro = 4, Over3000 = 4, Spesometro = 4, CessioniServiziC3000 = 4,
+		Comunicazione_Dati_fatture = 5, InvoicesDataCommunicationElectronic = 5,
+		Comunicazione_Liquidazione_IVA = 6, PeriodicCommunicationVATLiquidation = 6, VATSettlementCommunicationElectronic = 6
 	}
 
 	/// <summary>
@@ -101,8 +101,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Enumerations
 	{
 		Sconosciuoto = 0,
 		Utente = 1,
-		Generato = 2,
-		Importato = 3
+		Generato = 2, Generated = 2, Automatic = 2,
+		Importato = 3, Imported = 3
 	}
 
 	/// <summary>
@@ -111,7 +111,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Enumerations
 	public enum FormatType
 	{
 		Dati_analitici = 0, Analitico = 0, Analitica = 0, Per_fattura = 0, Operazioni = 0, Dati_analitici_elementari = 0,
-		Dati_aggregati = 1
+		Dati_aggregati = 1, Aggregato = 1
 	}
 
 	/// <summary>
@@ -121,7 +121,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Enumerations
 	{
 		Normale = 0, Standard = 0, Nessuno = 0,
 		Forza_esclusione = 1, Exclude = 1,
-		Includi_anche_se_importo_inferiore_alla_soglia = 2, Include = 2,
+		Includi_anche_se_importo_inferiore_alla_soglia = 2, Include = 2, ManuallyIncluded = 2,
 		Importazione = 3,
 		Esportazione = 4
 	}
@@ -215,7 +215,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Enumerations
 		Non_definito = 0, None = 0, NoVATDocuments = 0,
 		TD01_Fattura = 1, PurchaseOrSaleInvoice = 1,
 		TD04_Nota_di_credito = 4, CreditNote = 4,
-		TD05_Nota_di_debito = 5,
+		TD05_Nota_di_debito = 5, DebitNote = 5,
 		TD07_Fattura_semplificata = 7,
 		TD08_Nota_di_credito_semplificata = 8,
 		TD10_Fattura_di_acquisto_intra_comunitario_beni = 10, AutoInvoice = 10,
@@ -271,9 +271,9 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Enumerations
 	/// </summary>
 	public enum BLPeriodicity
 	{
-		NonDefinito = 0, Null = 0, Nessuna = 0,
-		Mensile = 1,
-		Trimestrale = 2,
+		NonDefinito = 0, Null = 0, Nessuna = 0, NotSet = 0,
+		Mensile = 1, Monthly = 1,
+		Trimestrale = 2, Quarterly = 2,
 		Annuale = 3
 	}
 
@@ -399,9 +399,9 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Enumerations
 	/// </summary>
 	public enum ValueOperation
 	{
-		NessunaOperazione = 0, None = 0, Neuter = 0,
-		Incrementa = 1, PlusValue = 1,
-		MinusValue = 2, Reverse = 2
+		NessunaOperazione = 0, None = 0, Neuter = 0, NotValued = 0,
+		Incrementa = 1, PlusValue = 1, Positive = 1,
+		MinusValue = 2, Reverse = 2, Negative = 2
 	}
 
 	/// <summary>
@@ -493,6 +493,18 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Enumerations
 		All = 0,
 		Clienti = 1,
 		Fornitori = 2
+	}
+
+	/// <summary>
+	/// Stampa di controllo clienti / fornitori: tipo soggetto della Comunicazione 3000 euro da stampare.
+	/// </summary>
+	public enum C3SubjectTypePrint
+	{
+		All = 0,
+		Subject_executed = 1,
+		Subject_executed_and_resident_abroad = 2,
+		Subject_Older_Month_Executed = 3,
+		Subject_Newer_Month_Executed = 4
 	}
 
 	/// <summary>

@@ -6,10 +6,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Objects
 	using BelriVel.Framework.BaseBusiness;
 	using BelriVel.Framework.BaseTypes;
 	using BelriVel.Framework.BusinessObjects;
-	using BelriVel.Framework.DataLayer;
 	using BelriVel.Framework.Utilities;
 
-	using BelriVel.eFiscali.Objects;
 	using BelriVel.eFiscali.SharedObjects.Enumerations;
 	using BelriVel.eFiscali.SupplyVATOperations.DL;
 	using BelriVel.eFiscali.SupplyVATOperations.Enumerations;

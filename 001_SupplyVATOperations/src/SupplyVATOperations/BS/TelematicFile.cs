@@ -8,7 +8,6 @@ using BelriVel.Framework.Connections;
 using BelriVel.eFiscali.SharedObjects.DL;
 using BelriVel.eFiscali.SharedObjects.BS;
 
-using BelriVel.eFiscali.PKC.BS;
 
 using BelriVel.eFiscali.SupplyVATOperations.BS;
 using BelriVel.eFiscali.SupplyVATOperations.DL;

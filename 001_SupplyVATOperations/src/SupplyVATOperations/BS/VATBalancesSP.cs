@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Factory;
 using BelriVel.eFiscali.SupplyVATOperations.ED;
-using BelriVel.eFiscali.LogDati.ED;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.SqlDom;

@@ -2,7 +2,6 @@ using System;
 using BelriVel.Framework.BaseBusiness;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.Connections;
-using BelriVel.Framework.System;
 using BelriVel.Framework.BusinessDescriptors;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.SqlDom;

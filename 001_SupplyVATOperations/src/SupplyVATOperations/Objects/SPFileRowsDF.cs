@@ -8,10 +8,8 @@ using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.BaseBusiness;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
-using BelriVel.eFiscali.SharedObjects.Tables;
 using BelriVel.eFiscali.SupplyVATOperations.DL;
 using BelriVel.eFiscali.Messages;
-using BelriVel.eFiscali.SupplyVATOperations.CompilationAid;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 
 

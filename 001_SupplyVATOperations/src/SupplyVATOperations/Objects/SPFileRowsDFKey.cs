@@ -6,7 +6,6 @@ using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.BaseBusiness;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
-using BelriVel.eFiscali.SharedObjects.Tables;
 using BelriVel.eFiscali.SupplyVATOperations.DL;
 
 

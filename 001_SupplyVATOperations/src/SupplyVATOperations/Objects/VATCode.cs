@@ -5,10 +5,7 @@ using BelriVel.eFiscali.SharedObjects.Enumerations;
 using BelriVel.eFiscali.SupplyVATOperations.DL;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.eFiscali.SharedObjects.Util.ServiceContracts;
-using BelriVel.eFiscali.SupplyVATOperations.ServiceContracts.DLDataContracts;
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.Framework.DLDataProvider;
 using BelriVel.eFiscali.SupplyVATOperations;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.Objects

@@ -1,4 +1,3 @@
-using BelriVel.eFiscali.ObjectsLibrary.Parameters.Util;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS
 {

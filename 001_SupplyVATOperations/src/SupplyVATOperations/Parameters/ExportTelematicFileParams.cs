@@ -2,7 +2,6 @@ using BelriVel.eFiscali.SharedObjects.Enumerations;
 using BelriVel.eFiscali.SupplyVATOperations.BS.Elaborations;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.eFiscali.SharedObjects.Util;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS
 {

@@ -1,6 +1,4 @@
-using BelriVel.eFiscali.SharedObjects.Collections.Settings;
 using BelriVel.Framework.Configuration;
-using BelriVel.Framework.Localization;
 using BelriVel.Framework.BaseTypes;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS

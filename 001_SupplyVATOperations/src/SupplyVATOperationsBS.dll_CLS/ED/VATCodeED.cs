@@ -4,10 +4,8 @@ using System;
 using System.ComponentModel;
 
 using BelriVel.Framework.BaseBusiness;
-using BelriVel.Framework.Dispatcher;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Descriptors;
-using BelriVel.Framework.BaseLibrary;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BusinessDescriptors;
 using BelriVel.Framework.SqlDom;

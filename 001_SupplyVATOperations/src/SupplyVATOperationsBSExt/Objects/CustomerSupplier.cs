@@ -7,10 +7,7 @@ using System.Xml.Schema;
 
 using BelriVel.Framework;
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.Framework.Security;
-using BelriVel.Framework.Resources;
 using BelriVel.eFiscali.SupplyVATOperations.DL;
-using BelriVel.Framework.ExtRules;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.Objects
 {

@@ -2,7 +2,6 @@ using BelriVel.Framework.BaseTypes;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;
-using BelriVel.Framework.ExpressionServices;
 using BelriVel.Framework.Exceptions;
 using BelriVel.Framework.Utilities;
 using BelriVel.eFiscali.Messages;

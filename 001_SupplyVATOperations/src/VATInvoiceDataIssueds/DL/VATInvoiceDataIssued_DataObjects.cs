@@ -6,20 +6,14 @@ using BelriVel.Framework;
 
 using BelriVel.Framework.Authentication;
 using FM = BelriVel.Framework.Messages;
-using BelriVel.Framework.SystemFramework;
-using BelriVel.Framework.Collections;
 using BelriVel.Framework.Utilities;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.Business;
-using BelriVel.Framework.ProcessManagers;
 using BelriVel.Framework.DataProvider;
-using BelriVel.Framework.Collections.AlrilixCollections;
 using BelriVel.Framework.Enums;
 
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
-using BelriVel.eFiscali.SupplyVATOperations.BCK;
 using ESBM = BelriVel.eFiscali.SupplyVATOperations;
-using BelriVel.eFiscali.SharedObjects.SupportClasses;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.DL

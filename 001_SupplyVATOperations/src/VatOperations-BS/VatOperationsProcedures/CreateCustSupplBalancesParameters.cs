@@ -1,4 +1,3 @@
-using BelriVel.eFiscali.ObjectsLibrary.Procedures;
 using BelriVel.eFiscali.SupplyVATOperations.DL;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.eFiscali.SharedObjects.Enumerations;

@@ -1,13 +1,7 @@
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.Collections;
-using BelriVel.Framework.UDL;
-using BelriVel.Framework.ApplicationManagement;
-using BelriVel.Framework.Logging;
 
 using BelriVel.eFiscali.SharedObjects.Enumerations;
-using BelriVel.eFiscali.Objects;
-using BelriVel.Framework.Validation;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS

@@ -2,13 +2,11 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
 {
 	using System;
 	using BelriVel.Framework.Connections;
-	using BelriVel.Framework.Connections.ConnectionDefinitions;
 	using BelriVel.Framework.BaseTypes;
 	using BelriVel.Framework.BaseBusiness;
 	using BelriVel.Framework.BusinessDescriptors;
 	using BelriVel.Framework.Descriptors;
 	using BelriVel.Framework.SqlDom;
-	using BelriVel.Framework.QueryDom;
 	using BelriVel.Framework.AlrilixSystem;
 
 

@@ -3,27 +3,18 @@ using System.Data.OleDb;
 using BelriVel.Framework;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.Business;
-using BelriVel.Framework.DataAccess;
-using BelriVel.Framework.DataAccess.Query;
 using BelriVel.Framework.Utilities;
 using BelriVel.Framework.Exceptions;
 using BelriVel.Framework.Log;
-using BelriVel.Framework.Log.Logging;
-using BelriVel.Framework.Localization;
-using BelriVel.Framework.Security.Encrypting;
 
 using BelriVel.eFiscali;
 using BelriVel.eFiscali.Messages;
-using BelriVel.eFiscali.Messages.Elements;
-using BelriVel.eFiscali.Messages.Signature;
-using BelriVel.eFiscali.LogMessages;
 using BelriVel.eFiscali.Elaboration;
 using BelriVel.eFiscali.PKC;
 using BelriVel.eFiscali.ObjectsLibrary;
 using BelriVel.eFiscali.ObjectsLibrary.TelematicSupplies;
 using BelriVel.eFiscali.SharedObjects.BS;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
-using BelriVel.eFiscali.SupplyVATOperations.BS.ElaborationObjects;
 using BelriVel.PdfReport;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS

@@ -33,6 +33,23 @@ namespace BelriVel.Framework.BusinessObjects
         }
 
         /// <summary>
+        /// Create instance for BusinessObFact dynamically, without transaction.
+        /// </summary>
+        public static Object CreateInstance(string className, Connection connection, InfoSystem infoSystem)
+        {
+            return CreateInstance(className, connection, infoSystem, (GenericTransaction)null);
+        }
+
+        /// <summary>
+        /// Create the instance for BusinessObject, without transaction.
+        /// </summary>
+        public static ClassType CreateInstance<ClassType>(Connection connection, InfoSystem infoSystem)
+            where ClassType : IBusinessObject
+        {
+            return CreateInstance<ClassType>(connection, infoSystem, null);
+        }
+
+        /// <summary>
         /// Create the instance for BusinessObject
         /// </summary>
         public static ClassType CreateInstance<ClassType>(Connection connection, InfoSystem infoSystem, GenericTransaction transaction)

@@ -37,6 +37,22 @@ namespace BelriVel.Framework.QueryBuilder
             this.value = value;
         }
 
+        /// <summary>
+        /// Permet d'initier un élément sans valeur.
+        /// </summary>
+        public ClauseElementValue(AlrilixDbTypes type, bool isParameter)
+            : this(type, isParameter, null)
+        {
+        }
+
+        /// <summary>
+        /// Permet d'initier un élément valeur sans valeur.
+        /// </summary>
+        public ClauseElementValue(AlrilixDbTypes type)
+            : this(type, false, null)
+        {
+        }
+
 
         /// <summary>Type de la valeur.</summary>
         public AlrilixDbTypes Type

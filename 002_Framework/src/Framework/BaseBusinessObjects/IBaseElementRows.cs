@@ -20,6 +20,7 @@ namespace BelriVel.Framework.BusinessObjects
 		IBusinessObject AssociatedBusiness { get; set; }
 		ITableDescriptorView AssociateTableDescriptor { get; }
 		int Count { get; }
+		IBaseElementItemRow this[int index] { get; }
 		object NewItem();
 		void Add(object item);
 		void Remove(object item);

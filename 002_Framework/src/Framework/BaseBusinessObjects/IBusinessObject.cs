@@ -16,8 +16,8 @@ namespace BelriVel.Framework.BusinessObjects
 	/// Interface minimale di una classe di business necessaria per dare la stessa interface di
 	/// base a cio che in altri sistemi sono gli oggetti Domain.
 	/// </summary>
-	public interface IBusinessObject : ISupportDeserializationLevel, IEntityHost, IPropertiesCache, IDetachableObjectsHost,
-		IBusinessStateFullProperties, IBusinessStateFullEvents, ICRUDStateFull, IValidatorStateFull, IBusinessObjectObsolete
+	public interface IBusinessObject : ISupportDeserializationLevel, IBSPropertiesEventsEntityQueryCRUD, IPropertiesCache, IDetachableObjectsHost,
+		IValidatorStateFull, IBusinessObjectObsolete
 	{
 		bool CheckExists(BaseBusinessKey key);
 		void CloseQuery();

@@ -2,26 +2,36 @@ namespace BelriVel.eFiscali.XBRL.BS {
     public enum AccountingPeriodCondition {
         Esercizio_Aperto,
         Esercizio_Chiuso,
-        Esercizio_Nuovo
+        Esercizio_Nuovo,
+        // names used by callers of other versions
+        Aperto = Esercizio_Aperto,
+        NULL = -1 // condizione non indicata
     }
 
     public enum AccountingTypeIndicator {
         Ordinaria,
         Semplificata,
         Supersemplificata,
-        Forfetaria
+        Forfetaria,
+        Stazionaria = Ordinaria
     }
 
     public enum AlignmentIndicator {
         Centrato,
         Destra,
         Giustificato,
-        Sinistra
+        Sinistra,
+        AlignCenter = Centrato
     }
 
     public enum AreaTypeIndicator {
         Contabile,
-        Extracontabile
+        Extracontabile,
+        // names used by callers of other versions
+        Bilancio = Contabile,
+        Della_stessa_attività = Contabile,
+        Single = Contabile,
+        Gestionale = Extracontabile
     }
 
     public enum FootAlignmentIndicator {
@@ -42,12 +52,15 @@ namespace BelriVel.eFiscali.XBRL.BS {
         IntestazionePrimaPagina,
         IntestazioneAltrePagine,
         NotePiedeAltrePagine,
-        NotePiedeUltimaPagina
+        NotePiedeUltimaPagina,
+        Increasing = IntestazionePrimaPagina
     }
 
     public enum LevelTypeIndicator {
         Numerico,
-        AlfaNumerico
+        AlfaNumerico,
+        Numeric = Numerico,
+        Alphanumeric = AlfaNumerico
     }
 
     public enum NegativeNumbersIndicator {
@@ -58,13 +71,15 @@ namespace BelriVel.eFiscali.XBRL.BS {
     public enum PrintingTotalIndicator {
         NonStampareRigaTotale,
         StampaRigaTotaleSemplice,
-        StampaRigaTotaleDoppia
+        StampaRigaTotaleDoppia,
+        PrintTotalLastLevelOnly = StampaRigaTotaleSemplice
     }
 
     public enum PrintingValueIndicator {
         DipendeDaImpostazioniStampa,
         Mai,
-        Sempre
+        Sempre,
+        PrintingNotRequired = Mai
     }
 
     public enum SectionType {
@@ -73,7 +88,8 @@ namespace BelriVel.eFiscali.XBRL.BS {
         Costi_Ricavi,
         ContiOrdineAttivo,
         ContiOrdinePassivo,
-        Altro
+        Altro,
+        Description = Altro
     }
 
     public enum SeparationItemIndicator {

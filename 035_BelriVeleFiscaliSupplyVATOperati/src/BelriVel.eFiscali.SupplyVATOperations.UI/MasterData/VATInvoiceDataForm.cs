@@ -12,11 +12,9 @@ using BelriVel.Framework.ListControls;
 using BelriVel.Framework.StateManager;
 using BelriVel.Framework.BasePresentations;
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.eFiscali.SharedObjects.UI.Controls;
 using BelriVel.eFiscali.SharedObjects.BS;
 using BelriVel.eFiscali.SharedObjects.UI;
 using BelriVel.eFiscali.ObjectsLibrary;
-using BelriVel.eFiscali.SharedObjects.UI.Settings;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.eFiscali.SupplyVATOperations.BS;
 using BelriVel.eFiscali.SupplyVATOperations.DL;
@@ -384,7 +382,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             }
             catch (Exception e)
             {
-                MessageView.Show(MessageView.Level.ERROR, e.Message);
+                MessageView.Show(MessageView.Level.Error, e.Message);
                 return false;
             }
 

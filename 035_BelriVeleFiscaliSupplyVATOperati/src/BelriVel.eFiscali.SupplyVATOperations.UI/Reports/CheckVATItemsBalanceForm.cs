@@ -26,12 +26,8 @@ using BelriVel.eFiscali.SupplyVATOperations.BS;
 using BelriVel.eFiscali.SupplyVATOperations.BS.Reports;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
-using BelriVel.eFiscali.SharedObjects.BS.Reports;
 using BelriVel.eFiscali.SharedObjects.UI;
-using BelriVel.eFiscali.SharedObjects.UI.Popups;
-using BelriVel.eFiscali.ObjectsLibrary.BS;
 using BelriVel.eFiscali.SharedObjects;
-using BelriVel.Framework.Ini.BS;
 
 #endregion // Using directives
 

@@ -706,7 +706,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTECompanyCode.Name = "alrilixTECompanyCode";
             this.alrilixTECompanyCode.Size = new System.Drawing.Size(87, 21);
             this.alrilixTECompanyCode.TabIndex = 4;
-            this.alrilixTECompanyCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.RemoveStartEnd;
+            this.alrilixTECompanyCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTECompanyCode.ZeroFilled = false;
             this.alrilixTECompanyCode.Validating += new System.ComponentModel.CancelEventHandler(this.alrilixTECompanyCode_Validating);
             this.alrilixTECompanyCode.Validated += new System.EventHandler(this.alrilixTECompanyCode_Validated);
@@ -861,7 +861,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTEProtocolDocNumber.Name = "alrilixTEProtocolDocNumber";
             this.alrilixTEProtocolDocNumber.Size = new System.Drawing.Size(128, 21);
             this.alrilixTEProtocolDocNumber.TabIndex = 6;
-            this.alrilixTEProtocolDocNumber.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.RemoveStartEnd;
+            this.alrilixTEProtocolDocNumber.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTEProtocolDocNumber.ZeroFilled = false;
             // 
             // alrilixTEProtocolNumber
@@ -872,7 +872,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTEProtocolNumber.Name = "alrilixTEProtocolNumber";
             this.alrilixTEProtocolNumber.Size = new System.Drawing.Size(128, 21);
             this.alrilixTEProtocolNumber.TabIndex = 5;
-            this.alrilixTEProtocolNumber.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.RemoveStartEnd;
+            this.alrilixTEProtocolNumber.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTEProtocolNumber.ZeroFilled = false;
             // 
             // alrilixLProtocolNumber
@@ -968,7 +968,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTEFiscalAddressProvince.Name = "alrilixTEFiscalAddressProvince";
             this.alrilixTEFiscalAddressProvince.Size = new System.Drawing.Size(49, 21);
             this.alrilixTEFiscalAddressProvince.TabIndex = 12;
-            this.alrilixTEFiscalAddressProvince.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.RemoveStartEnd;
+            this.alrilixTEFiscalAddressProvince.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTEFiscalAddressProvince.ZeroFilled = false;
             // 
             // alrilixLFiscalAddressCity
@@ -996,7 +996,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTEFiscalAddressCity.Name = "alrilixTEFiscalAddressCity";
             this.alrilixTEFiscalAddressCity.Size = new System.Drawing.Size(378, 21);
             this.alrilixTEFiscalAddressCity.TabIndex = 11;
-            this.alrilixTEFiscalAddressCity.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.RemoveStartEnd;
+            this.alrilixTEFiscalAddressCity.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTEFiscalAddressCity.ZeroFilled = false;
             // 
             // alrilixLCompanyName
@@ -1023,7 +1023,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTECompanyName.Name = "alrilixTECompanyName";
             this.alrilixTECompanyName.Size = new System.Drawing.Size(675, 21);
             this.alrilixTECompanyName.TabIndex = 10;
-            this.alrilixTECompanyName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.RemoveStartEnd;
+            this.alrilixTECompanyName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTECompanyName.ZeroFilled = false;
             this.alrilixTECompanyName.Validated += new System.EventHandler(this.alrilixTECompanyName_Validated);
             // 
@@ -1072,7 +1072,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTEBirthProvince.Name = "alrilixTEBirthProvince";
             this.alrilixTEBirthProvince.Size = new System.Drawing.Size(49, 21);
             this.alrilixTEBirthProvince.TabIndex = 9;
-            this.alrilixTEBirthProvince.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.RemoveStartEnd;
+            this.alrilixTEBirthProvince.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTEBirthProvince.ZeroFilled = false;
             // 
             // alrilixLBirthDate
@@ -1124,7 +1124,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTEBirthCity.Name = "alrilixTEBirthCity";
             this.alrilixTEBirthCity.Size = new System.Drawing.Size(246, 21);
             this.alrilixTEBirthCity.TabIndex = 8;
-            this.alrilixTEBirthCity.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.RemoveStartEnd;
+            this.alrilixTEBirthCity.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTEBirthCity.ZeroFilled = false;
             // 
             // alrilixCBGender
@@ -1178,7 +1178,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTEFamilyName.Name = "alrilixTEFamilyName";
             this.alrilixTEFamilyName.Size = new System.Drawing.Size(214, 21);
             this.alrilixTEFamilyName.TabIndex = 4;
-            this.alrilixTEFamilyName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.RemoveStartEnd;
+            this.alrilixTEFamilyName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTEFamilyName.ZeroFilled = false;
             this.alrilixTEFamilyName.Validated += new System.EventHandler(this.alrilixTEFamilyName_Validated);
             // 
@@ -1206,7 +1206,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTEFirstName.Name = "alrilixTEFirstName";
             this.alrilixTEFirstName.Size = new System.Drawing.Size(182, 21);
             this.alrilixTEFirstName.TabIndex = 5;
-            this.alrilixTEFirstName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.RemoveStartEnd;
+            this.alrilixTEFirstName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTEFirstName.ZeroFilled = false;
             // 
             // gbContribData
@@ -1281,7 +1281,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTEAtecoCode.Name = "alrilixTEAtecoCode";
             this.alrilixTEAtecoCode.Size = new System.Drawing.Size(19, 21);
             this.alrilixTEAtecoCode.TabIndex = 3;
-            this.alrilixTEAtecoCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.RemoveStartEnd;
+            this.alrilixTEAtecoCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTEAtecoCode.Visible = false;
             this.alrilixTEAtecoCode.ZeroFilled = false;
             this.alrilixTEAtecoCode.KeyDown += new System.Windows.Forms.KeyEventHandler(this.alrilixTEAtecoCode_KeyDown);
@@ -1310,7 +1310,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTEFiscalCode.Name = "alrilixTEFiscalCode";
             this.alrilixTEFiscalCode.Size = new System.Drawing.Size(247, 21);
             this.alrilixTEFiscalCode.TabIndex = 1;
-            this.alrilixTEFiscalCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.RemoveStartEnd;
+            this.alrilixTEFiscalCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTEFiscalCode.ZeroFilled = false;
             // 
             // alrilixLVATRegNo
@@ -1337,7 +1337,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTEVATRegNo.Name = "alrilixTEVATRegNo";
             this.alrilixTEVATRegNo.Size = new System.Drawing.Size(96, 21);
             this.alrilixTEVATRegNo.TabIndex = 0;
-            this.alrilixTEVATRegNo.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.RemoveStartEnd;
+            this.alrilixTEVATRegNo.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTEVATRegNo.ZeroFilled = false;
             // 
             // tabPage5
@@ -1464,7 +1464,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTEIntermediaryFiscalCode.Name = "alrilixTEIntermediaryFiscalCode";
             this.alrilixTEIntermediaryFiscalCode.Size = new System.Drawing.Size(192, 21);
             this.alrilixTEIntermediaryFiscalCode.TabIndex = 0;
-            this.alrilixTEIntermediaryFiscalCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.RemoveStartEnd;
+            this.alrilixTEIntermediaryFiscalCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTEIntermediaryFiscalCode.ZeroFilled = false;
             // 
             // gbRows

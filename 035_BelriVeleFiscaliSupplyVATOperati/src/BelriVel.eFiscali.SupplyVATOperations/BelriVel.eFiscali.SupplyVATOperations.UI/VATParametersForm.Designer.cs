@@ -267,7 +267,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextPathVATInvoiceDataReport.Name = "alrilixTextPathVATInvoiceDataReport";
             this.alrilixTextPathVATInvoiceDataReport.Size = new System.Drawing.Size(412, 21);
             this.alrilixTextPathVATInvoiceDataReport.TabIndex = 15;
-            this.alrilixTextPathVATInvoiceDataReport.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimLeft;
+            this.alrilixTextPathVATInvoiceDataReport.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimStart;
             this.alrilixTextPathVATInvoiceDataReport.ZeroFilled = false;
             // 
             // buttonChooseDirVATInvoiceDataFile
@@ -322,7 +322,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextPathVATInvoiceDataFile.Name = "alrilixTextPathVATInvoiceDataFile";
             this.alrilixTextPathVATInvoiceDataFile.Size = new System.Drawing.Size(412, 21);
             this.alrilixTextPathVATInvoiceDataFile.TabIndex = 11;
-            this.alrilixTextPathVATInvoiceDataFile.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimLeft;
+            this.alrilixTextPathVATInvoiceDataFile.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimStart;
             this.alrilixTextPathVATInvoiceDataFile.ZeroFilled = false;
             // 
             // groupBox2
@@ -396,7 +396,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextPathReportFile.Name = "alrilixTextPathReportFile";
             this.alrilixTextPathReportFile.Size = new System.Drawing.Size(413, 21);
             this.alrilixTextPathReportFile.TabIndex = 6;
-            this.alrilixTextPathReportFile.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimLeft;
+            this.alrilixTextPathReportFile.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimStart;
             this.alrilixTextPathReportFile.ZeroFilled = false;
             // 
             // buttonChooseDirTelematicFile
@@ -451,7 +451,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextPathTelematicFile.Name = "alrilixTextPathTelematicFile";
             this.alrilixTextPathTelematicFile.Size = new System.Drawing.Size(413, 21);
             this.alrilixTextPathTelematicFile.TabIndex = 2;
-            this.alrilixTextPathTelematicFile.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimLeft;
+            this.alrilixTextPathTelematicFile.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimStart;
             this.alrilixTextPathTelematicFile.ZeroFilled = false;
             // 
             // groupBoxAgyoWebServices
@@ -527,7 +527,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextAgyoConsoleLink.Name = "alrilixTextAgyoConsoleLink";
             this.alrilixTextAgyoConsoleLink.Size = new System.Drawing.Size(475, 21);
             this.alrilixTextAgyoConsoleLink.TabIndex = 28;
-            this.alrilixTextAgyoConsoleLink.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimLeft;
+            this.alrilixTextAgyoConsoleLink.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimStart;
             this.alrilixTextAgyoConsoleLink.ZeroFilled = false;
             // 
             // groupBoxAgyoSigning
@@ -567,7 +567,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextAgyoSignatoryPIN.PasswordChar = '*';
             this.alrilixTextAgyoSignatoryPIN.Size = new System.Drawing.Size(101, 21);
             this.alrilixTextAgyoSignatoryPIN.TabIndex = 34;
-            this.alrilixTextAgyoSignatoryPIN.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimLeft;
+            this.alrilixTextAgyoSignatoryPIN.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimStart;
             this.alrilixTextAgyoSignatoryPIN.ZeroFilled = false;
             // 
             // alrilixLabelAgyoSignatoryFiscalCode
@@ -593,7 +593,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextAgyoSignatoryFiscalCode.Name = "alrilixTextAgyoSignatoryFiscalCode";
             this.alrilixTextAgyoSignatoryFiscalCode.Size = new System.Drawing.Size(405, 21);
             this.alrilixTextAgyoSignatoryFiscalCode.TabIndex = 33;
-            this.alrilixTextAgyoSignatoryFiscalCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimLeft;
+            this.alrilixTextAgyoSignatoryFiscalCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimStart;
             this.alrilixTextAgyoSignatoryFiscalCode.ZeroFilled = false;
             // 
             // alrilixLabelAgyoAuthenticationAddress
@@ -619,7 +619,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditAgyoAuthenticationAddress.Name = "alrilixTextEditAgyoAuthenticationAddress";
             this.alrilixTextEditAgyoAuthenticationAddress.Size = new System.Drawing.Size(475, 21);
             this.alrilixTextEditAgyoAuthenticationAddress.TabIndex = 27;
-            this.alrilixTextEditAgyoAuthenticationAddress.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimLeft;
+            this.alrilixTextEditAgyoAuthenticationAddress.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimStart;
             this.alrilixTextEditAgyoAuthenticationAddress.ZeroFilled = false;
             // 
             // alrilixLabelAgyoDigitalCommAddress
@@ -645,7 +645,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditAgyoDigitalCommAddress.Name = "alrilixTextEditAgyoDigitalCommAddress";
             this.alrilixTextEditAgyoDigitalCommAddress.Size = new System.Drawing.Size(475, 21);
             this.alrilixTextEditAgyoDigitalCommAddress.TabIndex = 25;
-            this.alrilixTextEditAgyoDigitalCommAddress.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimLeft;
+            this.alrilixTextEditAgyoDigitalCommAddress.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimStart;
             this.alrilixTextEditAgyoDigitalCommAddress.ZeroFilled = false;
             // 
             // groupBoxAgyoCredential
@@ -685,7 +685,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextAgyoUserPwd.PasswordChar = '*';
             this.alrilixTextAgyoUserPwd.Size = new System.Drawing.Size(405, 21);
             this.alrilixTextAgyoUserPwd.TabIndex = 31;
-            this.alrilixTextAgyoUserPwd.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimLeft;
+            this.alrilixTextAgyoUserPwd.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimStart;
             this.alrilixTextAgyoUserPwd.ZeroFilled = false;
             // 
             // alrilixLabelAgyoUserId
@@ -711,7 +711,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextAgyoUserId.Name = "alrilixTextAgyoUserId";
             this.alrilixTextAgyoUserId.Size = new System.Drawing.Size(405, 21);
             this.alrilixTextAgyoUserId.TabIndex = 30;
-            this.alrilixTextAgyoUserId.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimLeft;
+            this.alrilixTextAgyoUserId.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimStart;
             this.alrilixTextAgyoUserId.ZeroFilled = false;
             // 
             // VATParametersForm

@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using BelriVel.Framework.BaseDataStructures;
-using BelriVel.Framework.BaseForms;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.EncodeWr;
@@ -9,7 +7,6 @@ using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Exceptions;
 using BelriVel.eFiscali.Configurations;
 using BelriVel.eFiscali.SharedObjects.UI;
-using BelriVel.eFiscali.SharedObjects.BS.DataSets;
 using BelriVel.Framework.BaseControls;
 
 

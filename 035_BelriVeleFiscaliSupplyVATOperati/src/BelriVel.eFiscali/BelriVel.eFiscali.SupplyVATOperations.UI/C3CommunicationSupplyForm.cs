@@ -8,24 +8,17 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Connections;
-using BelriVel.Framework.SqlServerDataProvider;
-using BelriVel.Framework.Attributes;
 using BelriVel.Framework.BaseControls;
 using BelriVel.Framework.Serialization;
-using BelriVel.Framework.ObjectsBinding;
-using BelriVel.Framework.AlrilixPrincipalObjects;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.BinaryFilesUtilities;
 using System.Xml.Serialization;
 using BelriVel.eFiscali.SharedObjects;
 using BelriVel.eFiscali.SharedObjects.UI;
 using BelriVel.eFiscali.SharedObjects.BS;
 using BelriVel.eFiscali.Configurations;
 using BelriVel.eFiscali.Environment;
-using BelriVel.eFiscali.Environment.Windows;
 using BelriVel.eFiscali.SupplyVATOperations.BS;
-using BelriVel.eFiscali.SupplyVATOperations.UI.SearchDialogs;
 #endregion
 namespace BelriVel.eFiscali.SupplyVATOperations.UI
 {

@@ -328,22 +328,22 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
         {
             base.AddCustomColumn(data);
 
-            data.DataTable.AddColumn(COLUMN_SELECTED, AlrilixDbTypes.Boolean);
-            data.DataTable.AddColumn("OperationType_NEW", AlrilixDbTypes.Integer);
-            data.DataTable.AddColumn("OperationType_NEWROW", AlrilixDbTypes.Integer);
+            data.DataTable.AddColumn(COLUMN_SELECTED, AlrilixDbTypes.AlrilixBool);
+            data.DataTable.AddColumn("OperationType_NEW", AlrilixDbTypes.AlrilixInt);
+            data.DataTable.AddColumn("OperationType_NEWROW", AlrilixDbTypes.AlrilixInt);
             data.DataTable.AddColumn("VATTaxable_NEWROW", AlrilixDbTypes.Decimal);
             data.DataTable.AddColumn("VATAmount_NEWROW", AlrilixDbTypes.Decimal);
-            data.DataTable.AddColumn("C3UsageType_NEW", AlrilixDbTypes.Integer);
-            data.DataTable.AddColumn("ReceiptPaymentType_NEW", AlrilixDbTypes.Integer);
+            data.DataTable.AddColumn("C3UsageType_NEW", AlrilixDbTypes.AlrilixInt);
+            data.DataTable.AddColumn("ReceiptPaymentType_NEW", AlrilixDbTypes.AlrilixInt);
             data.DataTable.AddColumn("GroupingCode_NEW", AlrilixDbTypes.String);
-            data.DataTable.AddColumn("PaymentType_NEW", AlrilixDbTypes.Integer);
+            data.DataTable.AddColumn("PaymentType_NEW", AlrilixDbTypes.AlrilixInt);
             data.DataTable.AddColumn("VariationNoteRefDate_NEW", AlrilixDbTypes.Date);
             data.DataTable.AddColumn("ReasonCode_NEW", AlrilixDbTypes.String);
-            data.DataTable.AddColumn("SummaryDoc_NEW", AlrilixDbTypes.Boolean);
-            data.DataTable.AddColumn("TourismDoc_NEW", AlrilixDbTypes.Boolean);
-            data.DataTable.AddColumn("SelfInvoiceType_NEW", AlrilixDbTypes.Integer);
-            data.DataTable.AddColumn("RentType_NEW", AlrilixDbTypes.Integer);            
-            data.DataTable.AddColumn("ReverseChargeType_NEW", AlrilixDbTypes.Integer);
+            data.DataTable.AddColumn("SummaryDoc_NEW", AlrilixDbTypes.AlrilixBool);
+            data.DataTable.AddColumn("TourismDoc_NEW", AlrilixDbTypes.AlrilixBool);
+            data.DataTable.AddColumn("SelfInvoiceType_NEW", AlrilixDbTypes.AlrilixInt);
+            data.DataTable.AddColumn("RentType_NEW", AlrilixDbTypes.AlrilixInt);            
+            data.DataTable.AddColumn("ReverseChargeType_NEW", AlrilixDbTypes.AlrilixInt);
 
             if (!IsPaginated)
             {

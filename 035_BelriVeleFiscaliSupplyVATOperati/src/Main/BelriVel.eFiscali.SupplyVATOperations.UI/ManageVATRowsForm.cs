@@ -4,18 +4,10 @@ using System.Collections.Generic;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.Business.UI;
-using BelriVel.Framework.System;
-using BelriVel.Framework.System.Messages;
 using BelriVel.eFiscali.SharedObjects.BS;
-using BelriVel.eFiscali.SharedObjects.Messages;
 using BelriVel.eFiscali.SharedObjects.UI;
 using BelriVel.eFiscali.SupplyVATOperations.BS;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
-using BelriVel.eFiscali.SupplyVATOperations.UI.Formatters;
-using BelriVel.eFiscali.SupplyVATOperations.UI.Messages;
-using BelriVel.eFiscali.SupplyVATOperations.UI.Providers;
-using BelriVel.eFiscali.SupplyVATOperations.UI.Rules;
 using BelriVel.Framework.UserInterfaces;
 #endregion
 

@@ -6,7 +6,6 @@ using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Exceptions;
-using BelriVel.Framework.BusinessEntities;
 using BelriVel.Framework.BaseControls;
 using BelriVel.Framework.BasePresentations;
 

@@ -16,15 +16,12 @@ using BelriVel.Framework.Factory;
 
 using BelriVel.eFiscali.Environment;
 using BelriVel.eFiscali.Messages;
-using BelriVel.eFiscali.Objects;
-using BelriVel.eFiscali.Resources;
 using BelriVel.eFiscali.SharedObjects.UI;
 using BelriVel.eFiscali.SupplyVATOperations.BS;
 using BelriVel.eFiscali.SupplyVATOperations.BS.Services;
 using BelriVel.eFiscali.ObjectsLibrary.Elaborations;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
-using BelriVel.eFiscali.SupplyVATOperations.Resources;
 
 #endregion
 

@@ -1,10 +1,8 @@
 using System;
 using System.Windows.Forms;
 
-using BelriVel.Framework.Mappings;
 using BelriVel.Framework.Serialization;
 using BelriVel.Framework.GenericDataProvider;
-using BelriVel.Framework.Locks;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.BaseTypes;

@@ -9,7 +9,6 @@ using BelriVel.Framework.UserInterfaces;
 
 using BelriVel.Framework.StateManager;
 using BelriVel.Framework.Exceptions;
-using BelriVel.Framework.CommandManager;
 
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;

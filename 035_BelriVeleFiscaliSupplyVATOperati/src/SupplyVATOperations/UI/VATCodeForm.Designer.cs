@@ -174,7 +174,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditVATCode.Name = "alrilixTextEditVATCode";
             this.alrilixTextEditVATCode.Size = new System.Drawing.Size(76, 21);
             this.alrilixTextEditVATCode.TabIndex = 30;
-            this.alrilixTextEditVATCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.NoTrim;
+            this.alrilixTextEditVATCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.None;
             this.alrilixTextEditVATCode.ZeroFilled = false;
             // 
             // alrilixLabelVATCode
@@ -205,7 +205,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditVATName.Name = "alrilixTextEditVATName";
             this.alrilixTextEditVATName.Size = new System.Drawing.Size(387, 139);
             this.alrilixTextEditVATName.TabIndex = 40;
-            this.alrilixTextEditVATName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.NoTrim;
+            this.alrilixTextEditVATName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.None;
             this.alrilixTextEditVATName.ZeroFilled = false;
             // 
             // alrilixLabelVATName
@@ -234,7 +234,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditCompanyGroupCode.Name = "alrilixTextEditCompanyGroupCode";
             this.alrilixTextEditCompanyGroupCode.Size = new System.Drawing.Size(124, 21);
             this.alrilixTextEditCompanyGroupCode.TabIndex = 20;
-            this.alrilixTextEditCompanyGroupCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.NoTrim;
+            this.alrilixTextEditCompanyGroupCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.None;
             this.alrilixTextEditCompanyGroupCode.ZeroFilled = false;
             // 
             // alrilixLabelCompanyGroupCode
@@ -375,7 +375,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditCompanyGroupDescription.Size = new System.Drawing.Size(258, 21);
             this.alrilixTextEditCompanyGroupDescription.TabIndex = 30;
             this.alrilixTextEditCompanyGroupDescription.TabStop = false;
-            this.alrilixTextEditCompanyGroupDescription.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.NoTrim;
+            this.alrilixTextEditCompanyGroupDescription.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.None;
             this.alrilixTextEditCompanyGroupDescription.ZeroFilled = false;
             // 
             // alrilixCheckEditNotTaxable

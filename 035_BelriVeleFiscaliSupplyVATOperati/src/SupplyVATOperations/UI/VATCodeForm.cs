@@ -3,15 +3,9 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using BelriVel.Framework.Connections;
-using BelriVel.Framework.DataAccess;
 using BelriVel.Framework.Business;
 using BelriVel.Framework.AlrilixSystem;
-using BelriVel.Framework.ZSystem;
 using BelriVel.Framework.BusinessDescriptors;
-using BelriVel.Framework.Operators;
-using BelriVel.Framework.BLHelpers;
-using BelriVel.Framework.Properties;
-using BelriVel.Framework.Preferences2;
 using BelriVel.Framework.ListControls;
 using BelriVel.Framework.BasePresentations;
 

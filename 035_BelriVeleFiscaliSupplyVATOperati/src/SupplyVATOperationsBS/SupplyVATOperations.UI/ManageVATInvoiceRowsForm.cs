@@ -164,14 +164,14 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
 		{
 			base.AddCustomColumn(data);
 
-			data.DataTable.AddColumn(COLUMN_SELECTED, AlrilixDbTypes.Boolean);
+			data.DataTable.AddColumn(COLUMN_SELECTED, AlrilixDbTypes.AlrilixBool);
 
 			data.DataTable.AddColumn("ReasonCode_NEW", AlrilixDbTypes.String);
 			data.DataTable.AddColumn("CustSupplCode_NEW", AlrilixDbTypes.String);
-			data.DataTable.AddColumn("SummaryDocument_NEW", AlrilixDbTypes.Boolean);
+			data.DataTable.AddColumn("SummaryDocument_NEW", AlrilixDbTypes.AlrilixBool);
 			data.DataTable.AddColumn("VATCode_NEW", AlrilixDbTypes.String);
-			data.DataTable.AddColumn("OperationType_NEW", AlrilixDbTypes.Int32);
-			data.DataTable.AddColumn("ReverseChargeType_NEW", AlrilixDbTypes.Int32);
+			data.DataTable.AddColumn("OperationType_NEW", AlrilixDbTypes.AlrilixInt);
+			data.DataTable.AddColumn("ReverseChargeType_NEW", AlrilixDbTypes.AlrilixInt);
 
 			if (!this.IsPaginated)
 			{

@@ -11,7 +11,7 @@ using BelriVel.eFiscali.SharedObjects.LookUp;
 using BelriVel.eFiscali.SharedObjects.UI;
 using BelriVel.eFiscali.SupplyVATOperations.BS;
 using BelriVel.eFiscali.SupplyVATOperations.BS.Reports;
-using BelriVel.eFiscali.SupplyVATOperations.BS.VATBalances;
+using static BelriVel.eFiscali.SupplyVATOperations.BS.VATBalances;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BusinessObjects;

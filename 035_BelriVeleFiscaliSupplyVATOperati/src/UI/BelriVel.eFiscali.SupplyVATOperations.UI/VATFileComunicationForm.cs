@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 
 
-using BelriVel.Framework.Attributes;
 using BelriVel.Framework.Business;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;
@@ -23,9 +22,7 @@ using BelriVel.Framework.ListControls;
 
 using BelriVel.eFiscali.SupplyVATOperations.ED;
 using BelriVel.eFiscali.SupplyVATOperations.DL;
-using BelriVel.eFiscali.SupplyVATOperations.BL;
 using BelriVel.eFiscali.SupplyVATOperations.BS;
-using BelriVel.eFiscali.SupplyVATOperations.Languages;
 using BelriVel.eFiscali.SharedObjects.UI;
 using BelriVel.eFiscali.Configurations;
 using BelriVel.eFiscali.PKC;

@@ -18,15 +18,10 @@ using BelriVel.Framework.BasePresentations;
 using BelriVel.Framework.Messages;
 using BelriVel.Framework.Navigator;
 using BelriVel.Framework.Connections;
-using BelriVel.Framework.Authenticators;
-using BelriVel.Framework.DataLayer;
 using BelriVel.Framework.Exceptions;
 using BelriVel.Framework.AlrilixSystem;
-using BelriVel.Framework.Logging;
-using BelriVel.Framework.KeyMask;
 using BelriVel.Framework.StateManager;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.UserInterfaces.ImportExportInterfaces;
 
 using BelriVel.eFiscali.SharedObjects;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
@@ -34,13 +29,12 @@ using BelriVel.eFiscali.SharedObjects.UI;
 
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.eFiscali.SupplyVATOperations.UI.Reports;
-using BelriVel.eFiscali.SupplyVATOperations.UI.Reports.ParametersDialogs;
 using BelriVel.eFiscali.DataImport;
 using BelriVel.eFiscali.SupplyVATOperations.BS;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.UI
 {
-	public class VATSettlementForm : BaseClasses.VATSettlementTypedForm
+	public class VATSettlementForm : VATSettlementTypedForm
 	{
 		private IContainer components;
 		protected BelriVel.Framework.BaseControls.AlrilixIntEdit alrilixIntEditVATYear;
@@ -570,7 +564,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
 			this.alrilixTextEditCompanyName.Size = new System.Drawing.Size(561, 21);
 			this.alrilixTextEditCompanyName.TabIndex = 2;
 			this.alrilixTextEditCompanyName.TabStop = false;
-			this.alrilixTextEditCompanyName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.No;
+			this.alrilixTextEditCompanyName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.None;
 			this.alrilixTextEditCompanyName.ZeroFilled = false;
 			// 
 			// alrilixTextEditCompanyCode
@@ -591,7 +585,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
 			this.alrilixTextEditCompanyCode.Size = new System.Drawing.Size(121, 21);
 			this.alrilixTextEditCompanyCode.TabIndex = 1;
 			this.alrilixTextEditCompanyCode.TabStop = false;
-			this.alrilixTextEditCompanyCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.No;
+			this.alrilixTextEditCompanyCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.None;
 			this.alrilixTextEditCompanyCode.ZeroFilled = false;
 			// 
 			// alrilixLabelCompanyCode
@@ -728,7 +722,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
 			this.alrilixTextEditCompanyGroupDescription.Size = new System.Drawing.Size(504, 21);
 			this.alrilixTextEditCompanyGroupDescription.TabIndex = 9;
 			this.alrilixTextEditCompanyGroupDescription.TabStop = false;
-			this.alrilixTextEditCompanyGroupDescription.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.No;
+			this.alrilixTextEditCompanyGroupDescription.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.None;
 			this.alrilixTextEditCompanyGroupDescription.ZeroFilled = false;
 			// 
 			// alrilixLabelCompanyGroupCode
@@ -757,7 +751,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
 			this.alrilixTextEditCompanyGroupCode.Name = "alrilixTextEditCompanyGroupCode";
 			this.alrilixTextEditCompanyGroupCode.Size = new System.Drawing.Size(124, 21);
 			this.alrilixTextEditCompanyGroupCode.TabIndex = 9;
-			this.alrilixTextEditCompanyGroupCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.No;
+			this.alrilixTextEditCompanyGroupCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.None;
 			this.alrilixTextEditCompanyGroupCode.ZeroFilled = false;
 			// 
 			// alrilixLabelSourceApplType
@@ -1542,7 +1536,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
 			this.alrilixTextEditVATActivityCode.Name = "alrilixTextEditVATActivityCode";
 			this.alrilixTextEditVATActivityCode.Size = new System.Drawing.Size(51, 21);
 			this.alrilixTextEditVATActivityCode.TabIndex = 4;
-			this.alrilixTextEditVATActivityCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.No;
+			this.alrilixTextEditVATActivityCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.None;
 			this.alrilixTextEditVATActivityCode.ZeroFilled = false;
 			this.alrilixTextEditVATActivityCode.Validated += new System.EventHandler(this.alrilixTextEditVATActivityCode_Validated);
 			// 

@@ -4,8 +4,6 @@ using BelriVel.eFiscali.PKC;
 using BelriVel.Framework.Serialization;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Connections;
-using BelriVel.Framework.ExceptionHandler;
-using BelriVel.Framework.Entities;
 using BelriVel.eFiscali.SharedObjects.UI;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 

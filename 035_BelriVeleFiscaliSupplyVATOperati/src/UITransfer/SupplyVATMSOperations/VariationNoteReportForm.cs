@@ -10,7 +10,6 @@ using BelriVel.Framework.Enums;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.GenericDataProvider;
 using BelriVel.eFiscali.Environment;
-using BelriVel.eFiscali.ObjectsLibrary.BS;
 using BelriVel.eFiscali.SharedObjects.BS;
 using BelriVel.eFiscali.SharedObjects.UI;
 using BelriVel.eFiscali.SupplyVATOperations.BS;

@@ -6,7 +6,6 @@ using BelriVel.eFiscali.SharedObjects.UI;
 using BelriVel.eFiscali.SupplyVATOperations.BS.Services;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.Connections;
-using BelriVel.Framework.System;
 using BelriVel.eFiscali.Messages;
 using BelriVel.Framework.AlrilixSystem;
 

@@ -5,8 +5,6 @@ using BelriVel.Framework.Exceptions;
 using BelriVel.eFiscali.DataImport;
 using BelriVel.eFiscali.ImportSource;
 using BelriVel.eFiscali.ObjectsLibrary.Diagnostics;
-using ESAEInterfaces;
-using ESAEInterfacesExR;
 using BelriVel.eFiscali.SupplyVATOperations.BS;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.Framework.BusinessObjects;
@@ -75,7 +73,7 @@ namespace BelriVel.eFiscali.SupplyVatOperations.Import
                 }
                 else
                 {
-                    LogWriter.Instance.Add(this.infoSystem.UserName, LogType.FatalError, "Impossibile creare l'oggetto sorgente");
+                    LogWriter.Instance.Add(this.infoSystem.UserName, LogType.Error, "Impossibile creare l'oggetto sorgente");
                 }
 
 
@@ -121,7 +119,7 @@ namespace BelriVel.eFiscali.SupplyVatOperations.Import
                     catch (Exception e)
                     {
                         message = String.Format("Record : {0} {1} Registro {2} ", vatRegisterRec.Record.Number, e.Message, vatRegisterRec.VATRegisterId);
-                        LogWriter.Instance.Add(this.infoSystem.UserName, LogType.FatalError, message);
+                        LogWriter.Instance.Add(this.infoSystem.UserName, LogType.Error, message);
                     }
                 }
 
@@ -177,7 +175,7 @@ namespace BelriVel.eFiscali.SupplyVatOperations.Import
                 }
                 isRecImported = true;
             }
-            LogWriter.Instance.Add(this.infoSystem.UserName, LogType.Debug, "Elaborato record n. " + vatRegisterRec.Record.Number.ToString());
+            LogWriter.Instance.Add(this.infoSystem.UserName, LogType.DeepLevelInformation, "Elaborato record n. " + vatRegisterRec.Record.Number.ToString());
             return isRecImported;
 
         }

@@ -98,7 +98,7 @@ namespace BelriVel.eFiscali.SupplyVatOperations.Import
             source.Close();
 
             msg = String.Format("Totale record letti {0}. Totale record scritti {1}", totLetti, totScritti);
-            LogWriter.Instance.Add(infoSystem.UserName, LogType.Debug, msg);
+            LogWriter.Instance.Add(infoSystem.UserName, LogType.DeepLevelInformation, msg);
         }
         #endregion
 
@@ -144,7 +144,7 @@ namespace BelriVel.eFiscali.SupplyVatOperations.Import
                     companyBS.LastImportDate = AlrilixDateTime.Now.Date;
 
                     // risulto elaborato
-                    LogWriter.Instance.Add(infoSystem.UserName, LogType.Process, "Elaborato record n. " + companyRec.Record.Number.ToString());
+                    LogWriter.Instance.Add(infoSystem.UserName, LogType.DeepLevelInformation, "Elaborato record n. " + companyRec.Record.Number.ToString());
                     return res;
                 }
             }
@@ -159,7 +159,7 @@ namespace BelriVel.eFiscali.SupplyVatOperations.Import
             res = true;
 
             // risulto elaborato
-            LogWriter.Instance.Add(infoSystem.UserName, LogType.Process, "Elaborato record n. " + companyRec.Record.Number.ToString());
+            LogWriter.Instance.Add(infoSystem.UserName, LogType.DeepLevelInformation, "Elaborato record n. " + companyRec.Record.Number.ToString());
 
             return res;
         }
@@ -174,7 +174,7 @@ namespace BelriVel.eFiscali.SupplyVatOperations.Import
             if (companyBS.CurrentKey == null)
             {
                 this.CreateRecCompany(dataImportParams);
-                LogWriter.Instance.Add(infoSystem.UserName, LogType.Debug, "Creazione azienda terminata con successo");
+                LogWriter.Instance.Add(infoSystem.UserName, LogType.DeepLevelInformation, "Creazione azienda terminata con successo");
             }
             else
             {
@@ -309,7 +309,7 @@ namespace BelriVel.eFiscali.SupplyVatOperations.Import
                 this.companyBS.ResidenceAddress = companyRec.ResidenceAddress;
             }
             
-            var com = EntityDefinitionCache.GetEntity<CompanyBS>(this.connection, infoSystem);
+            var com = (BelriVel.eFiscali.SupplyVATOperations.ED.CompanyED)EntityDefinitionCache.GetEntity<CompanyBS>(this.connection, infoSystem);
             if (!String.IsNullOrEmpty(companyRec.ResidenceZIPCode) && companyRec.ResidenceZIPCode.Length > com.Company_ResidenceZIPCode.Length)
             {
                 throw new Exception("C.A.P. Soggetto tenuto alla comunicazione, non valido (\"" + companyRec.ResidenceZIPCode + "\"). Al massimo sono ammessi " + com.Company_ResidenceZIPCode.Length + " caratteri.");

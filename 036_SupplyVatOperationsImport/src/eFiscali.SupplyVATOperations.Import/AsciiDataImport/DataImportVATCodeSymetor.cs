@@ -11,7 +11,6 @@ using BelriVel.eFiscali.Messages;
 using BelriVel.Framework.Messages;
 using BelriVel.eFiscali.ObjectsLibrary.Diagnostics;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.eFiscali.SharedObjects.Constants;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 using BelriVel.eFiscali.ObjectsLibrary;
 

@@ -167,7 +167,7 @@ namespace BelriVel.eFiscali.SupplyVatOperations.Import
                 }
             }
             LogWriter.Instance.Add(this.infoSystem.UserName,
-                LogType.Debug,"Elaborato record n. " + vatCodeRec.Record.Number.ToString());
+                LogType.DeepLevelInformation,"Elaborato record n. " + vatCodeRec.Record.Number.ToString());
             return retValue;
         }
         #endregion

@@ -5,11 +5,9 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
-using ALRILIX.AlrilixFramework.UserInterfaceObjects;
 using BelriVel.Framework.LookUp;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.Framework.System.Collections;
 using BelriVel.Framework.UserInterfaces;
 using BelriVel.eFiscali.ObjectsLibrary;
 using BelriVel.eFiscali.SharedObjects.BS;
@@ -18,13 +16,6 @@ using BelriVel.eFiscali.XBRL.BS;
 using BelriVel.eFiscali.SharedObjects.UI;
 using BelriVel.eFiscali.XBRL.ED;
 using BelriVel.eFiscali.XBRL.DL;
-using BelriVel.eFiscali.XBRL.Builders;
-using BelriVel.Framework.SystemErrors;
-using BelriVel.eFiscali.XBRL.XBRLLib.Base.Linkbases;
-using BelriVel.Framework.XML.XBRL.Base.Linkbases.FormulaLinkbase;
-using BelriVel.eFiscali.XBRL.ValidationClasses;
-using BelriVel.eFiscali.BusinessRules;
-using BelriVel.Framework.ErrorProviders.ED;
 using MSDN.Html.Editor;
 
 namespace BelriVel.eFiscali.XBRL.UI
@@ -92,7 +83,7 @@ namespace BelriVel.eFiscali.XBRL.UI
                 // If it is a column node and if the parent node, that is the chart node, is InXbrl, the column is shown
                 else if (node.IsColumn())
                 {
-                    if (node.ParentNode.InXbrl)
+                    if (((INSituationBS.INSituationNode)node.ParentNode).InXbrl)
                     {
                         if (node.AbsoluteTagName == scannedColumn.Key)
                         {
@@ -105,11 +96,11 @@ namespace BelriVel.eFiscali.XBRL.UI
                     }
                 }
                 // If it is a row node and if the parent node is InXbrl, the node is shown
-                else if (node.ParentNode.ParentNode.InXbrl)
+                else if (((INSituationBS.INSituationNode)node.ParentNode.ParentNode).InXbrl)
                 {
-                    if (node.ParentNode.AbsoluteTagName == scannedColumn.Key)
+                    if (((INSituationBS.INSituationNode)node.ParentNode).AbsoluteTagName == scannedColumn.Key)
                     {
-                        scannedColumn.Hidden = !node.ParentNode.InXbrl;
+                        scannedColumn.Hidden = !((INSituationBS.INSituationNode)node.ParentNode).InXbrl;
                     }
                 }
                 // Otherwise, in order to handle the default selection when a TupleRow, TupleColumn or Tuple is InXbrl False
@@ -248,7 +239,7 @@ namespace BelriVel.eFiscali.XBRL.UI
             }
             else
             {
-                col = alrilixGridChart.DisplayLayout.Bands[0].Columns[node.ParentNode.AbsoluteTagName];
+                col = alrilixGridChart.DisplayLayout.Bands[0].Columns[((INSituationBS.INSituationNode)node.ParentNode).AbsoluteTagName];
                 row = 0;
                 INSituationRows.Chart chart = (INSituationRows.Chart)alrilixGridChart.DataSource;
                 row = chart.GetCellTagIndex(col.Key, node.AbsoluteTagName);

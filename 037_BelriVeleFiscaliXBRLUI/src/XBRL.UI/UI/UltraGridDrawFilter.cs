@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-using BelriVel.eFiscali.XBRL.Objects.INSituationRows;
+using static BelriVel.eFiscali.XBRL.Objects.INSituationRows;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 

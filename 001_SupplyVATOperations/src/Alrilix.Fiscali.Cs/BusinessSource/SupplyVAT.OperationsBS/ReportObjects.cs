@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
-using BelriVel.Framework.Base;
 
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 

@@ -9,7 +9,6 @@ using BelriVel.Framework.BaseTypes;
 
 using BelriVel.eFiscali.Exceptions;
 using BelriVel.eFiscali.SharedObjects.BS;
-using BelriVel.eFiscali.ObjectsLibrary.ED;
 using BelriVel.eFiscali.SupplyVATOperations.BS;
 using BelriVel.eFiscali.SupplyVATOperations.DL;
 using BelriVel.eFiscali.SupplyVATOperations.ED;

@@ -5,10 +5,7 @@ using BelriVel.Framework.GenericDataProvider;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.BaseBusiness;
 using BelriVel.Framework.DataProvider;
-using BelriVel.Framework.ConfiguratorApplicationServerBS;
 using BelriVel.Framework.BusinessObjectDataLayers;
-using BelriVel.Framework.ConfiguratorApplicationServer.BS;
-using BelriVel.Framework.DatabaseManager;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.Specializer;
 

@@ -4,10 +4,8 @@ using BelriVel.Framework;
 using BelriVel.Framework.BaseBusiness;
 using BelriVel.Framework.GenericDataProvider;
 using BelriVel.Framework.Connections;
-using BelriVel.Framework.DatabaseManager;
 using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.BusinessObjectDataLayers;
-using BelriVel.Framework.ConfiguratorApplicationServer.BS;
 using BelriVel.Framework.BaseTypes;
 
 using BelriVel.Framework.SqlDom;

@@ -13,7 +13,6 @@ using System;
 using BelriVel.Framework;
 using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.Diagnostics;
 namespace BelriVel.eFiscali.SupplyVATOperations.DL {
     using System.Data;
     using BelriVel.eFiscali.SupplyVATOperations.DL;

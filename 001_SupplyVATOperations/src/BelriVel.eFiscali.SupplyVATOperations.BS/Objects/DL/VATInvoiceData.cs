@@ -13,10 +13,6 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Objects
     using System.Data;
     using BelriVel.Framework.BaseTypes;
     using BelriVel.Framework.BusinessObjects;
-    using BelriVel.Framework.Constants;
-    using BelriVel.Framework.Expressions;
-    using BelriVel.Framework.TextResources;
-    using BelriVel.Framework.Exceptions.SupportedExceptions;
 	using BelriVel.eFiscali.SupplyVATOperations.DL;
 	using System.Runtime.Serialization;
 	

@@ -4,7 +4,6 @@ using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.Descriptors;
 using BelriVel.Framework.BaseBusiness;
-using BelriVel.Framework.Queries;
 using BelriVel.Framework.SqlDom;
 using BelriVel.Framework.BusinessDescriptors;
 

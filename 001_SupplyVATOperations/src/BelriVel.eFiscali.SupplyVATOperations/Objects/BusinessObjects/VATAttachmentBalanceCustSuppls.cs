@@ -2,14 +2,9 @@ using System;
 using System.Runtime.Serialization;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.Security;
 
 using BelriVel.eFiscali.Messages;
-using BelriVel.eFiscali.ObjectsLibrary.Enums;
-using BelriVel.eFiscali.ObjectsLibrary.Constants;
 
-using BelriVel.eFiscali.BusinessObjects.Exceptions;
-using BelriVel.eFiscali.SharedObjects.BusinessObjects;
 
 using BelriVel.eFiscali.SupplyVATOperations.DL;
 

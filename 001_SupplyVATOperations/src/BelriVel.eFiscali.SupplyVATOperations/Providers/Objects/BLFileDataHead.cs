@@ -6,17 +6,13 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Objects
 	using System.Runtime.Serialization;
 	using BelriVel.eFiscali.SupplyVATOperations.BS;
 	using BelriVel.eFiscali.SupplyVATOperations.ED;
-	using BelriVel.Framework.System.Resources.BlockMessages;
 	using BelriVel.Framework.BusinessObjects;
 	using BelriVel.Framework.BaseBusinessStateFull;
 	using BelriVel.eFiscali.SharedObjects.Enumerations;
 	using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
-	using BelriVel.eFiscali.SharedObjects.Common;
 	using BelriVel.eFiscali.SharedObjects.BS;
 	using BelriVel.eFiscali.Messages;
-	using BelriVel.Framework.BaseTypes.Queries;
 	using BelriVel.eFiscali.ObjectsLibrary;
-	using BelriVel.Framework.System;
 	
 	
 	/// <summary>

@@ -3,8 +3,6 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
     using BelriVel.Framework.BusinessObjects;
     using BelriVel.Framework.BaseTypes;
     using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
-    using BelriVel.Framework.Providers;
-    using BelriVel.Framework.Providers.DataProvider;
     using BelriVel.eFiscali.SharedObjects;
     using BelriVel.eFiscali.SupplyVATOperations.ED;
     using BelriVel.eFiscali.SupplyVATOperations.DL;
@@ -14,14 +12,10 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
     using BelriVel.Framework.Messages;
     using BelriVel.eFiscali.Messages;
     using BelriVel.eFiscali.SharedObjects.Enumerations;
-    using BelriVel.Framework.Structures;
-    using BelriVel.Framework.DataElements;
     using System.Xml.Serialization;
     using System.Xml.Schema;
     using System.IO;
     using BelriVel.eFiscali.ObjectsLibrary;
-    using BelriVel.Framework.Encoding;
-    using BelriVel.Framework.Elaboration.EventManager;
     using BelriVel.eFiscali.Elaboration;
     //<added_using>
     //</added_using>

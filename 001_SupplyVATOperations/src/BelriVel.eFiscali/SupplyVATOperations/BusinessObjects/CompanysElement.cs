@@ -1,10 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.Framework.Utility.Core;
-using BelriVel.eFiscali.Constants;
-using BelriVel.eFiscali.ObjectsLibrary.DL;
-using BelriVel.eFiscali.ObjectsLibrary.ValueObjects;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.Objects
 {

@@ -2,13 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.Database.Exceptions;
 using BelriVel.eFiscali.ObjectsLibrary;
 using BelriVel.eFiscali.Elaboration;
 using BelriVel.eFiscali.ObjectsLibrary.TelematicSupplies;
-using BelriVel.Framework.PagesAccess;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
-using BelriVel.Framework.BusinessComponent;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS

@@ -9,27 +9,19 @@ using System.ComponentModel;
 using BelriVel.Framework;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.Messages;
-using BelriVel.Framework.Manager;
-using BelriVel.Framework.ConfigData.Entities;
 using BelriVel.Framework.Exceptions;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.GenericDataProvider;
 using BelriVel.Framework.DataProvider;
-using BelriVel.Framework.DataProvider.MsSql;
 using BelriVel.Framework.SqlDom;
 using BelriVel.Framework.Divisa;
-using BelriVel.Framework.PropertySetters;
-using BelriVel.Framework.DataObjects;
-using BelriVel.Framework.Security;
 
 using BelriVel.eFiscali.SupplyVATOperations.ED;
 using BelriVel.eFiscali.SupplyVATOperations.DL;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
-using BelriVel.eFiscali.SupplyVATOperations.Objects.Attributes;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
-using BelriVel.eFiscali.SharedObjects.GroupsObjects.Entities;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS
 {

@@ -3,10 +3,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Objects
     using System;
 
     using BelriVel.Framework.BusinessObjects;
-    using BelriVel.Framework.Data;
 
-    using BelriVel.eFiscali.ObjectsLibrary.Entities;
-    using BelriVel.eFiscali.ObjectsLibrary.Entities.BusinessObjects;
     using BelriVel.eFiscali.SupplyVATOperations.DL;
 
     [Serializable]

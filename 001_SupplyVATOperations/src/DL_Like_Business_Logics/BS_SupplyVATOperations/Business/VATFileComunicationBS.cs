@@ -5,7 +5,6 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS {
     using BelriVel.Framework.Exceptions;
 
     using BelriVel.eFiscali.Elaboration;
-    using BelriVel.eFiscali.Enumerations;
     using BelriVel.eFiscali.Exceptions;
     using BelriVel.eFiscali.SupplyVATOperations.DL;
     using BelriVel.eFiscali.SupplyVATOperations.ED;

@@ -5,17 +5,13 @@ using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.eFiscali.SharedObjects;
 using BelriVel.eFiscali.Messages;
-using BelriVel.Framework.Constants;
 using BelriVel.eFiscali.ObjectsLibrary;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
-using BelriVel.Framework.Connections.Schema.ConnectionSchema;
 using BelriVel.Framework.GenericDataProvider;
 using BelriVel.eFiscali.SupplyVATOperations.BS;
 using BelriVel.eFiscali.PKC;
-using BelriVel.Framework.BusinessObjects.ObjectChanged;
 using System.Xml.Serialization;
 using BelriVel.Framework.Serialization;
-using BelriVel.Framework.XmlUtil;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.ED
 {

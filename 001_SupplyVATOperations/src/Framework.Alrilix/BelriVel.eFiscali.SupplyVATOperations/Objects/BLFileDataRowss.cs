@@ -8,7 +8,6 @@ using System.Collections.ObjectModel;
 using BelriVel.eFiscali.SupplyVATOperations.DL;
 using BelriVel.eFiscali.SupplyVATOperations.BS;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
-using BelriVel.Framework.BaseElements;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.Objects {
   /// <summary>Collection items implementation of BLFileDataRows business object.</summary>

@@ -1,19 +1,13 @@
 using System;
 
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.Framework.BusinessObjects.Parameters ;
 using System;
 using BelriVel.eFiscali.SupplyVATOperations.DL;
 using BelriVel.eFiscali.SupplyVATOperations.ED;
 using BelriVel.eFiscali.Elaboration;
 using BelriVel.eFiscali.SharedObjects.BS;
 using BelriVel.eFiscali.ObjectsLibrary;
-using BelriVel.eFiscali.ObjectsLibrary.Schemas;
-using BelriVel.eFiscali.ObjectsLibrary.Tracciato;
-using BelriVel.Framework.System;
-using BelriVel.eFiscali.PKC.BS;
 using BelriVel.eFiscali.PKC;
-using BelriVel.eFiscali.ObjectsLibrary.Entities;
 
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS

@@ -1,15 +1,7 @@
 using BelriVel.Framework.Exceptions;
-using BelriVel.Framework.DataManagement.DbClients;
-using BelriVel.Framework.DataManagement.DbQuery;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.Logging;
-using BelriVel.Messages;
-using BelriVel.BusinessObjects;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
-using BelriVel.eFiscali.SupplyVATOperations.BS.Managers;
-using BelriVel.eFiscali.SharedObjects.BS.Managers;
 using BelriVel.PdfReport;
-using BelriVel.PdfReport.Customs;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
 {

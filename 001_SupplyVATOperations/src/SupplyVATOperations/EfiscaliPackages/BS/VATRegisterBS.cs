@@ -15,13 +15,11 @@ using GenericDataProvider = BelriVel.Framework.GenericDataProvider;
 using DataProvider = BelriVel.Framework.DataProvider;
 
 using AlrilixSystem = BelriVel.Framework.AlrilixSystem;
-using Exceptions = BelriVel.Framework.Exceptions;
 using BusinessObjects = BelriVel.Framework.BusinessObjects;
 
 using ED = BelriVel.eFiscali.SupplyVATOperations.ED;
 using BSFramework = BelriVel.Framework.BaseBusiness;
 
-using Messages = BelriVel.Framework.Messages;
 using DataBusinessDescriptors = BelriVel.Framework.BusinessDescriptors;
 
 
@@ -29,6 +27,9 @@ using Divisa = BelriVel.Framework.Divisa;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS
 {
+    // inside the namespace: BelriVel.eFiscali.Exceptions / BelriVel.eFiscali.Messages would hide them
+    using Exceptions = BelriVel.Framework.Exceptions;
+    using Messages = BelriVel.Framework.Messages;
     #region VATRegisterBS
     [Serializable]
     public class VATRegisterBS : BusinessObjects.BusinessObject<VATRegisterDL, VATRegisterDataSet, ED.VATRegisterED>

@@ -1,10 +1,6 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.Data;
-using BelriVel.eFiscali.SharedObjects.BS.Base;
-using BelriVel.eFiscali.SharedObjects.BS.Data;
-using BelriVel.eFiscali.SharedObjects.BS.Repositories.RepositoryEntities;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS.Services
 {

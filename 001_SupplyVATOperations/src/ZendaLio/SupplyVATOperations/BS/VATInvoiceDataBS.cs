@@ -1,35 +1,20 @@
 using System.Data;
 using System.Data.SqlClient;
 
-using BelriVel.Framework.Strings;
 using BelriVel.Framework.Enums;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.InfoSystem;
-using BelriVel.Framework.DataAccess;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.Exceptions;
 
 using BelriVel.eFiscali.PKC;
 using BelriVel.eFiscali.Exceptions;
-using BelriVel.eFiscali.Message;
-using BelriVel.eFiscali.FileManagment;
 using BelriVel.eFiscali.Elaboration;
-using BelriVel.eFiscali.NumericalStrings;
-using BelriVel.eFiscali.InformationSystem;
-using BelriVel.eFiscali.InfoSystem;
-using BelriVel.eFiscali.ParamItems;
-using BelriVel.eFiscali.WebReference;
 
-using SupplyVATOperations.BS;
-using SupplyVATOperations.DL;
-using SupplyVATOperations.ED;
 using BelriVel.eFiscali.SupplyVATOperations.DL;
 using BelriVel.eFiscali.SupplyVATOperations.ED;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 using EnumManager = BelriVel.Framework.Enums.EnumManager;
-using BelriVel.eFiscali.PropertySearch;
 using System.Linq.Expressions;
-using BelriVel.eFiscali.SupplyVATOperations.ParamItems;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.eFiscali.SharedObjects.BS;

@@ -3,11 +3,7 @@ using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BaseBusiness;
 using BelriVel.Framework.BusinessDescriptors;
-using BelriVel.Framework.Properties;
 using BelriVel.Framework.Descriptors;
-using BelriVel.Framework.ExpressionEngines;
-using BelriVel.Framework.ExpressionEngines.Primitive;
-using BelriVel.Framework.BusinessProcessors;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 

@@ -3,18 +3,14 @@ using BelriVel.Framework.BaseTypes;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;
-using BelriVel.Framework.ExpressionServices;
 using BelriVel.Framework.Exceptions;
 using BelriVel.Framework.GenericDataProvider;
 using BelriVel.Framework.Utilities;
 using BelriVel.eFiscali.Messages;
 using BelriVel.eFiscali.Exceptions;
-using BelriVel.eFiscali.Logics;
 using System.Collections.ObjectModel;
 using BelriVel.PdfReport;
 using BelriVel.eFiscali.PKC;
-using TSS.AgyoConnector;
-using EncodeWriter;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
 {

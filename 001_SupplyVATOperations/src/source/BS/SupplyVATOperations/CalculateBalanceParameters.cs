@@ -1,15 +1,6 @@
 using System;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.Business.ApplicativeGroups;
-using BelriVel.Framework.Business.BusinessEngine;
 using BelriVel.Framework.Business.DataAccess.ObjectMapping.DataContractMapping.Attributes;
-using BelriVel.Framework.Business.ObjectClause;
-using BelriVel.Framework.Business.ObjectClause.Descriptors;
-using BelriVel.Framework.Business.RulesManager.BusinessRulesRepository.Attributes.SqlGenerationServerRules;
-using BelriVel.Framework.Business.RulesManager.BusinessRulesRepository.Attributes.SqlGenerationServerRules.CompareToValueOperators;
-using BelriVel.Framework.Business.RulesManager.BusinessRulesRepository.Attributes.SqlGenerationServerRules.CompositionOperators;
-using BelriVel.Framework.Business.RulesManager.BusinessRulesRepository.Attributes.SqlGenerationServerRules.FieldIsNullOperators;
-using BelriVel.eFiscali.ObjectsLibrary.BusinessObjects.ApplicationSettings;
 using BelriVel.eFiscali.ObjectsLibrary.DataAccessObjects;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using BelriVel.Framework.SqlDom;

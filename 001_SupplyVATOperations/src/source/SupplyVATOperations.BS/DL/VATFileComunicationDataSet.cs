@@ -6,15 +6,9 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
     using BelriVel.Framework.Business.ALRILIXDataProvider;
     using System.Runtime.Serialization;
     using System.ComponentModel;
-    using BelriVel.Framework.Communication;
-    using BelriVel.Framework.Security;
     using BelriVel.Framework.BaseTypes;
     using BelriVel.Framework.Exceptions;
     using BelriVel.Framework.Messages;
-    using BelriVel.Framework.Validators.Entity;
-    using BelriVel.Framework.Validators.DataDictionary;
-    using BelriVel.Framework.Business.DataDictionary;
-    using BelriVel.Framework.Business.DataDictionaryDL.DL;
     using BelriVel.Framework.DataProvider;
     using BelriVel.Framework.Business;
 

@@ -2,12 +2,10 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
     using System;
     using System.Data;
     using BelriVel.Framework.BaseTypes;
-    using BelriVel.Framework.Enumerations;
     using BelriVel.Framework.Enums;
     using BelriVel.eFiscali.SharedObjects.Enumerations;
     using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
     using BelriVel.Framework.Exceptions;
-    using BelriVel.Framework.Business.ALRILIXBusinessEntity;
     using BelriVel.Framework.DataProvider;
     using BelriVel.Framework.Business;
 

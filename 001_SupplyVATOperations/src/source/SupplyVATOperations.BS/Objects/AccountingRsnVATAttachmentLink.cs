@@ -5,12 +5,9 @@ using System.Runtime.Serialization;
 using System.ComponentModel.Design;
 
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.ErrorManager;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.eFiscali.ObjectsLibrary;
 using BelriVel.eFiscali.ObjectsLibrary.DataAccessObjects;
-using BelriVel.eFiscali.ObjectsLibrary.Exceptions;
-using BelriVel.eFiscali.ObjectsLibrary.ObjectModel;
 
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 

@@ -1,10 +1,7 @@
 using System;
 
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.ErrorManager;
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.Framework.DataManager.Enumerations;
-using BelriVel.Framework.ModelDescription;
 
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 

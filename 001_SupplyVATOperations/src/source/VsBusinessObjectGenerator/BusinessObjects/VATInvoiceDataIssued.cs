@@ -2,7 +2,6 @@ using System;
 
 using BelriVel.Framework;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.DataLayer;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.eFiscali.SupplyVATOperations.DL;
 namespace BelriVel.eFiscali.SupplyVATOperations.Objects

@@ -2,7 +2,6 @@ using System;
 
 using BelriVel.Framework;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.DataLayer;
 using BelriVel.Framework.BusinessObjects;
 using System.Runtime.Serialization;
 using BelriVel.eFiscali.SupplyVATOperations.DL;

@@ -2,6 +2,7 @@ using System;
 
 using BelriVel.Framework;
 using BelriVel.Framework.Connections;
+using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.SqlDom;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.GenericDataProvider;

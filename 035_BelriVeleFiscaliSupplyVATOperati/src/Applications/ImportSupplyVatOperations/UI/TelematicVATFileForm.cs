@@ -4,12 +4,8 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BaseControls;
-using BelriVel.Framework.BaseTypeControls;
-using BelriVel.Framework.System.UserInterfaces;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
-using Desktop;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
-using BelriVel.Framework.System;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.UI {
     public partial class TelematicVATFileForm : TelematicVATFileTypedForm {
@@ -28,49 +24,49 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI {
         /// </summary>
         private void SetNumericFormatOfGrandTotals() {
             alrilixDECAmountOp.DecimalSettingDependent = false;
-            alrilixDECAmountOp.NumericFormat = new AlrilixNumericFormat(AlrilixNumericTypes.General, alrilixDECAmountOp.NumericFormat.Precision, 0, alrilixDECAmountOp.NumericFormat.Rounding);
+            alrilixDECAmountOp.NumericFormat = new AlrilixNumericFormat(AlrilixNumericTypes.AlrilixDecimal, alrilixDECAmountOp.NumericFormat.Precision, 0, alrilixDECAmountOp.NumericFormat.Rounding);
             alrilixDECAmountOpPrevYear.DecimalSettingDependent = false;
-            alrilixDECAmountOpPrevYear.NumericFormat = new global::BelriVel.Framework.BaseControls.AlrilixNumericFormat(global::BelriVel.Framework.BaseTypes.AlrilixNumericTypes.General, alrilixDECAmountOpPrevYear.NumericFormat.Precision, 0, alrilixDECAmountOpPrevYear.NumericFormat.Rounding);
+            alrilixDECAmountOpPrevYear.NumericFormat = new global::BelriVel.Framework.BaseControls.AlrilixNumericFormat(global::BelriVel.Framework.BaseTypes.AlrilixNumericTypes.AlrilixDecimal, alrilixDECAmountOpPrevYear.NumericFormat.Precision, 0, alrilixDECAmountOpPrevYear.NumericFormat.Rounding);
             alrilixDECNotTaxableOp.DecimalSettingDependent = false;
-            alrilixDECNotTaxableOp.NumericFormat = new AlrilixNumericFormat(AlrilixNumericTypes.General, alrilixDECNotTaxableOp.NumericFormat.Precision, 0, alrilixDECNotTaxableOp.NumericFormat.Rounding);
+            alrilixDECNotTaxableOp.NumericFormat = new AlrilixNumericFormat(AlrilixNumericTypes.AlrilixDecimal, alrilixDECNotTaxableOp.NumericFormat.Precision, 0, alrilixDECNotTaxableOp.NumericFormat.Rounding);
             alrilixDECNotTaxableOpPrevYear.DecimalSettingDependent = false;
-            alrilixDECNotTaxableOpPrevYear.NumericFormat = new global::BelriVel.Framework.BaseControls.AlrilixNumericFormat(global::BelriVel.Framework.BaseTypes.AlrilixNumericTypes.General, alrilixDECNotTaxableOpPrevYear.NumericFormat.Precision, 0, alrilixDECNotTaxableOpPrevYear.NumericFormat.Rounding);
+            alrilixDECNotTaxableOpPrevYear.NumericFormat = new global::BelriVel.Framework.BaseControls.AlrilixNumericFormat(global::BelriVel.Framework.BaseTypes.AlrilixNumericTypes.AlrilixDecimal, alrilixDECNotTaxableOpPrevYear.NumericFormat.Precision, 0, alrilixDECNotTaxableOpPrevYear.NumericFormat.Rounding);
             alrilixDECOpExemptFromVAT.DecimalSettingDependent = false;
-            alrilixDECOpExemptFromVAT.NumericFormat = new AlrilixNumericFormat(AlrilixNumericTypes.General, alrilixDECOpExemptFromVAT.NumericFormat.Precision, 0, alrilixDECOpExemptFromVAT.NumericFormat.Rounding);
+            alrilixDECOpExemptFromVAT.NumericFormat = new AlrilixNumericFormat(AlrilixNumericTypes.AlrilixDecimal, alrilixDECOpExemptFromVAT.NumericFormat.Precision, 0, alrilixDECOpExemptFromVAT.NumericFormat.Rounding);
             alrilixDECOpExemptFromVATPrevYear.DecimalSettingDependent = false;
-            alrilixDECOpExemptFromVATPrevYear.NumericFormat = new global::BelriVel.Framework.BaseControls.AlrilixNumericFormat(global::BelriVel.Framework.BaseTypes.AlrilixNumericTypes.General, alrilixDECOpExemptFromVATPrevYear.NumericFormat.Precision, 0, alrilixDECOpExemptFromVATPrevYear.NumericFormat.Rounding);
+            alrilixDECOpExemptFromVATPrevYear.NumericFormat = new global::BelriVel.Framework.BaseControls.AlrilixNumericFormat(global::BelriVel.Framework.BaseTypes.AlrilixNumericTypes.AlrilixDecimal, alrilixDECOpExemptFromVATPrevYear.NumericFormat.Precision, 0, alrilixDECOpExemptFromVATPrevYear.NumericFormat.Rounding);
             alrilixDECTaxableOp.DecimalSettingDependent = false;
-            alrilixDECTaxableOp.NumericFormat = new AlrilixNumericFormat(AlrilixNumericTypes.General, alrilixDECTaxableOp.NumericFormat.Precision, 0, alrilixDECTaxableOp.NumericFormat.Rounding);
+            alrilixDECTaxableOp.NumericFormat = new AlrilixNumericFormat(AlrilixNumericTypes.AlrilixDecimal, alrilixDECTaxableOp.NumericFormat.Precision, 0, alrilixDECTaxableOp.NumericFormat.Rounding);
             alrilixDECTaxableOpPrevYear.DecimalSettingDependent = false;
-            alrilixDECTaxableOpPrevYear.NumericFormat = new global::BelriVel.Framework.BaseControls.AlrilixNumericFormat(global::BelriVel.Framework.BaseTypes.AlrilixNumericTypes.General, alrilixDECTaxableOpPrevYear.NumericFormat.Precision, 0, alrilixDECTaxableOpPrevYear.NumericFormat.Rounding);
+            alrilixDECTaxableOpPrevYear.NumericFormat = new global::BelriVel.Framework.BaseControls.AlrilixNumericFormat(global::BelriVel.Framework.BaseTypes.AlrilixNumericTypes.AlrilixDecimal, alrilixDECTaxableOpPrevYear.NumericFormat.Precision, 0, alrilixDECTaxableOpPrevYear.NumericFormat.Rounding);
             alrilixDECTaxableOpWithVATNotInInvoice.DecimalSettingDependent = false;
-            alrilixDECTaxableOpWithVATNotInInvoice.NumericFormat = new AlrilixNumericFormat(AlrilixNumericTypes.General, alrilixDECTaxableOpWithVATNotInInvoice.NumericFormat.Precision, 0, alrilixDECTaxableOpWithVATNotInInvoice.NumericFormat.Rounding);
+            alrilixDECTaxableOpWithVATNotInInvoice.NumericFormat = new AlrilixNumericFormat(AlrilixNumericTypes.AlrilixDecimal, alrilixDECTaxableOpWithVATNotInInvoice.NumericFormat.Precision, 0, alrilixDECTaxableOpWithVATNotInInvoice.NumericFormat.Rounding);
             alrilixDECTaxableOpWithVATNotInInvoicePrevYear.DecimalSettingDependent = false;
-            alrilixDECTaxableOpWithVATNotInInvoicePrevYear.NumericFormat = new global::BelriVel.Framework.BaseControls.AlrilixNumericFormat(global::BelriVel.Framework.BaseTypes.AlrilixNumericTypes.General, alrilixDECTaxableOpWithVATNotInInvoicePrevYear.NumericFormat.Precision, 0, alrilixDECTaxableOpWithVATNotInInvoicePrevYear.NumericFormat.Rounding);
+            alrilixDECTaxableOpWithVATNotInInvoicePrevYear.NumericFormat = new global::BelriVel.Framework.BaseControls.AlrilixNumericFormat(global::BelriVel.Framework.BaseTypes.AlrilixNumericTypes.AlrilixDecimal, alrilixDECTaxableOpWithVATNotInInvoicePrevYear.NumericFormat.Precision, 0, alrilixDECTaxableOpWithVATNotInInvoicePrevYear.NumericFormat.Rounding);
             alrilixDESAmountOp.DecimalSettingDependent = false;
-            alrilixDESAmountOp.NumericFormat = new AlrilixNumericFormat(AlrilixNumericTypes.General, alrilixDESAmountOp.NumericFormat.Precision, 0, alrilixDESAmountOp.NumericFormat.Rounding);
+            alrilixDESAmountOp.NumericFormat = new AlrilixNumericFormat(AlrilixNumericTypes.AlrilixDecimal, alrilixDESAmountOp.NumericFormat.Precision, 0, alrilixDESAmountOp.NumericFormat.Rounding);
             alrilixDESAmountOpPrevYear.DecimalSettingDependent = false;
-            alrilixDESAmountOpPrevYear.NumericFormat = new global::BelriVel.Framework.BaseControls.AlrilixNumericFormat(global::BelriVel.Framework.BaseTypes.AlrilixNumericTypes.General, alrilixDESAmountOpPrevYear.NumericFormat.Precision, 0, alrilixDESAmountOpPrevYear.NumericFormat.Rounding);
+            alrilixDESAmountOpPrevYear.NumericFormat = new global::BelriVel.Framework.BaseControls.AlrilixNumericFormat(global::BelriVel.Framework.BaseTypes.AlrilixNumericTypes.AlrilixDecimal, alrilixDESAmountOpPrevYear.NumericFormat.Precision, 0, alrilixDESAmountOpPrevYear.NumericFormat.Rounding);
             alrilixDESNotTaxableOp.DecimalSettingDependent = false;
-            alrilixDESNotTaxableOp.NumericFormat = new AlrilixNumericFormat(AlrilixNumericTypes.General, alrilixDESNotTaxableOp.NumericFormat.Precision, 0, alrilixDESNotTaxableOp.NumericFormat.Rounding);
+            alrilixDESNotTaxableOp.NumericFormat = new AlrilixNumericFormat(AlrilixNumericTypes.AlrilixDecimal, alrilixDESNotTaxableOp.NumericFormat.Precision, 0, alrilixDESNotTaxableOp.NumericFormat.Rounding);
             alrilixDESNotTaxableOpPrevYear.DecimalSettingDependent = false;
-            alrilixDESNotTaxableOpPrevYear.NumericFormat = new global::BelriVel.Framework.BaseControls.AlrilixNumericFormat(global::BelriVel.Framework.BaseTypes.AlrilixNumericTypes.General, alrilixDESNotTaxableOpPrevYear.NumericFormat.Precision, 0, alrilixDESNotTaxableOpPrevYear.NumericFormat.Rounding);
+            alrilixDESNotTaxableOpPrevYear.NumericFormat = new global::BelriVel.Framework.BaseControls.AlrilixNumericFormat(global::BelriVel.Framework.BaseTypes.AlrilixNumericTypes.AlrilixDecimal, alrilixDESNotTaxableOpPrevYear.NumericFormat.Precision, 0, alrilixDESNotTaxableOpPrevYear.NumericFormat.Rounding);
             alrilixDESOpExemptFromVAT.DecimalSettingDependent = false;
-            alrilixDESOpExemptFromVAT.NumericFormat = new AlrilixNumericFormat(AlrilixNumericTypes.General, alrilixDESOpExemptFromVAT.NumericFormat.Precision, 0, alrilixDESOpExemptFromVAT.NumericFormat.Rounding);
+            alrilixDESOpExemptFromVAT.NumericFormat = new AlrilixNumericFormat(AlrilixNumericTypes.AlrilixDecimal, alrilixDESOpExemptFromVAT.NumericFormat.Precision, 0, alrilixDESOpExemptFromVAT.NumericFormat.Rounding);
             alrilixDESOpExemptFromVATPrevYear.DecimalSettingDependent = false;
-            alrilixDESOpExemptFromVATPrevYear.NumericFormat = new global::BelriVel.Framework.BaseControls.AlrilixNumericFormat(global::BelriVel.Framework.BaseTypes.AlrilixNumericTypes.General, alrilixDESOpExemptFromVATPrevYear.NumericFormat.Precision, 0, alrilixDESOpExemptFromVATPrevYear.NumericFormat.Rounding);
+            alrilixDESOpExemptFromVATPrevYear.NumericFormat = new global::BelriVel.Framework.BaseControls.AlrilixNumericFormat(global::BelriVel.Framework.BaseTypes.AlrilixNumericTypes.AlrilixDecimal, alrilixDESOpExemptFromVATPrevYear.NumericFormat.Precision, 0, alrilixDESOpExemptFromVATPrevYear.NumericFormat.Rounding);
             alrilixDESTaxableOp.DecimalSettingDependent = false;
-            alrilixDESTaxableOp.NumericFormat = new AlrilixNumericFormat(AlrilixNumericTypes.General, alrilixDESTaxableOp.NumericFormat.Precision, 0, alrilixDESTaxableOp.NumericFormat.Rounding);
+            alrilixDESTaxableOp.NumericFormat = new AlrilixNumericFormat(AlrilixNumericTypes.AlrilixDecimal, alrilixDESTaxableOp.NumericFormat.Precision, 0, alrilixDESTaxableOp.NumericFormat.Rounding);
             alrilixDESTaxableOpPrevYear.DecimalSettingDependent = false;
-            alrilixDESTaxableOpPrevYear.NumericFormat = new global::BelriVel.Framework.BaseControls.AlrilixNumericFormat(global::BelriVel.Framework.BaseTypes.AlrilixNumericTypes.General, alrilixDESTaxableOpPrevYear.NumericFormat.Precision, 0, alrilixDESTaxableOpPrevYear.NumericFormat.Rounding);
+            alrilixDESTaxableOpPrevYear.NumericFormat = new global::BelriVel.Framework.BaseControls.AlrilixNumericFormat(global::BelriVel.Framework.BaseTypes.AlrilixNumericTypes.AlrilixDecimal, alrilixDESTaxableOpPrevYear.NumericFormat.Precision, 0, alrilixDESTaxableOpPrevYear.NumericFormat.Rounding);
             alrilixDESTaxableOpWithVAT.DecimalSettingDependent = false;
-            alrilixDESTaxableOpWithVAT.NumericFormat = new AlrilixNumericFormat(AlrilixNumericTypes.General, alrilixDESTaxableOpWithVAT.NumericFormat.Precision, 0, alrilixDESTaxableOpWithVAT.NumericFormat.Rounding);
+            alrilixDESTaxableOpWithVAT.NumericFormat = new AlrilixNumericFormat(AlrilixNumericTypes.AlrilixDecimal, alrilixDESTaxableOpWithVAT.NumericFormat.Precision, 0, alrilixDESTaxableOpWithVAT.NumericFormat.Rounding);
             alrilixDESTaxableOpWithVATNotInInvoice.DecimalSettingDependent = false;
-            alrilixDESTaxableOpWithVATNotInInvoice.NumericFormat = new AlrilixNumericFormat(AlrilixNumericTypes.General, alrilixDESTaxableOpWithVATNotInInvoice.NumericFormat.Precision, 0, alrilixDESTaxableOpWithVATNotInInvoice.NumericFormat.Rounding);
+            alrilixDESTaxableOpWithVATNotInInvoice.NumericFormat = new AlrilixNumericFormat(AlrilixNumericTypes.AlrilixDecimal, alrilixDESTaxableOpWithVATNotInInvoice.NumericFormat.Precision, 0, alrilixDESTaxableOpWithVATNotInInvoice.NumericFormat.Rounding);
             alrilixDESTaxableOpWithVATNotInInvoicePrevYear.DecimalSettingDependent = false;
-            alrilixDESTaxableOpWithVATNotInInvoicePrevYear.NumericFormat = new global::BelriVel.Framework.BaseControls.AlrilixNumericFormat(global::BelriVel.Framework.BaseTypes.AlrilixNumericTypes.General, alrilixDESTaxableOpWithVATNotInInvoicePrevYear.NumericFormat.Precision, 0, alrilixDESTaxableOpWithVATNotInInvoicePrevYear.NumericFormat.Rounding);
+            alrilixDESTaxableOpWithVATNotInInvoicePrevYear.NumericFormat = new global::BelriVel.Framework.BaseControls.AlrilixNumericFormat(global::BelriVel.Framework.BaseTypes.AlrilixNumericTypes.AlrilixDecimal, alrilixDESTaxableOpWithVATNotInInvoicePrevYear.NumericFormat.Precision, 0, alrilixDESTaxableOpWithVATNotInInvoicePrevYear.NumericFormat.Rounding);
             alrilixDESTaxableOpWithVATPrevYear.DecimalSettingDependent = false;
-            alrilixDESTaxableOpWithVATPrevYear.NumericFormat = new global::BelriVel.Framework.BaseControls.AlrilixNumericFormat(global::BelriVel.Framework.BaseTypes.AlrilixNumericTypes.General, alrilixDESTaxableOpWithVATPrevYear.NumericFormat.Precision, 0, alrilixDESTaxableOpWithVATPrevYear.NumericFormat.Rounding);
+            alrilixDESTaxableOpWithVATPrevYear.NumericFormat = new global::BelriVel.Framework.BaseControls.AlrilixNumericFormat(global::BelriVel.Framework.BaseTypes.AlrilixNumericTypes.AlrilixDecimal, alrilixDESTaxableOpWithVATPrevYear.NumericFormat.Precision, 0, alrilixDESTaxableOpWithVATPrevYear.NumericFormat.Rounding);
         }
         #endregion Metodi locali
 

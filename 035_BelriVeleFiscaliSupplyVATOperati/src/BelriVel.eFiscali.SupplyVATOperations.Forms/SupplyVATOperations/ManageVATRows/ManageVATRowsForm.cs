@@ -3,36 +3,23 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
-using BelriVel.Framework.BaseObjects;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.System.Collections;
-using BelriVel.Framework.EncodeDr;
 using BelriVel.Framework.EncodeWr;
 using BelriVel.Framework.BaseProcess;
-using BelriVel.Framework.BusinessProcess;
-using BelriVel.Framework.Validators;
 using BelriVel.Framework.UserInterfaces;
 using BelriVel.Framework.Utilities;
-using BelriVel.Framework.XmlSerializable;
 using BelriVel.Framework.GridControls;
-using BelriVel.Framework.ListControls.GridRelated;
-using BelriVel.Framework.LogicControls;
-using BelriVel.Framework.LogicControls.GridRelated;
 using BelriVel.Framework.ListControls;
 using BelriVel.eFiscali.Environment;
 using BelriVel.eFiscali.SharedObjects.UI;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using BelriVel.Framework.BaseControls;
-using BelriVel.Framework.UserInterfaces.GridRelated;
-using BelriVel.eFiscali.PrintOut;
 
 
 
-using BelriVel.eFiscali.Objects;
 using BelriVel.eFiscali.SharedObjects.LookUp;
-using BelriVel.eFiscali.SharedObjects.DataHolders;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.eFiscali.SupplyVATOperations.DL;
 using BelriVel.eFiscali.SupplyVATOperations.BS;

@@ -283,11 +283,11 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI.Reports
             }
             catch (WritingException ex)
             {
-                MessageView.Show(MessageView.LEVEL_ERROR, ex.Message);
+                MessageView.Show(MessageView.Level.Error, ex.Message);
             }
             catch (Exception exc)
             {
-                MessageView.Show(MessageView.LEVEL_ERROR, exc.Message);
+                MessageView.Show(MessageView.Level.Error, exc.Message);
             }
         }
 
@@ -315,13 +315,13 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI.Reports
                     else
                     {
                         // Show message for cancelled operation.
-                        MessageView.Show(MessageView.LEVEL_INFO, "Operazione interrotta dall'utente.");
+                        MessageView.Show(MessageView.Level.Info, "Operazione interrotta dall'utente.");
                     }
                 }
             }
             catch (Exception ex)
             {
-                MessageView.Show(MessageView.LEVEL_ERROR, ex.Message);
+                MessageView.Show(MessageView.Level.Error, ex.Message);
             }
         }
 

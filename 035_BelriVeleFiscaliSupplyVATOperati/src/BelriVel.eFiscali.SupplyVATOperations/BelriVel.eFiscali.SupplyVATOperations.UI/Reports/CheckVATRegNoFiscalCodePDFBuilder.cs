@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using sharpPDF;
-using sharpPDF.Library;
 using sharpPDF.Enumerators;
 using System.Data;
 using BelriVel.eFiscali.SharedObjects.Enumerations;

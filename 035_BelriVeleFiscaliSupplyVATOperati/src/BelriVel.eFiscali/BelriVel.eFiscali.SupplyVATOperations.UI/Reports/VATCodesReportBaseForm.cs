@@ -6,7 +6,6 @@ using BelriVel.Framework.BaseControls;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.Serialization;
-using BelriVel.Framework.SqlServerDataProvider;
 using BelriVel.PdfReport.Exceptions;
 using BelriVel.eFiscali.Environment;
 using BelriVel.eFiscali.Configurations;

@@ -16,10 +16,8 @@ using BelriVel.eFiscali.Messages;
 using BelriVel.eFiscali.Environment;
 using BelriVel.eFiscali.Exceptions;
 using BelriVel.eFiscali.SharedObjects.UI;
-using BelriVel.eFiscali.SupplyVATOperations.BS.Containers;
 using BelriVel.eFiscali.SupplyVATOperations.BS.Elaborations;
 using BelriVel.eFiscali.SupplyVATOperations.BS.Reports;
-using BelriVel.eFiscali.SupplyVATOperations.BS.Controllers;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.UI.Reports
 {

@@ -6,12 +6,10 @@ using System.ComponentModel;
 
 using Infragistics.Win;
 
-using BelriVel.Framework.BaseFunctions;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;
 
 using BelriVel.eFiscali.Environment;
-using BelriVel.eFiscali.Environment.Constants;
 using BelriVel.eFiscali.SharedObjects.UI;
 using BelriVel.eFiscali.SupplyVATOperations.BS;
 

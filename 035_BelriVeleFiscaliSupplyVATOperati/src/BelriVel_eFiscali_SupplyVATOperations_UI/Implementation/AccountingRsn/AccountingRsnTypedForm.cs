@@ -7,8 +7,6 @@ using BelriVel.Framework.BasePresentations;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;
-using BelriVel.Framework.Mappers;
-using BelriVel.Framework.StorageAccessors;
 using BelriVel.Framework.UserInterfaces;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;

@@ -13,8 +13,6 @@ using BelriVel.eFiscali.SharedObjects.Enumerations;
 using BelriVel.eFiscali.Environment;
 using BelriVel.Framework.BaseTypes;
 
-using BelriVel.eFiscali.SupplyVATOperations.Data;
-using BelriVel.Framework.BaseConnections;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 
 

@@ -8,12 +8,9 @@ using BelriVel.Framework.BaseBusinessStateFull;
 using BelriVel.Framework.BasePresentations;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;
-using BelriVel.Framework.Resources;
-using BelriVel.Framework.UserInformations;
 using BelriVel.Framework.UserInterfaces;
 using BelriVel.eFiscali.ObjectsLibrary;
 
-using BelriVel.eFiscali.SharedObjects.UI.BaseTypedFormsWithDocument;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.UI
 {

@@ -16,7 +16,6 @@ using BelriVel.eFiscali.Exceptions;
 using BelriVel.eFiscali.ObjectsLibrary;
 using BelriVel.eFiscali.SharedObjects.UI;
 using BelriVel.eFiscali.SupplyVATOperations.BS;
-using BelriVel.eFiscali.SupplyVATOperations.UI.CommunicationData;
 
 using BelriVel.PdfReport.Exceptions;
 using Infragistics.Win.UltraWinEditors;

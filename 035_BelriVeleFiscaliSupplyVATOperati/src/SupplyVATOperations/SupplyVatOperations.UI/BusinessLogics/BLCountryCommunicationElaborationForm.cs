@@ -2,13 +2,9 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.Components.AlrilixUltraGrid.Utils;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;
-using BelriVel.Framework.Data.Protocols;
 using BelriVel.Framework.Exceptions;
-using BelriVel.Framework.Forms;
-using BelriVel.Framework.Components.AlrilixUltraGrid;
 using BelriVel.eFiscali.Environment;
 using BelriVel.eFiscali.Exceptions;
 using BelriVel.eFiscali.Messages;
@@ -21,17 +17,10 @@ using BelriVel.eFiscali.SharedObjects.Enumerations;
 using Infragistics.Win;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using BelriVel.eFiscali.ObjectsLibrary;
-using BelriVel.eFiscali.SharedObjects.Business;
 using System.Collections.Generic;
-using BelriVel.eFiscali.SharedObjects.UI.Controls;
-using BelriVel.eFiscali.SharedObjects.FiscalCode;
 using BelriVel.Framework.BusinessObjects;
 using System.Drawing;
-using BelriVel.eFiscali.DataImport.InternalClasses;
 using System.Drawing.Printing;
-using BelriVel.Framework.Printing;
-using BelriVel.eFiscali.ObjectsLibrary.Common;
-using BelriVel.Framework.BaseTypes.DataTypes.Cache;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.UI
 {

@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using BelriVel.eFiscali.Messages;
-using BelriVel.eFiscali.BusinessDescriptors;
-using BelriVel.eFiscali.Enumerations;
 using BelriVel.eFiscali.Exceptions;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
@@ -12,18 +10,13 @@ using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using BelriVel.Framework.BaseControls;
 using BelriVel.Framework.ListControls;
 using BelriVel.Framework.BasePresentations;
-using BelriVel.Framework.BaseUserInterfaces;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;
-using BelriVel.Framework.Infragistics.BaseControls;
-using BelriVel.Framework.Infragistics.ToolbarsManager;
 using BelriVel.Framework.Exceptions;
-using BelriVel.Framework.UserInterfaces.Utility;
 using BelriVel.Framework.Navigator;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.BaseBusinessStateFull;
 using Infragistics.Win.UltraWinTabControl;
-using BelriVel.eFiscali.DataImport.Enumerations;
 
 using BelriVel.eFiscali.DataImport;
 
@@ -910,7 +903,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTEGroupingCode.Name = "alrilixTEGroupingCode";
             this.alrilixTEGroupingCode.Size = new System.Drawing.Size(380, 21);
             this.alrilixTEGroupingCode.TabIndex = 65;
-            this.alrilixTEGroupingCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Both;
+            this.alrilixTEGroupingCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTEGroupingCode.ZeroFilled = false;
             // 
             // alrilixLabelC3UsageType
@@ -998,7 +991,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditCompanyCode.Size = new System.Drawing.Size(121, 21);
             this.alrilixTextEditCompanyCode.TabIndex = 3;
             this.alrilixTextEditCompanyCode.TabStop = false;
-            this.alrilixTextEditCompanyCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Both;
+            this.alrilixTextEditCompanyCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTextEditCompanyCode.ZeroFilled = false;
             // 
             // alrilixLabelCustSupplType
@@ -1055,7 +1048,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditCustSupplCode.Name = "alrilixTextEditCustSupplCode";
             this.alrilixTextEditCustSupplCode.Size = new System.Drawing.Size(121, 21);
             this.alrilixTextEditCustSupplCode.TabIndex = 9;
-            this.alrilixTextEditCustSupplCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Both;
+            this.alrilixTextEditCustSupplCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTextEditCustSupplCode.ZeroFilled = false;
             this.alrilixTextEditCustSupplCode.BeforeExitEditMode += new Infragistics.Win.BeforeExitEditModeEventHandler(this.alrilixTextEditCustSupplCode_BeforeExitEditMode);
             // 
@@ -1076,7 +1069,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixDateTimeEditDocumentDate.Appearance = appearance7;
             this.alrilixDateTimeEditDocumentDate.BackColor = System.Drawing.SystemColors.Window;
             this.alrilixDateTimeEditDocumentDate.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "DocumentDate", true));
-            this.alrilixDateTimeEditDocumentDate.DateTimeFormat = BelriVel.Framework.BaseTypes.AlrilixDateTimeTypes.Date;
+            this.alrilixDateTimeEditDocumentDate.DateTimeFormat = BelriVel.Framework.BaseTypes.AlrilixDateTimeTypes.AlrilixDate;
             this.alrilixDateTimeEditDocumentDate.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
             this.alrilixDateTimeEditDocumentDate.ForeColor = System.Drawing.SystemColors.WindowText;
             this.alrilixDateTimeEditDocumentDate.Location = new System.Drawing.Point(158, 119);
@@ -1114,7 +1107,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditDocumentNumber.Name = "alrilixTextEditDocumentNumber";
             this.alrilixTextEditDocumentNumber.Size = new System.Drawing.Size(226, 21);
             this.alrilixTextEditDocumentNumber.TabIndex = 14;
-            this.alrilixTextEditDocumentNumber.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Both;
+            this.alrilixTextEditDocumentNumber.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTextEditDocumentNumber.ZeroFilled = false;
             // 
             // alrilixTextEditCompanyName
@@ -1137,7 +1130,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditCompanyName.Size = new System.Drawing.Size(253, 21);
             this.alrilixTextEditCompanyName.TabIndex = 5;
             this.alrilixTextEditCompanyName.TabStop = false;
-            this.alrilixTextEditCompanyName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Both;
+            this.alrilixTextEditCompanyName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTextEditCompanyName.ZeroFilled = false;
             // 
             // alrilixTextEditCustSupplName
@@ -1160,7 +1153,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditCustSupplName.Size = new System.Drawing.Size(253, 21);
             this.alrilixTextEditCustSupplName.TabIndex = 10;
             this.alrilixTextEditCustSupplName.TabStop = false;
-            this.alrilixTextEditCustSupplName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Both;
+            this.alrilixTextEditCustSupplName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTextEditCustSupplName.ZeroFilled = false;
             // 
             // alrilixLabelProtocolNumber
@@ -1189,7 +1182,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditProtocolNumber.Name = "alrilixTextEditProtocolNumber";
             this.alrilixTextEditProtocolNumber.Size = new System.Drawing.Size(226, 21);
             this.alrilixTextEditProtocolNumber.TabIndex = 16;
-            this.alrilixTextEditProtocolNumber.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Both;
+            this.alrilixTextEditProtocolNumber.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTextEditProtocolNumber.ZeroFilled = false;
             // 
             // alrilixLabelRecordingDate
@@ -1209,7 +1202,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixDateTimeEditRecordingDate.Appearance = appearance12;
             this.alrilixDateTimeEditRecordingDate.BackColor = System.Drawing.SystemColors.Window;
             this.alrilixDateTimeEditRecordingDate.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "RecordingDate", true));
-            this.alrilixDateTimeEditRecordingDate.DateTimeFormat = BelriVel.Framework.BaseTypes.AlrilixDateTimeTypes.Date;
+            this.alrilixDateTimeEditRecordingDate.DateTimeFormat = BelriVel.Framework.BaseTypes.AlrilixDateTimeTypes.AlrilixDate;
             this.alrilixDateTimeEditRecordingDate.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
             this.alrilixDateTimeEditRecordingDate.ForeColor = System.Drawing.SystemColors.WindowText;
             this.alrilixDateTimeEditRecordingDate.Location = new System.Drawing.Point(158, 200);
@@ -1247,7 +1240,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditReasonCode.Name = "alrilixTextEditReasonCode";
             this.alrilixTextEditReasonCode.Size = new System.Drawing.Size(68, 21);
             this.alrilixTextEditReasonCode.TabIndex = 20;
-            this.alrilixTextEditReasonCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Both;
+            this.alrilixTextEditReasonCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTextEditReasonCode.ZeroFilled = false;
             // 
             // alrilixTextEditReasonDescription
@@ -1270,7 +1263,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditReasonDescription.Size = new System.Drawing.Size(306, 21);
             this.alrilixTextEditReasonDescription.TabIndex = 21;
             this.alrilixTextEditReasonDescription.TabStop = false;
-            this.alrilixTextEditReasonDescription.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Both;
+            this.alrilixTextEditReasonDescription.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTextEditReasonDescription.ZeroFilled = false;
             // 
             // alrilixLabelLocationCode
@@ -1299,7 +1292,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditLocationCode.Name = "alrilixTextEditLocationCode";
             this.alrilixTextEditLocationCode.Size = new System.Drawing.Size(121, 21);
             this.alrilixTextEditLocationCode.TabIndex = 23;
-            this.alrilixTextEditLocationCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Both;
+            this.alrilixTextEditLocationCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTextEditLocationCode.ZeroFilled = false;
             // 
             // alrilixTextEditLocationName
@@ -1322,7 +1315,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditLocationName.Size = new System.Drawing.Size(253, 21);
             this.alrilixTextEditLocationName.TabIndex = 24;
             this.alrilixTextEditLocationName.TabStop = false;
-            this.alrilixTextEditLocationName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Both;
+            this.alrilixTextEditLocationName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTextEditLocationName.ZeroFilled = false;
             // 
             // alrilixLabelVATDate
@@ -1379,7 +1372,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditVATRegisterId.Name = "alrilixTextEditVATRegisterId";
             this.alrilixTextEditVATRegisterId.Size = new System.Drawing.Size(121, 21);
             this.alrilixTextEditVATRegisterId.TabIndex = 28;
-            this.alrilixTextEditVATRegisterId.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Both;
+            this.alrilixTextEditVATRegisterId.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTextEditVATRegisterId.ZeroFilled = false;
             // 
             // alrilixLabelVATTaxable
@@ -1460,7 +1453,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditVATCode.Name = "alrilixTextEditVATCode";
             this.alrilixTextEditVATCode.Size = new System.Drawing.Size(100, 21);
             this.alrilixTextEditVATCode.TabIndex = 34;
-            this.alrilixTextEditVATCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Both;
+            this.alrilixTextEditVATCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTextEditVATCode.ZeroFilled = false;
             // 
             // alrilixCheckEditPreviousYearsChange
@@ -1573,7 +1566,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditVatCodeName.Size = new System.Drawing.Size(274, 21);
             this.alrilixTextEditVatCodeName.TabIndex = 35;
             this.alrilixTextEditVatCodeName.TabStop = false;
-            this.alrilixTextEditVatCodeName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Both;
+            this.alrilixTextEditVatCodeName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTextEditVatCodeName.ZeroFilled = false;
             // 
             // alrilixComboBoxBLCustSupplType
@@ -1611,7 +1604,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditBLCustSupplCode.Name = "alrilixTextEditBLCustSupplCode";
             this.alrilixTextEditBLCustSupplCode.Size = new System.Drawing.Size(121, 21);
             this.alrilixTextEditBLCustSupplCode.TabIndex = 45;
-            this.alrilixTextEditBLCustSupplCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Both;
+            this.alrilixTextEditBLCustSupplCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTextEditBLCustSupplCode.ZeroFilled = false;
             this.alrilixTextEditBLCustSupplCode.BeforeExitEditMode += new Infragistics.Win.BeforeExitEditModeEventHandler(this.alrilixTextEditBLCustSupplCode_BeforeExitEditMode);
             this.alrilixTextEditBLCustSupplCode.Validating += new CancelEventHandler(this.alrilixTextEditBLCustSupplCode_Validating);
@@ -1635,7 +1628,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditBLCustSupplName.Size = new System.Drawing.Size(253, 21);
             this.alrilixTextEditBLCustSupplName.TabIndex = 46;
             this.alrilixTextEditBLCustSupplName.TabStop = false;
-            this.alrilixTextEditBLCustSupplName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Both;
+            this.alrilixTextEditBLCustSupplName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTextEditBLCustSupplName.ZeroFilled = false;
             // 
             // alrilixLabelBLCustSupplCode

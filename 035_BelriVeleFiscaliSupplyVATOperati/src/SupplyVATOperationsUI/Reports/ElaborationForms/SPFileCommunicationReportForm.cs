@@ -12,7 +12,6 @@ using Infragistics.Win;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BaseControls;
 using BelriVel.Framework.ListControls;
-using BelriVel.Framework.Bindings;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.GenericDataProvider;
 using BelriVel.Framework.BusinessObjects;
@@ -31,7 +30,6 @@ using BelriVel.eFiscali.SupplyVATOperations.BS.Reports;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using BelriVel.eFiscali.DataImport;
 using BelriVel.eFiscali.Configurations;
-using BelriVel.eFiscali.Barcodes;
 using BelriVel.eFiscali.Messages;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.UI.Reports {

@@ -7,7 +7,6 @@ using System.Diagnostics;
 using BelriVel.Framework;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Connections;
-using BelriVel.Framework.Logging;
 using BelriVel.Framework.UserInterfaces;
 
 using BelriVel.PdfReport.Exceptions;

@@ -1,4 +1,3 @@
-using BelriVel.Framework.Annotations;
 using BelriVel.eFiscali.SupplyVATOperations.BS;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;

@@ -1,6 +1,5 @@
 using BelriVel.eFiscali.Environment;
 using BelriVel.eFiscali.SharedObjects.BS;
-using BelriVel.eFiscali.SharedObjects.LookUp.LookUpFormLogic;
 using BelriVel.eFiscali.SupplyVATOperations.BS;
 using BelriVel.eFiscali.SupplyVATOperations.BS.Services;
 using BelriVel.eFiscali.Messages;

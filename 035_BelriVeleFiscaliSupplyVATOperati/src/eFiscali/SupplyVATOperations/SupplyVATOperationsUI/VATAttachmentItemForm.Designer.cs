@@ -117,7 +117,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditItemCode.Name = "alrilixTextEditItemCode";
             this.alrilixTextEditItemCode.Size = new System.Drawing.Size(100, 21);
             this.alrilixTextEditItemCode.TabIndex = 20;
-            this.alrilixTextEditItemCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.LeftTrim;
+            this.alrilixTextEditItemCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimStart;
             this.alrilixTextEditItemCode.ZeroFilled = false;
             // 
             // alrilixLabelItemCode
@@ -152,7 +152,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditItemName.Name = "alrilixTextEditItemName";
             this.alrilixTextEditItemName.Size = new System.Drawing.Size(530, 58);
             this.alrilixTextEditItemName.TabIndex = 50;
-            this.alrilixTextEditItemName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.LeftTrim;
+            this.alrilixTextEditItemName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimStart;
             this.alrilixTextEditItemName.ZeroFilled = false;
             // 
             // alrilixLabelItemName

@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 using BelriVel.eFiscali.Exceptions;
 using BelriVel.Framework.BaseBusinessStateFull;
-using BelriVel.Framework.BasePresentations.BaseForm;
+using static BelriVel.Framework.BasePresentations.BaseForm;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Navigator;

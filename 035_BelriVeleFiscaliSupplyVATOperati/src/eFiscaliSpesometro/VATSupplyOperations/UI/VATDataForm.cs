@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.BasePresentations;
-using BelriVel.Framework.DataBinding;
 using BelriVel.Framework.Factory;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 

@@ -495,7 +495,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             column.Header.VisiblePosition = 0;
             column.Width = 150; //small to be able to modify it
             column.EditorControl = new BelriVel.Framework.BaseControls.AlrilixDateTimeEdit();
-            ((BelriVel.Framework.BaseControls.AlrilixDateTimeEdit)column.EditorControl).DateTimeFormat = AlrilixDateTimeTypes.Date;
+            ((BelriVel.Framework.BaseControls.AlrilixDateTimeEdit)column.EditorControl).DateTimeFormat = AlrilixDateTimeTypes.AlrilixDate;
 
             column = e.Layout.Bands[0].Columns["TaxableThreshold"];
             column.Header.Caption = "Importo soglia Imponibile";

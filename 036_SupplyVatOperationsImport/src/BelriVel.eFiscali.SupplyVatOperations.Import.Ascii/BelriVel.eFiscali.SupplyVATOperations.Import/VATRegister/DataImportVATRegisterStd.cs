@@ -5,7 +5,6 @@ using BelriVel.eFiscali.DataImport;
 using BelriVel.eFiscali.ImportSource;
 using BelriVel.eFiscali.Messages;
 using BelriVel.eFiscali.ObjectsLibrary;
-using ESAEInterfaces;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.GenericDataProvider;
@@ -14,7 +13,6 @@ using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.eFiscali.ObjectsLibrary.Diagnostics;
 using BelriVel.eFiscali.Configurations;
-using ESAEInterfacesExR;
 using BelriVel.eFiscali.SupplyVatOperations.Import;
 
 namespace BelriVel.eFiscali.SupplyVatOperations.Import.Ascii

@@ -1,5 +1,4 @@
 using BelriVel.eFiscali.AsciiDataImport;
-using BelriVel.eFiscali.CommonImport.Ascii;
 using BelriVel.eFiscali.ImportSource;
 using BelriVel.Framework.BaseTypes;
 using System;

@@ -1,5 +1,4 @@
 using System;
-using BelriVel.eFiscali.CommonImport.Ascii;
 using BelriVel.eFiscali.DataImport;
 using BelriVel.eFiscali.ImportSource;
 using BelriVel.Framework.Connections;

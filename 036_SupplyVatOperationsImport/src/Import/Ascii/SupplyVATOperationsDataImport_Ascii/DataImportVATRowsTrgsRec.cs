@@ -4,6 +4,7 @@ using BelriVel.Framework.BaseTypes;
 using BelriVel.eFiscali.ImportSource;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
+using BelriVel.eFiscali.SupplyVATOperations.BS;
 using BelriVel.eFiscali.DataImport;
 using BelriVel.eFiscali.AsciiDataImport;
 

@@ -1,22 +1,15 @@
 using System.Text;
-using BelriVel.eFiscali.SharedObjects.Import.Ascii;
 using BelriVel.eFiscali.DataImport;
 using BelriVel.eFiscali.AsciiDataImport;
-using BelriVel.eFiscali.PKC.BSEF.Registry;
-using BelriVel.eFiscali.PKC.DSEF.Registry;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
-using BelriVel.eFiscali.SharedObjects.FileSystemObjects.Import;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using BelriVel.eFiscali.SupplyVATOperations.BS;
 using BelriVel.eFiscali.ObjectsLibrary;
-using BelriVel.Framework.Objects;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.eFiscali.ImportSource;
 using BelriVel.eFiscali.SharedObjects.BS;
-using BelriVel.eFiscali.Messages.Data.Expressions;
-using BelriVel.eFiscali.Messages.Data;
 using BelriVel.eFiscali.Messages;
 
 namespace BelriVel.eFiscali.SupplyVatOperations.Import.Ascii

@@ -6,7 +6,6 @@ using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.Configuration;
 using BelriVel.Framework.Exceptions;
-using BelriVel.Framework.Objects.CustomConfigClasses;
 
 namespace BelriVel.eFiscali.SupplyVatOperations.Import.Ascii
 {

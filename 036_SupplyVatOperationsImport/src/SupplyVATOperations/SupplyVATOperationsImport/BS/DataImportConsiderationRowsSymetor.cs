@@ -6,7 +6,6 @@ using BelriVel.Framework.GenericDataProvider;
 using BelriVel.Framework.Exceptions;
 using BelriVel.Framework.Configuration;
 using IOPath = System.IO.Path;
-using BelriVel.Framework.Reflection;
 using BelriVel.eFiscali.ImportSource;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
@@ -50,12 +49,12 @@ namespace BelriVel.eFiscali.SupplyVatOperations.Import.Ascii
                 }
                 else
                 {
-                    BelriVel.eFiscali.ObjectsLibrary.Diagnostics.LogWriter.Instance.Add(InfoSystem.UserName, BelriVel.eFiscali.ObjectsLibrary.Diagnostics.LogType.ERROR_TYPE, "Impossibile creare l'oggetto sorgente");
+                    BelriVel.eFiscali.ObjectsLibrary.Diagnostics.LogWriter.Instance.Add(InfoSystem.UserName, BelriVel.eFiscali.ObjectsLibrary.Diagnostics.LogType.Error, "Impossibile creare l'oggetto sorgente");
                 }
             }
             else
             {
-                BelriVel.eFiscali.ObjectsLibrary.Diagnostics.LogWriter.Instance.Add(InfoSystem.UserName, BelriVel.eFiscali.ObjectsLibrary.Diagnostics.LogType.WARNING_TYPE, dataImportParams.DataTypeName + " Import non eseguito : Anno [" + keyTestata.VATYear.ToString()
+                BelriVel.eFiscali.ObjectsLibrary.Diagnostics.LogWriter.Instance.Add(InfoSystem.UserName, BelriVel.eFiscali.ObjectsLibrary.Diagnostics.LogType.Warning, dataImportParams.DataTypeName + " Import non eseguito : Anno [" + keyTestata.VATYear.ToString()
                                                                                 + "] azienda [" + keyTestata.CompanyCode + "] inesistente.");
             }
         }

@@ -201,7 +201,7 @@ namespace BelriVel.eFiscali.SupplyVatOperations.Import
 
             operationPerformed = true;
 
-            LogWriter.Instance.Add(this.infoSystem.UserName, LogType.Debug, "Elaborato record n. " + vatSettlementRowRec.Record.Number.ToString());
+            LogWriter.Instance.Add(this.infoSystem.UserName, LogType.DeepLevelInformation, "Elaborato record n. " + vatSettlementRowRec.Record.Number.ToString());
 
             return operationPerformed;
         }
@@ -372,7 +372,7 @@ namespace BelriVel.eFiscali.SupplyVatOperations.Import
 
             operationPerformed = true;
 
-            LogWriter.Instance.Add(this.infoSystem.UserName, LogType.Debug, "Elaborato record n. " + vatSettlementRowRec.Record.Number.ToString());
+            LogWriter.Instance.Add(this.infoSystem.UserName, LogType.DeepLevelInformation, "Elaborato record n. " + vatSettlementRowRec.Record.Number.ToString());
 
             return operationPerformed;
         }

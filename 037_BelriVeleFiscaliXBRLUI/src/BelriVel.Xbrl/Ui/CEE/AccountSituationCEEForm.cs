@@ -11,7 +11,6 @@ using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BaseControls;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.DeserializationLevels;
-using BelriVel.Framework.CommonTypes;
 using BelriVel.Framework.DocumentControls;
 using BelriVel.Framework.Exceptions;
 using BelriVel.Framework.GridControls;

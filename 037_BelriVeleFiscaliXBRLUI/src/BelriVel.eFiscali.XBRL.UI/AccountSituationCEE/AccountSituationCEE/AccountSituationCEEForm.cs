@@ -3,8 +3,6 @@ using BelriVel.Framework;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.BaseControls;
-using BelriVel.Framework.BaseForms;
-using BelriVel.Framework.UICollections;
 
 namespace BelriVel.eFiscali.XBRL.UI
 {

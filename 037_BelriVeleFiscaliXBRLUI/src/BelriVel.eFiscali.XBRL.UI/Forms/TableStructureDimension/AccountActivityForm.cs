@@ -11,19 +11,15 @@ namespace BelriVel.eFiscali.XBRL.UI {
 
     using BelriVel.Framework.Connections;
     using BelriVel.Framework.AlrilixSystem;
-    using BelriVel.Framework.Utility;
     using BelriVel.Framework.Exceptions;
     using BelriVel.Framework.GridControls;
     using BelriVel.Framework.BaseControls;
     using BelriVel.Framework.BusinessDescriptors;
     using BelriVel.Framework.BasePresentations;
 
-    using BelriVel.Messages;
-    using BelriVel.Messages.Controlli;
 
     using BelriVel.eFiscali.XBRL.BS;
     using BelriVel.eFiscali.XBRL.DL;
-    using BelriVel.Messages.Xbrl.Warnings;
 
     #endregion
 

@@ -8,7 +8,6 @@ namespace BelriVel.eFiscali.XBRL.UI
     using BelriVel.Framework.Exceptions;
     using BelriVel.Framework.BasePresentations;
 
-    using BelriVel.Messages;
 
     using BelriVel.eFiscali.XBRL.BS;
     using BelriVel.eFiscali.XBRL.DL;

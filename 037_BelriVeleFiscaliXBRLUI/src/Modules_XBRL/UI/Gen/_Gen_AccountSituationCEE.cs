@@ -12,13 +12,10 @@ using BelriVel.eFiscali.SharedObjects;
 using BelriVel.Framework.BaseControls;
 using BelriVel.Framework.Exceptions;
 using BelriVel.Framework.AlrilixSystem;
-using BelriVel.Framework.ProxyObjects;
 using BelriVel.eFiscali.XBRL.BS;
 using BelriVel.eFiscali.ObjectsLibrary;
 using BelriVel.eFiscali.SharedObjects.UI;
-using BelriVel.Framework.XmlDataObjects;
 using BelriVel.Framework.BasePresentations;
-using BelriVel.Framework.TransportDocuments;
 using BelriVel.Framework.BusinessDescriptors;
 
 namespace BelriVel.eFiscali.XBRL.UI 

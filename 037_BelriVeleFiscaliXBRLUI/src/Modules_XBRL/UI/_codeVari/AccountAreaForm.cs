@@ -7,14 +7,10 @@ using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinEditors;
 using BelriVel.Framework.ListControls;
 using BelriVel.Framework.Connections;
-using BelriVel.Framework.SharedObjects;
 using BelriVel.Framework.BaseControls;
 using BelriVel.Framework.Exceptions;
 using BelriVel.Framework.AlrilixSystem;
-using BelriVel.Framework.ProxyObjects;
-using BelriVel.Framework.XmlDataObjects;
 using BelriVel.Framework.BasePresentations;
-using BelriVel.Framework.TransportDocuments;
 using BelriVel.Framework.BusinessDescriptors;
 
 namespace BelriVel.eFiscali.XBRL.UI

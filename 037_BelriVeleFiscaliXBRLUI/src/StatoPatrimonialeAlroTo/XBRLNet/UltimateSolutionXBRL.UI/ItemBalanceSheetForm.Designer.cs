@@ -1,15 +1,9 @@
 using System.Windows.Forms;
 using BelriVel.Framework.BasePresentations;
-using BelriVel.Framework.Classes;
-using BelriVel.Framework.CustomObjects;
-using BelriVel.Framework.Enumerations;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.DataProvider;
-using BelriVel.Framework.DataBase;
-using BelriVel.Framework.Support;
 using BelriVel.Framework.UserInterfaces;
 using BelriVel.Framework.Connections;
-using BelriVel.eFiscali.Classes;
 using BelriVel.eFiscali.ObjectsLibrary;
 using BelriVel.eFiscali.Messages;
 using BelriVel.eFiscali.SharedObjects.BS;

@@ -9,16 +9,12 @@ using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Exceptions;
 using BelriVel.Framework.Messages;
-using BelriVel.eFiscali.ObjectsLibrary.BS.LookUp;
 using BelriVel.eFiscali.XBRL.BS;
 using BelriVel.eFiscali.SharedObjects.Objects;
 using BelriVel.eFiscali.SharedObjects.BS;
 using BelriVel.eFiscali.SharedObjects.UI;
-using BelriVel.eFiscali.ObjectsLibrary.Objects;
-using BelriVel.eFiscali.ObjectsLibrary.BS;
 using BelriVel.Framework.GenericDataProvider;
 using BelriVel.eFiscali.SharedObjects.LookUp;
-using BelriVel.eFiscali.SharedObjects.Controller;
 
 namespace BelriVel.eFiscali.XBRL.UI
 {

@@ -9,7 +9,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 
 using BelriVel.Framework;
-using BelriVel.Framework.BusinessInterfaces;
 using BelriVel.Framework.UserInterfaces;
 using BelriVel.eFiscali.ObjectsLibrary;
 using BelriVel.eFiscali.XBRL.BS;

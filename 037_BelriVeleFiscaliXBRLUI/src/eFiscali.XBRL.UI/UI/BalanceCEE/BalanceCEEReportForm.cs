@@ -10,7 +10,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinMaskedEdit;
 
 using BelriVel.Framework.BaseControls;
-using BelriVel.Framework.Plugins;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BusinessObjects;
@@ -31,7 +30,6 @@ using BelriVel.eFiscali.XBRL.Objects;
 using BelriVel.eFiscali.ObjectsLibrary.Elaborations;
 using BelriVel.ReportingServices;
 using BelriVel.ReportingServices.PlugInInterfaces;
-using BelriVel.eFiscali.ReportingServices;
 
 namespace BelriVel.eFiscali.XBRL.UI
 {

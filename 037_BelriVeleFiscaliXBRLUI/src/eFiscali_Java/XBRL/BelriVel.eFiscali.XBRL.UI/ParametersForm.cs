@@ -1,5 +1,4 @@
 using System;
-using BelriVel.Framework.BaseForms;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.BusinessDescriptors;

@@ -3,7 +3,6 @@ using BelriVel.eFiscali.ImportSource;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 using BelriVel.eFiscali.AsciiDataImport;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.eFiscali.XbrlImport;
 
 namespace BelriVel.eFiscali.Xbrl.Import.Ascii
 {

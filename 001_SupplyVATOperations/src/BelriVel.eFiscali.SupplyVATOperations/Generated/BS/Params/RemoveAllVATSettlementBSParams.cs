@@ -1,11 +1,6 @@
 using System;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.Data;
-using BelriVel.Framework.Data.BaseTypes;
-using BelriVel.Framework.Sql;
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.Framework.BusinessServices;
-using BelriVel.Framework.BusinessServices.BaseTypes;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 using BelriVel.eFiscali.ObjectsLibrary;
 

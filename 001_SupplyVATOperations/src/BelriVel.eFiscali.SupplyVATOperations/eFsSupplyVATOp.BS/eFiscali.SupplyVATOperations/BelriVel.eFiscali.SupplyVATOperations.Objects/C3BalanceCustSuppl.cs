@@ -2,8 +2,6 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Objects
 {
     using BelriVel.Framework.BaseTypes;
     using BelriVel.Framework;
-    using BelriVel.Framework.Core;
-    using BelriVel.Framework.System;
     using BelriVel.eFiscali.SharedObjects;
     using BelriVel.eFiscali.SharedObjects.Enumerations;
     using BelriVel.eFiscali.ObjectsLibrary;

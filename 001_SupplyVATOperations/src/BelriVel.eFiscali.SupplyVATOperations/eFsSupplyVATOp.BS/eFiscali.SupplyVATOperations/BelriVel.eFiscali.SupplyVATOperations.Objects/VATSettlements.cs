@@ -3,8 +3,6 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Objects
     using System;
     using BelriVel.Framework.BaseTypes;
     using BelriVel.Framework;
-    using BelriVel.Framework.Core;
-    using BelriVel.Framework.System;
     using BelriVel.eFiscali.SharedObjects;
     using BelriVel.eFiscali.SharedObjects.Enumerations;
     using BelriVel.eFiscali.ObjectsLibrary;

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using BelriVel.Framework.Core;
 using BelriVel.Framework.DataProvider;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.DL

@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using System.Xml.Serialization;
-using BelriVel.Framework.Core;
-using BelriVel.Framework.Common;
 using BelriVel.Framework.Enums;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.DataProvider;

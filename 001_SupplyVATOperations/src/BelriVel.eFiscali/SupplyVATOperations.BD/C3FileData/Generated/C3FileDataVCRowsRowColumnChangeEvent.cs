@@ -2,7 +2,6 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 {
     using System;
     using System.Data;
-    using BelriVel.Framework.DataAccess;
     using BelriVel.Framework.DataProvider;
     using BelriVel.Framework.BaseTypes;
     /// <summary>

@@ -13,13 +13,10 @@ using BelriVel.Framework.BusinessDescriptors;
 
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Messages;
-using BelriVel.Framework.DbOperation;
 
 
 using BelriVel.eFiscali.Environment;
 using BelriVel.eFiscali.SharedObjects.ED;
-using BelriVel.eFiscali.SharedObjects.POCO;
-using BelriVel.eFiscali.SharedObjects.BS.Utility;
 
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.eFiscali.SupplyVATOperations.DL;

@@ -3,16 +3,13 @@ using System.Data;
 
 using System.Runtime.Serialization; 
 
-using BelriVel.Framework.Attributes; 
 using BelriVel.Framework.BusinessDescriptors; 
 using BelriVel.Framework.BusinessObjects; 
 using BelriVel.Framework.DataProvider; 
-using BelriVel.Framework.Eventi; 
 using BelriVel.Framework.Exceptions; 
 using BelriVel.Framework.GenericDataProvider;
 
 
-using BelriVel.eFiscali.SharedObjects.POCO;
 
 using BelriVel.Framework.BaseTypes;
 

@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Serialization;
 using System.ComponentModel;
-using BelriVel.Framework.Base;
 using BelriVel.Framework.Business.ALRILIXDataProvider;
 using BelriVel.eFiscali.SupplyVATOperations.ED;
 using BelriVel.Framework.DataProvider;

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using BelriVel.Framework.Base;
 using BelriVel.Framework.Business.ALRILIXDataProvider;
 using BelriVel.eFiscali.SupplyVATOperations.ED;
 using BelriVel.Framework.DataProvider;

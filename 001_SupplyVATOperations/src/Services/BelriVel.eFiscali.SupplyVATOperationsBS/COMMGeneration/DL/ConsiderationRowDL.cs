@@ -3,7 +3,6 @@ using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.DataProvider;
 using BelriVel.eFiscali.SupplyVATOperations.ED;
 using BDP = BelriVel.Framework.BusinessObjectDataLayers;
-using BelriVel.eFiscali.COMMGenerationBS.DL;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.DL
 {

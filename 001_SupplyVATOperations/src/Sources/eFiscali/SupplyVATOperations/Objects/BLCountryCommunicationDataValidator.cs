@@ -2,7 +2,6 @@ using System;
 
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.Exceptions;
-using BelriVel.eFiscali.Interfaces;
 using BelriVel.eFiscali.SharedObjects;
 using BelriVel.eFiscali.SharedObjects.BS;
 using BelriVel.eFiscali.SharedObjects.Enumerations;

@@ -10,7 +10,6 @@ using BelriVel.eFiscali.ObjectsLibrary.TelematicSupplies;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
-using BelriVel.eFiscali.SharedObjects.ElectronicDeclaration;
 using BelriVel.eFiscali.SupplyVATOperations.BS;
 #endregion
 

@@ -7,15 +7,12 @@ using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Divisa;
 using BelriVel.Framework.Messages;
 using BelriVel.Framework.GenericDataProvider;
-using BelriVel.Framework.Logger;
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.eFiscali.SharedObjects.BS.Utility;
 using BelriVel.eFiscali.Messages;
 
 using BelriVel.eFiscali.SupplyVATOperations.DL;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.eFiscali.SupplyVATOperations.ED;
-using BelriVel.eFiscali.SupplyVATOperations.BS.Methods;
 namespace BelriVel.eFiscali.SupplyVATOperations.BS {
 	[Serializable]
 	public class SalePointBS : BusinessObject<SalePointDL,SalePointDataSet,SalePointED> {

@@ -1,7 +1,5 @@
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.Security;
-using BelriVel.eFiscali.PresentationSecurity;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using System.Linq.Expressions;

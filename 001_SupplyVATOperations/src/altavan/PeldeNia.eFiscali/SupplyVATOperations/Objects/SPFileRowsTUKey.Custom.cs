@@ -1,8 +1,6 @@
 using System;
-using BelriVel.Framework.DataTypes;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.Framework.Persistence;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.Objects
 {

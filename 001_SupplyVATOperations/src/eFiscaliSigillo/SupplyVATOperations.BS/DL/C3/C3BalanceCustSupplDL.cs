@@ -3,7 +3,6 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
     using BelriVel.Framework.BusinessObjectDataLayers;
     using BelriVel.eFiscali.SharedObjects;
     using BelriVel.eFiscali.SharedObjects.ED;
-    using BelriVel.eFiscali.Messages.ED;
     using BelriVel.eFiscali.SupplyVATOperations.ED;
 
     public class C3BalanceCustSupplDL : BusinessObjectDataLayer<C3BalanceCustSupplDataSet, C3BalanceCustSupplED>

@@ -2,26 +2,17 @@ using System;
 
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.Framework.CustomExceptions.Common;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BusinessDescriptors;
-using BelriVel.Framework.EncodeWrapper;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.Factory;
-using BelriVel.Framework.CustomExceptions;
 
 using BelriVel.PdfReport;
 
 using BelriVel.eFiscali.Messages;
-using BelriVel.eFiscali.Pkc;
-using BelriVel.eFiscali.ObjectsLibrary.Xml;
-using BelriVel.eFiscali.ObjectsLibrary.Xml.AlrilixXml;
-using BelriVel.eFiscali.SharedObjects.Exceptions;
-using BelriVel.eFiscali.SharedObjects.Common;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 using BelriVel.eFiscali.Messages;
-using BelriVel.eFiscali.SupplyVATOperations.Signing;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.eFiscali.SupplyVATOperations.ED;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;

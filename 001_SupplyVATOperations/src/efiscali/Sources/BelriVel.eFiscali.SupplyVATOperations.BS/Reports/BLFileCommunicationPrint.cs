@@ -6,7 +6,6 @@ using BelriVel.Framework.AlrilixSystem;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using BelriVel.eFiscali.SharedObjects;
 using BelriVel.eFiscali.SharedObjects.BS;
-using BelriVel.eFiscali.SharedObjects.FaultTypes;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.PdfReport;

@@ -1,8 +1,6 @@
 using System;
 
 using BelriVel.eFiscali.Exceptions;
-using BelriVel.eFiscali.ObjectsLibrary.Model;
-using BelriVel.eFiscali.SharedObjects.BaseTypes;
 using BelriVel.eFiscali.SupplyVATOperations.BS.Elaborations;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.Framework.BaseTypes;

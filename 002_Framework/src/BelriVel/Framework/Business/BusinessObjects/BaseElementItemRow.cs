@@ -18,7 +18,7 @@ namespace BelriVel.Framework.BusinessObjects
     /// altrimenti il proprio campo.
     /// </summary>
     [Serializable]
-    public abstract class BaseElementItemRow<TRow> : IBaseElementItemRow, IEditableObject, ISerializable
+    public abstract class BaseElementItemRow<TRow> : IBaseElementItemRow, IProvidesValidate, IEditableObject, ISerializable
         where TRow : AlrilixDataRow
     {
         [NonSerialized]
@@ -176,6 +176,14 @@ namespace BelriVel.Framework.BusinessObjects
         }
 
         /// <summary>
+        /// Valore della proprietà (stesso comportamento, campo passato per riferimento).
+        /// </summary>
+        protected T GetPropertyValue<T>(string fieldAlias, ref T fieldValue)
+        {
+            return this.GetPropertyValue(fieldAlias, fieldValue);
+        }
+
+        /// <summary>
         /// Imposta la proprietà: il campo e, se la colonna c'è, la riga dati; notifica il cambio.
         /// </summary>
         protected void SetPropertyValue<T>(string fieldAlias, ref T field, T value)
@@ -208,6 +216,14 @@ namespace BelriVel.Framework.BusinessObjects
             this.OnPropertyChanged(fieldAlias);
         }
 
+        /// <summary>
+        /// Imposta la proprietà (stesso comportamento, argomenti nell'ordine valore, alias, campo).
+        /// </summary>
+        protected void SetPropertyValue<T>(T value, string fieldAlias, ref T field)
+        {
+            this.SetPropertyValue(fieldAlias, ref field, value);
+        }
+
         private static object ToPropertyType(object value, Type propertyType)
         {
             if (value == null || value == DBNull.Value)
@@ -237,6 +253,25 @@ namespace BelriVel.Framework.BusinessObjects
             {
                 handler(this, new PropertyChangedEventArgs(propertyName));
             }
+        }
+
+        #endregion
+
+        #region IProvidesValidate
+
+        /// <summary>
+        /// Valida la riga con le regole dell'oggetto (<see cref="CustomValidate"/>).
+        /// </summary>
+        public void Validate()
+        {
+            this.CustomValidate();
+        }
+
+        /// <summary>
+        /// Regole di validazione della riga: le specializzano gli oggetti riga.
+        /// </summary>
+        protected virtual void CustomValidate()
+        {
         }
 
         #endregion

@@ -285,6 +285,11 @@ namespace BelriVel.Framework.BusinessObjects
             this.ResetBindings();
         }
 
+        IBaseElementItemRow IBaseElementRows.this[int index]
+        {
+            get { return this[index]; }
+        }
+
         object IBaseElementRows.NewItem()
         {
             return this.NewItem();

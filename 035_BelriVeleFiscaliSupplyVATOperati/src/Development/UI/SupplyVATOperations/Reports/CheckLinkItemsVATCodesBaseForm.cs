@@ -17,7 +17,6 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI.Reports
     using BelriVel.eFiscali.SharedObjects.UI;
     using BelriVel.eFiscali.Messages;
     using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
-    using BelriVel.eFiscali.SupplyVatOperationsImport;
     using BelriVel.eFiscali.PKC;
     using BelriVel.eFiscali.Configurations;
 

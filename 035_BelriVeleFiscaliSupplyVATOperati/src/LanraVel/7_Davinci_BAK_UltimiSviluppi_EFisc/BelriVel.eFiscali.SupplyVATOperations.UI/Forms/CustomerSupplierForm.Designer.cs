@@ -399,7 +399,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditCustSupplCode.Name = "alrilixTextEditCustSupplCode";
             this.alrilixTextEditCustSupplCode.Size = new System.Drawing.Size(174, 21);
             this.alrilixTextEditCustSupplCode.TabIndex = 60;
-            this.alrilixTextEditCustSupplCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimBothFixedString;
+            this.alrilixTextEditCustSupplCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTextEditCustSupplCode.ZeroFilled = false;
             // 
             // alrilixLabelCustSupplCode
@@ -446,7 +446,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditCompanyCode.Name = "alrilixTextEditCompanyCode";
             this.alrilixTextEditCompanyCode.Size = new System.Drawing.Size(120, 21);
             this.alrilixTextEditCompanyCode.TabIndex = 20;
-            this.alrilixTextEditCompanyCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimBothFixedString;
+            this.alrilixTextEditCompanyCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTextEditCompanyCode.ZeroFilled = false;
             // 
             // alrilixLabelCompanyCode
@@ -476,7 +476,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditCompanyName.Name = "alrilixTextEditCompanyName";
             this.alrilixTextEditCompanyName.Size = new System.Drawing.Size(519, 21);
             this.alrilixTextEditCompanyName.TabIndex = 90;
-            this.alrilixTextEditCompanyName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimBothFixedString;
+            this.alrilixTextEditCompanyName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTextEditCompanyName.ZeroFilled = false;
             // 
             // alrilixLabelCompanyName
@@ -504,7 +504,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditFiscalCode.Name = "alrilixTextEditFiscalCode";
             this.alrilixTextEditFiscalCode.Size = new System.Drawing.Size(245, 21);
             this.alrilixTextEditFiscalCode.TabIndex = 125;
-            this.alrilixTextEditFiscalCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimBothFixedString;
+            this.alrilixTextEditFiscalCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTextEditFiscalCode.ZeroFilled = false;
             // 
             // alrilixLabelFiscalCode
@@ -532,7 +532,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditISOCode.Name = "alrilixTextEditISOCode";
             this.alrilixTextEditISOCode.Size = new System.Drawing.Size(40, 21);
             this.alrilixTextEditISOCode.TabIndex = 100;
-            this.alrilixTextEditISOCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimBothFixedString;
+            this.alrilixTextEditISOCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTextEditISOCode.ZeroFilled = false;
             this.alrilixTextEditISOCode.KeyDown += new System.Windows.Forms.KeyEventHandler(this.alrilixTextEditISOCode_KeyDown);
             // 
@@ -552,7 +552,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditVATRegNo.Name = "alrilixTextEditVATRegNo";
             this.alrilixTextEditVATRegNo.Size = new System.Drawing.Size(245, 21);
             this.alrilixTextEditVATRegNo.TabIndex = 110;
-            this.alrilixTextEditVATRegNo.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimBothFixedString;
+            this.alrilixTextEditVATRegNo.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTextEditVATRegNo.ZeroFilled = false;
             // 
             // alrilixLabelVATRegNo
@@ -681,7 +681,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditDecCompanyName.Name = "alrilixTextEditDecCompanyName";
             this.alrilixTextEditDecCompanyName.Size = new System.Drawing.Size(240, 21);
             this.alrilixTextEditDecCompanyName.TabIndex = 30;
-            this.alrilixTextEditDecCompanyName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimBothFixedString;
+            this.alrilixTextEditDecCompanyName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTextEditDecCompanyName.ZeroFilled = false;
             // 
             // alrilixLabelGroupingCode
@@ -709,7 +709,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditGroupingCode.Name = "alrilixTextEditGroupingCode";
             this.alrilixTextEditGroupingCode.Size = new System.Drawing.Size(217, 21);
             this.alrilixTextEditGroupingCode.TabIndex = 50;
-            this.alrilixTextEditGroupingCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimBothFixedString;
+            this.alrilixTextEditGroupingCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTextEditGroupingCode.ZeroFilled = false;
             // 
             // alrilixLabelSourceApplType
@@ -798,7 +798,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditForeignFiscalCode.Name = "alrilixTextEditForeignFiscalCode";
             this.alrilixTextEditForeignFiscalCode.Size = new System.Drawing.Size(245, 21);
             this.alrilixTextEditForeignFiscalCode.TabIndex = 135;
-            this.alrilixTextEditForeignFiscalCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimBothFixedString;
+            this.alrilixTextEditForeignFiscalCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTextEditForeignFiscalCode.ZeroFilled = false;
             // 
             // alrilixCheckEditBLExclusion
@@ -971,7 +971,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditResidenceISOCode.Name = "alrilixTextEditResidenceISOCode";
             this.alrilixTextEditResidenceISOCode.Size = new System.Drawing.Size(73, 21);
             this.alrilixTextEditResidenceISOCode.TabIndex = 314;
-            this.alrilixTextEditResidenceISOCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimBothFixedString;
+            this.alrilixTextEditResidenceISOCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTextEditResidenceISOCode.ZeroFilled = false;
             this.alrilixTextEditResidenceISOCode.KeyDown += new System.Windows.Forms.KeyEventHandler(this.alrilixTextEditResidenceISOCode_KeyDown);
             // 
@@ -1000,7 +1000,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditResidenceCountyName.Name = "alrilixTextEditResidenceCountyName";
             this.alrilixTextEditResidenceCountyName.Size = new System.Drawing.Size(273, 21);
             this.alrilixTextEditResidenceCountyName.TabIndex = 312;
-            this.alrilixTextEditResidenceCountyName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimBothFixedString;
+            this.alrilixTextEditResidenceCountyName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTextEditResidenceCountyName.ZeroFilled = false;
             // 
             // alrilixLabelResidenceCountyName
@@ -1028,7 +1028,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditAddress.Name = "alrilixTextEditAddress";
             this.alrilixTextEditAddress.Size = new System.Drawing.Size(389, 21);
             this.alrilixTextEditAddress.TabIndex = 280;
-            this.alrilixTextEditAddress.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimBothFixedString;
+            this.alrilixTextEditAddress.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTextEditAddress.ZeroFilled = false;
             // 
             // alrilixLabelAddress
@@ -1056,7 +1056,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditCity.Name = "alrilixTextEditCity";
             this.alrilixTextEditCity.Size = new System.Drawing.Size(389, 21);
             this.alrilixTextEditCity.TabIndex = 300;
-            this.alrilixTextEditCity.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimBothFixedString;
+            this.alrilixTextEditCity.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTextEditCity.ZeroFilled = false;
             // 
             // alrilixLabelCity
@@ -1084,7 +1084,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditProvince.Name = "alrilixTextEditProvince";
             this.alrilixTextEditProvince.Size = new System.Drawing.Size(73, 21);
             this.alrilixTextEditProvince.TabIndex = 310;
-            this.alrilixTextEditProvince.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimBothFixedString;
+            this.alrilixTextEditProvince.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTextEditProvince.ZeroFilled = false;
             // 
             // alrilixLabelProvince
@@ -1112,7 +1112,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditZIPCode.Name = "alrilixTextEditZIPCode";
             this.alrilixTextEditZIPCode.Size = new System.Drawing.Size(73, 21);
             this.alrilixTextEditZIPCode.TabIndex = 290;
-            this.alrilixTextEditZIPCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimBothFixedString;
+            this.alrilixTextEditZIPCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTextEditZIPCode.ZeroFilled = false;
             // 
             // alrilixLabelZIPCode
@@ -1162,7 +1162,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditFiscalAddressISOCode.Name = "alrilixTextEditFiscalAddressISOCode";
             this.alrilixTextEditFiscalAddressISOCode.Size = new System.Drawing.Size(73, 21);
             this.alrilixTextEditFiscalAddressISOCode.TabIndex = 274;
-            this.alrilixTextEditFiscalAddressISOCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimBothFixedString;
+            this.alrilixTextEditFiscalAddressISOCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTextEditFiscalAddressISOCode.ZeroFilled = false;
             this.alrilixTextEditFiscalAddressISOCode.KeyDown += new System.Windows.Forms.KeyEventHandler(this.alrilixTextEditFiscalAddressISOCode_KeyDown);
             // 
@@ -1192,7 +1192,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditFiscalAddressCountyName.Name = "alrilixTextEditFiscalAddressCountyName";
             this.alrilixTextEditFiscalAddressCountyName.Size = new System.Drawing.Size(273, 21);
             this.alrilixTextEditFiscalAddressCountyName.TabIndex = 272;
-            this.alrilixTextEditFiscalAddressCountyName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimBothFixedString;
+            this.alrilixTextEditFiscalAddressCountyName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTextEditFiscalAddressCountyName.ZeroFilled = false;
             // 
             // alrilixLabelFiscalAddressCountyName
@@ -1220,7 +1220,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditFiscalAddress.Name = "alrilixTextEditFiscalAddress";
             this.alrilixTextEditFiscalAddress.Size = new System.Drawing.Size(390, 21);
             this.alrilixTextEditFiscalAddress.TabIndex = 240;
-            this.alrilixTextEditFiscalAddress.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimBothFixedString;
+            this.alrilixTextEditFiscalAddress.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTextEditFiscalAddress.ZeroFilled = false;
             // 
             // alrilixLabelFiscalAddress
@@ -1248,7 +1248,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditFiscalAddressZIPCode.Name = "alrilixTextEditFiscalAddressZIPCode";
             this.alrilixTextEditFiscalAddressZIPCode.Size = new System.Drawing.Size(73, 21);
             this.alrilixTextEditFiscalAddressZIPCode.TabIndex = 250;
-            this.alrilixTextEditFiscalAddressZIPCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimBothFixedString;
+            this.alrilixTextEditFiscalAddressZIPCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTextEditFiscalAddressZIPCode.ZeroFilled = false;
             // 
             // alrilixLabelFiscalAddressZIPCode
@@ -1276,7 +1276,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditFiscalAddressCity.Name = "alrilixTextEditFiscalAddressCity";
             this.alrilixTextEditFiscalAddressCity.Size = new System.Drawing.Size(390, 21);
             this.alrilixTextEditFiscalAddressCity.TabIndex = 260;
-            this.alrilixTextEditFiscalAddressCity.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimBothFixedString;
+            this.alrilixTextEditFiscalAddressCity.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTextEditFiscalAddressCity.ZeroFilled = false;
             // 
             // alrilixLabelFiscalAddressCity
@@ -1304,7 +1304,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditFiscalAddressProvince.Name = "alrilixTextEditFiscalAddressProvince";
             this.alrilixTextEditFiscalAddressProvince.Size = new System.Drawing.Size(73, 21);
             this.alrilixTextEditFiscalAddressProvince.TabIndex = 270;
-            this.alrilixTextEditFiscalAddressProvince.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimBothFixedString;
+            this.alrilixTextEditFiscalAddressProvince.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTextEditFiscalAddressProvince.ZeroFilled = false;
             // 
             // alrilixLabelFiscalAddressProvince
@@ -1377,7 +1377,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditBirthProvince.Name = "alrilixTextEditBirthProvince";
             this.alrilixTextEditBirthProvince.Size = new System.Drawing.Size(44, 21);
             this.alrilixTextEditBirthProvince.TabIndex = 321;
-            this.alrilixTextEditBirthProvince.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimBothFixedString;
+            this.alrilixTextEditBirthProvince.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTextEditBirthProvince.ZeroFilled = false;
             // 
             // alrilixLabelBirthZIPCode
@@ -1405,7 +1405,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditBirthZIPCode.Name = "alrilixTextEditBirthZIPCode";
             this.alrilixTextEditBirthZIPCode.Size = new System.Drawing.Size(64, 21);
             this.alrilixTextEditBirthZIPCode.TabIndex = 320;
-            this.alrilixTextEditBirthZIPCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimBothFixedString;
+            this.alrilixTextEditBirthZIPCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTextEditBirthZIPCode.ZeroFilled = false;
             // 
             // alrilixLabelBirthISOCode
@@ -1433,7 +1433,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditBirthISOCode.Name = "alrilixTextEditBirthISOCode";
             this.alrilixTextEditBirthISOCode.Size = new System.Drawing.Size(90, 21);
             this.alrilixTextEditBirthISOCode.TabIndex = 322;
-            this.alrilixTextEditBirthISOCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimBothFixedString;
+            this.alrilixTextEditBirthISOCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTextEditBirthISOCode.ZeroFilled = false;
             this.alrilixTextEditBirthISOCode.KeyDown += new System.Windows.Forms.KeyEventHandler(this.alrilixTextEditBirthISOCode_KeyDown);
             // 
@@ -1480,7 +1480,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditBirthCity.Name = "alrilixTextEditBirthCity";
             this.alrilixTextEditBirthCity.Size = new System.Drawing.Size(387, 21);
             this.alrilixTextEditBirthCity.TabIndex = 318;
-            this.alrilixTextEditBirthCity.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimBothFixedString;
+            this.alrilixTextEditBirthCity.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTextEditBirthCity.ZeroFilled = false;
             // 
             // alrilixLabelBirthCityCode
@@ -1508,7 +1508,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditBirthCityCode.Name = "alrilixTextEditBirthCityCode";
             this.alrilixTextEditBirthCityCode.Size = new System.Drawing.Size(61, 21);
             this.alrilixTextEditBirthCityCode.TabIndex = 319;
-            this.alrilixTextEditBirthCityCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimBothFixedString;
+            this.alrilixTextEditBirthCityCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTextEditBirthCityCode.ZeroFilled = false;
             // 
             // alrilixTextEditFamilyName
@@ -1527,7 +1527,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditFamilyName.Name = "alrilixTextEditFamilyName";
             this.alrilixTextEditFamilyName.Size = new System.Drawing.Size(168, 21);
             this.alrilixTextEditFamilyName.TabIndex = 305;
-            this.alrilixTextEditFamilyName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimBothFixedString;
+            this.alrilixTextEditFamilyName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTextEditFamilyName.ZeroFilled = false;
             // 
             // alrilixLabelFamilyName
@@ -1555,7 +1555,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditFirstName.Name = "alrilixTextEditFirstName";
             this.alrilixTextEditFirstName.Size = new System.Drawing.Size(168, 21);
             this.alrilixTextEditFirstName.TabIndex = 306;
-            this.alrilixTextEditFirstName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimBothFixedString;
+            this.alrilixTextEditFirstName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTextEditFirstName.ZeroFilled = false;
             // 
             // alrilixLabelFirstName
@@ -1666,7 +1666,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditDeputyBirthCity.Name = "alrilixTextEditDeputyBirthCity";
             this.alrilixTextEditDeputyBirthCity.Size = new System.Drawing.Size(387, 21);
             this.alrilixTextEditDeputyBirthCity.TabIndex = 331;
-            this.alrilixTextEditDeputyBirthCity.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimBothFixedString;
+            this.alrilixTextEditDeputyBirthCity.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTextEditDeputyBirthCity.ZeroFilled = false;
             // 
             // alrilixLabelDeputyBirthProvince
@@ -1694,7 +1694,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditDeputyBirthProvince.Name = "alrilixTextEditDeputyBirthProvince";
             this.alrilixTextEditDeputyBirthProvince.Size = new System.Drawing.Size(44, 21);
             this.alrilixTextEditDeputyBirthProvince.TabIndex = 332;
-            this.alrilixTextEditDeputyBirthProvince.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimBothFixedString;
+            this.alrilixTextEditDeputyBirthProvince.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTextEditDeputyBirthProvince.ZeroFilled = false;
             // 
             // alrilixLabelDeputyISOCode
@@ -1722,7 +1722,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditDeputyISOCode.Name = "alrilixTextEditDeputyISOCode";
             this.alrilixTextEditDeputyISOCode.Size = new System.Drawing.Size(90, 21);
             this.alrilixTextEditDeputyISOCode.TabIndex = 333;
-            this.alrilixTextEditDeputyISOCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimBothFixedString;
+            this.alrilixTextEditDeputyISOCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTextEditDeputyISOCode.ZeroFilled = false;
             this.alrilixTextEditDeputyISOCode.KeyDown += new System.Windows.Forms.KeyEventHandler(this.alrilixTextEditDeputyISOCode_KeyDown);
             // 
@@ -1742,7 +1742,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditDeputyFamilyName.Name = "alrilixTextEditDeputyFamilyName";
             this.alrilixTextEditDeputyFamilyName.Size = new System.Drawing.Size(168, 21);
             this.alrilixTextEditDeputyFamilyName.TabIndex = 324;
-            this.alrilixTextEditDeputyFamilyName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimBothFixedString;
+            this.alrilixTextEditDeputyFamilyName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTextEditDeputyFamilyName.ZeroFilled = false;
             // 
             // alrilixLabelDeputyFamilyName
@@ -1770,7 +1770,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixTextEditDeputyFirstName.Name = "alrilixTextEditDeputyFirstName";
             this.alrilixTextEditDeputyFirstName.Size = new System.Drawing.Size(168, 21);
             this.alrilixTextEditDeputyFirstName.TabIndex = 325;
-            this.alrilixTextEditDeputyFirstName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimBothFixedString;
+            this.alrilixTextEditDeputyFirstName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Trim;
             this.alrilixTextEditDeputyFirstName.ZeroFilled = false;
             // 
             // alrilixLabelDeputyFirstName

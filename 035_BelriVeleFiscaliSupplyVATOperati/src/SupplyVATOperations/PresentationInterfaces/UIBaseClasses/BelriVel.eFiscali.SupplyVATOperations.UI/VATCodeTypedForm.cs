@@ -7,12 +7,9 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolbars;
 
-using BelriVel.Framework.BusinessEntities;
-using BelriVel.Framework.BusinessEntities.UI;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.BasePresentations;
-using BelriVel.Framework.ApplicationLink;
 
 using BelriVel.eFiscali.SupplyVATOperations.BS;
 using BelriVel.eFiscali.SharedObjects.UI;

@@ -4,7 +4,6 @@ using BelriVel.eFiscali.SharedObjects.BS;
 using BelriVel.eFiscali.SharedObjects.LookUp;
 using BelriVel.eFiscali.SupplyVATOperations.BS;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
-using BelriVel.eFiscali.SupplyVATOperations.Properties;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 using BelriVel.Framework.BasePresentations;
 using BelriVel.Framework.BusinessObjects;
@@ -18,7 +17,6 @@ using BelriVel.Framework.GridControls;
 
 
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.AlrilixExceptions;
 using BelriVel.Framework.Exceptions;
 namespace BelriVel.eFiscali.SupplyVATOperations.UI
 {
@@ -490,7 +488,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
                 //cambio maschera di imput per i campi di tipo AlrilixDecimal
                 if (amountColumns.Contains(colKey))
                 {
-                    ((AlrilixDecimalEdit)col.EditorControl).NumericFormat = new AlrilixNumericFormat(AlrilixNumericTypes.Decimal, 19, 0, Roundings.Nearest);
+                    ((AlrilixDecimalEdit)col.EditorControl).NumericFormat = new AlrilixNumericFormat(AlrilixNumericTypes.Decimal, 19, 0, Roundings.Math);
                 }
             }
 

@@ -7,7 +7,6 @@ using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.GenericDataProvider;
 using BelriVel.Framework.UserInterfaces;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.Clipboard;
 
 using BelriVel.eFiscali.SupplyVATOperations.BS;
 using BelriVel.eFiscali.SupplyVATOperations.DL;
@@ -15,14 +14,10 @@ using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using BelriVel.eFiscali.ObjectsLibrary;
 using BelriVel.eFiscali.Environment;
 using BelriVel.Framework.Messages;
-using BelriVel.Messages;
 using BelriVel.eFiscali.Messages;
-using BelriVel.eFiscali.Logger;
 using BelriVel.Framework.Log;
 
-using BelriVel.Framework.ExceptionManager;
 using BelriVel.Framework.Exceptions;
-using BelriVel.Framework.Logger;
 
 
 namespace BelriVel.eFiscali.SupplyVATOperations.UI

@@ -1,16 +1,13 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using BelriVel.Framework.SystemFramework;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using BelriVel.Framework.StateManager;
-using BelriVel.Framework.ExceptionHandler;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.eFiscali.SharedObjects.Objects;
 using BelriVel.Framework.BaseControls;
 using BelriVel.Framework.UserInterfaces;
-using BelriVel.eFiscali.SharedObjects.UserInterfaces;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.UI
 {

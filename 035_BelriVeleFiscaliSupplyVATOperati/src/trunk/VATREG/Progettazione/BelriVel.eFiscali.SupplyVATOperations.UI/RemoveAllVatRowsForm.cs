@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using BelriVel.Framework.BaseTypes;
 using Infragistics.Win.UltraWinGrid;
 using BelriVel.Framework.Factory;
-using BelriVel.eFiscali.Objects;
 using BelriVel.Framework.Messages;
 using BelriVel.eFiscali.Environment;
 using BelriVel.eFiscali.ObjectsLibrary.Elaborations;

@@ -63,7 +63,7 @@ namespace BelriVel.eFiscali.SupplyVatOperations.Import
 
             if (companyBS.CurrentKey == null)
             {
-                LogWriter.Instance.Add(infoSystem.UserName, LogType.Info, dataImportParams.DataTypeName + " Import non eseguito : Anno ["+companyKey.VATYear.ToString()+"] azienda ["+companyKey.CompanyCode+"] inesistente.");
+                LogWriter.Instance.Add(infoSystem.UserName, LogType.Information, dataImportParams.DataTypeName + " Import non eseguito : Anno ["+companyKey.VATYear.ToString()+"] azienda ["+companyKey.CompanyCode+"] inesistente.");
                 return;
             }
 
@@ -119,7 +119,7 @@ namespace BelriVel.eFiscali.SupplyVatOperations.Import
             source.Close();
 
             message = string.Format("Totale record letti {0}. Totale record scritti {1}", recordNumberRead, recordNumberWrite);
-            LogWriter.Instance.Add(infoSystem.UserName, LogType.Info, message);
+            LogWriter.Instance.Add(infoSystem.UserName, LogType.Information, message);
             
         }
 
@@ -153,7 +153,7 @@ namespace BelriVel.eFiscali.SupplyVatOperations.Import
             locationBS.Save(ref warningLogMessage);
 
             isOk = true;
-            LogWriter.Instance.Add(infoSystem.UserName, LogType.Debug, "Elaborato record n. "+locationRec.Record.Number.ToString()); 
+            LogWriter.Instance.Add(infoSystem.UserName, LogType.DeepLevelInformation, "Elaborato record n. "+locationRec.Record.Number.ToString()); 
             
             return isOk;
         }
@@ -176,7 +176,7 @@ namespace BelriVel.eFiscali.SupplyVatOperations.Import
                 {
                     CreateRecLocation(locationKey);
 
-                    LogWriter.Instance.Add(infoSystem.UserName, LogType.Info,"Creazione sede terminata con successo");
+                    LogWriter.Instance.Add(infoSystem.UserName, LogType.Information,"Creazione sede terminata con successo");
                 }
                 catch (Exception e)
                 {

@@ -328,7 +328,7 @@ namespace BelriVel.eFiscali.SupplyVatOperations.Import.Ascii
                 strMessage = string.Format("Elaborate {0} registrazioni", numberRegistrationsImports);
             }
 
-            LogWriter.Instance.Add(infoSystem.UserName, LogType.Info, strMessage);
+            LogWriter.Instance.Add(infoSystem.UserName, LogType.Information, strMessage);
         }
 
         #endregion
@@ -476,7 +476,7 @@ namespace BelriVel.eFiscali.SupplyVatOperations.Import.Ascii
                 vatAttachmentRowBS.Save(ref warningMessageLogList);
             }
 
-            LogWriter.Instance.Add(infoSystem.UserName, LogType.Details, "Importato record n. " + VATRecord.Record.Number.ToString());
+            LogWriter.Instance.Add(infoSystem.UserName, LogType.DeepLevelInformation, "Importato record n. " + VATRecord.Record.Number.ToString());
         }
 
         #region WriteVatRegisters
@@ -561,7 +561,7 @@ namespace BelriVel.eFiscali.SupplyVatOperations.Import.Ascii
 
             vatAttachmentRowBS.Save();
 
-            LogWriter.Instance.Add(infoSystem.UserName, LogType.Details, "Importato record n. " + VATRecord.Record.Number.ToString());
+            LogWriter.Instance.Add(infoSystem.UserName, LogType.DeepLevelInformation, "Importato record n. " + VATRecord.Record.Number.ToString());
         }
         #endregion
 
@@ -624,7 +624,7 @@ namespace BelriVel.eFiscali.SupplyVatOperations.Import.Ascii
 
             vatDataBS.VATDataRowss.Add(vatDataRow);
 
-            LogWriter.Instance.Add(infoSystem.UserName, LogType.Details, "Importato record n. " + VATRecord.Record.Number.ToString());
+            LogWriter.Instance.Add(infoSystem.UserName, LogType.DeepLevelInformation, "Importato record n. " + VATRecord.Record.Number.ToString());
         }
         #endregion
 

@@ -10,7 +10,6 @@ using BelriVel.Framework.Connections;
 using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Factory;
-using BelriVel.Framework.Functions;
 using BelriVel.Framework.GenericDataProvider;
 using BelriVel.Framework.SqlDom;
 using BelriVel.eFiscali.DataImport;

@@ -28,6 +28,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.Misc;
 using BelriVel.eFiscali.SharedObjects.UI;
+using BusinessStatesManager = BelriVel.Framework.BusinessStatesManager;
 
 namespace BelriVel.eFiscali.XBRL.UI
 {

@@ -1,8 +1,5 @@
 using System;
-using BelriVel.eFiscali.DataImport.Interfaces;
 using BelriVel.eFiscali.ImportSource;
-using BelriVel.eFiscali.ImportSource.Ascii;
-using BelriVel.eFiscali.Xml.Import.Ascii;
 using BelriVel.Framework.BaseTypes;
 
 namespace BelriVel.eFiscali.Xbrl.Import.Ascii

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using BelriVel.eFiscali.SharedObjects.BS.Objects;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.eFiscali.SupplyVATOperations.DL;

@@ -1,30 +1,19 @@
 using BelriVel.Framework.DataProvider;
-using BelriVel.Framework.Logging;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.Framework.Exceptions;
-using BelriVel.Framework.BusinessException;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;
-using BelriVel.Framework.QueryManager;
-using BelriVel.Framework.DataProvider.SqlCommons;
 using BelriVel.Framework.BaseBusiness;
 using BelriVel.Framework.BusinessDescriptors;
-using BelriVel.Framework.DataProvider.BslPaginationProperties;
 using BelriVel.Framework.BusinessObjectDataLayers;
 using BelriVel.Framework.Descriptors;
-using BelriVel.Framework.ResourceMessages;
 using BelriVel.eFiscali.SupplyVATOperations.ED;
-using BelriVel.Framework.DataProvider.Linq;
 using BelriVel.Framework.GenericDataProvider;
 using BelriVel.Framework.SqlDom;
-using BelriVel.Framework.SqlDom.Core;
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.eFiscali.ObjectsLibrary.DL;
 using System.Data.Common;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.eFiscali.ObjectsLibrary.ED;
 using BelriVel.eFiscali.ObjectsLibrary;
-using BelriVel.eFiscali.ObjectsLibrary.BR;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.DL
 {

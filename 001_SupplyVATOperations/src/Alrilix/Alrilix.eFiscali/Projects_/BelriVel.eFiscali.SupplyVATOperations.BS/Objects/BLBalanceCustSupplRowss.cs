@@ -3,15 +3,10 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Objects
 	using System;
 	using BelriVel.Framework.BaseTypes;
 	using BelriVel.Framework.DataProvider;
-	using BelriVel.Framework.DataProvider.SqlCommons;
 	using BelriVel.Framework.BusinessObjects;
 
-	using BelriVel.Framework.ResourceMessages;
 	using BelriVel.Framework.Descriptors;
-	using BelriVel.Framework.BusinessException;
-	using BelriVel.Framework.XmlDescriptors;
 	using BelriVel.Framework.Connections;
-	using BelriVel.Framework.Logging;
 	using BelriVel.Framework.Exceptions;
     using BelriVel.eFiscali.SupplyVATOperations.DL;
     using System.Runtime.Serialization;
@@ -19,14 +14,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Objects
 	using BelriVel.Framework.BaseBusiness;
 	using BelriVel.Framework.BusinessObjectDataLayers;
 	using BelriVel.Framework.BusinessDescriptors;
-	using BelriVel.Framework.DataProvider.BslPaginationProperties;   
-	using BelriVel.Framework.QueryManager;
 
     using BelriVel.eFiscali.ObjectsLibrary;
-    using BelriVel.eFiscali.ObjectsLibrary.DL;
-    using BelriVel.eFiscali.ObjectsLibrary.HD;
-    using BelriVel.eFiscali.ObjectsLibrary.ED;
-    using BelriVel.eFiscali.ObjectsLibrary.Render;
 
 	[Serializable] 
 	[MappingElement("BLBalanceCustSupplRows")]

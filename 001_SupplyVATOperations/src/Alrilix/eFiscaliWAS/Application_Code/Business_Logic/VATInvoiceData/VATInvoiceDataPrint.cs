@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using BelriVel.Framework.Connections;
-using BelriVel.Framework.Validator;
-using BelriVel.Framework.Resources;
-using BelriVel.Framework.ErrorsAndWarnings;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;

@@ -1,14 +1,8 @@
 using System;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.Business;
-using BelriVel.eFiscali.Serialization;
-using BelriVel.eFiscali.Serialization.Ver2_3;
-using BelriVel.eFiscali.BusinessObjects;
 using BelriVel.eFiscali.PKC;
 using BelriVel.eFiscali.Authentication;
-using BelriVel.eFiscali.Admin;
-using BelriVel.eFiscali.BusinessObjects.Administration;
-using BelriVel.eFiscali.BusinessObjects.TelematicSupplies;
 using BelriVel.eFiscali.ObjectsLibrary.TelematicSupplies;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;

@@ -2,7 +2,7 @@ using System;
 using BelriVel.eFiscali.ObjectsLibrary.TelematicSupplies;
 using BelriVel.eFiscali.SharedObjects.BS;
 
-namespace BelriVel.eFiscali.SupplyVATOperations.BS
+namespace BelriVel.eFiscali.TelematicC3File // where its caller TelematicC3FileGenerator names them
 {
     public class C3FileRecA : TelematicFileFields
     {

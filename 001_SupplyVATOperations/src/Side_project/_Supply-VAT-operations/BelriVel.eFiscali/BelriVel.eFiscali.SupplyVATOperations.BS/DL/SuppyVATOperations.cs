@@ -6,9 +6,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
     using BelriVel.eFiscali.SharedObjects.Enumerations;
     using BelriVel.Framework.BaseTypes;
     using BelriVel.Framework.Enums;
-    using BelriVel.Framework.Core;
     using BelriVel.Framework.DataProvider;
-    using BelriVel.Framework.DataProvider.Serialization;
 
 
     [Serializable]

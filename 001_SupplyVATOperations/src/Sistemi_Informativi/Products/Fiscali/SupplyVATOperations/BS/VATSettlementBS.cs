@@ -1,14 +1,10 @@
 namespace BelriVel.eFiscali.SupplyVATOperations.ED
 {
 	using System;
-	using BelriVel.Framework.ObjectsConverters;
 	using BelriVel.Framework.Connections;
 	using BelriVel.Framework.BaseBusiness;
-	using BelriVel.Framework.BusinessCursors;
 	using BelriVel.Framework.BaseTypes;
 	using BelriVel.Framework.AlrilixSystem;
-	using BelriVel.Framework.Settings;
-	using BelriVel.Framework.Collections;
 	using BelriVel.Framework.BusinessDescriptors;
 	using BelriVel.Framework.SqlDom;
 

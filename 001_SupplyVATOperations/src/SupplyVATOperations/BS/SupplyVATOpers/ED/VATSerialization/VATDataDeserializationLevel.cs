@@ -1,5 +1,4 @@
 using System;
-using BelriVel.eFiscali.VATOpers.ED.VATData;
 using BelriVel.eFiscali.ObjectsLibrary;
 using BelriVel.Framework;
 using BelriVel.Framework.DeserializationLevels;

@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.BaseTypes.Extensions;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using BelriVel.eFiscali.SupplyVATOperations.DL;

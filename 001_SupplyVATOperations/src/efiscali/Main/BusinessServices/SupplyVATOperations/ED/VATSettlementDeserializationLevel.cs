@@ -4,7 +4,6 @@ using BelriVel.Framework.DeserializationLevels;
 using BelriVel.Framework.BusinessObjects;
 
 using BelriVel.eFiscali.SharedObjects;
-using BelriVel.Framework.System;
 using BelriVel.Framework.BaseTypes;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.ED

@@ -2,15 +2,8 @@
 
 using BelriVel.PdfReport;
 using BelriVel.Framework.Log;
-using BelriVel.Framework.Data;
-using BelriVel.Framework.Encode;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.Report.Aps;
-using BelriVel.eFiscali.CustSuppliers.Objects;
-using BelriVel.eFiscali.SharedObjects.Generic;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
-using BelriVel.eFiscali.SharedObjects.Configuration;
-using BelriVel.eFiscali.CustSuppliers.Data;
 
 using B = BelriVel.eFiscali.SupplyVATOperations.Objects;
 

@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 
 using BelriVel.eFiscali.ObjectsLibrary.DataAccessObjects;
-using BelriVel.eFiscali.ObjectsLibrary.BS;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.ErrorManager;
 using BelriVel.Framework.SqlDom;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 

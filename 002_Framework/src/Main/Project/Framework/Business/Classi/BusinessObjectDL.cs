@@ -131,6 +131,14 @@ namespace BelriVel.Framework.BusinessObjectDataLayers
         }
 
         /// <summary>
+        /// Restituisce la definizione completa della Entity associata a questo layer.
+        /// </summary>
+        public TEntity GetEntityDefinition(InfoSystem infoSystem, Connection connection, GenericTransaction transaction)
+        {
+            return this.GetEntityDefinition(infoSystem, connection, transaction, EntityDefinitionStatus.FullDefined);
+        }
+
+        /// <summary>
         /// Restituisce la definizione della Entity associata a questo layer, creandola la prima volta.
         /// </summary>
         public TEntity GetEntityDefinition(InfoSystem infoSystem, Connection connection, GenericTransaction transaction, EntityDefinitionStatus definitionLevel)

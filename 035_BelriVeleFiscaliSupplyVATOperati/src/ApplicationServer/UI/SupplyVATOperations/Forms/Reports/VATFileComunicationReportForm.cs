@@ -14,7 +14,6 @@ using BelriVel.Framework.GenericDataProvider;
 using BelriVel.Framework.BusinessObjects;
 using System.Diagnostics;
 using BelriVel.eFiscali.SupplyVATOperations.BS.Elaborations;
-using BelriVel.eFiscali.DataImport.Utility;
 using BelriVel.eFiscali.Configurations;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;

@@ -11,22 +11,17 @@ using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.UserInterfaces;
-using BelriVel.Framework.Resource;
 using BelriVel.Framework.GridControls;
 using BelriVel.Framework.GenericDataProvider;
 using BelriVel.eFiscali.Environment;
 using BelriVel.eFiscali.Elaboration;
-using BelriVel.eFiscali.BaseTypes;
 using BelriVel.eFiscali.ObjectsLibrary;
 using BelriVel.eFiscali.Messages;
 using BelriVel.eFiscali.SharedObjects.UI;
-using BelriVel.eFiscali.SupplyVatOperations.Messages;
 using BelriVel.eFiscali.SupplyVATOperations.BS;
-using BelriVel.eFiscali.VATOperations.Messages;
 using BelriVel.eFiscali.PKC;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using BelriVel.eFiscali.Settings;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.UI
 {

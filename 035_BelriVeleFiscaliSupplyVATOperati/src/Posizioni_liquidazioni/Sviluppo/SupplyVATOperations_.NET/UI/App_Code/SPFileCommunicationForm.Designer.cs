@@ -17,18 +17,13 @@ using BelriVel.Framework.GenericDataProvider;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.GridControls;
 using BelriVel.Framework.UserInterfaces;
-using BelriVel.Framework.BusinessObjects.EntityDescriptors;
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.Framework.Resource;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.eFiscali.Environment;
 using BelriVel.eFiscali.SharedObjects.UI;
 using BelriVel.eFiscali.SupplyVATOperations.BS;
-using BelriVel.eFiscali.SupplyVatOperations.Messages;
 using BelriVel.eFiscali.PKC;
 
-using BelriVel.eFiscali.Settings;
-using BelriVel.eFiscali.VATOperations.Messages;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.UI
 {
@@ -48,14 +43,6 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
 
 		#endregion
 		#region Form Column Settings
-		public   override string  Identity
-		{
-			get 
-			{
-				return "BelriVel.eFiscali.SupplyVATOperations.UI.SPFileCommunicationForm" ;  
-				
-			}
-		}
 		// tipo record FE
 		private static string[] visibleColumnsFE = {"SupplyRowProgr","SourceApplType","CustSupplCode","CompanyName","VATRegNo", "FiscalCode",
 													  "SummaryDoc", "UnexposedVAT", "DocumentDate", "RecordingDate",  "DocumentNumber",  "TaxableAmount",  "VATAmount",  "SelfInvoice",  "RentType",  "AmountConfirmation"};

@@ -15,17 +15,12 @@ using BelriVel.Framework.GenericDataProvider;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.GridControls;
 using BelriVel.Framework.UserInterfaces;
-using BelriVel.Framework.BusinessObjects.EntityDescriptors;
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.Framework.Resource;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.eFiscali.Environment;
 using BelriVel.eFiscali.SharedObjects.UI;
 using BelriVel.eFiscali.SupplyVATOperations.BS;
-using BelriVel.eFiscali.SupplyVatOperations.Messages;
 using BelriVel.eFiscali.PKC;
-using BelriVel.eFiscali.Settings;
-using BelriVel.eFiscali.VATOperations.Messages;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.UI
 {

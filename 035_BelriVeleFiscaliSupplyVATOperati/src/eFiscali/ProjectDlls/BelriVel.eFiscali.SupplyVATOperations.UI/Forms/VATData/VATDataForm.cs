@@ -8,12 +8,8 @@ using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.BaseBusinessStateFull;
 using BelriVel.Framework.BasePresentations;
 using BelriVel.Framework.BaseControls;
-using BelriVel.Framework.BindingControls;
 using BelriVel.Framework.GridControls;
 using BelriVel.Framework.ListControls;
-using BelriVel.Framework.BindingControls.Binding.AlrilixTextEditBinding;
-using BelriVel.Framework.BindingControls.Binding.AlrilixDateTimeEditBinding;
-using BelriVel.Framework.BindingControls.Binding.AlrilixNumericEditBinding;
 using BelriVel.Framework.Exceptions;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
@@ -23,7 +19,6 @@ using Infragistics.Win.UltraWinEditors;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BusinessDescriptors;
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.Framework.BusinessHelperExtension;
 
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.eFiscali.SupplyVATOperations.DL;
@@ -31,16 +26,8 @@ using BelriVel.eFiscali.SupplyVATOperations.BS;
 using BelriVel.eFiscali.SupplyVATOperations.ED;
 using BelriVel.eFiscali.Configurations;
 
-using BelriVel.Framework.GenericReporting;
-using BelriVel.Framework.Security;
-using BelriVel.Framework.Reporting;
-using BelriVel.Framework.Merge;
-using BelriVel.Framework.Grid.Excel.ExcelLite;
-using BelriVel.Framework.AlrilixSystemReport;
-using BelriVel.eFiscali.SupplyVATOperations.BS.Search;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 using BelriVel.eFiscali.ObjectsLibrary;
-using BelriVel.eFiscali.SharedObjects.Data;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.UI {
     public class VATDataForm : VATDataTypedForm {
@@ -705,7 +692,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI {
             this.alrilixTextEditRecordingNumber.Name = "alrilixTextEditRecordingNumber";
             this.alrilixTextEditRecordingNumber.Size = new System.Drawing.Size(121, 21);
             this.alrilixTextEditRecordingNumber.TabIndex = 16;
-            this.alrilixTextEditRecordingNumber.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Left;
+            this.alrilixTextEditRecordingNumber.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimStart;
             this.alrilixTextEditRecordingNumber.Visible = false;
             this.alrilixTextEditRecordingNumber.ZeroFilled = false;
             // 
@@ -747,7 +734,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI {
             this.alrilixDateTimeEditDocumentDate.Appearance = appearance3;
             this.alrilixDateTimeEditDocumentDate.BackColor = System.Drawing.SystemColors.Window;
             this.alrilixDateTimeEditDocumentDate.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "DocumentDate", true));
-            this.alrilixDateTimeEditDocumentDate.DateTimeFormat = BelriVel.Framework.BaseTypes.AlrilixDateTimeTypes.EditDate;
+            this.alrilixDateTimeEditDocumentDate.DateTimeFormat = BelriVel.Framework.BaseTypes.AlrilixDateTimeTypes.AlrilixDate;
             this.alrilixDateTimeEditDocumentDate.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
             this.alrilixDateTimeEditDocumentDate.ForeColor = System.Drawing.SystemColors.WindowText;
             this.alrilixDateTimeEditDocumentDate.Location = new System.Drawing.Point(122, 100);
@@ -775,7 +762,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI {
             this.alrilixTextEditVATRegisterId.Name = "alrilixTextEditVATRegisterId";
             this.alrilixTextEditVATRegisterId.Size = new System.Drawing.Size(121, 21);
             this.alrilixTextEditVATRegisterId.TabIndex = 5;
-            this.alrilixTextEditVATRegisterId.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Left;
+            this.alrilixTextEditVATRegisterId.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimStart;
             this.alrilixTextEditVATRegisterId.ZeroFilled = false;
             // 
             // alrilixLabelVATRegisterId
@@ -833,7 +820,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI {
             this.alrilixTextEditLocationName.Size = new System.Drawing.Size(257, 21);
             this.alrilixTextEditLocationName.TabIndex = 15;
             this.alrilixTextEditLocationName.TabStop = false;
-            this.alrilixTextEditLocationName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Left;
+            this.alrilixTextEditLocationName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimStart;
             this.alrilixTextEditLocationName.ZeroFilled = false;
             // 
             // alrilixTextEditLocationCode
@@ -852,7 +839,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI {
             this.alrilixTextEditLocationCode.Name = "alrilixTextEditLocationCode";
             this.alrilixTextEditLocationCode.Size = new System.Drawing.Size(121, 21);
             this.alrilixTextEditLocationCode.TabIndex = 14;
-            this.alrilixTextEditLocationCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Left;
+            this.alrilixTextEditLocationCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimStart;
             this.alrilixTextEditLocationCode.ZeroFilled = false;
             // 
             // alrilixLabelLocationCode
@@ -883,7 +870,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI {
             this.alrilixTextEditReasonDescription.Size = new System.Drawing.Size(309, 21);
             this.alrilixTextEditReasonDescription.TabIndex = 4;
             this.alrilixTextEditReasonDescription.TabStop = false;
-            this.alrilixTextEditReasonDescription.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Left;
+            this.alrilixTextEditReasonDescription.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimStart;
             this.alrilixTextEditReasonDescription.ZeroFilled = false;
             // 
             // alrilixTextEditReasonCode
@@ -902,7 +889,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI {
             this.alrilixTextEditReasonCode.Name = "alrilixTextEditReasonCode";
             this.alrilixTextEditReasonCode.Size = new System.Drawing.Size(68, 21);
             this.alrilixTextEditReasonCode.TabIndex = 3;
-            this.alrilixTextEditReasonCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Left;
+            this.alrilixTextEditReasonCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimStart;
             this.alrilixTextEditReasonCode.ZeroFilled = false;
             // 
             // alrilixLabelReasonCode
@@ -921,7 +908,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI {
             this.alrilixDateTimeEditRecordingDate.Appearance = appearance17;
             this.alrilixDateTimeEditRecordingDate.BackColor = System.Drawing.SystemColors.Window;
             this.alrilixDateTimeEditRecordingDate.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "RecordingDate", true));
-            this.alrilixDateTimeEditRecordingDate.DateTimeFormat = BelriVel.Framework.BaseTypes.AlrilixDateTimeTypes.EditDate;
+            this.alrilixDateTimeEditRecordingDate.DateTimeFormat = BelriVel.Framework.BaseTypes.AlrilixDateTimeTypes.AlrilixDate;
             this.alrilixDateTimeEditRecordingDate.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
             this.alrilixDateTimeEditRecordingDate.ForeColor = System.Drawing.SystemColors.WindowText;
             this.alrilixDateTimeEditRecordingDate.Location = new System.Drawing.Point(385, 100);
@@ -958,7 +945,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI {
             this.alrilixTextEditProtocolNumber.Name = "alrilixTextEditProtocolNumber";
             this.alrilixTextEditProtocolNumber.Size = new System.Drawing.Size(253, 21);
             this.alrilixTextEditProtocolNumber.TabIndex = 13;
-            this.alrilixTextEditProtocolNumber.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Left;
+            this.alrilixTextEditProtocolNumber.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimStart;
             this.alrilixTextEditProtocolNumber.ZeroFilled = false;
             // 
             // alrilixLabelProtocolNumber
@@ -989,7 +976,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI {
             this.alrilixTextEditCustSupplName.Size = new System.Drawing.Size(253, 21);
             this.alrilixTextEditCustSupplName.TabIndex = 8;
             this.alrilixTextEditCustSupplName.TabStop = false;
-            this.alrilixTextEditCustSupplName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Left;
+            this.alrilixTextEditCustSupplName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimStart;
             this.alrilixTextEditCustSupplName.ZeroFilled = false;
             // 
             // alrilixTextEditCompanyName
@@ -1011,7 +998,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI {
             this.alrilixTextEditCompanyName.Size = new System.Drawing.Size(253, 21);
             this.alrilixTextEditCompanyName.TabIndex = 2;
             this.alrilixTextEditCompanyName.TabStop = false;
-            this.alrilixTextEditCompanyName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Left;
+            this.alrilixTextEditCompanyName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimStart;
             this.alrilixTextEditCompanyName.ZeroFilled = false;
             // 
             // alrilixTextEditDocumentNumber
@@ -1030,7 +1017,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI {
             this.alrilixTextEditDocumentNumber.Name = "alrilixTextEditDocumentNumber";
             this.alrilixTextEditDocumentNumber.Size = new System.Drawing.Size(226, 21);
             this.alrilixTextEditDocumentNumber.TabIndex = 12;
-            this.alrilixTextEditDocumentNumber.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Left;
+            this.alrilixTextEditDocumentNumber.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimStart;
             this.alrilixTextEditDocumentNumber.ZeroFilled = false;
             // 
             // alrilixLabelDocumentNumber
@@ -1067,7 +1054,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI {
             this.alrilixTextEditCustSupplCode.Name = "alrilixTextEditCustSupplCode";
             this.alrilixTextEditCustSupplCode.Size = new System.Drawing.Size(121, 21);
             this.alrilixTextEditCustSupplCode.TabIndex = 7;
-            this.alrilixTextEditCustSupplCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Left;
+            this.alrilixTextEditCustSupplCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimStart;
             this.alrilixTextEditCustSupplCode.ZeroFilled = false;
             // 
             // alrilixLabelCustSupplCode
@@ -1124,7 +1111,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI {
             this.alrilixTextEditCompanyCode.Size = new System.Drawing.Size(121, 21);
             this.alrilixTextEditCompanyCode.TabIndex = 1;
             this.alrilixTextEditCompanyCode.TabStop = false;
-            this.alrilixTextEditCompanyCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Left;
+            this.alrilixTextEditCompanyCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimStart;
             this.alrilixTextEditCompanyCode.ZeroFilled = false;
             // 
             // alrilixLabelCompanyCode

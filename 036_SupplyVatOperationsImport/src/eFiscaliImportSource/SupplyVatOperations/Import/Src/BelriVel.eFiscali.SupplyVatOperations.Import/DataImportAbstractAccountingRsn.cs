@@ -13,7 +13,6 @@ using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.AlrilixSystem;
 
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.Framework.CmdStm;
 
 using BelriVel.Framework.Exceptions;
 
@@ -23,7 +22,6 @@ using BelriVel.eFiscali.ImportSource;
 using BelriVel.eFiscali.ObjectsLibrary.Diagnostics;
 using BelriVel.eFiscali.Configurations;
 
-using BelriVel.eFiscali.SupplyVATOperations.CM;
 
 using BelriVel.eFiscali.SupplyVATOperations.BS;
 using BelriVel.eFiscali.SupplyVATOperations.ED;
@@ -220,7 +218,7 @@ namespace BelriVel.eFiscali.SupplyVatOperations.Import
                 }
                 result = true;
             }
-            LogWriter.Instance.Add(infoSystem.UserName, LogType.Debug, "Elaborato record n. " + accountingRsnRec.Record.Number.ToString());
+            LogWriter.Instance.Add(infoSystem.UserName, LogType.DeepLevelInformation, "Elaborato record n. " + accountingRsnRec.Record.Number.ToString());
 
             return result;
         }

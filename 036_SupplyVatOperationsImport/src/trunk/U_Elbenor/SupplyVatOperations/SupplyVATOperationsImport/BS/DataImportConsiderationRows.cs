@@ -58,12 +58,12 @@ namespace BelriVel.eFiscali.SupplyVatOperations.Import
                 }
                 else
                 {
-                    LogWriter.Instance.Add(infoSystem.UserName, LogType.ERROR_TYPE, "Impossibile creare l'oggetto sorgente");
+                    LogWriter.Instance.Add(infoSystem.UserName, LogType.Error, "Impossibile creare l'oggetto sorgente");
                 }
             }
             else
             {
-                LogWriter.Instance.Add(infoSystem.UserName, LogType.WARNING_TYPE, dataImportParams.DataTypeName + " Import non eseguito : Anno [" + keyTestata.VATYear.ToString()
+                LogWriter.Instance.Add(infoSystem.UserName, LogType.Warning, dataImportParams.DataTypeName + " Import non eseguito : Anno [" + keyTestata.VATYear.ToString()
                                                                                 + "] azienda [" + keyTestata.CompanyCode + "] inesistente.");
             }
         }
@@ -114,14 +114,14 @@ namespace BelriVel.eFiscali.SupplyVatOperations.Import
                     catch (Exception ex)
                     {
                         message = string.Format("Record n. {0} {1}", riga,  ex.Message);
-                        LogWriter.Instance.Add(infoSystem.UserName, LogType.ERROR_TYPE, message);
+                        LogWriter.Instance.Add(infoSystem.UserName, LogType.Error, message);
                     }
                     previousDateNumberKey = currentDateNumberKey;
                 }
             }
             source.Close();
             message = string.Format("Totale record letti {0}. Totale record scritti {1}", riga, nroRecord);
-            LogWriter.Instance.Add(infoSystem.UserName, LogType.WARNING_TYPE, message);
+            LogWriter.Instance.Add(infoSystem.UserName, LogType.Warning, message);
         }
 
         private bool ImportRecConsiderationRows(DataImportParams dataImportParams, ConsiderationRowBS considerationRowBS, SupplyVATOperations.BS.CompanyBS companyBS, 
@@ -143,7 +143,7 @@ namespace BelriVel.eFiscali.SupplyVatOperations.Import
             considerationRowBS.Save(ref warningList);
 
             bOKed = true;
-            LogWriter.Instance.Add(infoSystem.UserName, LogType.DEBUG_TYPE, "Elaborato record n. " + considerationRowRec.Record.Number.ToString());
+            LogWriter.Instance.Add(infoSystem.UserName, LogType.DeepLevelInformation, "Elaborato record n. " + considerationRowRec.Record.Number.ToString());
             return bOKed;
         }
 

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.ErrorManager;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS
 {

@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
-using BelriVel.eFiscali.Customers.Enumerations;
 using System.Threading ;
-using BelriVel.eFiscali.Documents.BS;
 using BelriVel.Framework;
-using BelriVel.eFiscali.Utilities;
 using BelriVel.eFiscali.ObjectsLibrary;
 using BelriVel.eFiscali.ObjectsLibrary.TelematicSupplies;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;

@@ -1,10 +1,6 @@
 using System.Collections.Generic;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
-using BelriVel.eFiscali.SupplyVATObjects.ValueObjects.EVATReturn;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.eFiscali.SupplyVATObjects.ValueObjects;
-using BelriVel.eFiscali.SupplyVATObjects.ValueObjects.PeriodicControl;
-using BelriVel.eFiscali.SupplyVATObjects.ValueObjects.AnnualList;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports

@@ -6,7 +6,6 @@ using BelriVel.Framework.BaseTypes;
 using System.Data;
 using BelriVel.Framework.Tools;
 using System.Data.SqlClient;
-using BelriVel.Framework.Utils;
 using BelriVel.Framework.Enums;
 using System.Xml.Serialization;
 using System.Resources;

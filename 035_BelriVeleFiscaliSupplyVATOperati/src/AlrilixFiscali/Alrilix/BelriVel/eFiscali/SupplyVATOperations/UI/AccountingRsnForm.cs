@@ -9,34 +9,17 @@ using BelriVel.Framework.BasePresentations;
 using BelriVel.Framework.UserInterfaces;
 using BelriVel.Framework.ListControls;
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.Framework.Collections;
 using BelriVel.Framework.Environment;
 using BelriVel.eFiscali.Environment;
 using BelriVel.eFiscali.Messages;
-using BelriVel.eFiscali.Messages.BaseMessages;
-using BelriVel.eFiscali.Messages.Enumerations;
-using BelriVel.eFiscali.Messages.MessagesData;
 using BelriVel.Framework.BaseBusinessStateFull;
 using BelriVel.Framework.Exceptions;
-using BelriVel.Framework.ExtendedProperties;
 using BelriVel.Framework.Log;
 using BelriVel.Framework.Navigator;
-using BelriVel.Framework.Resources;
-using BelriVel.Framework.Utility;
-using BelriVel.Framework.UniqueKeys;
-using BelriVel.Framework.TagItems;
-using BelriVel.Framework.CheckDigits;
-using BelriVel.Framework.System;
-using BelriVel.Framework.Transactions;
 using BelriVel.Framework.Business;
-using BelriVel.Framework.DataQuery;
-using BelriVel.Framework.LogBusinessOperation;
 using BelriVel.Framework.BusinessDescriptors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
-using BelriVel.eFiscali.CommonUI;
-using BelriVel.Framework.FileSystem;
-using BelriVel.Framework.MessageProcessing;
 using BelriVel.eFiscali.SupplyVATOperations.BS;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 
@@ -479,7 +462,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
           this.alrilixTextEditRsnCode.Name = "alrilixTextEditRsnCode";
           this.alrilixTextEditRsnCode.Size = new System.Drawing.Size(48, 21);
           this.alrilixTextEditRsnCode.TabIndex = 70;
-          this.alrilixTextEditRsnCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Left;
+          this.alrilixTextEditRsnCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimStart;
           this.alrilixTextEditRsnCode.ZeroFilled = false;
           // 
           // alrilixLabelRsnCode
@@ -510,7 +493,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
           this.alrilixTextEditRsnName.Name = "alrilixTextEditRsnName";
           this.alrilixTextEditRsnName.Size = new System.Drawing.Size(349, 90);
           this.alrilixTextEditRsnName.TabIndex = 75;
-          this.alrilixTextEditRsnName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Left;
+          this.alrilixTextEditRsnName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimStart;
           this.alrilixTextEditRsnName.ZeroFilled = false;
           // 
           // alrilixLabelRsnName
@@ -605,7 +588,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
           this.alrilixTextEditModelCode.Name = "alrilixTextEditModelCode";
           this.alrilixTextEditModelCode.Size = new System.Drawing.Size(121, 21);
           this.alrilixTextEditModelCode.TabIndex = 40;
-          this.alrilixTextEditModelCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Left;
+          this.alrilixTextEditModelCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimStart;
           this.alrilixTextEditModelCode.ZeroFilled = false;
           // 
           // alrilixLabelModelCode
@@ -636,7 +619,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
           this.alrilixTextEditCompanyGroupCode.Name = "alrilixTextEditCompanyGroupCode";
           this.alrilixTextEditCompanyGroupCode.Size = new System.Drawing.Size(121, 21);
           this.alrilixTextEditCompanyGroupCode.TabIndex = 20;
-          this.alrilixTextEditCompanyGroupCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Left;
+          this.alrilixTextEditCompanyGroupCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimStart;
           this.alrilixTextEditCompanyGroupCode.ZeroFilled = false;
           // 
           // alrilixLabelCompanyGroupCode
@@ -669,7 +652,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
           this.alrilixTextEditCompanyGroupDescription.Size = new System.Drawing.Size(222, 21);
           this.alrilixTextEditCompanyGroupDescription.TabIndex = 30;
           this.alrilixTextEditCompanyGroupDescription.TabStop = false;
-          this.alrilixTextEditCompanyGroupDescription.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Left;
+          this.alrilixTextEditCompanyGroupDescription.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimStart;
           this.alrilixTextEditCompanyGroupDescription.ZeroFilled = false;
           // 
           // alrilixTextEditModelName
@@ -691,7 +674,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
           this.alrilixTextEditModelName.Size = new System.Drawing.Size(222, 21);
           this.alrilixTextEditModelName.TabIndex = 50;
           this.alrilixTextEditModelName.TabStop = false;
-          this.alrilixTextEditModelName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.Left;
+          this.alrilixTextEditModelName.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimStart;
           this.alrilixTextEditModelName.ZeroFilled = false;
           // 
           // alrilixCheckEditInVATAttachment

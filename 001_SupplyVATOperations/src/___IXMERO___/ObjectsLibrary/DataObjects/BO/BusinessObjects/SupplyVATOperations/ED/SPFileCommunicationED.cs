@@ -1,5 +1,4 @@
 using System;
-using BelriVel.Framework.BaseTools;
 using BelriVel.Framework.BusinessDescriptors;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;

@@ -8,7 +8,7 @@ namespace BelriVel.eFiscali.SupplyVatOperations.Import.Ascii
     {
         public DataImportVATRowsStd(Connection connection, InfoSystem infoSystem) : base(connection, infoSystem) { }
 
-        public override BelriVel.eFiscali.DataImport.IVATAttachmentRowRec CreateTypedRecord()
+        public override IVATAttachmentRowRec CreateTypedRecord()
         {
             VATAttachmentRowStdRec vATAttachmentRowStdRec = new VATAttachmentRowStdRec();
 

@@ -1,10 +1,7 @@
 using System;
 using System.Data;
-using BelriVel.Framework.StringUtility;
-using BelriVel.Framework.Converter;
 using BelriVel.Framework.EncodeWr;
 using BelriVel.Framework.DataProvider;
-using BelriVel.Framework.System;
 using BelriVel.Framework.Enums;
 using BelriVel.Framework.Exceptions;
 using BelriVel.Framework.BaseTypes;

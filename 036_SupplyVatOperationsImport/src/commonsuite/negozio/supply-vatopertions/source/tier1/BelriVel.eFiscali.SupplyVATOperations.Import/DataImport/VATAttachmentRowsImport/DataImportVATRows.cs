@@ -357,7 +357,7 @@ namespace BelriVel.eFiscali.SupplyVatOperations.Import
             vatAttachmentRowBS.Save(ref warningMessageLogList);
 
             imported = true;
-            LogWriter.Instance.Add(infoSystem.UserName, LogType.Dump, "Elaborato record n. " + vatAttachmentRowRec.Record.Number.ToString());
+            LogWriter.Instance.Add(infoSystem.UserName, LogType.DeepLevelInformation, "Elaborato record n. " + vatAttachmentRowRec.Record.Number.ToString());
 
             return imported;
         }
@@ -430,7 +430,7 @@ namespace BelriVel.eFiscali.SupplyVatOperations.Import
 
             try
             {
-                vatDataRows.OperationType = vatAttachmentRowRec.OperationType;
+                vatDataRows.OperationType = (VATDataOperationType)vatAttachmentRowRec.OperationType;
             }
             catch (Exception)
             {
@@ -440,7 +440,7 @@ namespace BelriVel.eFiscali.SupplyVatOperations.Import
             vatDataRows.ReverseChargeType = vatAttachmentRowRec.ReverseChargeType;
             vatDataBS.VATDataRowss.Add(vatDataRows);
 
-            LogWriter.Instance.Add(infoSystem.UserName, LogType.Dump, "Elaborato record n. " + vatAttachmentRowRec.Record.Number.ToString());
+            LogWriter.Instance.Add(infoSystem.UserName, LogType.DeepLevelInformation, "Elaborato record n. " + vatAttachmentRowRec.Record.Number.ToString());
             imported = true;
 
             return imported;
@@ -524,7 +524,7 @@ namespace BelriVel.eFiscali.SupplyVatOperations.Import
                 string msg = string.Format("Record : {0} {1} Registrazione n. {2} del {3}", vatAttachmentRowRec.Record.Number, "non importabile in quanto priva dell'indicatore clifor.", vatAttachmentRowRec.RecordingNumber,
                         vatAttachmentRowRec.RecordingDate);
 
-                LogWriter.Instance.Add(infoSystem.UserName, LogType.Skipped, msg);
+                LogWriter.Instance.Add(infoSystem.UserName, LogType.Warning, msg);
                 return result;
             }
 
@@ -700,7 +700,7 @@ namespace BelriVel.eFiscali.SupplyVatOperations.Import
                     cmd.ExecuteNonQuery();
                 }
 
-                LogWriter.Instance.Add(infoSystem.UserName, LogType.Dump, "Elaborato record n. " + vatAttachmentRowRec.Record.Number.ToString());
+                LogWriter.Instance.Add(infoSystem.UserName, LogType.DeepLevelInformation, "Elaborato record n. " + vatAttachmentRowRec.Record.Number.ToString());
                 return true;
             }
             return false;
