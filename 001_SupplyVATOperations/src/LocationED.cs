@@ -236,7 +236,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
 			this.Location_MadeUser.KeyField =  false;
 			this.Location_MadeUser.UnboundField = false;
 			this.Location_MadeUser.Type = AlrilixDbTypes.Int;
-			this.Location_MadeUser.AllowedSigns = AllowedSigns.NegativeValues | AllowedSigns.PositiveValues;
+			this.Location_MadeUser.AllowedSigns = AllowedSigns.All;
 			this.Location_MadeUser.Rounding = Roundings.None;
 			this.Location_MadeUser.PrecisionDigits = 10;
 			this.Location_MadeUser.DecimalDigits = 0;
@@ -271,7 +271,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
 			this.Location_UpdateUser.KeyField =  false;
 			this.Location_UpdateUser.UnboundField = false;
 			this.Location_UpdateUser.Type = AlrilixDbTypes.Int;
-			this.Location_UpdateUser.AllowedSigns = AllowedSigns.NegativeValues | AllowedSigns.PositiveValues;
+			this.Location_UpdateUser.AllowedSigns = AllowedSigns.All;
 			this.Location_UpdateUser.Rounding = Roundings.None;
 			this.Location_UpdateUser.PrecisionDigits = 10;
 			this.Location_UpdateUser.DecimalDigits = 0;
@@ -291,7 +291,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
 			this.Location_VATYear.KeyField =  true;
 			this.Location_VATYear.UnboundField = false;
 			this.Location_VATYear.Type = AlrilixDbTypes.Int;
-			this.Location_VATYear.AllowedSigns = AllowedSigns.NegativeValues | AllowedSigns.PositiveValues;
+			this.Location_VATYear.AllowedSigns = AllowedSigns.All;
 			this.Location_VATYear.Rounding = Roundings.None;
 			this.Location_VATYear.PrecisionDigits = 4;
 			this.Location_VATYear.DecimalDigits = 0;

@@ -271,7 +271,7 @@ namespace BelriVel.eFiscali.SharedObjects.DL
 		{
 			get
 			{
-				if (this.IsNull(this.PositionTable.MadeDateColumn)) return (AlrilixDateTime)null;
+				if (this.IsNull(this.PositionTable.MadeDateColumn)) return AlrilixDateTime.Null;
 				return (AlrilixDateTime)this[this.PositionTable.MadeDateColumn];
 			}
 			set { this[this.PositionTable.MadeDateColumn] = value; }
@@ -281,7 +281,7 @@ namespace BelriVel.eFiscali.SharedObjects.DL
 		{
 			get
 			{
-				if (this.IsNull(this.PositionTable.MadeUserColumn)) return (AlrilixInt)null;
+				if (this.IsNull(this.PositionTable.MadeUserColumn)) return AlrilixInt.Null;
 				return (AlrilixInt)this[this.PositionTable.MadeUserColumn];
 			}
 			set { this[this.PositionTable.MadeUserColumn] = value; }
@@ -291,7 +291,7 @@ namespace BelriVel.eFiscali.SharedObjects.DL
 		{
 			get
 			{
-				if (this.IsNull(this.PositionTable.UpdateDateColumn)) return (AlrilixDateTime)null;
+				if (this.IsNull(this.PositionTable.UpdateDateColumn)) return AlrilixDateTime.Null;
 				return (AlrilixDateTime)this[this.PositionTable.UpdateDateColumn];
 			}
 			set { this[this.PositionTable.UpdateDateColumn] = value; }
@@ -301,7 +301,7 @@ namespace BelriVel.eFiscali.SharedObjects.DL
 		{
 			get
 			{
-				if (this.IsNull(this.PositionTable.UpdateUserColumn)) return (AlrilixInt)null;
+				if (this.IsNull(this.PositionTable.UpdateUserColumn)) return AlrilixInt.Null;
 				return (AlrilixInt)this[this.PositionTable.UpdateUserColumn];
 			}
 			set { this[this.PositionTable.UpdateUserColumn] = value; }

@@ -40,6 +40,70 @@ namespace BelriVel.eFiscali.Environment
                 settings.Save();
             }
         }
+
+        /// <summary>
+        /// Login automatico con l'utente Windows
+        /// </summary>
+        public static bool UseAutomaticWindowsLogin
+        {
+            get
+            {
+                return settings.UseAutomaticWindowsLogin;
+            }
+            set
+            {
+                settings.UseAutomaticWindowsLogin = value;
+                settings.Save();
+            }
+        }
+
+        /// <summary>
+        /// Utente del login automatico Windows
+        /// </summary>
+        public static string AutomaticWindowsLogin_User
+        {
+            get
+            {
+                return settings.AutomaticWindowsLogin_User;
+            }
+            set
+            {
+                settings.AutomaticWindowsLogin_User = value;
+                settings.Save();
+            }
+        }
+
+        /// <summary>
+        /// Password del login automatico Windows
+        /// </summary>
+        public static string AutomaticWindowsLogin_PW
+        {
+            get
+            {
+                return settings.AutomaticWindowsLogin_PW;
+            }
+            set
+            {
+                settings.AutomaticWindowsLogin_PW = value;
+                settings.Save();
+            }
+        }
+
+        /// <summary>
+        /// Licenziatario del login automatico Windows
+        /// </summary>
+        public static string AutomaticWindowsLogin_Licensor
+        {
+            get
+            {
+                return settings.AutomaticWindowsLogin_Licensor;
+            }
+            set
+            {
+                settings.AutomaticWindowsLogin_Licensor = value;
+                settings.Save();
+            }
+        }
         #endregion
     }
 }

@@ -312,7 +312,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
                 if (base.BusinessStateFullInstanceTyped.Company_BLPeriodicity == BLPeriodicity.AnnualIvaNote ||
                     base.BusinessStateFullInstanceTyped.Company_BLPeriodicity == BLPeriodicity.AnnualShippingNote ||
                     ((base.BusinessStateFullInstanceTyped.Company_BLPeriodicity == BLPeriodicity.AnnualPolivalent || base.BusinessStateFullInstanceTyped.Company_BLPeriodicity == BLPeriodicity.OnlyRecipients) && ((AlrilixInt)base.BusinessStateFullInstanceTyped.VATYear >= 2015)) ||
-                    (!String.IsNullOrEmpty(alrilixTECompanyCode.Value) || base.BusinessStateFullInstanceTyped.SendingType == SendingType.Telematic))
+                    (!String.IsNullOrEmpty((string)alrilixTECompanyCode.Value) || base.BusinessStateFullInstanceTyped.SendingType == SendingType.Telematic))
                 {
                     this.alrilixCBReferenceMonth.ReadOnly = true;
                     this.alrilixCBReferenceQuarter.ReadOnly = true;

@@ -30,7 +30,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             if (alrilixUGTU.ActiveCell != null)
             {
                 UpdateTUCellActivation(alrilixUGTU.ActiveCell.Row);
-                if (alrilixUGTU.ActiveCell.Column.Key.Equals(SPFileCommunicationED.CustSupplCode_key)
+                if (alrilixUGTU.ActiveCell.Column.Key.Equals("CustSupplCode")
                     && alrilixUGTU.ActiveRow != null && alrilixUGTU.ActiveRow.ListObject != null)
                 {
                     if (!string.IsNullOrEmpty((string)alrilixUGTU.ActiveCell.Value) && ((SPFileRowsTU)alrilixUGTU.ActiveRow.ListObject).CustomerSupplier_PhysicalPerson == false)
@@ -39,7 +39,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
                         && ((SPFileRowsTU)alrilixUGTU.ActiveRow.ListObject).CustomerSupplier_C3SubjectType != SharedObjects.Enumerations.C3SubjectType.NonResident)
                         ShowWarning("Attenzione: per il Cliente movimentato l’indicatore Comunicazione 3000 euro risulta diverso da 'Soggetto non residente'");
                 }
-                if (alrilixUGTU.ActiveCell.Column.Key.Equals(SPFileCommunicationED.DocumentDate_key))
+                if (alrilixUGTU.ActiveCell.Column.Key.Equals("DocumentDate"))
                 {
                     Framework.BaseTypes.AlrilixDate date =
                         ((Framework.BaseTypes.AlrilixDate)alrilixUGTU.ActiveCell.Value);
@@ -47,7 +47,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
                         && (Framework.BaseTypes.AlrilixInt)date.Year != BusinessStateFullInstanceTyped.VATYear)
                         ShowWarning("La data documento/fattura non appartiene all'anno di riferimento");
                 }
-                if (alrilixUGTU.ActiveCell.Column.Key.Equals(SPFileCommunicationED.RecordingDate_key))
+                if (alrilixUGTU.ActiveCell.Column.Key.Equals("RecordingDate"))
                 {
                     Framework.BaseTypes.AlrilixDate date =
                         ((Framework.BaseTypes.AlrilixDate)alrilixUGTU.ActiveCell.Value);
@@ -66,8 +66,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
         {
             if (alrilixUGFA.ActiveCell != null)
             {
-                if ((alrilixUGFA.ActiveCell.Column.Key.Equals(SPFileCommunicationED.CustSupplCodeC_key)
-                    || alrilixUGFA.ActiveCell.Column.Key.Equals(SPFileCommunicationED.CustSupplCodeS_key)))
+                if ((alrilixUGFA.ActiveCell.Column.Key.Equals("CustSupplCodeC")
+                    || alrilixUGFA.ActiveCell.Column.Key.Equals("CustSupplCodeS")))
                 {
                     Framework.Exceptions.Warning warning = new Exceptions.DifferentCustomerSupplierData();
                     if (BusinessStateFullInstance.WarningMessageLogListToIgnore.ContainsWarning(warning))
@@ -76,19 +76,19 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
                         BusinessStateFullInstance.WarningMessageLogListToIgnore.Remove(warning);
                         if (Framework.Exceptions.ErrorWarningForm.ShowStandardDialog(MessageBoxButtons.YesNo, MessageBoxIcon.Question, warning.Message) == DialogResult.No)
                         {
-                            if (alrilixUGFA.ActiveCell.Column.Key.Equals(SPFileCommunicationED.CustSupplCodeC_key))
+                            if (alrilixUGFA.ActiveCell.Column.Key.Equals("CustSupplCodeC"))
                                 ((SPFileRowsFA)alrilixUGFA.ActiveCell.Row.ListObject).CustSupplCodeC = null;
                             else
                                 ((SPFileRowsFA)alrilixUGFA.ActiveCell.Row.ListObject).CustSupplCodeS = null;
                         }
                     }
-                    if (alrilixUGFA.ActiveCell.Column.Key.Equals(SPFileCommunicationED.CustSupplCodeC_key)
+                    if (alrilixUGFA.ActiveCell.Column.Key.Equals("CustSupplCodeC")
                         && alrilixUGFA.ActiveRow != null && alrilixUGFA.ActiveRow.ListObject != null
                         && !string.IsNullOrEmpty((string)alrilixUGFA.ActiveCell.Value)
                         && (((SPFileRowsFA)alrilixUGFA.ActiveRow.ListObject).Customer_C3SubjectType != SharedObjects.Enumerations.C3SubjectType.HoldsLaw
                         && ((SPFileRowsFA)alrilixUGFA.ActiveRow.ListObject).Customer_C3SubjectType != SharedObjects.Enumerations.C3SubjectType.NotHoldsLaw))
                         ShowWarning("Attenzione: per il Cliente movimentato l’indicatore Comunicazione 3000 euro risulta diverso da 'Soggetto titolare di partita IVA' e da 'Soggetto non titolare di partita IVA'");
-                    if (alrilixUGFA.ActiveCell.Column.Key.Equals(SPFileCommunicationED.CustSupplCodeS_key)
+                    if (alrilixUGFA.ActiveCell.Column.Key.Equals("CustSupplCodeS")
                         && alrilixUGFA.ActiveRow != null && alrilixUGFA.ActiveRow.ListObject != null
                         && !string.IsNullOrEmpty((string)alrilixUGFA.ActiveCell.Value)
                         && ((SPFileRowsFA)alrilixUGFA.ActiveRow.ListObject).Supplier_C3SubjectType != SharedObjects.Enumerations.C3SubjectType.HoldsLaw)
@@ -106,12 +106,12 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             if (alrilixUGSA.ActiveCell != null)
             {
                 UpdateSACellActivation(alrilixUGSA.ActiveCell.Row);
-                if (alrilixUGSA.ActiveCell.Column.Key.Equals(SPFileCommunicationED.CustSupplCode_key)
+                if (alrilixUGSA.ActiveCell.Column.Key.Equals("CustSupplCode")
                     && alrilixUGSA.ActiveRow != null && alrilixUGSA.ActiveRow.ListObject != null
                     && !string.IsNullOrEmpty((string)alrilixUGSA.ActiveCell.Value)
                     && ((SPFileRowsSA)alrilixUGSA.ActiveRow.ListObject).CustomerSupplier_C3SubjectType != SharedObjects.Enumerations.C3SubjectType.NotHoldsLaw)
                     ShowWarning("Attenzione: per il Cliente movimentato l’indicatore Comunicazione 3000 euro risulta diverso da 'Soggetto non titolare di partita IVA'");
-                if (alrilixUGSA.ActiveCell.Column.Key.Equals(SPFileCommunicationED.TotalAmount_key))
+                if (alrilixUGSA.ActiveCell.Column.Key.Equals("TotalAmount"))
                 {
                     Configurations.C3ThresholdAmount C3ThresholdAmounts =
                         new Configurations.C3ThresholdAmount();
@@ -134,8 +134,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
         {
             if (alrilixUGBL1.ActiveCell != null)
             {
-                if ((alrilixUGBL1.ActiveCell.Column.Key.Equals(SPFileCommunicationED.CustSupplCodeC_key)
-                    || alrilixUGBL1.ActiveCell.Column.Key.Equals(SPFileCommunicationED.CustSupplCodeS_key)))
+                if ((alrilixUGBL1.ActiveCell.Column.Key.Equals("CustSupplCodeC")
+                    || alrilixUGBL1.ActiveCell.Column.Key.Equals("CustSupplCodeS")))
                 {
                     Framework.Exceptions.Warning warning = new Exceptions.DifferentCustomerSupplierData();
                     if (BusinessStateFullInstance.WarningMessageLogListToIgnore.ContainsWarning(warning))
@@ -146,14 +146,14 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
                         if (Framework.Exceptions.ErrorWarningForm.ShowStandardDialog(
                             MessageBoxButtons.YesNo, MessageBoxIcon.Question, warning.Message) == DialogResult.No)
                         {
-                            if (alrilixUGBL1.ActiveCell.Column.Key.Equals(SPFileCommunicationED.CustSupplCodeC_key))
+                            if (alrilixUGBL1.ActiveCell.Column.Key.Equals("CustSupplCodeC"))
                                 ((SPFileRowsBL1)alrilixUGBL1.ActiveCell.Row.ListObject).CustSupplCodeC = null;
                             else
                                 ((SPFileRowsBL1)alrilixUGBL1.ActiveCell.Row.ListObject).CustSupplCodeS = null;
                         }
                     }
 
-                    if (alrilixUGBL1.ActiveCell.Column.Key.Equals(SPFileCommunicationED.CustSupplCodeC_key)
+                    if (alrilixUGBL1.ActiveCell.Column.Key.Equals("CustSupplCodeC")
                         && alrilixUGBL1.ActiveRow != null && alrilixUGBL1.ActiveRow.ListObject != null
                         && !string.IsNullOrEmpty((string)alrilixUGBL1.ActiveCell.Value)
                         && ((SPFileRowsBL1)alrilixUGBL1.ActiveRow.ListObject).Customer_C3SubjectType != SharedObjects.Enumerations.C3SubjectType.NonResident)
@@ -161,7 +161,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
                         ShowWarning("Attenzione: per il Cliente movimentato l’indicatore Comunicazione 3000 euro risulta diverso da 'Soggetto non residente'");
                     }
 
-                    if (alrilixUGBL1.ActiveCell.Column.Key.Equals(SPFileCommunicationED.CustSupplCodeS_key)
+                    if (alrilixUGBL1.ActiveCell.Column.Key.Equals("CustSupplCodeS")
                         && alrilixUGBL1.ActiveRow != null && alrilixUGBL1.ActiveRow.ListObject != null
                         && !string.IsNullOrEmpty((string)alrilixUGBL1.ActiveCell.Value)
                         && ((SPFileRowsBL1)alrilixUGBL1.ActiveRow.ListObject).Supplier_C3SubjectType != SharedObjects.Enumerations.C3SubjectType.NonResident)
@@ -179,7 +179,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
         private void alrilixUGBL2_AfterExitEditMode(object sender, System.EventArgs e)
         {
             if (alrilixUGBL2.ActiveCell != null
-                && alrilixUGBL2.ActiveCell.Column.Key.Equals(SPFileCommunicationED.CustSupplCode_key)
+                && alrilixUGBL2.ActiveCell.Column.Key.Equals("CustSupplCode")
                 && alrilixUGBL2.ActiveRow != null && alrilixUGBL2.ActiveRow.ListObject != null
                 && !string.IsNullOrEmpty((string)alrilixUGBL2.ActiveCell.Value)
                 && ((SPFileRowsBL2)alrilixUGBL2.ActiveRow.ListObject).CustomerSupplier_C3SubjectType != SharedObjects.Enumerations.C3SubjectType.NonResident)
@@ -197,7 +197,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             if (alrilixUGTUAggregate.ActiveCell != null)
             {
                 UpdateTUCellActivation(alrilixUGTUAggregate.ActiveCell.Row);
-                if (alrilixUGTUAggregate.ActiveCell.Column.Key.Equals(SPFileCommunicationED.CustSupplCode_key)
+                if (alrilixUGTUAggregate.ActiveCell.Column.Key.Equals("CustSupplCode")
                     && alrilixUGTUAggregate.ActiveRow != null && alrilixUGTUAggregate.ActiveRow.ListObject != null)
                 {
                     if (!string.IsNullOrEmpty((string)alrilixUGTUAggregate.ActiveCell.Value) && ((SPFileRowsTU)alrilixUGTUAggregate.ActiveRow.ListObject).CustomerSupplier_PhysicalPerson == false)
@@ -206,7 +206,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
                         && ((SPFileRowsTU)alrilixUGTUAggregate.ActiveRow.ListObject).CustomerSupplier_C3SubjectType != SharedObjects.Enumerations.C3SubjectType.NonResident)
                         ShowWarning("Attenzione: per il Cliente movimentato l’indicatore Comunicazione 3000 euro risulta diverso da 'Soggetto non residente'");
                 }
-                if (alrilixUGTUAggregate.ActiveCell.Column.Key.Equals(SPFileCommunicationED.DocumentDate_key))
+                if (alrilixUGTUAggregate.ActiveCell.Column.Key.Equals("DocumentDate"))
                 {
                     Framework.BaseTypes.AlrilixDate date =
                         ((Framework.BaseTypes.AlrilixDate)alrilixUGTUAggregate.ActiveCell.Value);
@@ -214,7 +214,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
                         && (Framework.BaseTypes.AlrilixInt)date.Year != BusinessStateFullInstanceTyped.VATYear)
                         ShowWarning("La data documento/fattura non appartiene all'anno di riferimento");
                 }
-                if (alrilixUGTUAggregate.ActiveCell.Column.Key.Equals(SPFileCommunicationED.RecordingDate_key))
+                if (alrilixUGTUAggregate.ActiveCell.Column.Key.Equals("RecordingDate"))
                 {
                     Framework.BaseTypes.AlrilixDate date =
                         ((Framework.BaseTypes.AlrilixDate)alrilixUGTUAggregate.ActiveCell.Value);
@@ -243,8 +243,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
 
         private void SendingType_AfterExitEditMode()
         {
-            alrilixTEProtocolNumber.ReadOnly = BusinessStateFullTyped.SPFileHeads[0].GetFieldState(Objects.SPFileHead.Fields.ProtocolNumber) == Framework.BaseBusiness.FieldStates.ReadOnly;
-            alrilixTEProtocolDocNumber.ReadOnly = BusinessStateFullTyped.SPFileHeads[0].GetFieldState(Objects.SPFileHead.Fields.ProtocolDocNumber) == Framework.BaseBusiness.FieldStates.ReadOnly;
+            alrilixTEProtocolNumber.ReadOnly = BusinessStateFullTyped.SPFileHeads[0].GetFieldState(nameof(Objects.SPFileHead.ProtocolNumber)) == Framework.BaseBusiness.FieldStates.ReadOnly;
+            alrilixTEProtocolDocNumber.ReadOnly = BusinessStateFullTyped.SPFileHeads[0].GetFieldState(nameof(Objects.SPFileHead.ProtocolDocNumber)) == Framework.BaseBusiness.FieldStates.ReadOnly;
         }
 
         private void alrilixCBFormatType_Validating(object sender, CancelEventArgs e)

@@ -43,6 +43,12 @@ public static unsafe class Module1
     public static string acu(ALRILIXKey* key) { return string.Empty; }
     public static string acv(ALRILIXKey* key) { return string.Empty; }
 
+    /// <summary>The serial number written in the device: none without a device.</summary>
+    public static string acx(ALRILIXKey* key) { return string.Empty; }
+
+    /// <summary>Decrypts an activation file of an import folder with the device: without a device it cannot.</summary>
+    public static bool acy(string pathFiles, short year, string companyCode, ref string product, ref string serialNumber, ref string dateTime) { return false; }
+
     /// <summary>Hands the activation key to the driver: with no device there is nothing to unlock.</summary>
     public static void acw(ALRILIXKey* key, string privateKey) { }
 }

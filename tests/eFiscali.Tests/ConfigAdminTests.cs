@@ -3,6 +3,9 @@ using System.Xml;
 using Microsoft.Win32;
 using Xunit;
 
+// ConfigAdmin works in the current directory, where other tests read files too: one test at a time
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace eFiscali.Tests
 {
     public class ConfigAdminTests

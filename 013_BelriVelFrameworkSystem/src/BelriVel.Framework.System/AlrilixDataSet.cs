@@ -350,5 +350,13 @@ namespace BelriVel.Framework.DataProvider
             }
         }
 
+        public void AddRelation(string relationName, string pkTableName, string fkTableName, DataColumn[] pkColumns, DataColumn[] fkColumns, bool createConstraints)
+        {
+            if (!this.DesignMode)
+            {
+                Relations.Add(relationName, pkColumns, fkColumns, createConstraints);
+            }
+        }
+
     }
 }

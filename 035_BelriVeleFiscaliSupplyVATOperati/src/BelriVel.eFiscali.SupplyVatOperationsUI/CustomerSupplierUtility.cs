@@ -114,7 +114,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
                 for (i = 0; i <= value.Length - 1; i++)
                 {
                     numConv = 0;
-                    if (ApplicationUtilities.IsNumericInt32(value.Substring(i, 1), ref numConv))
+                    if (ApplicationUtilities.IsNumericInt32(value.Substring(i, 1), out numConv))
                     {
                         num += 1;
                     }

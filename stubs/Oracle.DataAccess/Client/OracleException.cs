@@ -9,7 +9,12 @@ namespace Oracle.DataAccess.Client
     public sealed class OracleException : DbException
     {
         public OracleException(int errCode, string dataSrc, string procedure, string errMsg)
-            : base(errMsg)
+            : this(errCode, dataSrc, procedure, errMsg, null)
+        {
+        }
+
+        internal OracleException(int errCode, string dataSrc, string procedure, string errMsg, Exception inner)
+            : base(errMsg, inner)
         {
             Errors = new OracleErrorCollection();
             Errors.Add(new OracleError(errCode, dataSrc, procedure, errMsg));

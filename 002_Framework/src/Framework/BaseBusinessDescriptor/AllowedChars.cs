@@ -28,6 +28,47 @@ namespace BelriVel.Framework.BusinessDescriptors
 		/// <summary>
 		/// Accept anything
 		/// </summary>
-		All
+		All,
+		// other names callers give to Alphanumeric
+		AlphaNumeric = Alphanumeric,
+		AlfaNumeric = Alphanumeric,
+		NumericAndLetters = Alphanumeric,
+		BackSAlphaNumeric = Alphanumeric,
+		alrilixAllowedAlphaNumeric = Alphanumeric,
+		Numbers_and_Letters = Alphanumeric,
+		LettersAndDigits = Alphanumeric,
+		LettersAndNumbers = Alphanumeric,
+		AlphaNumericUppercase = Alphanumeric,
+		AlphaNumericUpper = Alphanumeric,
+		CharsNumbers = Alphanumeric,
+		// other names callers give to Alphabetical
+		Letter = Alphabetical,
+		Letters = Alphabetical,
+		Text = Alphabetical,
+		ALFABETIC = Alphabetical,
+		Alphabetic = Alphabetical,
+		// other names callers give to Numeric
+		Digit = Numeric,
+		Digits = Numeric,
+		Number = Numeric,
+		Numbers = Numeric,
+		OnlyNumeric = Numeric,
+		// other names callers give to All
+		AnyCharacter = All,
+		AllConsideringMaiscole = All,
+		// values the validators above do not restrict (bits, so callers may combine them)
+		Uppercase = 4,
+		StrictUppercase = Uppercase,
+		NotUnicode = 8,
+		AsAnsiAlfa = NotUnicode,
+		VisibleCharacters = 16,
+		Visibili = VisibleCharacters,
+		VisibleWithoutSpace = 32,
+		NoSpacesAllChars = VisibleWithoutSpace,
+		HalfwidthCharactersAndAccents = 64,
+		EN = 128,
+		AlphaAndDot = 256,
+		AlphaNumericBlanks = 512,
+		AlphaBlankNumeric = AlphaNumericBlanks
 	}
 }

@@ -88,7 +88,7 @@ namespace BelriVel.eFiscali.Common.Import
             }
             source.Close();
             logMessage = string.Format("Totale record letti {0}. Totale record scritti {1}", readRecordNumber, writeRecordNumber);
-            LogWriter.Instance.Add(infoSystem.UserName, LogType.Message, logMessage);
+            LogWriter.Instance.Add(infoSystem.UserName, LogType.Information, logMessage);
         }
 
         /// <summary>

@@ -88,7 +88,7 @@ namespace BelriVel.eFiscali.Common.Import
             }
             source.Close();
             logMessage = string.Format("Totale record letti {0}. Totale record scritti {1}", readRecordNumber, writeRecordNumber);
-            LogWriter.Instance.Add(infoSystem.UserName, LogType.Message, logMessage);
+            LogWriter.Instance.Add(infoSystem.UserName, LogType.Information, logMessage);
         }
 
         /// <summary>
@@ -127,7 +127,7 @@ namespace BelriVel.eFiscali.Common.Import
                 companyGroupBS.Save(ref warningMessageList);
                 recordRewrited = true;
             }
-            LogWriter.Instance.Add(infoSystem.UserName, LogType.Info, "Elaborato record n. " + companyGroupRec.Record.Number.ToString());
+            LogWriter.Instance.Add(infoSystem.UserName, LogType.Information, "Elaborato record n. " + companyGroupRec.Record.Number.ToString());
             return recordRewrited;
         }
 

@@ -621,6 +621,10 @@ namespace BelriVel.Framework.BaseTypes
                     if ((valSign < 0) && (decMod > 0.0m))
                         decModInteger += 1.0m;
                     break;
+                case (byte)Roundings.NearestEven:
+                    if (decMod > 0.5m || (decMod == 0.5m && (valWholeVal * base10ForScale + decModInteger) % 2 != 0))
+                        decModInteger += 1.0m;
+                    break;
             }
             m_Val = valSign * ((decimal)valWholeVal + decModInteger / base10ForScale);
         }        

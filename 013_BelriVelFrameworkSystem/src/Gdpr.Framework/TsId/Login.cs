@@ -64,6 +64,22 @@ namespace BelriVel.Framework.Authentication
         }
 
         /// <summary>
+        /// Indica se sia in modalità autenticazione "windows integrata".
+        /// </summary>
+        public virtual bool IsWindowsIntegratedAuthenticationMode()
+        {
+            return LoginSettings.AuthenticationMode == AuthenticationModes.IntegratedWindows;
+        }
+
+        /// <summary>
+        /// Indica se sia in modalità autenticazione con le credenziali interne.
+        /// </summary>
+        public virtual bool IsInternalAuthenticationMode()
+        {
+            return LoginSettings.AuthenticationMode == AuthenticationModes.Internal;
+        }
+
+        /// <summary>
         /// Metodo che consente di impostare l'accesso mediante TS-Id
         /// </summary>
         /// <param name="value">True se l'accesso avviene mediante TS-Id, False altrimenti</param>

@@ -78,6 +78,13 @@ namespace BelriVel.Framework.SqlDom {
         }
 
         /// <summary>
+        /// COUNT(*) with no alias (read by position).
+        /// </summary>
+        public void AddCount() {
+            this.AddCount((string)null);
+        }
+
+        /// <summary>
         /// COUNT(*) with the given alias.
         /// </summary>
         public void AddCount(string alias) {

@@ -121,6 +121,16 @@ namespace BelriVel.eFiscali.SharedObjects.Enumerations
 	}
 
 	/// <summary>
+	/// Semestre (valore = numero del semestre)
+	/// </summary>
+	public enum GenericSemester
+	{
+		Unspecified = 0, None = 0,
+		I = 1, First = 1,
+		II = 2, Second = 2
+	}
+
+	/// <summary>
 	/// Mese IVA
 	/// </summary>
 	public enum VATMonth
@@ -290,10 +300,10 @@ namespace BelriVel.eFiscali.SharedObjects.Enumerations
 	public enum C3Type
 	{
 		Undefined = 0, Non_definito = 0, DoNotUse = 0, NoAttach = 0,
-		Imponibile = 1, Taxable = 1, AssessableVATNotExempt = 1,
+		Imponibile = 1, Taxable = 1,
 		Non_imponibile = 2, NotTaxable = 2,
 		IVA_esente = 3, Exempt = 3,
-		IVA_non_esposta = 4,
+		IVA_non_esposta = 4, AssessableVATNotExempt = 4,
 		Imp_IVA_Margine = 5, AssessableVATMargin = 5,
 		InsideOPIVA = 6,
 		Acquisti_intra_trattati_MagazInf = 7, Acquisti_prestazioni_servizi = 8, Cessioni_spostamento_merci = 9,

@@ -174,7 +174,7 @@ namespace BelriVel.eFiscali.Authentication
 					SessionConfigurations session = new SessionConfigurations();
 					string user = null;
 					string passwordUser = null;
-					if (session.GetUseOfGlobalDataBaseUserAndPwd(sessionConnection, null, licName, ref user, ref passwordUser))
+					if (session.GetUseOfGlobalDataBaseUserAndPwd(sessionConnection, null, licName, out user, out passwordUser))
 					{
 						// Connessione session di sistema
 						systemConnection = new SystemConnection(sessionConnection.SaveXML());
@@ -188,11 +188,11 @@ namespace BelriVel.eFiscali.Authentication
 						infoSystem.UserName = userName;
 
 						// Imposta il TeamSystemId se autenticando con i servizi TsId
-						if (AuthenticatedWithTeamSystemId())
+						if (AuthenticatedWithSolraDexId())
 						{
 							TsIdAccount tsIdAccount = GetAuthenticatedTsIdAccount();
-							infoSystem.TeamSystemID = tsIdAccount.UserName;
-							infoSystem.TeamSystemIDPwd = tsIdAccount.Password;
+							infoSystem.SolraDexID = tsIdAccount.UserName;
+							infoSystem.SolraDexIDPwd = tsIdAccount.Password;
 						}
 
 						infoSystem.ApplicationPassword = password;
@@ -425,7 +425,7 @@ namespace BelriVel.eFiscali.Authentication
 				sessionConnection.Open();
 
 				// Update delle connessioni
-				if (session.GetUseOfGlobalDataBaseUserAndPwd(sessionConnection, null, licName, ref user, ref passwordUser))
+				if (session.GetUseOfGlobalDataBaseUserAndPwd(sessionConnection, null, licName, out user, out passwordUser))
 				{
 					sessionConnection.UserName = user;
 					sessionConnection.Password = passwordUser;
@@ -476,11 +476,11 @@ namespace BelriVel.eFiscali.Authentication
 				infoSystem.UserName = userName;
 
 				// Aggiunge il TeamSystemId se autenticando con i servizi TsId
-				if (AuthenticatedWithTeamSystemId())
+				if (AuthenticatedWithSolraDexId())
 				{
 					TsIdAccount tsIdAccount = GetAuthenticatedTsIdAccount();
-					infoSystem.TeamSystemID = tsIdAccount.UserName;
-					infoSystem.TeamSystemIDPwd = tsIdAccount.Password;
+					infoSystem.SolraDexID = tsIdAccount.UserName;
+					infoSystem.SolraDexIDPwd = tsIdAccount.Password;
 				}
 
 				infoSystem.ApplicationPassword = password;
@@ -494,7 +494,7 @@ namespace BelriVel.eFiscali.Authentication
 			}
 
 			// Definisce il logger di accessi e azioni utente
-			GdprLogger logger = new GdprLogger(connection, infoSystem.ApplicationCode, infoSystem.TeamSystemID, infoSystem.UserName);
+			GdprLogger logger = new GdprLogger(connection, infoSystem.ApplicationCode, infoSystem.SolraDexID, infoSystem.UserName);
 
 			// Scrive evento di accesso ad applicazione
 			logger.WriteLoginAccess(companyCode);

@@ -57,7 +57,7 @@ namespace BelriVel.eFiscali.Authentication
 			AlrilixCommand comm = null;
 
 			// Se l'autenticazione viene fatta per TsId sovrascrive utenti anonimi
-			if (IsAccessWithTeamSystemId())
+			if (IsAccessWithSolraDexId())
 			{
 				// Determina informazioni TsId dal mapping degli utenti conservato localmente
 				TsIdAccount tsIdAccount = GetAuthenticatedTsIdAccount();

@@ -101,7 +101,7 @@ namespace BelriVel.eFiscali.AsciiDataImport
 
 			this.AsciiSourceConfiguration.UpdateDefaultFileASCIIPath(asciiFormat, importPath);
 
-			LogWriter.Instance.Add(this.infoSystem.UserName, LogType.Message, "Inizio elaborazione azienda [" + companyCode + "].");
+			LogWriter.Instance.Add(this.infoSystem.UserName, LogType.Information, "Inizio elaborazione azienda [" + companyCode + "].");
 
 			//Controllo se il formato è valido
 			if (asciiFormat > 0)
@@ -145,17 +145,17 @@ namespace BelriVel.eFiscali.AsciiDataImport
 				}
 				else
 				{
-					LogWriter.Instance.Add(this.infoSystem.UserName, LogType.Message, "Tipi di archivi non definiti per il formato [" + asciiFormat.ToString() + "]" );
+					LogWriter.Instance.Add(this.infoSystem.UserName, LogType.Information, "Tipi di archivi non definiti per il formato [" + asciiFormat.ToString() + "]" );
 				}
 			}
 			else
 			{
 				//Error
-				LogWriter.Instance.Add(this.infoSystem.UserName, LogType.Message, "Formato non definito.");
+				LogWriter.Instance.Add(this.infoSystem.UserName, LogType.Information, "Formato non definito.");
 
 			}
 
-			LogWriter.Instance.Add(this.infoSystem.UserName, LogType.Message, "Fine elaborazione azienda [" + companyCode + "].");
+			LogWriter.Instance.Add(this.infoSystem.UserName, LogType.Information, "Fine elaborazione azienda [" + companyCode + "].");
 		}
 
 		private void Internal_Import(CompanyImportParams companyImportParams)
@@ -189,14 +189,14 @@ namespace BelriVel.eFiscali.AsciiDataImport
 					this.CompanyImportProgress(e);
 				}
 
-				LogWriter.Instance.Add(this.infoSystem.UserName, LogType.Message, "Inizio elaborazione tipo [" + dataTypeParams.Name + " - " + dataTypeParams.Description + "].");
+				LogWriter.Instance.Add(this.infoSystem.UserName, LogType.Information, "Inizio elaborazione tipo [" + dataTypeParams.Name + " - " + dataTypeParams.Description + "].");
 
 				//Controllo se è selezionato
 				if (!dataTypeParams.IsSelectedForImport)
 				{
-					LogWriter.Instance.Add(this.infoSystem.UserName, LogType.Message, "Tipo [" + dataTypeParams.Name + "] non selezionato dall'utente.");
-					LogWriter.Instance.Add(this.infoSystem.UserName, LogType.Message, "Fine elaborazione tipo [" + dataTypeParams.Name + " - " + dataTypeParams.Description + "].");
-					LogWriter.Instance.AddNewLine(this.infoSystem.UserName, LogType.Message);
+					LogWriter.Instance.Add(this.infoSystem.UserName, LogType.Information, "Tipo [" + dataTypeParams.Name + "] non selezionato dall'utente.");
+					LogWriter.Instance.Add(this.infoSystem.UserName, LogType.Information, "Fine elaborazione tipo [" + dataTypeParams.Name + " - " + dataTypeParams.Description + "].");
+					LogWriter.Instance.AddNewLine(this.infoSystem.UserName, LogType.Information);
 					continue;
 				}
 
@@ -225,8 +225,8 @@ namespace BelriVel.eFiscali.AsciiDataImport
 					LogWriter.Instance.Add(this.infoSystem.UserName, LogType.Error, "Assembly [" + dataTypeParams.ImportingAssembly + "] non caricato. Controllare nella tabella ImpASCIIDocuments che il nome dell'assembly sia corretto.");
 				}
 
-				LogWriter.Instance.Add(this.infoSystem.UserName, LogType.Message, "Fine elaborazione tipo [" + dataTypeParams.Name + " - " + dataTypeParams.Description + "].");
-				LogWriter.Instance.AddNewLine(this.infoSystem.UserName, LogType.Message);
+				LogWriter.Instance.Add(this.infoSystem.UserName, LogType.Information, "Fine elaborazione tipo [" + dataTypeParams.Name + " - " + dataTypeParams.Description + "].");
+				LogWriter.Instance.AddNewLine(this.infoSystem.UserName, LogType.Information);
 			}
 		}
 

@@ -67,7 +67,7 @@ namespace BelriVel.eFiscali.DataImport
          }
          catch (Exception ex)
          {
-            LogWriter.Instance.Add(infoSystem.UserName, LogType.Header, ex.Message);
+            LogWriter.Instance.Add(infoSystem.UserName, LogType.Error, ex.Message);
          }
          LogWriter.Instance.Close(infoSystem.UserName);
       }
@@ -94,14 +94,14 @@ namespace BelriVel.eFiscali.DataImport
                catch (Exception ex)
                {
                   //se è fallimento all'interno del procedimento parziale segnalo il fallimento
-                  LogWriter.Instance.Add(infoSystem.UserName, LogType.Failure, ex.Message);
+                  LogWriter.Instance.Add(infoSystem.UserName, LogType.Error, ex.Message);
                }
             }
          }
             
          else
          {
-            LogWriter.Instance.Add(infoSystem.UserName, LogType.Failure,
+            LogWriter.Instance.Add(infoSystem.UserName, LogType.Error,
                                     "Non è stato possibile istanziare l'oggetto di importazione azienda");
          }
 

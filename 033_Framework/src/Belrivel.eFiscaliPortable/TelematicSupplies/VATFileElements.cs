@@ -74,6 +74,12 @@ namespace BelriVel.eFiscali.ObjectsLibrary.TelematicSupplies
             this.Id = id;
             this.MaxLength = VATFileAlfanumericElement.ElementValueLength;
         }
+
+        // Importo posizionale (record a lunghezza fissa): senza codice campo, su size caratteri
+        public VATFileAmountElement(int size)
+        {
+            this.MaxLength = size;
+        }
     }
 
     public class VATFileProgressiveNumberElement : TelematicFileNumericField

@@ -35,5 +35,53 @@ namespace BelriVel.eFiscali.ObjectsLibrary.Environment {
                 this["CurrentYear"] = value;
             }
         }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool UseAutomaticWindowsLogin {
+            get {
+                return ((bool)(this["UseAutomaticWindowsLogin"]));
+            }
+            set {
+                this["UseAutomaticWindowsLogin"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string AutomaticWindowsLogin_User {
+            get {
+                return ((string)(this["AutomaticWindowsLogin_User"]));
+            }
+            set {
+                this["AutomaticWindowsLogin_User"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string AutomaticWindowsLogin_PW {
+            get {
+                return ((string)(this["AutomaticWindowsLogin_PW"]));
+            }
+            set {
+                this["AutomaticWindowsLogin_PW"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string AutomaticWindowsLogin_Licensor {
+            get {
+                return ((string)(this["AutomaticWindowsLogin_Licensor"]));
+            }
+            set {
+                this["AutomaticWindowsLogin_Licensor"] = value;
+            }
+        }
     }
 }

@@ -574,12 +574,12 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             field = row.NewField(); field.Width = 9; field.SeparatorSpace = 3; field.Value = item.DocumentNumber; row.AddField(field);
             field = row.NewField(); field.Width = 9; field.SeparatorSpace = 3; field.Value = item.ProtocolNumber; row.AddField(field);
             field = row.NewField(); field.Width = 5; field.SeparatorSpace = 3; field.Value = item.ReasonCode; row.AddField(field);
-            field = row.NewField(); field.Width = 13; field.Alignment = AlignmentType.Right; field.SeparatorSpace = 3; field.Value = item.VATTaxable.ToString("0,0.00"); row.AddField(field);
-            field = row.NewField(); field.Width = 13; field.Alignment = AlignmentType.Right; field.SeparatorSpace = 3; field.Value = item.VATAmount.ToString("0,0.00"); row.AddField(field);
+            field = row.NewField(); field.Width = 13; field.Alignment = AlignmentType.csRight; field.SeparatorSpace = 3; field.Value = item.VATTaxable.ToString("0,0.00"); row.AddField(field);
+            field = row.NewField(); field.Width = 13; field.Alignment = AlignmentType.csRight; field.SeparatorSpace = 3; field.Value = item.VATAmount.ToString("0,0.00"); row.AddField(field);
 
             if (this.simulation)
             {
-                field = row.NewField(); field.Width = 8; field.Alignment = AlignmentType.Center; field.SeparatorSpace = 3; field.Value = item.IsValid ? "X" : ""; row.AddField(field);
+                field = row.NewField(); field.Width = 8; field.Alignment = AlignmentType.csCenter; field.SeparatorSpace = 3; field.Value = item.IsValid ? "X" : ""; row.AddField(field);
             }
             
             this.alrilixPdfReport.Detail.AddRow(row);
@@ -619,12 +619,12 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             field = row.NewField(); field.Width = 9; field.SeparatorSpace = 3; field.Value = "Num. doc."; row.AddField(field);
             field = row.NewField(); field.Width = 9; field.SeparatorSpace = 3; field.Value = "Prot."; row.AddField(field);
             field = row.NewField(); field.Width = 5; field.SeparatorSpace = 3; field.Value = "Caus."; row.AddField(field);
-            field = row.NewField(); field.Width = 13; field.Alignment = AlignmentType.Right; field.SeparatorSpace = 3; field.Value = "Imponibile"; row.AddField(field);
-            field = row.NewField(); field.Width = 13; field.Alignment = AlignmentType.Right; field.SeparatorSpace = 3; field.Value = "Imposta"; row.AddField(field);
+            field = row.NewField(); field.Width = 13; field.Alignment = AlignmentType.csRight; field.SeparatorSpace = 3; field.Value = "Imponibile"; row.AddField(field);
+            field = row.NewField(); field.Width = 13; field.Alignment = AlignmentType.csRight; field.SeparatorSpace = 3; field.Value = "Imposta"; row.AddField(field);
 
             if (this.simulation)
             {
-                field = row.NewField(); field.Width = 8; field.Alignment = AlignmentType.Center; field.SeparatorSpace = 3; field.Value = "Da elab."; row.AddField(field);
+                field = row.NewField(); field.Width = 8; field.Alignment = AlignmentType.csCenter; field.SeparatorSpace = 3; field.Value = "Da elab."; row.AddField(field);
 
             }
             this.alrilixPdfReport.PageHeader.AddRow(row);

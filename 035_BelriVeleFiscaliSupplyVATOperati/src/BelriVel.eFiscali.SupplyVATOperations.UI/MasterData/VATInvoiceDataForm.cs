@@ -502,7 +502,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             try
             {
                 string message = null;
-                this.BusinessStateFullInstanceTyped.SendTelematicFiles(ref message);
+                this.BusinessStateFullInstanceTyped.SendTelematicFiles(out message);
 
                 MessageBox.Show(message);
 
@@ -540,7 +540,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
                 } 
 
                 string message = null;
-                this.BusinessStateFullInstanceTyped.SendTotalCancellation(ref message);
+                this.BusinessStateFullInstanceTyped.SendTotalCancellation(out message);
 
                 MessageBox.Show(message);
                 

@@ -254,7 +254,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
                         statementInstance.FromsList.AddJoin("AccountingRsn_0", RelationsType.InnerJoin, "VATData",
                             new string[] { "CompanyGroupCode", "ModelCode", "VATYear", "SourceApplType", "ReasonCode" },
                             new string[] { "CompanyGroupCode", "ModelCode", "VATYear", "SourceApplType", "ReasonCode" });
-                        statementInstance.FromsList.AddJoin("VATData", RelationsType.LeftJoin, "VATRegister",
+                        statementInstance.FromsList.AddJoin("VATData", RelationsType.LeftOuterJoin, "VATRegister",
                             new string[] { "CompanyCode", "VATYear", "SourceApplType", "VATRegisterId" },
                             new string[] { "CompanyCode", "VATYear", "SourceApplType", "VATRegisterId" });
                     }
@@ -271,7 +271,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
                             "VATData",
                             new string[] { "CompanyCode", "VATYear", "DocCumulative" },
                             new string[] { "CompanyCode", "VATYear", "DocCumulative" });
-                        statementInstance.FromsList.AddJoin("VATData", RelationsType.LeftJoin, "VATRegister",
+                        statementInstance.FromsList.AddJoin("VATData", RelationsType.LeftOuterJoin, "VATRegister",
                             new string[] { "CompanyCode", "VATYear", "SourceApplType", "VATRegisterId" },
                             new string[] { "CompanyCode", "VATYear", "SourceApplType", "VATRegisterId" });
                     }
@@ -283,7 +283,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
                         statementInstance.FromsList.AddJoin("CustomerSupplier_0", RelationsType.InnerJoin, "VATData",
                             new string[] { "CompanyCode", "VATYear", "SourceApplType", "CustSupplType", "CustSupplCode" },
                             new string[] { "CompanyCode", "VATYear", "SourceApplType", "CustSupplType", "CustSupplCode" });
-                        statementInstance.FromsList.AddJoin("VATData", RelationsType.LeftJoin, "VATRegister",
+                        statementInstance.FromsList.AddJoin("VATData", RelationsType.LeftOuterJoin, "VATRegister",
                             new string[] { "CompanyCode", "VATYear", "SourceApplType", "VATRegisterId" },
                             new string[] { "CompanyCode", "VATYear", "SourceApplType", "VATRegisterId" });
                     }
@@ -295,7 +295,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
                             "VATData",
                             new string[] { "CompanyCode", "VATYear", "SourceApplType", "VATRegisterId" },
                             new string[] { "CompanyCode", "VATYear", "SourceApplType", "VATRegisterId" });
-                        statementInstance.FromsList.AddJoin("VATData", RelationsType.LeftJoin, "VATRegister",
+                        statementInstance.FromsList.AddJoin("VATData", RelationsType.LeftOuterJoin, "VATRegister",
                             new string[] { "CompanyCode", "VATYear", "SourceApplType", "VATRegisterId" },
                             new string[] { "CompanyCode", "VATYear", "SourceApplType", "VATRegisterId" });
                     }
@@ -307,7 +307,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
 
             AlrilixDate minDate = null;
             AlrilixDate maxDate = null;
-            VATInvoiceDataBS.DetermineMinMaxDatePeriod((VATInvoiceDataPeriod)this.periodCombo.Value, ref minDate, ref maxDate, currentYear);
+            VATInvoiceDataBS.DetermineMinMaxDatePeriod((VATInvoiceDataPeriod)this.periodCombo.Value, out minDate, out maxDate, currentYear);
 
             statementInstance.ClausesList.AddCompareToValue(BinaryLogicalOperators.And, "VATData", "VATYear", CompareOperators.Equal, currentYear);
             statementInstance.ClausesList.AddCompareToValue(BinaryLogicalOperators.And, "VATData", "CompanyCode", CompareOperators.Equal, currentCompanyCode);
@@ -318,14 +318,14 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
                 ClauseList clausesListDateSell = new ClauseList();
                 clausesListDateSell.AddCompareToValue(BinaryLogicalOperators.None, "VATRegister", "VATSystem74", CompareOperators.Equal, false);
                 clausesListDateSell.AddCompareToValue(BinaryLogicalOperators.And, "VATData", "CustSupplType", CompareOperators.Equal, CustSupplType.Customer);
-                clausesListDateSell.AddCompareToValue(BinaryLogicalOperators.And, "VATData", "DocumentDate", CompareOperators.Greater, minDate);
-                clausesListDateSell.AddCompareToValue(BinaryLogicalOperators.And, "VATData", "DocumentDate", CompareOperators.Less, maxDate);
+                clausesListDateSell.AddCompareToValue(BinaryLogicalOperators.And, "VATData", "DocumentDate", CompareOperators.GreaterThan, minDate);
+                clausesListDateSell.AddCompareToValue(BinaryLogicalOperators.And, "VATData", "DocumentDate", CompareOperators.LessThan, maxDate);
 
                 ClauseList clausesListDateSell74ter = new ClauseList();
                 clausesListDateSell74ter.AddCompareToValue(BinaryLogicalOperators.None, "VATRegister", "VATSystem74", CompareOperators.Equal, true);
                 clausesListDateSell74ter.AddCompareToValue(BinaryLogicalOperators.And, "VATData", "CustSupplType", CompareOperators.Equal, CustSupplType.Customer);
-                clausesListDateSell74ter.AddCompareToValue(BinaryLogicalOperators.And, "VATData", "VATDate", CompareOperators.Greater, minDate);
-                clausesListDateSell74ter.AddCompareToValue(BinaryLogicalOperators.And, "VATData", "VATDate", CompareOperators.Less, maxDate);
+                clausesListDateSell74ter.AddCompareToValue(BinaryLogicalOperators.And, "VATData", "VATDate", CompareOperators.GreaterThan, minDate);
+                clausesListDateSell74ter.AddCompareToValue(BinaryLogicalOperators.And, "VATData", "VATDate", CompareOperators.LessThan, maxDate);
 
                 dateClauseSell = new CompositionClause(clausesListDateSell, BinaryLogicalOperators.Or, clausesListDateSell74ter);
             }
@@ -335,8 +335,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             {
                 clauseListDatePurchase = new ClauseList();
                 clauseListDatePurchase.AddCompareToValue(BinaryLogicalOperators.And, "VATData", "CustSupplType", CompareOperators.Equal, CustSupplType.Supplier);
-                clauseListDatePurchase.AddCompareToValue(BinaryLogicalOperators.And, "VATData", "RecordingDate", CompareOperators.Greater, minDate);
-                clauseListDatePurchase.AddCompareToValue(BinaryLogicalOperators.And, "VATData", "RecordingDate", CompareOperators.Less, maxDate);
+                clauseListDatePurchase.AddCompareToValue(BinaryLogicalOperators.And, "VATData", "RecordingDate", CompareOperators.GreaterThan, minDate);
+                clauseListDatePurchase.AddCompareToValue(BinaryLogicalOperators.And, "VATData", "RecordingDate", CompareOperators.LessThan, maxDate);
             }
 
             if (dateClauseSell != null)

@@ -81,7 +81,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI.Reports
         protected override object CreateDoWorkArgument()
         {
             CheckC3CommunicationDataParams parameters = new CheckC3CommunicationDataParams();
-            parameters.VatYear = alrilixNEditYear.Value;
+            parameters.VatYear = (BelriVel.Framework.BaseTypes.AlrilixInt)alrilixNEditYear.Value;
             //Aggiorno percorso del file di output per renderlo visibile agli altri form 
             outputFile = Path.Combine(GlobalParam.Instance.ReportPathOutput, reportName);
             outputFile = outputFile.Replace(".pdf", "_" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".pdf");

@@ -113,7 +113,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI.Reports
         protected override object CreateDoWorkArgument()
         {
             CheckSPCommunicationDataParams parameters = new CheckSPCommunicationDataParams();
-            parameters.VatYear = alrilixNEditYear.Value;
+            parameters.VatYear = (AlrilixInt)alrilixNEditYear.Value;
             //Aggiorno percorso del file di output per renderlo visibile agli altri form 
             string reportPath = applicationConfigurations.GetPathSPReportFile();
 

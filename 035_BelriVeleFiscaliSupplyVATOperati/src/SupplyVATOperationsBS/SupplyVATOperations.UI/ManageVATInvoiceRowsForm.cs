@@ -391,6 +391,31 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
 			}
 		}
 
+		// F6 sulle colonne "Sostituisci con" della griglia: ricerca del valore
+		private void reasonCode_KeyDown(object sender, KeyEventArgs e)
+		{
+			if (e.KeyCode == Keys.F6 && this.queryData.ActiveRow != null)
+			{
+				this.ShowLookUpReasonCode(this.queryData.ActiveRow.Cells["ReasonCode_NEW"].Text, this.queryData.ActiveRow);
+			}
+		}
+
+		private void custSupplCode_KeyDown(object sender, KeyEventArgs e)
+		{
+			if (e.KeyCode == Keys.F6 && this.queryData.ActiveRow != null)
+			{
+				this.ShowLookUpCustSupplCodeRow(this.queryData.ActiveRow.Cells["CustSupplCode_NEW"].Text, this.queryData.ActiveRow);
+			}
+		}
+
+		private void vatCode_KeyDown(object sender, KeyEventArgs e)
+		{
+			if (e.KeyCode == Keys.F6 && this.queryData.ActiveRow != null)
+			{
+				this.ShowLookUpVATCodeRow(this.queryData.ActiveRow.Cells["VATCode_NEW"].Text, this.queryData.ActiveRow);
+			}
+		}
+
 		private void queryData_AfterExitEditMode(object sender, EventArgs e)
 		{
 			if (this.queryData.ActiveCell != null)

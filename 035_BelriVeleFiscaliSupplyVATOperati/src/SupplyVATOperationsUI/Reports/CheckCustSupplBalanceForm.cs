@@ -541,10 +541,10 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI.Reports
             switch (this.cmbDateType.SelectedIndex)
             {
                 case 0:
-                    this.checkCustSupplBalanceParams.DateType = DateType.CompetenceDate;
+                    this.checkCustSupplBalanceParams.DateType = DateType.VATDate;
                     break;
                 case 1:
-                    this.checkCustSupplBalanceParams.DateType = DateType.AccountingDate;
+                    this.checkCustSupplBalanceParams.DateType = DateType.RecordingDate;
                     break;
                 case 2:
                     this.checkCustSupplBalanceParams.DateType = DateType.DocumentDate;

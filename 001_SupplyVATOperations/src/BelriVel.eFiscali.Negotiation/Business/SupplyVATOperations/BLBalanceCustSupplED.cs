@@ -498,7 +498,7 @@ public class BLBalanceCustSupplED : EntityDefinition
 		#endregion
 
 		#region field specific definition
-		BLBalanceCustSuppl_MadeUser.AllowedSigns = AllowedSigns.PositiveWithZero | AllowedSigns.Negative;
+		BLBalanceCustSuppl_MadeUser.AllowedSigns = AllowedSigns.All;
 		BLBalanceCustSuppl_MadeUser.Rounding = Roundings.Truncate;
 		BLBalanceCustSuppl_MadeUser.PrecisionDigits = 10;
 		BLBalanceCustSuppl_MadeUser.DecimalDigits = 0;
@@ -586,7 +586,7 @@ public class BLBalanceCustSupplED : EntityDefinition
 		#endregion
 
 		#region field specific definition
-		BLBalanceCustSuppl_UpdateUser.AllowedSigns = AllowedSigns.PositiveWithZero | AllowedSigns.Negative;
+		BLBalanceCustSuppl_UpdateUser.AllowedSigns = AllowedSigns.All;
 		BLBalanceCustSuppl_UpdateUser.Rounding = Roundings.Truncate;
 		BLBalanceCustSuppl_UpdateUser.PrecisionDigits = 10;
 		BLBalanceCustSuppl_UpdateUser.DecimalDigits = 0;
@@ -619,7 +619,7 @@ public class BLBalanceCustSupplED : EntityDefinition
 		#endregion
 
 		#region field specific definition
-		BLBalanceCustSuppl_VATYear.AllowedSigns = AllowedSigns.PositiveWithZero | AllowedSigns.Negative;
+		BLBalanceCustSuppl_VATYear.AllowedSigns = AllowedSigns.All;
 		BLBalanceCustSuppl_VATYear.Rounding = Roundings.Truncate;
 		BLBalanceCustSuppl_VATYear.PrecisionDigits = 10;
 		BLBalanceCustSuppl_VATYear.DecimalDigits = 0;
@@ -813,7 +813,7 @@ public class BLBalanceCustSupplED : EntityDefinition
 		#endregion
 
 		#region field specific definition
-		BLBalanceCustSupplRows_ImportedVATAmount.AllowedSigns = AllowedSigns.PositiveWithZero | AllowedSigns.Negative;
+		BLBalanceCustSupplRows_ImportedVATAmount.AllowedSigns = AllowedSigns.All;
 		BLBalanceCustSupplRows_ImportedVATAmount.Rounding = Roundings.Truncate;
 		BLBalanceCustSupplRows_ImportedVATAmount.PrecisionDigits = 19;
 		BLBalanceCustSupplRows_ImportedVATAmount.DecimalDigits = 6;
@@ -846,7 +846,7 @@ public class BLBalanceCustSupplED : EntityDefinition
 		#endregion
 
 		#region field specific definition
-		BLBalanceCustSupplRows_ImportedVATTaxable.AllowedSigns = AllowedSigns.PositiveWithZero | AllowedSigns.Negative;
+		BLBalanceCustSupplRows_ImportedVATTaxable.AllowedSigns = AllowedSigns.All;
 		BLBalanceCustSupplRows_ImportedVATTaxable.Rounding = Roundings.Truncate;
 		BLBalanceCustSupplRows_ImportedVATTaxable.PrecisionDigits = 19;
 		BLBalanceCustSupplRows_ImportedVATTaxable.DecimalDigits = 6;
@@ -907,7 +907,7 @@ public class BLBalanceCustSupplED : EntityDefinition
 		#endregion
 
 		#region field specific definition
-		BLBalanceCustSupplRows_MadeUser.AllowedSigns = AllowedSigns.PositiveWithZero | AllowedSigns.Negative;
+		BLBalanceCustSupplRows_MadeUser.AllowedSigns = AllowedSigns.All;
 		BLBalanceCustSupplRows_MadeUser.Rounding = Roundings.Truncate;
 		BLBalanceCustSupplRows_MadeUser.PrecisionDigits = 10;
 		BLBalanceCustSupplRows_MadeUser.DecimalDigits = 0;
@@ -940,7 +940,7 @@ public class BLBalanceCustSupplED : EntityDefinition
 		#endregion
 
 		#region field specific definition
-		BLBalanceCustSupplRows_ManualVATAmount.AllowedSigns = AllowedSigns.PositiveWithZero | AllowedSigns.Negative;
+		BLBalanceCustSupplRows_ManualVATAmount.AllowedSigns = AllowedSigns.All;
 		BLBalanceCustSupplRows_ManualVATAmount.Rounding = Roundings.Truncate;
 		BLBalanceCustSupplRows_ManualVATAmount.PrecisionDigits = 19;
 		BLBalanceCustSupplRows_ManualVATAmount.DecimalDigits = 6;
@@ -973,7 +973,7 @@ public class BLBalanceCustSupplED : EntityDefinition
 		#endregion
 
 		#region field specific definition
-		BLBalanceCustSupplRows_ManualVATTaxable.AllowedSigns = AllowedSigns.PositiveWithZero | AllowedSigns.Negative;
+		BLBalanceCustSupplRows_ManualVATTaxable.AllowedSigns = AllowedSigns.All;
 		BLBalanceCustSupplRows_ManualVATTaxable.Rounding = Roundings.Truncate;
 		BLBalanceCustSupplRows_ManualVATTaxable.PrecisionDigits = 19;
 		BLBalanceCustSupplRows_ManualVATTaxable.DecimalDigits = 6;
@@ -1034,7 +1034,7 @@ public class BLBalanceCustSupplED : EntityDefinition
 		#endregion
 
 		#region field specific definition
-		BLBalanceCustSupplRows_UpdateUser.AllowedSigns = AllowedSigns.PositiveWithZero | AllowedSigns.Negative;
+		BLBalanceCustSupplRows_UpdateUser.AllowedSigns = AllowedSigns.All;
 		BLBalanceCustSupplRows_UpdateUser.Rounding = Roundings.Truncate;
 		BLBalanceCustSupplRows_UpdateUser.PrecisionDigits = 10;
 		BLBalanceCustSupplRows_UpdateUser.DecimalDigits = 0;
@@ -1094,7 +1094,7 @@ public class BLBalanceCustSupplED : EntityDefinition
 		#endregion
 
 		#region field specific definition
-		BLBalanceCustSupplRows_VATYear.AllowedSigns = AllowedSigns.PositiveWithZero | AllowedSigns.Negative;
+		BLBalanceCustSupplRows_VATYear.AllowedSigns = AllowedSigns.All;
 		BLBalanceCustSupplRows_VATYear.Rounding = Roundings.Truncate;
 		BLBalanceCustSupplRows_VATYear.PrecisionDigits = 10;
 		BLBalanceCustSupplRows_VATYear.DecimalDigits = 0;

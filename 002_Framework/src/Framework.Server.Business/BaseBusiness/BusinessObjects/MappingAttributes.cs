@@ -49,6 +49,15 @@ namespace BelriVel.Framework.BusinessObjects
 			fieldInfo = new BindingFieldInfo(elementName, fieldName);
 		}
 
+		// Forma estesa dei generatori precedenti: oltre a elemento e campo porta la descrizione completa del campo,
+		// che qui non serve (la danno i descrittori dell'entita'); conta solo il legame elemento / campo.
+		public MappingFieldAttribute(string elementName, string fieldName, PersistenceType persistenceType, BelriVel.Framework.BaseBusiness.FieldStates fieldState,
+			string format, string mask, string labelDescription, string typeName, int decimals, int length, bool nullable, int minValue, int maxValue,
+			string defaultValue, string externalElement, string externalField, string toolTipDescription, bool readOnly,
+			string extra1, string extra2, string extra3) : this(elementName, fieldName)
+		{
+		}
+
 		#endregion
 
 		public BindingFieldInfo FieldInfo
@@ -63,6 +72,15 @@ namespace BelriVel.Framework.BusinessObjects
 		/// Il campo mappato non va aggiornato sul database.
 		/// </summary>
 		public bool FieldNotUpdatable { get; set; }
+	}
+
+	/// <summary>Come il valore della proprieta' mappata si lega alla riga (forma estesa di MappingField)</summary>
+	public enum PersistenceType
+	{
+		PersistentField,
+		NotPersistent,
+		InitialValueRelated,
+		RowPropertyRelated
 	}
 
 #endregion

@@ -9,7 +9,14 @@ namespace BelriVel.PdfReport
     {
         csLeft,
         csRight,
-        csCenter
+        csCenter,
+        // other names callers give to the alignments
+        Left = csLeft,
+        Right = csRight,
+        RIGHT = csRight,
+        Center = csCenter,
+        Centered = csCenter,
+        Middle = csCenter
     }
 
     public enum PaperOrientation
@@ -31,7 +38,20 @@ namespace BelriVel.PdfReport
         csTimes = 9,
         csTimesBold = 10,
         csTimesOblique = 11,
-        csTimesBoldOblique = 12
+        csTimesBoldOblique = 12,
+        // other names callers give to the fonts (the reports are in Courier: plain and bold)
+        Normal = csCourier,
+        Courier = csCourier,
+        Bold = csCourierBold,
+        CourierB = csCourierBold,
+        CourierBold = csCourierBold,
+        Medium = csCourierBold,
+        HIGHLIGHT = csCourierBold,
+        S_Small = csCourierBold,
+        CourierBoldOblique = csCourierBoldOblique,
+        HelveticaBold = csHelveticaBold,
+        HelveticaAndHalfSpacing = csHelvetica,
+        TimesItalic = csTimesOblique
     }
 
     public class AlrilixPdfReport

@@ -20,6 +20,8 @@ namespace BelriVel.Framework.BaseTypes
 		private static readonly System.Type BoolType;
 		private static readonly System.Type AlrilixBoolType;
 		public static readonly AlrilixBool Null;
+		public static readonly AlrilixBool True = new AlrilixBool(true);
+		public static readonly AlrilixBool False = new AlrilixBool(false);
 
 		static AlrilixBool()
 		{

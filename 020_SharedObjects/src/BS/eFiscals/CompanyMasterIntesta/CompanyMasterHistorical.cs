@@ -78,7 +78,7 @@ namespace BelriVel.eFiscali.SharedObjects.Objects
 
         internal CompanyMasterHistoricalRow AssociatedHistoricalRow
         {
-            get { return base.AssociatedRow; }
+            get { return (CompanyMasterHistoricalRow)base.AssociatedRow; }
         }
 
         public void CopyFrom(CompanyMasterHistorical originalHistorical)

@@ -17,7 +17,7 @@ namespace BelriVel.eFiscali.SharedObjects.DL
 		public NationDL () : base() {}
 		public NationKey GetNationKeyFromISO(BelriVel.Framework.Connections.Connection connection, InfoSystem infoSystem, BelriVel.Framework.GenericDataProvider.GenericTransaction transaction, string isoCode)
 		{
-			SelectStatementDescriptor selectDesc = new SelectStatementDescriptor();
+			SqlDom.SelectStatementDescriptor selectDesc = new SqlDom.SelectStatementDescriptor();
 			
 			NationED entityDefinition = base.GetEntityDefinition(infoSystem, connection, transaction, (EntityDefinitionStatus.Static|EntityDefinitionStatus.Dynamic));
 			

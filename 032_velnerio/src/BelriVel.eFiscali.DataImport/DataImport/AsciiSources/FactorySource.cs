@@ -100,7 +100,7 @@ namespace BelriVel.eFiscali.DataImport
                     break;
 
                 default:
-                    LogWriter.Instance.Add(infoSystem.UserName, LogType.Ecxeption, "Tipo sorgente sconosciuto.");
+                    LogWriter.Instance.Add(infoSystem.UserName, LogType.Error, "Tipo sorgente sconosciuto.");
                     break;
             }
 
@@ -147,14 +147,14 @@ namespace BelriVel.eFiscali.DataImport
                     {
                         if (dataImportParams.DataTypeName != "SEDI")
                         {
-                            LogWriter.Instance.Add(infoSystem.UserName, LogType.Ecxeption, "File [" + filePath + "] inesistente.");
+                            LogWriter.Instance.Add(infoSystem.UserName, LogType.Error, "File [" + filePath + "] inesistente.");
                         }
                     }
                 }
             }
             else
             {
-                LogWriter.Instance.Add(infoSystem.UserName, LogType.Ecxeption, "Suffisso nome file non definito per il tipo applicazione [" + dataImportParams.SourceApplType + "]");
+                LogWriter.Instance.Add(infoSystem.UserName, LogType.Error, "Suffisso nome file non definito per il tipo applicazione [" + dataImportParams.SourceApplType + "]");
             }
 
             return source;

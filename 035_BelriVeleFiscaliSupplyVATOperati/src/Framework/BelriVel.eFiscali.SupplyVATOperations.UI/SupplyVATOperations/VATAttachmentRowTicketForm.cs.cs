@@ -53,7 +53,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
       base.OnLoad(e);
 
       
-      base.BusinessStateFullInstanceTyped.MappingFieldChanged += new BaseBusinessStateFull.MappingFieldChangedEventHandler(BusinessStateFullInstanceTyped_MappingFieldChanged);
+      base.BusinessStateFullInstanceTyped.MappingFieldChanged += new BelriVel.Framework.BaseBusinessStateFull.MappingFieldChangedEventHandler(BusinessStateFullInstanceTyped_MappingFieldChanged);
       if (GlobalParam.Instance.Spesometro)
       {
         this.alrilixCheckEditSummaryDoc.Visible = false;

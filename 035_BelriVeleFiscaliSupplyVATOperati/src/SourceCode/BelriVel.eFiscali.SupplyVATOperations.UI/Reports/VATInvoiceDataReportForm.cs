@@ -210,7 +210,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI.Reports {
             vatFine.IssuedsIncludedOption = alrilixPrintIssueds.Checked;
             vatFine.ReceivedsIncludedOption = alrilixPrintReceiveds.Checked;
 
-            int[] suppliesSelected = this.GetSuppliesSelected();
+            int[] suppliesSelected = this.GetSuppliesSelected().ToArray();
 
             foreach (int i in suppliesSelected) {
                 vatFine.AddTelematicSupply(i, true);

@@ -975,11 +975,11 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
                                                   companyCode);
             _select.ClausesList.AddCompareToValue(BelriVel.Framework.SqlDom.BinaryLogicalOperators.And,
                                                   _definition.VATAttachmentRow_RecordingDate.DBName,
-                                                  BelriVel.Framework.SqlDom.CompareOperators.GreaterEqualThan,
+                                                  BelriVel.Framework.SqlDom.CompareOperators.GreaterThanOrEqual,
                                                   dateFrom);
             _select.ClausesList.AddCompareToValue(BelriVel.Framework.SqlDom.BinaryLogicalOperators.And,
                                                   _definition.VATAttachmentRow_RecordingDate.DBName,
-                                                  BelriVel.Framework.SqlDom.CompareOperators.LessEqualThan,
+                                                  BelriVel.Framework.SqlDom.CompareOperators.LessThanOrEqual,
                                                   dateTo);
             _select.ClausesList.AddCompareToValue(BelriVel.Framework.SqlDom.BinaryLogicalOperators.And,
                                                   _definition.VATAttachmentRow_ImportedFlag.DBName,

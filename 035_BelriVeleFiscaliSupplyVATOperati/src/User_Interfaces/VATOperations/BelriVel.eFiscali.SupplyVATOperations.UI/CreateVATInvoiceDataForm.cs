@@ -106,7 +106,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
 
 					if ((AlrilixInt)alrilixIntEditYear.Value >= (AlrilixInt)2019)
 					{
-						alrilixComboBoxPeriod.Value = VATInvoiceDataPeriod.FirstMonth;
+						alrilixComboBoxPeriod.Value = VATInvoiceDataPeriod.Gennaio;
 						alrilixCheckEditCrossBorderTransactions.Checked = true;
 						alrilixCheckEditCrossBorderTransactions.Enabled = true;
 
@@ -156,58 +156,58 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             VATInvoiceDataPeriod period = (VATInvoiceDataPeriod)alrilixComboBoxPeriod.Value;
             switch(period)
             {
-                case VATInvoiceDataPeriod.FirstSemester:
+                case VATInvoiceDataPeriod.I_semestre:
                     argument.Semester = GenericSemester.First;
                     break;
-                case VATInvoiceDataPeriod.SecondSemester:
+                case VATInvoiceDataPeriod.II_semestre:
                     argument.Semester = GenericSemester.Second;
                     break;
-                case VATInvoiceDataPeriod.FirstQuarter:
+                case VATInvoiceDataPeriod.I_trimestre:
                     argument.Quarter = GenericQuarter.First;
                     break;
-                case VATInvoiceDataPeriod.SecondQuarter:
+                case VATInvoiceDataPeriod.II_trimestre:
                     argument.Quarter = GenericQuarter.Second;
                     break;
-                case VATInvoiceDataPeriod.ThirdQuarter:
+                case VATInvoiceDataPeriod.III_trimestre:
                     argument.Quarter = GenericQuarter.Third;
                     break;
-                case VATInvoiceDataPeriod.FourthQuarter:
+                case VATInvoiceDataPeriod.IV_trimestre:
                     argument.Quarter = GenericQuarter.Fourth;
                     break;
-                case VATInvoiceDataPeriod.FirstMonth:
+                case VATInvoiceDataPeriod.Gennaio:
                     argument.Month = GenericMonth.First;
                     break;
-                case VATInvoiceDataPeriod.SecondMonth:
+                case VATInvoiceDataPeriod.Febbraio:
                     argument.Month = GenericMonth.Second;
                     break;
-                case VATInvoiceDataPeriod.ThirdMonth:
+                case VATInvoiceDataPeriod.Marzo:
                     argument.Month = GenericMonth.Third;
                     break;
-                case VATInvoiceDataPeriod.FourthMonth:
+                case VATInvoiceDataPeriod.Aprile:
                     argument.Month = GenericMonth.Fourth;
                     break;
-                case VATInvoiceDataPeriod.FifthMonth:
+                case VATInvoiceDataPeriod.Maggio:
                     argument.Month = GenericMonth.Fifth;
                     break;
-                case VATInvoiceDataPeriod.SixthMonth:
+                case VATInvoiceDataPeriod.Giugno:
                     argument.Month = GenericMonth.Sixth;
                     break;
-                case VATInvoiceDataPeriod.SeventhMonth:
+                case VATInvoiceDataPeriod.Luglio:
                     argument.Month = GenericMonth.Seventh;
                     break;
-                case VATInvoiceDataPeriod.EighthMonth:
+                case VATInvoiceDataPeriod.Agosto:
                     argument.Month = GenericMonth.Eighth;
                     break;
-                case VATInvoiceDataPeriod.NinthMonth:
+                case VATInvoiceDataPeriod.Settembre:
                     argument.Month = GenericMonth.Ninth;
                     break;
-                case VATInvoiceDataPeriod.TenthMonth:
+                case VATInvoiceDataPeriod.Ottobre:
                     argument.Month = GenericMonth.Tenth;
                     break;
-                case VATInvoiceDataPeriod.EleventhMonth:
+                case VATInvoiceDataPeriod.Novembre:
                     argument.Month = GenericMonth.Eleventh;
                     break;
-                case VATInvoiceDataPeriod.TwelfthMonth:
+                case VATInvoiceDataPeriod.Dicembre:
                     argument.Month = GenericMonth.Twelfth;
                     break;
             }

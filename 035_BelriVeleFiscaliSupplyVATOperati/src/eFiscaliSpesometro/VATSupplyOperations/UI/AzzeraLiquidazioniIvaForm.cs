@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 
 using ComunFrame = BelriVel.Framework.BaseTypes;
-using FramworkFunctions= BelriVel.Framework.Functions;
 
 using Framework = BelriVel.Framework;
 

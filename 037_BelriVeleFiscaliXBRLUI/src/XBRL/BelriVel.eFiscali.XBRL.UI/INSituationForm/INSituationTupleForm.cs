@@ -13,7 +13,6 @@ using BelriVel.Framework.UserInterfaces;
 using BelriVel.eFiscali.ObjectsLibrary;
 using BelriVel.eFiscali.XBRL.BS;
 using XBRLObjects = BelriVel.eFiscali.XBRL.Objects;
-using XBRLImports = BelriVel.eFiscali.XBRL.Objects.Imports;
 using INSituationBS = BelriVel.eFiscali.XBRL.BS.INSituationBS;
 
 using BelriVel.eFiscali.XBRL.Objects;

@@ -25,6 +25,29 @@ namespace BelriVel.Framework.BaseBusiness
         
         Enabled,
         
-        ReadOnly
+        ReadOnly,
+        // other names callers give to NotNullable
+        Mandatory = NotNullable,
+        Required = NotNullable,
+        // other names callers give to Nullable
+        Optional = Nullable,
+        // other names callers give to Enabled
+        Active = Enabled,
+        Normal = Enabled,
+        Updatable = Enabled,
+        Modifiable = Enabled,
+        Unchanged = Enabled,
+        Visible = Enabled,
+        None = Enabled,
+        // other names callers give to ReadOnly
+        AlwaysDisabled = ReadOnly,
+        Disabled = ReadOnly,
+        Protected = ReadOnly,
+        Protect = ReadOnly,
+        Locked = ReadOnly,
+        Blocked = ReadOnly,
+        Hidden = 7,
+        Invisible = Hidden,
+        Dirty = 8
     }
 }

@@ -37,5 +37,19 @@ namespace BelriVel.Framework.Messages
 		ReadingTypesPaginated = 30020,
 		ReadingTypesAll = 30021,
 
+		// Nomi degli stessi codici nei chiamanti di altre versioni
+		AND = LogicalAnd, OR = LogicalOr,
+		COMPARE_TO_FIELD = ClauseTypesCompareToField, COMPARE_TO_PARAMETER = ClauseTypesCompareToParameter,
+		COMPARE_TO_VALUE = ClauseTypesCompareToValue, COMPARE_TO_VARIABLE = ClauseTypesCompareToVariable,
+		UNCHECKED = ClauseTypesUnChecked, NULL = ClauseTypesNull, IN = ClauseTypesIn,
+		CONTAINS = ClauseCompareOperatorsContains, NOT_CONTAINS = ClauseCompareOperatorsNotContains,
+		END_WITH = ClauseCompareOperatorsEndWith, NOT_END_WITH = ClauseCompareOperatorsNotEndWith,
+		EQUAL_TO = ClauseCompareOperatorsEqualTo, NOT_EQUAL_TO = ClauseCompareOperatorsNotEqualTo,
+		GREATER_THAN = ClauseCompareOperatorsGreaterThan, GREATER_THAN_OR_EQUAL_TO = ClauseCompareOperatorsGreaterThanOrEqual,
+		IS_NOT_NULL = ClauseCompareOperatorsIsNotNull, IS_NULL = ClauseCompareOperatorsIsNull,
+		LESS_THAN = ClauseCompareOperatorsLessThan, LESS_THAN_OR_EQUAL_TO = ClauseCompareOperatorsLessThanOrEqual,
+		START_WITH = ClauseCompareOperatorsStartWith, NOT_START_WITH = ClauseCompareOperatorsNotStartWith,
+		IS_IN = ClauseCompareOperatorsIsIn,
+		DEFAULT = ReadingTypesDefault, PAGINATED = ReadingTypesPaginated, ALL = ReadingTypesAll,
 	}
 }

@@ -31,6 +31,8 @@ namespace BelriVel.Framework.Messages
 		LicensorNotPresentInConfig = 1013,
 		ApplicationCodeNotPresentInConfig = 1014,
 		PasswordRequiredForApplicationAuthentication = 1015,
+		SaveLicensorsORetrieveDBInfo_generalError = 1016,						// Utente del licenziatario non trovato salvando o leggendo i dati DB
+		CodMissingInfoAboutAppl = 1017,										// Dati dell'applicazione mancanti nel DB di sistema
 
 		// Basi dati
 		IdentityNotValid = 68001,
@@ -192,5 +194,58 @@ namespace BelriVel.Framework.Messages
 
 		// Trust&Privacy
 		GdprLogNotSentForMoreThanSevenDays = 99501,										// GDPR log has not been sent for more than seven days, please check your internet connection
+
+		// Codici dei chiamanti di altre versioni (business layer, 002)
+		Errore3087 = 3087,														// Operazione {0} non consentita nello stato {1} del business
+		WQError = 69054,														// Cancellazione: la tabella master non contiene una sola riga
+		MethodNotMigrable = 69055,												// Metodo disponibile solo con server locale
+		ValidationFailed = 69056,												// Validazione del campo fallita
+		CooperativeStatementException = 70014,									// Eccezione generica della cooperative statement
+		CooperativeExternalBusinessException = 70015,							// Eccezione sulle relazioni esterne della cooperative statement
+		CooperativeStatementInvalidMethod = 70016,								// Aggiunta di external non consentita dalla statement
+		InvalidAddDetailElementOperations = 70017,								// Aggiunta di dettagli non consentita dalla statement
+		InvalidCooperativeElementAlias = 70018,									// Alias dell'elemento già usato o riservato
+		InvalidCooperativeElementReference = 70019,								// Tabella di dettaglio non appartenente all'elemento padre
+		ERR_001_NotValidatedOutputOption = 99022,								// Output richiesto non gestito dal batch process
+		VirtualTableModifyError = 99035,										// Virtual table modify failure
+
+		// Nomi degli stessi codici nei chiamanti di altre versioni
+		SYS00000 = Unknown,
+		MASTER_ROW_NOT_FOUND = MasterRowNotExists, MasterRowNotAvailable = MasterRowNotExists, SetObject = MasterRowNotExists,
+		EBMS_InternalCodeError_TableManaging = MasterRowNotExists, AttributeIsNotAvailable = MasterRowNotExists,
+		GenericException = GENERIC_EXCEPTION,
+		ALRILIX_BL69001 = NonExistentCode,
+		KeyMainTableSegmentsMissing = MissingKey,
+		NoConcurrentQuery = QueryExecutingError,
+		NoQueryInExecution = QueryNotExecutingError,
+		InvalidCooperativeElementMember = CooperativeStatementElementNotExist,
+		ERR_003_ReportPlugInObjectProblem = REPORT_PLUGIN_IS_INVALID,
+		SYS99200 = DeleteFailedBecauseTheObjectIsCurrentlyUsedByAnotherObject,
+		ErrorUsesyNoMessage = DeleteFailedBecauseTheObjectIsCurrentlyUsedByAnotherObject,
+		ErrorExternalNotExists = UsedObjectNotExist,
+		SE029 = InvalidModuleExpression,
+		VirtualTableCreationError = VirtualTableCreationFailure,
+		VirtualTableDeleteError = VirtualTableRemoveFailure,
+		ALL_NOT_NULLABLE = NOTNULL_FIELD_VIOLATED,
+		ALL_MUST_BE_NULL = NULLATED_FIELD_VIOLATED,
+		ALL_NOT_MODIFIABLE = NOTMODIFIABLE_FIELD_VIOLATED,
+		E99007 = STRING_FIELD_VALUE_TOO_LENGTH, StringLengthExceded = STRING_FIELD_VALUE_TOO_LENGTH,
+		E99008 = ONLY_ALPHABETICAL_CHARS_FIELD_VIOLATED, Alphabetical = ONLY_ALPHABETICAL_CHARS_FIELD_VIOLATED,
+		E99009 = ONLY_NUMERIC_CHARS_FIELD_VIOLATED, Numeric = ONLY_NUMERIC_CHARS_FIELD_VIOLATED,
+		E99010 = ONLY_ALPHANUMERIC_CHARS_FIELD_VIOLATED,
+		E99100 = NOTENDSPACE_FIELD_VIOLATED,
+		E99101 = NOTSTARTSPACE_FIELD_VIOLATED,
+		E99102 = NOTSTARTENDSPACE_FIELD_VIOLATED,
+		E99103 = ZEROFILLED_FIELD_VIOLATED,
+		IntDigitsExceded = PRECISION_FIELD_VIOLATED, SE_DECIMAL_VALUE_ERROR_PRECISION = PRECISION_FIELD_VIOLATED,
+		DecimalsExcededR = SCALE_FIELD_VIOLATED, SE_DECIMAL_VALUE_ERROR_SCALE = SCALE_FIELD_VIOLATED,
+		AlrilixValidateScaleException = SCALE_FIELD_VIOLATED, IDAlrilixErrorMinor11 = SCALE_FIELD_VIOLATED,
+		PositivNumericAllowed = POSITIVE_SIGN_FIELD_VIOLATED, SE_NUMERICAL_FIELD_MUST_CONTAIN_POSITIVE_VALUE = POSITIVE_SIGN_FIELD_VIOLATED,
+		PositiveZeroNumericAllowed = POSITIVEANDZERO_SIGN_FIELD_VIOLATED, SE_NUMERICAL_FIELD_MUST_CONTAIN_POSITIVE_OR_ZERO_VALUE = POSITIVEANDZERO_SIGN_FIELD_VIOLATED,
+		NegativNumericAllowed = NEGATIVE_SIGN_FIELD_VIOLATED, SE_NUMERICAL_FIELD_MUST_CONTAIN_NEGATIVE_VALUE = NEGATIVE_SIGN_FIELD_VIOLATED,
+		NegativeZeroNumericAllowed = NEGATIVEANDZERO_SIGN_FIELD_VIOLATED, SE_NUMERICAL_FIELD_MUST_CONTAIN_NEGATIVE_OR_ZERO_VALUE = NEGATIVEANDZERO_SIGN_FIELD_VIOLATED,
+		DifferentByZeroNumericAllowed = DIFFERENTBYZERO_SIGN_FIELD_VIOLATED, SE_NUMERICAL_FIELD_MUST_CONTAIN_DIFF_ZERO_VALUE = DIFFERENTBYZERO_SIGN_FIELD_VIOLATED,
+		MinValueExceded = MIN_FIELD_VALUE_VIOLATED, SE_NUMERICAL_FIELD_VALUE_MINOR_MIN_VALUE = MIN_FIELD_VALUE_VIOLATED,
+		MaxValueExceded = MAX_FIELD_VALUE_VIOLATED, SE_NUMERICAL_FIELD_VALUE_MAJOR_MAX_VALUE = MAX_FIELD_VALUE_VIOLATED,
 	}
 }

@@ -5,6 +5,11 @@ namespace BelriVel.Framework.Configuration
 		WebServices,
 		None,
 		Local,
-		SRV
+		SRV,
+		// names of the same modes in the callers of other versions
+		RemoteControl = Remote, RemoteDB = Remote, remote = Remote,
+		WebService = WebServices, webservice = WebServices, Soap = WebServices,
+		LocalDB = None,						// no remoting: the business works on its own database
+		LocalWithRemoteValidation = Local	// local data, fields validated by the remote object
 	}
 }

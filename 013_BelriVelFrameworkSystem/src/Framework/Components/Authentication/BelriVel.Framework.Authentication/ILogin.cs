@@ -26,6 +26,9 @@ namespace BelriVel.Framework.Authentication {
 
 		string GetApplicationCode();
 
+		bool IsWindowsIntegratedAuthenticationMode();
+		bool IsInternalAuthenticationMode();
+
 
         //Standard
 		void ConnectSession(string userName, string password, ref SessionConnection connection, ref InfoSystem infoSystem);

@@ -26,6 +26,9 @@ namespace BelriVel.Framework.BaseTypes {
         [EnumMember] Numeric,
         [EnumMember] NumericAlrilixInt,
         [EnumMember] BLOB,
+        [EnumMember] Single,
+        [EnumMember] Byte,
+        [EnumMember] AlrilixCalculated,
         // names of the same types in the callers of other versions
         Date = AlrilixDate,
         TimeStamp = AlrilixTimeStamp,
@@ -37,6 +40,25 @@ namespace BelriVel.Framework.BaseTypes {
         Number = AlrilixDecimal,
         AlrilixText = String,
         None = UnManaged,
-        Variant = UnManaged
+        Variant = UnManaged,
+        Object = UnManaged,
+        Int32 = AlrilixInt,
+        Short = AlrilixShort,
+        Long = AlrilixLong,
+        Double = Float,
+        Currency = AlrilixMoney,
+        Money = AlrilixMoney,
+        Integer = AlrilixInt,
+        Integer4 = AlrilixInt,
+        DateTime = AlrilixDateTime,
+        Time = AlrilixTime,
+        Interval = AlrilixInterval,
+        Bool = AlrilixBool,
+        AlrilixBoolean = AlrilixBool,
+        AlrilixGUIDType = AlrilixGuid,
+        AlrilixQuantityType = AlrilixQuantity,
+        AlrilixString = String,
+        SqlString = String,
+        AlrilixBinary = BLOB
     }
 }

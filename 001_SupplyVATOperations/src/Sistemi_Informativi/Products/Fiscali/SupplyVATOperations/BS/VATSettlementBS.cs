@@ -518,7 +518,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
 			_VATSettlement_MadeUser.KeyField = false;
 			_VATSettlement_MadeUser.UnboundField = false;
 			_VATSettlement_MadeUser.Type = AlrilixDbTypes.Int;
-			_VATSettlement_MadeUser.AllowedSigns = AllowedSigns.Positive | AllowedSigns.Negative;
+			_VATSettlement_MadeUser.AllowedSigns = AllowedSigns.All;
 			_VATSettlement_MadeUser.Rounding = Roundings.NotApply;
 			_VATSettlement_MadeUser.PrecisionDigits = 10;
 			_VATSettlement_MadeUser.DecimalDigits = 0;
@@ -561,7 +561,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
 			_VATSettlement_UpdateUser.KeyField = false;
 			_VATSettlement_UpdateUser.UnboundField = false;
 			_VATSettlement_UpdateUser.Type = AlrilixDbTypes.Int;
-			_VATSettlement_UpdateUser.AllowedSigns = AllowedSigns.Positive | AllowedSigns.Negative;
+			_VATSettlement_UpdateUser.AllowedSigns = AllowedSigns.All;
 			_VATSettlement_UpdateUser.Rounding = Roundings.NotApply;
 			_VATSettlement_UpdateUser.PrecisionDigits = 10;
 			_VATSettlement_UpdateUser.DecimalDigits = 0;
@@ -644,7 +644,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
 			_VATSettlement_TotalPassiveOperationsAmount.UnboundField = false;
 			_VATSettlement_TotalPassiveOperationsAmount.Type = AlrilixDbTypes.Float;
 			_VATSettlement_TotalPassiveOperationsAmount.DefaultValue = AlrilixDecimal.Parse("0,00000000");
-			_VATSettlement_TotalPassiveOperationsAmount.AllowedSigns = AllowedSigns.Positive | AllowedSigns.Negative;
+			_VATSettlement_TotalPassiveOperationsAmount.AllowedSigns = AllowedSigns.All;
 			_VATSettlement_TotalPassiveOperationsAmount.Rounding = Roundings.NotApply;
 			_VATSettlement_TotalPassiveOperationsAmount.PrecisionDigits = 19;
 			_VATSettlement_TotalPassiveOperationsAmount.DecimalDigits = 2;
@@ -666,7 +666,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
 			_VATSettlement_DeductedVATAmount.UnboundField = false;
 			_VATSettlement_DeductedVATAmount.Type = AlrilixDbTypes.Float;
 			_VATSettlement_DeductedVATAmount.DefaultValue = AlrilixDecimal.Parse("0,00000000");
-			_VATSettlement_DeductedVATAmount.AllowedSigns = AllowedSigns.Positive | AllowedSigns.Negative;
+			_VATSettlement_DeductedVATAmount.AllowedSigns = AllowedSigns.All;
 			_VATSettlement_DeductedVATAmount.Rounding = Roundings.NotApply;
 			_VATSettlement_DeductedVATAmount.PrecisionDigits = 19;
 			_VATSettlement_DeductedVATAmount.DecimalDigits = 2;
@@ -701,7 +701,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
 			_VATSettlement_VATYear.KeyField = true;
 			_VATSettlement_VATYear.UnboundField = false;
 			_VATSettlement_VATYear.Type = AlrilixDbTypes.Int;
-			_VATSettlement_VATYear.AllowedSigns = AllowedSigns.Positive | AllowedSigns.Negative;
+			_VATSettlement_VATYear.AllowedSigns = AllowedSigns.All;
 			_VATSettlement_VATYear.Rounding = Roundings.NotApply;
 			_VATSettlement_VATYear.PrecisionDigits = 10;
 			_VATSettlement_VATYear.DecimalDigits = 0;
@@ -755,7 +755,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
 			_VATSettlement_TotalActiveOperationsAmount.UnboundField = false;
 			_VATSettlement_TotalActiveOperationsAmount.Type = AlrilixDbTypes.Float;
 			_VATSettlement_TotalActiveOperationsAmount.DefaultValue = AlrilixDecimal.Parse("0,00000000");
-			_VATSettlement_TotalActiveOperationsAmount.AllowedSigns = AllowedSigns.Positive | AllowedSigns.Negative;
+			_VATSettlement_TotalActiveOperationsAmount.AllowedSigns = AllowedSigns.All;
 			_VATSettlement_TotalActiveOperationsAmount.Rounding = Roundings.NotApply;
 			_VATSettlement_TotalActiveOperationsAmount.PrecisionDigits = 19;
 			_VATSettlement_TotalActiveOperationsAmount.DecimalDigits = 2;
@@ -823,7 +823,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
 			_VATSettlement_InterimVATCredit.UnboundField = false;
 			_VATSettlement_InterimVATCredit.Type = AlrilixDbTypes.Float;
 			_VATSettlement_InterimVATCredit.DefaultValue = AlrilixDecimal.Parse("0,00000000");
-			_VATSettlement_InterimVATCredit.AllowedSigns = AllowedSigns.Positive | AllowedSigns.Negative;
+			_VATSettlement_InterimVATCredit.AllowedSigns = AllowedSigns.All;
 			_VATSettlement_InterimVATCredit.Rounding = Roundings.NotApply;
 			_VATSettlement_InterimVATCredit.PrecisionDigits = 19;
 			_VATSettlement_InterimVATCredit.DecimalDigits = 2;
@@ -845,7 +845,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
 			_VATSettlement_ChargeableVATAmount.UnboundField = false;
 			_VATSettlement_ChargeableVATAmount.Type = AlrilixDbTypes.Float;
 			_VATSettlement_ChargeableVATAmount.DefaultValue = AlrilixDecimal.Parse("0,00000000");
-			_VATSettlement_ChargeableVATAmount.AllowedSigns = AllowedSigns.Positive | AllowedSigns.Negative;
+			_VATSettlement_ChargeableVATAmount.AllowedSigns = AllowedSigns.All;
 			_VATSettlement_ChargeableVATAmount.Rounding = Roundings.NotApply;
 			_VATSettlement_ChargeableVATAmount.PrecisionDigits = 19;
 			_VATSettlement_ChargeableVATAmount.DecimalDigits = 2;
@@ -1161,7 +1161,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
 			_VATSettlement_PreviousDebitCreditAmount.UnboundField = false;
 			_VATSettlement_PreviousDebitCreditAmount.Type = AlrilixDbTypes.Float;
 			_VATSettlement_PreviousDebitCreditAmount.DefaultValue = AlrilixDecimal.Parse("0,00000000");
-			_VATSettlement_PreviousDebitCreditAmount.AllowedSigns = AllowedSigns.Positive | AllowedSigns.Negative;
+			_VATSettlement_PreviousDebitCreditAmount.AllowedSigns = AllowedSigns.All;
 			_VATSettlement_PreviousDebitCreditAmount.Rounding = Roundings.NotApply;
 			_VATSettlement_PreviousDebitCreditAmount.PrecisionDigits = 19;
 			_VATSettlement_PreviousDebitCreditAmount.DecimalDigits = 2;
@@ -1182,7 +1182,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
 			_VATSettlement_DebitCreditAmount.UnboundField = false;
 			_VATSettlement_DebitCreditAmount.Type = AlrilixDbTypes.Float;
 			_VATSettlement_DebitCreditAmount.DefaultValue = AlrilixDecimal.Parse("0,00000000");
-			_VATSettlement_DebitCreditAmount.AllowedSigns = AllowedSigns.Positive | AllowedSigns.Negative;
+			_VATSettlement_DebitCreditAmount.AllowedSigns = AllowedSigns.All;
 			_VATSettlement_DebitCreditAmount.Rounding = Roundings.NotApply;
 			_VATSettlement_DebitCreditAmount.PrecisionDigits = 19;
 			_VATSettlement_DebitCreditAmount.DecimalDigits = 2;
@@ -1224,7 +1224,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
 			_VATSettlement_VATSplitPayment.UnboundField = false;
 			_VATSettlement_VATSplitPayment.Type = AlrilixDbTypes.Float;
 			_VATSettlement_VATSplitPayment.DefaultValue = AlrilixDecimal.Parse("0,00000000");
-			_VATSettlement_VATSplitPayment.AllowedSigns = AllowedSigns.Positive | AllowedSigns.Negative;
+			_VATSettlement_VATSplitPayment.AllowedSigns = AllowedSigns.All;
 			_VATSettlement_VATSplitPayment.Rounding = Roundings.NotApply;
 			_VATSettlement_VATSplitPayment.PrecisionDigits = 19;
 			_VATSettlement_VATSplitPayment.DecimalDigits = 2;

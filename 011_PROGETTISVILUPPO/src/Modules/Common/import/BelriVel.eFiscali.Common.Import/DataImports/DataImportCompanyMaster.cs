@@ -162,7 +162,7 @@ namespace BelriVel.eFiscali.Common.Import
                         writedRec++;
                     }
 
-                    LogWriter.Instance.Add(this.infoSystem.UserName, LogType.Info, string.Concat("Elaborato record n. ", companyMasterRec.Record.Number.ToString()));
+                    LogWriter.Instance.Add(this.infoSystem.UserName, LogType.Information, string.Concat("Elaborato record n. ", companyMasterRec.Record.Number.ToString()));
                 
                 }
                 catch (Exception ex)

@@ -18,7 +18,8 @@ namespace BelriVel.Framework.DataProvider
 		{
 			ALL = 0,
 			ATTACHDETACHED = 1,
-			ATTACHED = 2
+			ATTACHED = 2,
+			Current = ATTACHED	// the current rows: not deleted, not detached
 		}
 
 		private AlrilixDataTable alrilixDataTable;
