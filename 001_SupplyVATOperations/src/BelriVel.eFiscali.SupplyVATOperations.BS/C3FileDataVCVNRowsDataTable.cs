@@ -13,7 +13,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
     ///</summary>
     [global::System.Serializable()]
     [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetC3FileDataVCVNRowsDataTableSchema")]
-    public class C3FileDataVCVNRowsDataTable : ALRILIXDataProvider.EntityDataTable {
+    public class C3FileDataVCVNRowsDataTable : BelriVel.Framework.Business.ALRILIXDataProvider.EntityDataTable {
         
         private System.Data.DataColumn _CompanyCodeColumn;
         

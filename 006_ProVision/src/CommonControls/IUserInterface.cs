@@ -14,7 +14,7 @@ namespace BelriVel.Framework.CommonControls
     using BelriVel.Framework.Navigator;
     using BelriVel.Framework.StateManager;
 
-    public interface IUserInterface : IBehaviorImplementation<DocumentFormActions, NoneColors>, IProvidesConnectionInfosystem, IProvidesInfosystem
+    public interface IUserInterface : IBehaviorImplementation<DocumentFormActions, NoneColors>, IProvidesConnectionInfosystem, IProvidesInfosystem, System.IDisposable
     {
         IBusinessObject BusinessStateFullInstance { get; }
         ManagedForm StateFormManager { get; }

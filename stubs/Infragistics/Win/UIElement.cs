@@ -173,6 +173,11 @@ namespace Infragistics.Win
     }
 
     /// <summary>An editor that a grid cell or control uses to show and edit a value.</summary>
+    /// <summary>The text box an embeddable editor puts in a cell or control while its value is edited.</summary>
+    public class EmbeddableTextBox : System.Windows.Forms.TextBox
+    {
+    }
+
     public abstract class EmbeddableEditorBase : Infragistics.Shared.DisposableObject
     {
         protected EmbeddableEditorBase() { }

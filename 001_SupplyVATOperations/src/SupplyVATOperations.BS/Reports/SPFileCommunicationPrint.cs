@@ -7,7 +7,7 @@ using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
 {
-    public partial class SPFileCommunicationPrint : AgyoBasicPrintDoc
+    public partial class SPFileCommunicationPrint
     {
         #region AgyoBasicPrintDoc
 

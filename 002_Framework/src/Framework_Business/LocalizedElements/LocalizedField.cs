@@ -244,6 +244,20 @@ namespace BelriVel.Framework.LocalizedElements
     }
 
     /// <summary>
+    /// Termina la deserializzazione della versione 1: il suo dizionario (chiave = nome della cultura)
+    /// e' disponibile solo a deserializzazione conclusa.
+    /// </summary>
+    public static void EndDeserialization(LocalizedString localized)
+    {
+      if (localized != null && localized.oldDeserializationData != null)
+      {
+        foreach (KeyValuePair<string, string> item in localized.oldDeserializationData)
+          localized.data[GetLanguageCode(new CultureInfo(item.Key))] = item.Value;
+        localized.oldDeserializationData = null;
+      }
+    }
+
+    /// <summary>
     /// Utilizzato per la gestione dell'amministratore di menu, per poter fare delle copie locali dei dati
     /// </summary>
     public void CopyTo(LocalizedString copy)

@@ -885,7 +885,7 @@ namespace BelriVel.Framework.QueryBuilder.UserInterfaces
 
             currentQuery.Distinct = this.distinct.Checked;
             currentQuery.DefaultForm = (this.defaultForm.SelectedItem != null) ? string.Empty + ((ValueListItem)this.defaultForm.SelectedItem).DataValue : string.Empty;
-            currentQuery.ReadingType = (this.readingType.SelectedItem != null) ? (ReadingTypes)this.readingType.SelectedItem.DataValue : ReadingTypes.Single;
+            currentQuery.ReadingType = (this.readingType.SelectedItem != null) ? (ReadingTypes)this.readingType.SelectedItem.DataValue : ReadingTypes.Default;
             int row;
             if(!int.TryParse(string.Empty + this.paginatedRow.Value, out row)) row = 0;
             currentQuery.PaginatedRow = row;
@@ -1000,7 +1000,7 @@ namespace BelriVel.Framework.QueryBuilder.UserInterfaces
                             {
                                 if (!(this.defaultForm.SelectedItem != null ? !ValueChecker.Equals(currentQuery.DefaultForm , string.Empty + ((ValueListItem)this.defaultForm.SelectedItem).DataValue) : !ValueChecker.IsNullOrEmpty(currentQuery.DefaultForm)))
                                 {
-                                    if (ValueChecker.Equals(currentQuery.ReadingType, (this.readingType.SelectedItem != null) ? (ReadingTypes)this.readingType.SelectedItem.DataValue : ReadingTypes.Single))
+                                    if (ValueChecker.Equals(currentQuery.ReadingType, (this.readingType.SelectedItem != null) ? (ReadingTypes)this.readingType.SelectedItem.DataValue : ReadingTypes.Default))
                                     {
                                         if (ValueChecker.Equals(currentQuery.PaginatedRow, row))
                                         {

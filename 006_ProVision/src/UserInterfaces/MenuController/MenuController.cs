@@ -989,7 +989,7 @@ namespace BelriVel.Framework.Menu
             {
                 ExecuteQuery(menuLeafDictionaryElement);
             }
-            else if (menuLeafDictionaryElement.Data.MenuLeafDataType == MenuLeafDataTypes.ExternalCommand)
+            else if (menuLeafDictionaryElement.Data.MenuLeafDataType == MenuLeafDataTypes.ExternalCmd)
             {
                 ExecuteExternalCmd(menuLeafDictionaryElement);
             }

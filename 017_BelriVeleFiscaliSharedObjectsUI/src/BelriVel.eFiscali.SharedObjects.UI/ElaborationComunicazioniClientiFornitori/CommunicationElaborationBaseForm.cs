@@ -46,7 +46,18 @@ namespace BelriVel.eFiscali.SharedObjects.UI
             OverThreshold = 9,
 			CompanyCode = 10,
 			Type = 11,
-			FormatType = 12
+			FormatType = 12,
+			// Gli stessi campi con i nomi usati dalle form dei moduli
+			ImportSelection = Selection, Select = Selection,
+			forLogProg = SupplyNumber, ProgrHidden = SupplyNumber, Progressivo = SupplyNumber,
+			Name = Denomination, Nominativo = Denomination,
+			forPIva = VATRegNo, PartitaIVA = VATRegNo, VatRegNo = VATRegNo,
+			forCF = FiscalCode, CodiceFiscale = FiscalCode,
+			MadeDate = CreationDate, DataProduzione = CreationDate,
+			forInvioCom = CreationType,
+			forElabDataEFiscali = GenerationDate,
+			forElabReportDataEFiscali = PrintDate,
+			CodiceDitta = CompanyCode
         }
 
 

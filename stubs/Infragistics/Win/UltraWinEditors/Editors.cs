@@ -491,6 +491,9 @@ namespace Infragistics.Win.UltraWinEditors
         public AppearanceBase Appearance { get; set; }
         public bool Nullable { get; set; }
         public string NullText { get; set; }
+        /// <summary>The picker always holds a whole date: nothing partial is selected or typed.</summary>
+        public int SelectionLength { get; set; }
+        public bool IsDateValid { get { return true; } }
         public string FormatString { get { return CustomFormat; } set { CustomFormat = value; Format = DateTimePickerFormat.Custom; } }
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
         public char PromptChar { get; set; }

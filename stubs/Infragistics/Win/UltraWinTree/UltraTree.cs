@@ -128,6 +128,8 @@ namespace Infragistics.Win.UltraWinTree
         private bool enabled = true;
         public bool HasNodes { get { return base.Nodes.Count > 0; } }
         public UltraTreeNode RootNode { get { UltraTreeNode node = this; while (node.Parent != null) node = node.Parent; return node; } }
+        public new UltraTreeNode NextVisibleNode { get { return base.NextVisibleNode as UltraTreeNode; } }
+        public new UltraTreeNode PrevVisibleNode { get { return base.PrevVisibleNode as UltraTreeNode; } }
 
         public Override Override
         {

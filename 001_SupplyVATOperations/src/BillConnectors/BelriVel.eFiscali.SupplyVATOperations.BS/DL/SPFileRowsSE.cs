@@ -18,7 +18,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 	#region DATATABLE
 	[global::System.Serializable()]
 	[XmlSchemaProvider("GetSPFileRowsSEDataTableSchema")]
-	public class SPFileRowsSEDataTable : ALRILIXDataProvider.EntityDataTable
+	public class SPFileRowsSEDataTable : BelriVel.Framework.Business.ALRILIXDataProvider.EntityDataTable
 	{
 
 		private DataColumn _MadeDateColumn;

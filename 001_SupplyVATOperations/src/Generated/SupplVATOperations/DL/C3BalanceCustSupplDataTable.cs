@@ -26,7 +26,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
    ///</summary>
    [global::System.Serializable()]
    [System.Xml.Serialization.XmlSchemaProvider("GetC3BalanceCustSupplDataTableSchema")]
-   public class C3BalanceCustSupplDataTable : ALRILIXDataProvider.EntityDataTable
+   public class C3BalanceCustSupplDataTable : BelriVel.Framework.Business.ALRILIXDataProvider.EntityDataTable
    {
 		
       private DataColumn _VATYearColumn;

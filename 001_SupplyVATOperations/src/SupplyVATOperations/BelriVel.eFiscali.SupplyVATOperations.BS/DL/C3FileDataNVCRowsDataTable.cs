@@ -18,7 +18,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 	
 	[Serializable]
 	[XmlSchemaProvider("GetC3FileDataNVCRowsDataTableSchema")]
-	public class C3FileDataNVCRowsDataTable : ALRILIXDataProvider.EntityDataTable
+	public class C3FileDataNVCRowsDataTable : BelriVel.Framework.Business.ALRILIXDataProvider.EntityDataTable
 	{
 		#region Var Fields
 				

@@ -396,5 +396,13 @@ namespace BelriVel.Framework.GridControls
         }
 
         #endregion
+
+        /// <summary>
+        /// Esce dalla modifica della cella attiva confermandone il valore.
+        /// </summary>
+        public void ExitEditMode()
+        {
+            this.PerformAction(UltraGridAction.ExitEditMode, false, false);
+        }
     }
 }

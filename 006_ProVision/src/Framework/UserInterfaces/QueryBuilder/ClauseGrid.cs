@@ -518,7 +518,7 @@ namespace BelriVel.Framework.QueryBuilder.UserInterfaces
          {
             this.compareOperatorEditor.DropDownButtonDisplayStyle = Infragistics.Win.ButtonDisplayStyle.Always;
             this.compareOperatorEditor.Enabled = false;
-            this.CurrentClause.CompareOperator = ClauseCompareOperators.Equal;
+            this.CurrentClause.CompareOperator = ClauseCompareOperators.EqualTo;
             this.rigthElementEditor.Enabled = false;
             this.rigthElementEditor.Value = null;
             this.CurrentClause.RigthElement = null;
@@ -533,7 +533,7 @@ namespace BelriVel.Framework.QueryBuilder.UserInterfaces
             }
             else
             {
-               if (this.compareOperatorEditor.Value != null && ClauseCompareOperators.InSubQuery.Equals(newValue))
+               if (this.compareOperatorEditor.Value != null && ClauseCompareOperators.IsIn.Equals(newValue))
                {
                   this.compareOperatorEditor.DropDownButtonDisplayStyle = Infragistics.Win.ButtonDisplayStyle.Always;
                   this.compareOperatorEditor.Enabled = false;

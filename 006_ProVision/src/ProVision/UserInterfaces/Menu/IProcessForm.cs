@@ -8,7 +8,7 @@ namespace BelriVel.Framework.Menu
 	/// <summary>
 	/// Forma per esecuzione di un processo.
 	/// </summary>
-	public interface IProcessForm:IProvidesInfosystem
+	public interface IProcessForm:IProvidesInfosystem, System.IDisposable
 	{
 		/// <summary>
 		/// Query del processo.

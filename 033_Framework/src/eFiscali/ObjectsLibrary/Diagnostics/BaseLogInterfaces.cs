@@ -25,7 +25,8 @@ namespace BelriVel.eFiscali.ObjectsLibrary.Diagnostics
         Warning = 0,
         Error = 1,
         Information = 2,
-        DeepLevelInformation = 3
+        DeepLevelInformation = 3,
+        Raw = 4
 
         #endregion Values
     }

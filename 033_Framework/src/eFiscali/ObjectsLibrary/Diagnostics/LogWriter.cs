@@ -55,7 +55,8 @@ namespace BelriVel.eFiscali.ObjectsLibrary.Diagnostics
 
         public void Add(String ID, LogType logType, String logMessage)
         {
-            Write(ID, String.Format("{0:dd/MM/yyyy HH:mm:ss} {1,-20} {2}", DateTime.Now, logType, logMessage));
+            // Raw: il messaggio così com'è, senza data e tipo
+            Write(ID, logType == LogType.Raw ? logMessage : String.Format("{0:dd/MM/yyyy HH:mm:ss} {1,-20} {2}", DateTime.Now, logType, logMessage));
         }
 
         public void AddNewLine(String ID, LogType logType)

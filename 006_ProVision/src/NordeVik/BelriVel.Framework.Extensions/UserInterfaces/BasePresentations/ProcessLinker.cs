@@ -46,7 +46,7 @@ namespace BelriVel.Framework.BasePresentations
 
         public List<MenuLeafElement> LeafList
         {
-            get { return leafList ?? (leafList = LeafManager.GetLeaves(MenuLeafDataTypes.Queries)); }
+            get { return leafList ?? (leafList = LeafManager.GetLeaves(MenuLeafDataTypes.None)); }
         }
 
         public ProcessLinkerItemCollection Items

@@ -170,7 +170,7 @@ namespace BelriVel.Framework.Menu {
             BusinessName = query.Query.BusinessName;
             Configuration.ConfigurationElement ce;
 
-            if (query.Query.ReadingType == ReadingTypes.Standard) {
+            if (query.Query.ReadingType == ReadingTypes.Default) {
                 if (connection != null && infoSystem != null) {
                     ce = Configuration.ParameterItem<Configuration.ConfigurationsManager>.Instance(connection, infoSystem).GetElement("QueryPaginated");
                     if (ce.IsNull) {

@@ -17,5 +17,7 @@ namespace BelriVel.Framework.Menu {
 		None,
 		Process,			
 		ExternalCmd,
+		// foglia di stampa (report filtrato) dei menu 2.8x
+		FilteredReport,
 	}
 }

@@ -78,7 +78,11 @@ namespace BelriVel.Framework.QueryBuilder {
     /// <summary>
     /// Define The Enumeration Which Describe The Different Business Element Type
     /// </summary>
-    public enum BusinessElementType { TABLE = 1, EXTERNAL, FIELD };
+    public enum BusinessElementType { TABLE = 1, EXTERNAL, FIELD,
+        // names of the same elements in the callers of other versions
+        ELEMENT_TYPE_TABLE = TABLE, ELEMENT_TYPE_EXTERNAL = EXTERNAL, ELEMENT_TYPE_FIELD = FIELD, Table = TABLE, Field = FIELD, Relation = EXTERNAL, Link = EXTERNAL, Elements = TABLE,
+        // an element given by SQL text: this version builds none
+        Sql };
 
 
     /// <summary>

@@ -221,7 +221,7 @@ namespace BelriVel.Framework.Menu
                     if (currentMenuInfo.CurrentLeaf.HaveQuery)
                     {
                         info.AddAction("EditLeaf");
-                        if (currentMenuInfo.CurrentLeaf.MenuLeaf.MenuLeafDataType == MenuLeafDataTypes.Custom && !string.IsNullOrEmpty(((Query)currentMenuInfo.CurrentLeaf.Leaf).DefaultForm))
+                        if (currentMenuInfo.CurrentLeaf.MenuLeaf.MenuLeafDataType == MenuLeafDataTypes.None && !string.IsNullOrEmpty(((Query)currentMenuInfo.CurrentLeaf.Leaf).DefaultForm))
                         {
                             info.AllowPermission("NewFromLeaf");
                         }
