@@ -44,7 +44,7 @@ namespace BelriVel.eFiscali.SharedObjects.DL
 			selectLocation.SelectsList.AddField("LocationMaster", "LocationCode");			
 			selectLocation.FromsList.AddElement("LocationMaster");           
 			
-			selectLocation.ClausesList.AddCompareToValue(BinaryLogicalOperators.OpenParenthesis, "CompanyCode" , CompareOperators.Equal, companyCode );
+			selectLocation.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "CompanyCode" , CompareOperators.Equal, companyCode );
 			selectLocation.ClausesList.AddCompareToValue(BinaryLogicalOperators.And        , "LocationTypeIndicator" , CompareOperators.Equal, LocationIndicatorType.Principale );
 			
 			
@@ -75,7 +75,7 @@ namespace BelriVel.eFiscali.SharedObjects.DL
 			
 			sqlStatemnt.SelectsList.AddCount();
 			sqlStatemnt.FromsList.AddElement("LocationMaster");  
-			sqlStatemnt.ClausesList.AddCompareToValue( BinaryLogicalOperators.OpenParenthesis, "CompanyCode" , CompareOperators.Equal, companyCode );
+			sqlStatemnt.ClausesList.AddCompareToValue( BinaryLogicalOperators.None, "CompanyCode" , CompareOperators.Equal, companyCode );
 			
 
 			AlrilixCommand  command1= new AlrilixCommand();
@@ -114,7 +114,7 @@ namespace BelriVel.eFiscali.SharedObjects.DL
 			{
 				DeleteStatement	sqlStatement = new DeleteStatement("LocationMaster");			
 
-				sqlStatement.ClausesList.AddCompareToValue( BinaryLogicalOperators.OpenParenthesis, "CompanyCode" , CompareOperators.Equal, companyCode );								
+				sqlStatement.ClausesList.AddCompareToValue( BinaryLogicalOperators.None, "CompanyCode" , CompareOperators.Equal, companyCode );								
 
 				command.SetStatement(sqlStatement, connection);
 				command.Transaction	= transaction;			

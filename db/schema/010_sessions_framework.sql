@@ -2,6 +2,7 @@
 -- Tables and columns from part 012's entity definitions (FW_Sessions: Framework.Generated/1.SessionsDefinitions.cs;
 -- FW_Licensors: ED/Generated/LicensorsED.cs; FW_UserLicensor: framework/.../ED/UsersLicensorsED.cs) and the columns
 -- part 013's login reads and writes besides (Gdpr.Framework/TsId/Login.cs, Authentication/LoginService.cs).
+-- AllowMultiLicensor is a BOOLEAN (MariaDB's TINYINT(1), read back as a bool: 013 Login casts it to bool, SQL Server's bit).
 -- Version is the row version the framework compares on update and delete (SQL Server's rowversion): a trigger
 -- gives it a new value on every insert and update.
 
@@ -42,7 +43,7 @@ CREATE TABLE FW_UserLicensor (
     DBUser VARCHAR2(80),
     DBPassword VARCHAR2(80),
     DefaultLicensorCode VARCHAR2(50) NOT NULL,
-    AllowMultiLicensor NUMBER(1) DEFAULT 0 NOT NULL,
+    AllowMultiLicensor BOOLEAN DEFAULT 0 NOT NULL,
     UserID NUMBER(10),
     ParentUserID NUMBER(10),
     GrantOption NUMBER(10),

@@ -2,7 +2,8 @@
 -- Tables and columns from part 012's entity definitions and typed DataTables (FW_Users, FW_UsersCompanies:
 -- Generated/ED/UsersED.cs; FW_Companies: Components/Generated/GEN_CompaniesED.cs; FW_Applications,
 -- FW_UsersApplications, FW_ApplicationsCompanies: FW_Framework_Componentes/EDs/ApplicationED.cs), plus FW_Users.UserID
--- and FW_Companies.DBName that part 006 and 013's login read. Version: see 010_sessions_framework.sql.
+-- and FW_Companies.DBName that part 006 and 013's login read,
+-- FW_Applications.ApplicationType that 013's Licensor (GalvoNix) finds the eFiscali application by. Version: see 010_sessions_framework.sql.
 
 DROP TABLE IF EXISTS FW_Users;
 CREATE TABLE FW_Users (
@@ -50,6 +51,7 @@ CREATE TABLE FW_Applications (
     DBName VARCHAR2(255) NOT NULL,
     ApplicationVersion VARCHAR2(50),
     ActivationKey VARCHAR2(255),
+    ApplicationType VARCHAR2(50),
     Version RAW(16),
     CONSTRAINT PK_FW_Applications PRIMARY KEY (Code)
 );

@@ -1,4 +1,4 @@
-// Stand-in for sharpPDF's enumerators: the PDF standard fonts, in sharpPDF's order.
+// Stand-in for sharpPDF's enumerators: the PDF standard fonts, in sharpPDF's order, and the colours the callers use.
 namespace sharpPDF.Enumerators
 {
     public enum predefinedFont
@@ -15,5 +15,11 @@ namespace sharpPDF.Enumerators
         csTimesBold = 10,
         csTimesOblique = 11,
         csTimesBoldOblique = 12
+    }
+
+    public enum predefinedColor
+    {
+        csBlack,
+        csWhite
     }
 }

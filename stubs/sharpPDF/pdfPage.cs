@@ -34,6 +34,20 @@ namespace sharpPDF
             elements.Add(gfx => gfx.DrawLine(XPens.Black, X, pageHeight - Y, X1, pageHeight - Y1));
         }
 
+        /// <summary>Rettangolo fra gli angoli (X, Y) e (X1, Y1), riempito e bordato.</summary>
+        public void drawRectangle(int X, int Y, int X1, int Y1, predefinedColor strokeColor, predefinedColor fillColor)
+        {
+            int pageHeight = height;
+            XPen pen = new XPen(ToXColor(strokeColor));
+            XBrush brush = new XSolidBrush(ToXColor(fillColor));
+            elements.Add(gfx => gfx.DrawRectangle(pen, brush, Math.Min(X, X1), pageHeight - Math.Max(Y, Y1), Math.Abs(X1 - X), Math.Abs(Y1 - Y)));
+        }
+
+        private static XColor ToXColor(predefinedColor color)
+        {
+            return color == predefinedColor.csWhite ? XColors.White : XColors.Black;
+        }
+
         private static XFont CreateFont(predefinedFont font, int size)
         {
             StandardFontResolver.Install();

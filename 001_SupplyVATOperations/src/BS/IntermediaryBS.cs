@@ -61,7 +61,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                 error = string.Format("Il campo '{0}' non può essere nullo", keyList[Intermediarys.IntermediaryCode].LabelDescription);
                 throw new Exception(error);
             }
-            if (this.VATYear == (AlrilixInt)null)
+            if (this.VATYear == AlrilixInt.Null)
             {
                 error = string.Format("Il campo '{0}' non può essere nullo", keyList[Intermediarys.VATYear].LabelDescription);
                 throw new Exception(error);

@@ -81,31 +81,31 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 
 		public AlrilixDateTime MadeDate
 		{
-			get { return this.IsNull(this.CustomerSupplierTable.MadeDateColumn) ? (AlrilixDateTime) null : (AlrilixDateTime) this[this.CustomerSupplierTable.MadeDateColumn];}
+			get { return this.IsNull(this.CustomerSupplierTable.MadeDateColumn) ? AlrilixDateTime.Null : (AlrilixDateTime) this[this.CustomerSupplierTable.MadeDateColumn];}
 			set { this[this.CustomerSupplierTable.MadeDateColumn] = value; }
 		}
 
 		public AlrilixInt MadeUser
 		{
-			get { return this.IsNull(this.CustomerSupplierTable.MadeUserColumn) ? (AlrilixInt) null : (AlrilixInt) this[this.CustomerSupplierTable.MadeUserColumn];}
+			get { return this.IsNull(this.CustomerSupplierTable.MadeUserColumn) ? AlrilixInt.Null : (AlrilixInt) this[this.CustomerSupplierTable.MadeUserColumn];}
 			set { this[this.CustomerSupplierTable.MadeUserColumn] = value; }
 		}
 
 		public AlrilixDateTime UpdateDate
 		{
-			get { return this.IsNull(this.CustomerSupplierTable.UpdateDateColumn) ? (AlrilixDateTime) null : (AlrilixDateTime) this[this.CustomerSupplierTable.UpdateDateColumn];}
+			get { return this.IsNull(this.CustomerSupplierTable.UpdateDateColumn) ? AlrilixDateTime.Null : (AlrilixDateTime) this[this.CustomerSupplierTable.UpdateDateColumn];}
 			set { this[this.CustomerSupplierTable.UpdateDateColumn] = value; }
 		}
 
 		public AlrilixInt UpdateUser
 		{
-			get { return this.IsNull(this.CustomerSupplierTable.UpdateUserColumn) ? (AlrilixInt) null : (AlrilixInt) this[this.CustomerSupplierTable.UpdateUserColumn];}
+			get { return this.IsNull(this.CustomerSupplierTable.UpdateUserColumn) ? AlrilixInt.Null : (AlrilixInt) this[this.CustomerSupplierTable.UpdateUserColumn];}
 			set { this[this.CustomerSupplierTable.UpdateUserColumn] = value; }
 		}
 
 		public AlrilixInt VATYear
 		{
-			get { return this.IsNull(this.CustomerSupplierTable.VATYearColumn) ? (AlrilixInt) null : (AlrilixInt) this[this.CustomerSupplierTable.VATYearColumn];}
+			get { return this.IsNull(this.CustomerSupplierTable.VATYearColumn) ? AlrilixInt.Null : (AlrilixInt) this[this.CustomerSupplierTable.VATYearColumn];}
 			set { this[this.CustomerSupplierTable.VATYearColumn] = value; }
 		}
 
@@ -267,7 +267,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 
 		public AlrilixDate BirthDate
 		{
-			get { return this.IsNull(this.CustomerSupplierTable.BirthDateColumn) ? (AlrilixDate) null : (AlrilixDate) this[this.CustomerSupplierTable.BirthDateColumn];}
+			get { return this.IsNull(this.CustomerSupplierTable.BirthDateColumn) ? AlrilixDate.Null : (AlrilixDate) this[this.CustomerSupplierTable.BirthDateColumn];}
 			set { this[this.CustomerSupplierTable.BirthDateColumn] = value; }
 		}
 
@@ -303,7 +303,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 
 		public AlrilixDate DeputyBirthDate
 		{
-			get { return this.IsNull(this.CustomerSupplierTable.DeputyBirthDateColumn) ? (AlrilixDate) null : (AlrilixDate) this[this.CustomerSupplierTable.DeputyBirthDateColumn];}
+			get { return this.IsNull(this.CustomerSupplierTable.DeputyBirthDateColumn) ? AlrilixDate.Null : (AlrilixDate) this[this.CustomerSupplierTable.DeputyBirthDateColumn];}
 			set { this[this.CustomerSupplierTable.DeputyBirthDateColumn] = value; }
 		}
 

@@ -786,7 +786,7 @@ namespace BelriVel.eFiscali.XBRL.BS
             value = value.Replace(".", ",");
             if (AlrilixDecimal.TryParse(this.GetDecimalValue(value), out AlrilixDecimal AlrilixValue))
             {
-                AlrilixValue = AlrilixValue / 100;
+                AlrilixValue = AlrilixValue / 100M;
             }
             value = AlrilixValue.ToString();
             value = value.Replace(".", "");
@@ -835,7 +835,7 @@ namespace BelriVel.eFiscali.XBRL.BS
                             {
                                 if (accountSituationCEERowRow.BalanceSheetCEERoundedUnitAccount != 0)
                                 {
-                                    nodeValueDecimal = accountSituationCEERowRow.BalanceSheetCEERoundedUnitAccount;
+                                    nodeValueDecimal = (decimal)accountSituationCEERowRow.BalanceSheetCEERoundedUnitAccount;
                                     if (accountSituationCEERowRow.ItemBalanceSheetCEERows_SignXBRLInstanceChangeFlag.IsTrue)
                                         nodeValueDecimal = Decimal.Multiply(nodeValueDecimal, -1);
                                     nodeValueString = nodeValueDecimal.ToString("0");

@@ -178,6 +178,7 @@ namespace BelriVel.Framework.Gdpr.TsId
 			selectStatement.SelectsList.AddField("FW_UserLicensor", "Code");
 			selectStatement.SelectsList.AddField("FW_UserLicensor", "DBUser");
 			selectStatement.SelectsList.AddField("FW_UserLicensor", "DBPassword");
+			selectStatement.FromsList.AddElement("FW_UserLicensor");
 			selectStatement.ClausesList.AddCompareToValue(BinaryLogicalOperators.None,
 				"FW_UserLicensor", "DefaultLicensorCode", CompareOperators.EqualTo, Code);
 

@@ -218,7 +218,7 @@ namespace BelriVel.eFiscali.SharedObjects.BS
 			selectStatement.SelectsList.AddField("FW_MenuNodes", "MenuCode");
 			selectStatement.SelectsList.AddField("FW_MenuNodes", "NodeCode");
 			selectStatement.FromsList.AddElement("FW_MenuNodes");
-			selectStatement.ClausesList.AddCompareToValue(BinaryLogicalOperators.And, "Description", CompareOperators.Equality, DESCRIPTION);
+			selectStatement.ClausesList.AddCompareToValue(BinaryLogicalOperators.And, "Description", CompareOperators.Equal, DESCRIPTION);
 
             command.SetStatement(selectStatement, systemConnection);
             reader = command.ExecuteReader();

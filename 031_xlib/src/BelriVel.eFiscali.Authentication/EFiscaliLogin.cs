@@ -544,7 +544,7 @@ namespace BelriVel.eFiscali.Authentication
             selectStatement.SelectsList.AddField("FW_MenuNodes", "MenuCode");
             selectStatement.SelectsList.AddField("FW_MenuNodes", "NodeCode");
             selectStatement.FromsList.AddElement("FW_MenuNodes");
-            selectStatement.ClausesList.AddCompareToValue(SqlDom.BinaryLogicalOperators.And, "Description", SqlDom.CompareOperators.Like, "Comunicazioni trimestrali");
+            selectStatement.ClausesList.AddCompareToValue(SqlDom.BinaryLogicalOperators.And, "Description", SqlDom.CompareOperators.EqualTo, "Comunicazioni trimestrali");
 
             sqlCommand.SetStatement(selectStatement, systemConnection as BelriVel.Framework.GenericDataProvider.GenericConnection);
 
@@ -607,7 +607,7 @@ namespace BelriVel.eFiscali.Authentication
             selectStatement.SelectsList.AddField("FW_MenuNodes", "MenuCode");
             selectStatement.SelectsList.AddField("FW_MenuNodes", "NodeCode");
             selectStatement.FromsList.AddElement("FW_MenuNodes");
-            selectStatement.ClausesList.AddCompareToValue(SqlDom.BinaryLogicalOperators.And, "Description", SqlDom.CompareOperators.Like, "Comunicazioni trimestrali");
+            selectStatement.ClausesList.AddCompareToValue(SqlDom.BinaryLogicalOperators.And, "Description", SqlDom.CompareOperators.EqualTo, "Comunicazioni trimestrali");
 
             sqlCommand.SetStatement(selectStatement, systemConnection as BelriVel.Framework.GenericDataProvider.GenericConnection);
 

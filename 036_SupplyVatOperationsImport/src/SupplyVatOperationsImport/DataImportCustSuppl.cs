@@ -105,7 +105,7 @@ namespace BelriVel.eFiscali.SupplyVatOperations.Import
             }
             else
             {
-                LogWriter.Instance.Add(infoSystem.UserName, LogType.Warning, dataImportParams.DataTypeName + " Import non eseguito : Anno [" + myCompanyKey.VATYear + "] azienda [" + myCompanyKey.CompanyCode + "] inesistente.");
+                LogWriter.Instance.Add(infoSystem.UserName, LogType.Warning, dataImportParams.DataTypeName + " Import non eseguito : Anno [" + myCompanyKey.VATYear.ToString() + "] azienda [" + myCompanyKey.CompanyCode + "] inesistente.");
             }
         }
         #endregion Public Methods

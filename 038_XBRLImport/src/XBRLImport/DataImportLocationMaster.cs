@@ -157,7 +157,7 @@ namespace BelriVel.eFiscali.Xbrl.Import
         isRecordInserted = true;
       }
 
-      LogWriter.Instance.Add(this.infoSystem.UserName, LogType.Verbose, "Elaborato record n. " + locationRec.Record.Number);
+      LogWriter.Instance.Add(this.infoSystem.UserName, LogType.DeepLevelInformation, "Elaborato record n. " + locationRec.Record.Number);
 
       return isRecordInserted;
     }

@@ -908,11 +908,11 @@ namespace BelriVel.Framework.CrystalReportsPlugIn
                 {
                     case AlrilixDbTypes.AlrilixInterval:
                         AlrilixInterval alrilixInterval = new AlrilixInterval(row[column.ColumnName]);
-                        retVal = AlrilixIntervalManager.Format(alrilixInterval, AlrilixIntervalInputMask.HH_MM_SS);
+                        retVal = AlrilixIntervalManager.Format(alrilixInterval, AlrilixIntervalInputMask.HourMinuteSecond);
                         break;
                     case AlrilixDbTypes.AlrilixDecimal:
                         AlrilixDecimal alriLixDecimal = (AlrilixDecimal)row[column.ColumnName];
-                        alriLixDecimal.SetRules(Precisions.AlrilixDefault64, Scales.QuantityScale, Roundings.None);
+                        alriLixDecimal.SetRules(AlrilixDecimal.DefaultPrecision, (Scales)this.infoDivisa.CompanyQuantityScale, Roundings.None);
                         retVal = alriLixDecimal.ToString();
                         break;
                     case AlrilixDbTypes.AlrilixDate:

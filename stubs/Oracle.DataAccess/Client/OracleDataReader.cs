@@ -1,6 +1,9 @@
 // Stand-in for Oracle.DataAccess (ODP.NET): the rows MariaDB answers with, read through MySqlConnector's reader.
+// Oracle lets a connection run other commands while a reader is open on it (the framework does so, e.g. reading a
+// row and loading objects for it); MariaDB does not: the reader takes all its rows at once and frees the connection.
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
 using MySqlConnector;
@@ -9,77 +12,141 @@ namespace Oracle.DataAccess.Client
 {
     public sealed class OracleDataReader : DbDataReader
     {
-        private readonly MySqlDataReader inner;
-        private readonly OracleConnection connection;
+        private sealed class ResultSet
+        {
+            public string[] Names;
+            public Type[] Types;
+            public string[] TypeNames;
+            public DataTable Schema;
+            public readonly List<object[]> Rows = new List<object[]>();
+        }
+
+        private readonly List<ResultSet> results = new List<ResultSet>();
+        private readonly int recordsAffected;
+        private int result;
+        private int row = -1;
+        private bool closed;
 
         internal OracleDataReader(MySqlDataReader inner, OracleConnection connection)
         {
-            this.inner = inner;
-            this.connection = connection;
-        }
-
-        public override int Depth { get { return inner.Depth; } }
-        public override int FieldCount { get { return inner.FieldCount; } }
-        public override bool HasRows { get { return inner.HasRows; } }
-        public override bool IsClosed { get { return inner.IsClosed; } }
-        public override int RecordsAffected { get { return inner.RecordsAffected; } }
-        public override object this[int ordinal] { get { return inner[ordinal]; } }
-        public override object this[string name] { get { return inner[name]; } }
-
-        public override bool Read()
-        {
             try
             {
-                return inner.Read();
+                using (inner)
+                {
+                    do
+                    {
+                        var set = new ResultSet { Names = new string[inner.FieldCount], Types = new Type[inner.FieldCount], TypeNames = new string[inner.FieldCount] };
+                        for (int i = 0; i < inner.FieldCount; i++)
+                        {
+                            set.Names[i] = inner.GetName(i);
+                            set.Types[i] = inner.GetFieldType(i);
+                            set.TypeNames[i] = inner.GetDataTypeName(i);
+                        }
+                        set.Schema = inner.FieldCount == 0 ? null : inner.GetSchemaTable();
+                        while (inner.Read())
+                        {
+                            var values = new object[inner.FieldCount];
+                            inner.GetValues(values);
+                            set.Rows.Add(values);
+                        }
+                        results.Add(set);
+                    } while (inner.NextResult());
+                    recordsAffected = inner.RecordsAffected;
+                }
             }
             catch (MySqlException ex)
             {
                 throw MariaDb.Translate(ex, connection == null ? null : connection.DataSource);
             }
+        }
+
+        private ResultSet Current { get { return results[result]; } }
+        private object[] Row { get { return Current.Rows[row]; } }
+
+        public override int Depth { get { return 0; } }
+        public override int FieldCount { get { return Current.Names.Length; } }
+        public override bool HasRows { get { return Current.Rows.Count > 0; } }
+        public override bool IsClosed { get { return closed; } }
+        public override int RecordsAffected { get { return recordsAffected; } }
+        public override object this[int ordinal] { get { return GetValue(ordinal); } }
+        public override object this[string name] { get { return GetValue(GetOrdinal(name)); } }
+
+        public override bool Read()
+        {
+            if (row < Current.Rows.Count)
+                row++;
+            return row < Current.Rows.Count;
         }
 
         public override bool NextResult()
         {
-            try
-            {
-                return inner.NextResult();
-            }
-            catch (MySqlException ex)
-            {
-                throw MariaDb.Translate(ex, connection == null ? null : connection.DataSource);
-            }
+            if (result + 1 >= results.Count)
+                return false;
+            result++;
+            row = -1;
+            return true;
         }
 
-        public override void Close() { inner.Close(); }
-        public override DataTable GetSchemaTable() { return inner.GetSchemaTable(); }
-        public override bool GetBoolean(int ordinal) { return inner.GetBoolean(ordinal); }
-        public override byte GetByte(int ordinal) { return inner.GetByte(ordinal); }
-        public override long GetBytes(int ordinal, long dataOffset, byte[] buffer, int bufferOffset, int length) { return inner.GetBytes(ordinal, dataOffset, buffer, bufferOffset, length); }
-        public override char GetChar(int ordinal) { return inner.GetChar(ordinal); }
-        public override long GetChars(int ordinal, long dataOffset, char[] buffer, int bufferOffset, int length) { return inner.GetChars(ordinal, dataOffset, buffer, bufferOffset, length); }
-        public override string GetDataTypeName(int ordinal) { return inner.GetDataTypeName(ordinal); }
-        public override DateTime GetDateTime(int ordinal) { return inner.GetDateTime(ordinal); }
-        public override decimal GetDecimal(int ordinal) { return inner.GetDecimal(ordinal); }
-        public override double GetDouble(int ordinal) { return inner.GetDouble(ordinal); }
+        public override void Close() { closed = true; }
+        public override DataTable GetSchemaTable() { return Current.Schema; }
+        public override bool GetBoolean(int ordinal) { return Convert.ToBoolean(GetValue(ordinal)); }
+        public override byte GetByte(int ordinal) { return Convert.ToByte(GetValue(ordinal)); }
+        public override char GetChar(int ordinal) { return Convert.ToChar(GetValue(ordinal)); }
+        public override string GetDataTypeName(int ordinal) { return Current.TypeNames[ordinal]; }
+        public override DateTime GetDateTime(int ordinal) { return Convert.ToDateTime(GetValue(ordinal)); }
+        public override decimal GetDecimal(int ordinal) { return Convert.ToDecimal(GetValue(ordinal)); }
+        public override double GetDouble(int ordinal) { return Convert.ToDouble(GetValue(ordinal)); }
         public override IEnumerator GetEnumerator() { return new DbEnumerator(this); }
-        public override Type GetFieldType(int ordinal) { return inner.GetFieldType(ordinal); }
-        public override float GetFloat(int ordinal) { return inner.GetFloat(ordinal); }
-        public override Guid GetGuid(int ordinal) { return inner.GetGuid(ordinal); }
-        public override short GetInt16(int ordinal) { return inner.GetInt16(ordinal); }
-        public override int GetInt32(int ordinal) { return inner.GetInt32(ordinal); }
-        public override long GetInt64(int ordinal) { return inner.GetInt64(ordinal); }
-        public override string GetName(int ordinal) { return inner.GetName(ordinal); }
-        public override int GetOrdinal(string name) { return inner.GetOrdinal(name); }
-        public override string GetString(int ordinal) { return inner.GetString(ordinal); }
-        public override object GetValue(int ordinal) { return inner.GetValue(ordinal); }
-        public override int GetValues(object[] values) { return inner.GetValues(values); }
-        public override bool IsDBNull(int ordinal) { return inner.IsDBNull(ordinal); }
+        public override Type GetFieldType(int ordinal) { return Current.Types[ordinal]; }
+        public override float GetFloat(int ordinal) { return Convert.ToSingle(GetValue(ordinal)); }
+        public override short GetInt16(int ordinal) { return Convert.ToInt16(GetValue(ordinal)); }
+        public override int GetInt32(int ordinal) { return Convert.ToInt32(GetValue(ordinal)); }
+        public override long GetInt64(int ordinal) { return Convert.ToInt64(GetValue(ordinal)); }
+        public override string GetName(int ordinal) { return Current.Names[ordinal]; }
+        public override string GetString(int ordinal) { return Convert.ToString(GetValue(ordinal)); }
+        public override object GetValue(int ordinal) { return Row[ordinal]; }
+        public override bool IsDBNull(int ordinal) { return GetValue(ordinal) is DBNull; }
 
-        protected override void Dispose(bool disposing)
+        public override Guid GetGuid(int ordinal)
         {
-            if (disposing)
-                inner.Dispose();
-            base.Dispose(disposing);
+            object value = GetValue(ordinal);
+            return value is Guid ? (Guid)value : value is byte[] ? new Guid((byte[])value) : new Guid(Convert.ToString(value));
+        }
+
+        public override int GetOrdinal(string name)
+        {
+            string[] names = Current.Names;
+            for (int i = 0; i < names.Length; i++)
+                if (string.Equals(names[i], name, StringComparison.OrdinalIgnoreCase))
+                    return i;
+            throw new IndexOutOfRangeException(name);
+        }
+
+        public override int GetValues(object[] values)
+        {
+            int count = Math.Min(values.Length, FieldCount);
+            Array.Copy(Row, values, count);
+            return count;
+        }
+
+        public override long GetBytes(int ordinal, long dataOffset, byte[] buffer, int bufferOffset, int length)
+        {
+            var bytes = (byte[])GetValue(ordinal);
+            if (buffer == null)
+                return bytes.Length;
+            int count = (int)Math.Max(0, Math.Min(length, bytes.Length - dataOffset));
+            Array.Copy(bytes, dataOffset, buffer, bufferOffset, count);
+            return count;
+        }
+
+        public override long GetChars(int ordinal, long dataOffset, char[] buffer, int bufferOffset, int length)
+        {
+            string text = GetString(ordinal);
+            if (buffer == null)
+                return text.Length;
+            int count = (int)Math.Max(0, Math.Min(length, text.Length - dataOffset));
+            text.CopyTo((int)dataOffset, buffer, bufferOffset, count);
+            return count;
         }
     }
 }

@@ -440,7 +440,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
                 dataReader = myCommand.ExecuteReader();
                 while (dataReader.Read())
                 {
-                    if (((AlrilixInt)dataReader[ed.VATInvoiceData_Period.DBName]) != (AlrilixInt)null)
+                    if (((AlrilixInt)dataReader[ed.VATInvoiceData_Period.DBName]) != AlrilixInt.Null)
                     {
                         AlrilixInt period = (AlrilixInt)dataReader[ed.VATInvoiceData_Period.DBName];
                         myPeriod = (VATInvoiceDataPeriod)(int)period;

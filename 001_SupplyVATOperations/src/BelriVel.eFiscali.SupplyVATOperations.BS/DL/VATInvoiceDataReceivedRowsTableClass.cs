@@ -29,7 +29,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public AlrilixDateTime MadeDate {
             get {
                 if (this.IsNull(this.VATInvoiceDataReceivedRowsTable.MadeDateColumn)) {
-                    return ((AlrilixDateTime)(null));
+                    return (AlrilixDateTime.Null);
                 }
                 else {
                     return ((AlrilixDateTime)(this[this.VATInvoiceDataReceivedRowsTable.MadeDateColumn]));
@@ -43,7 +43,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public AlrilixInt MadeUser {
             get {
                 if (this.IsNull(this.VATInvoiceDataReceivedRowsTable.MadeUserColumn)) {
-                    return ((AlrilixInt)(null));
+                    return (AlrilixInt.Null);
                 }
                 else {
                     return ((AlrilixInt)(this[this.VATInvoiceDataReceivedRowsTable.MadeUserColumn]));
@@ -57,7 +57,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public AlrilixInt SupplyProgr {
             get {
                 if (this.IsNull(this.VATInvoiceDataReceivedRowsTable.SupplyProgrColumn)) {
-                    return ((AlrilixInt)(null));
+                    return (AlrilixInt.Null);
                 }
                 else {
                     return ((AlrilixInt)(this[this.VATInvoiceDataReceivedRowsTable.SupplyProgrColumn]));
@@ -71,7 +71,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public AlrilixInt SupplyRowProgr {
             get {
                 if (this.IsNull(this.VATInvoiceDataReceivedRowsTable.SupplyRowProgrColumn)) {
-                    return ((AlrilixInt)(null));
+                    return (AlrilixInt.Null);
                 }
                 else {
                     return ((AlrilixInt)(this[this.VATInvoiceDataReceivedRowsTable.SupplyRowProgrColumn]));
@@ -85,7 +85,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public AlrilixDateTime UpdateDate {
             get {
                 if (this.IsNull(this.VATInvoiceDataReceivedRowsTable.UpdateDateColumn)) {
-                    return ((AlrilixDateTime)(null));
+                    return (AlrilixDateTime.Null);
                 }
                 else {
                     return ((AlrilixDateTime)(this[this.VATInvoiceDataReceivedRowsTable.UpdateDateColumn]));
@@ -99,7 +99,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public AlrilixInt UpdateUser {
             get {
                 if (this.IsNull(this.VATInvoiceDataReceivedRowsTable.UpdateUserColumn)) {
-                    return ((AlrilixInt)(null));
+                    return (AlrilixInt.Null);
                 }
                 else {
                     return ((AlrilixInt)(this[this.VATInvoiceDataReceivedRowsTable.UpdateUserColumn]));
@@ -136,7 +136,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public AlrilixInt SupplyVatRowProgr {
             get {
                 if (this.IsNull(this.VATInvoiceDataReceivedRowsTable.SupplyVatRowProgrColumn)) {
-                    return ((AlrilixInt)(null));
+                    return (AlrilixInt.Null);
                 }
                 else {
                     return ((AlrilixInt)(this[this.VATInvoiceDataReceivedRowsTable.SupplyVatRowProgrColumn]));
@@ -173,7 +173,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public AlrilixInt VATYear {
             get {
                 if (this.IsNull(this.VATInvoiceDataReceivedRowsTable.VATYearColumn)) {
-                    return ((AlrilixInt)(null));
+                    return (AlrilixInt.Null);
                 }
                 else {
                     return ((AlrilixInt)(this[this.VATInvoiceDataReceivedRowsTable.VATYearColumn]));

@@ -28,7 +28,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public BelriVel.Framework.BaseTypes.AlrilixDateTime MadeDate {
             get {
                 if (IsNull(SalePointTable.MadeDateColumn)) {
-                    return ((BelriVel.Framework.BaseTypes.AlrilixDateTime)(null));
+                    return (BelriVel.Framework.BaseTypes.AlrilixDateTime.Null);
                 }
                 return ((BelriVel.Framework.BaseTypes.AlrilixDateTime)(this[SalePointTable.MadeDateColumn]));
             }
@@ -39,7 +39,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public BelriVel.Framework.BaseTypes.AlrilixInt MadeUser {
             get {
                 if (IsNull(SalePointTable.MadeUserColumn)) {
-                    return ((BelriVel.Framework.BaseTypes.AlrilixInt)(null));
+                    return (BelriVel.Framework.BaseTypes.AlrilixInt.Null);
                 }
                 return ((BelriVel.Framework.BaseTypes.AlrilixInt)(this[SalePointTable.MadeUserColumn]));
             }
@@ -94,7 +94,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public BelriVel.Framework.BaseTypes.AlrilixInt ProvisionalREACumulative {
             get {
                 if (IsNull(SalePointTable.ProvisionalREACumulativeColumn)) {
-                    return ((BelriVel.Framework.BaseTypes.AlrilixInt)(null));
+                    return (BelriVel.Framework.BaseTypes.AlrilixInt.Null);
                 }
                 return ((BelriVel.Framework.BaseTypes.AlrilixInt)(this[SalePointTable.ProvisionalREACumulativeColumn]));
             }
@@ -116,7 +116,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public BelriVel.Framework.BaseTypes.AlrilixInt VATYear {
             get {
                 if (IsNull(SalePointTable.VATYearColumn)) {
-                    return ((BelriVel.Framework.BaseTypes.AlrilixInt)(null));
+                    return (BelriVel.Framework.BaseTypes.AlrilixInt.Null);
                 }
                 return ((BelriVel.Framework.BaseTypes.AlrilixInt)(this[SalePointTable.VATYearColumn]));
             }
@@ -138,7 +138,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public BelriVel.Framework.BaseTypes.AlrilixDateTime UpdateDate {
             get {
                 if (IsNull(SalePointTable.UpdateDateColumn)) {
-                    return ((BelriVel.Framework.BaseTypes.AlrilixDateTime)(null));
+                    return (BelriVel.Framework.BaseTypes.AlrilixDateTime.Null);
                 }
                 return ((BelriVel.Framework.BaseTypes.AlrilixDateTime)(this[SalePointTable.UpdateDateColumn]));
             }
@@ -149,7 +149,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public BelriVel.Framework.BaseTypes.AlrilixInt UpdateUser {
             get {
                 if (IsNull(SalePointTable.UpdateUserColumn)) {
-                    return ((BelriVel.Framework.BaseTypes.AlrilixInt)(null));
+                    return (BelriVel.Framework.BaseTypes.AlrilixInt.Null);
                 }
                 return ((BelriVel.Framework.BaseTypes.AlrilixInt)(this[SalePointTable.UpdateUserColumn]));
             }
@@ -182,7 +182,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public BelriVel.Framework.BaseTypes.AlrilixInt REACumulative {
             get {
                 if (IsNull(SalePointTable.REACumulativeColumn)) {
-                    return ((BelriVel.Framework.BaseTypes.AlrilixInt)(null));
+                    return (BelriVel.Framework.BaseTypes.AlrilixInt.Null);
                 }
                 return ((BelriVel.Framework.BaseTypes.AlrilixInt)(this[SalePointTable.REACumulativeColumn]));
             }

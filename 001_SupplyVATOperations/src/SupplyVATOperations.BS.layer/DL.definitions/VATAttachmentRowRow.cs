@@ -50,7 +50,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public AlrilixInt VATYear {
             get {
                 if (this.IsNull(VATAttachmentRowTable.VATYearColumn)) {
-                    return ((AlrilixInt)(null));
+                    return (AlrilixInt.Null);
                 }
                 return ((AlrilixInt)(this[VATAttachmentRowTable.VATYearColumn]));
             }
@@ -197,7 +197,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public AlrilixDateTime MadeDate {
             get {
                 if (this.IsNull(VATAttachmentRowTable.MadeDateColumn)) {
-                    return ((AlrilixDateTime)(null));
+                    return (AlrilixDateTime.Null);
                 }
                 return ((AlrilixDateTime)(this[VATAttachmentRowTable.MadeDateColumn]));
             }
@@ -212,7 +212,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public AlrilixInt MadeUser {
             get {
                 if (this.IsNull(VATAttachmentRowTable.MadeUserColumn)) {
-                    return ((AlrilixInt)(null));
+                    return (AlrilixInt.Null);
                 }
                 return ((AlrilixInt)(this[VATAttachmentRowTable.MadeUserColumn]));
             }
@@ -257,7 +257,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public AlrilixDateTime UpdateDate {
             get {
                 if (this.IsNull(VATAttachmentRowTable.UpdateDateColumn)) {
-                    return ((AlrilixDateTime)(null));
+                    return (AlrilixDateTime.Null);
                 }
                 return ((AlrilixDateTime)(this[VATAttachmentRowTable.UpdateDateColumn]));
             }
@@ -272,7 +272,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public AlrilixInt UpdateUser {
             get {
                 if (this.IsNull(VATAttachmentRowTable.UpdateUserColumn)) {
-                    return ((AlrilixInt)(null));
+                    return (AlrilixInt.Null);
                 }
                 return ((AlrilixInt)(this[VATAttachmentRowTable.UpdateUserColumn]));
             }
@@ -356,7 +356,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public AlrilixInt DocCumulative {
             get {
                 if (this.IsNull(VATAttachmentRowTable.DocCumulativeColumn)) {
-                    return ((AlrilixInt)(null));
+                    return (AlrilixInt.Null);
                 }
                 return ((AlrilixInt)(this[VATAttachmentRowTable.DocCumulativeColumn]));
             }
@@ -371,7 +371,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public AlrilixInt DocCumulativeRow {
             get {
                 if (this.IsNull(VATAttachmentRowTable.DocCumulativeRowColumn)) {
-                    return ((AlrilixInt)(null));
+                    return (AlrilixInt.Null);
                 }
                 return ((AlrilixInt)(this[VATAttachmentRowTable.DocCumulativeRowColumn]));
             }
@@ -467,7 +467,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public AlrilixDate RecordingDate {
             get {
                 if (this.IsNull(VATAttachmentRowTable.RecordingDateColumn)) {
-                    return ((AlrilixDate)(null));
+                    return (AlrilixDate.Null);
                 }
                 return ((AlrilixDate)(this[VATAttachmentRowTable.RecordingDateColumn]));
             }
@@ -482,7 +482,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public AlrilixDate DocumentDate {
             get {
                 if (this.IsNull(VATAttachmentRowTable.DocumentDateColumn)) {
-                    return ((AlrilixDate)(null));
+                    return (AlrilixDate.Null);
                 }
                 return ((AlrilixDate)(this[VATAttachmentRowTable.DocumentDateColumn]));
             }
@@ -497,7 +497,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public AlrilixDate VariationNoteRefDate {
             get {
                 if (this.IsNull(VATAttachmentRowTable.VariationNoteRefDateColumn)) {
-                    return ((AlrilixDate)(null));
+                    return (AlrilixDate.Null);
                 }
                 return ((AlrilixDate)(this[VATAttachmentRowTable.VariationNoteRefDateColumn]));
             }
@@ -512,7 +512,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public AlrilixDate VATDate {
             get {
                 if (this.IsNull(VATAttachmentRowTable.VATDateColumn)) {
-                    return ((AlrilixDate)(null));
+                    return (AlrilixDate.Null);
                 }
                 return ((AlrilixDate)(this[VATAttachmentRowTable.VATDateColumn]));
             }
@@ -668,7 +668,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public AlrilixInt SummaryDocNumber {
             get {
                 if (this.IsNull(VATAttachmentRowTable.SummaryDocNumberColumn)) {
-                    return ((AlrilixInt)(null));
+                    return (AlrilixInt.Null);
                 }
                 return ((AlrilixInt)(this[VATAttachmentRowTable.SummaryDocNumberColumn]));
             }

@@ -32,7 +32,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public AlrilixDateTime MadeDate {
             get {
                 if (this.IsNull(_parentTable.MadeDateColumn)) {
-                    return ((AlrilixDateTime)(null));
+                    return (AlrilixDateTime.Null);
                 }
                 else {
                     return ((AlrilixDateTime)(this[_parentTable.MadeDateColumn]));
@@ -47,7 +47,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public AlrilixInt MadeUser {
             get {
                 if (this.IsNull(_parentTable.MadeUserColumn)) {
-                    return ((AlrilixInt)(null));
+                    return (AlrilixInt.Null);
                 }
                 else {
                     return ((AlrilixInt)(this[_parentTable.MadeUserColumn]));
@@ -62,7 +62,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public AlrilixDateTime UpdateDate {
             get {
                 if (this.IsNull(_parentTable.UpdateDateColumn)) {
-                    return ((AlrilixDateTime)(null));
+                    return (AlrilixDateTime.Null);
                 }
                 else {
                     return ((AlrilixDateTime)(this[_parentTable.UpdateDateColumn]));
@@ -77,7 +77,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public AlrilixInt UpdateUser {
             get {
                 if (this.IsNull(_parentTable.UpdateUserColumn)) {
-                    return ((AlrilixInt)(null));
+                    return (AlrilixInt.Null);
                 }
                 else {
                     return ((AlrilixInt)(this[_parentTable.UpdateUserColumn]));
@@ -167,7 +167,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public AlrilixInt SupplyProgr {
             get {
                 if (this.IsNull(_parentTable.SupplyProgrColumn)) {
-                    return ((AlrilixInt)(null));
+                    return (AlrilixInt.Null);
                 }
                 else {
                     return ((AlrilixInt)(this[_parentTable.SupplyProgrColumn]));
@@ -182,7 +182,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public AlrilixInt SupplyRowProgr {
             get {
                 if (this.IsNull(_parentTable.SupplyRowProgrColumn)) {
-                    return ((AlrilixInt)(null));
+                    return (AlrilixInt.Null);
                 }
                 else {
                     return ((AlrilixInt)(this[_parentTable.SupplyRowProgrColumn]));
@@ -197,7 +197,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public AlrilixInt VATYear {
             get {
                 if (this.IsNull(_parentTable.VATYearColumn)) {
-                    return ((AlrilixInt)(null));
+                    return (AlrilixInt.Null);
                 }
                 else {
                     return ((AlrilixInt)(this[_parentTable.VATYearColumn]));
@@ -227,7 +227,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public AlrilixDate DocumentDate {
             get {
                 if (this.IsNull(_parentTable.DocumentDateColumn)) {
-                    return ((AlrilixDate)(null));
+                    return (AlrilixDate.Null);
                 }
                 else {
                     return ((AlrilixDate)(this[_parentTable.DocumentDateColumn]));
@@ -242,7 +242,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public AlrilixDate RecordingDate {
             get {
                 if (this.IsNull(_parentTable.RecordingDateColumn)) {
-                    return ((AlrilixDate)(null));
+                    return (AlrilixDate.Null);
                 }
                 else {
                     return ((AlrilixDate)(this[_parentTable.RecordingDateColumn]));

@@ -11,10 +11,10 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Enumerations
 	/// </summary>
 	public enum OperationType
 	{
-		Non_definito = 0, Nessuno = 0, NoTipoOperazione = 0,
+		Non_definito = 0, Nessuno = 0, NoTipoOperazione = 0, NothingBuy = 0,
 		Beni = 1, Operazioni_attive = 1, Attiva = 1, Debit = 1, Sell = 1,
 		Servizi = 2, Operazioni_passive = 2, Passiva = 2, Buy = 2,
-		Non_rilevante = 3
+		Non_rilevante = 3, NothingSell = 3
 	}
 
 	/// <summary>
@@ -45,7 +45,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Enumerations
 	public enum PaymentType
 	{
 		Nessuno = 0,
-		Importo_non_frazionato = 1,
+		Importo_non_frazionato = 1, Cash = 1, NonTaxableOperation = 1, // pagamento in un'unica soluzione: nessun importo complessivo
 		Importo_frazionato = 2,
 		Corrispettivi_periodici = 3
 	}
@@ -57,7 +57,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Enumerations
 	{
 		Invio_ordinario = 0, Ordinario = 0, Ordinaria = 0, Normal = 0,
 		Invio_sostitutivo = 1, Corrective = 1,
-		Annullamento = 2
+		Annullamento = 2, Telematic = 2
 	}
 
 	/// <summary>
@@ -74,12 +74,27 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Enumerations
 	/// </summary>
 	public enum ElectronicSupplyType
 	{
-		Elenchi_clienti_fornitori = 1, ListCustomersSuppliers = 1,
-		Corrispettivi = 2,
-		Comunicazione_Black_list = 3, BlackList = 3,
+		Elenchi_clienti_fornitori = 1, ListCustomersSuppliers = 1, VatTransactions = 1, Vat100P1 = 1, VATReversalBenificiaryReport = 1,
+		Corrispettivi = 2, VATReversalPerformerReport = 2,
+		// Black list: periodo mensile / trimestrale scelto dall'utente fino al 2014, annuale dal 2015
+		Comunicazione_Black_list = 3, BlackList = 3, Annual = 3, Annually = 3, Search = 3, CompilationUnsuitMonthlyBalance = 3, Cessionaria = 3,
+		// Comunicazione 3000 euro / Spesometro: annuale, senza mese / trimestre
 		Comunicazione_3000_euro = 4, ThreeThousandEuro = 4, Over3000 = 4, Spesometro = 4, CessioniServiziC3000 = 4,
-		Comunicazione_Dati_fatture = 5, InvoicesDataCommunicationElectronic = 5,
-		Comunicazione_Liquidazione_IVA = 6, PeriodicCommunicationVATLiquidation = 6, VATSettlementCommunicationElectronic = 6
+		EuroThreeThousandQuarterly = 4, SevenDaysCommunication = 4, YearlyBalance = 4, Assiduity = 4, Available = 4, T33 = 4,
+		Comunicazione_Dati_fatture = 5, InvoicesDataCommunicationElectronic = 5, CessionariaCollaborazione = 5,
+		Comunicazione_Liquidazione_IVA = 6, PeriodicCommunicationVATLiquidation = 6, VATSettlementCommunicationElectronic = 6, CedenteCollaborazione = 6
+	}
+
+	/// <summary>
+	/// Dati da importare per le comunicazioni elettroniche (dal 2017): T1 nessuno, T2 liquidazioni IVA,
+	/// T3 dati fattura (codici IVA, causali, clienti / fornitori, registri), TA tutti.
+	/// </summary>
+	public enum ElectronicSupplySelectionType
+	{
+		T1 = 0,
+		T2 = 1,
+		T3 = 2,
+		TA = 3
 	}
 
 	/// <summary>
@@ -110,8 +125,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Enumerations
 	/// </summary>
 	public enum FormatType
 	{
-		Dati_analitici = 0, Analitico = 0, Analitica = 0, Per_fattura = 0, Operazioni = 0, Dati_analitici_elementari = 0,
-		Dati_aggregati = 1, Aggregato = 1
+		Dati_analitici = 0, Analitico = 0, Analitica = 0, Per_fattura = 0, Operazioni = 0, Dati_analitici_elementari = 0, Format20 = 0,
+		Dati_aggregati = 1, Aggregato = 1, S = 1
 	}
 
 	/// <summary>
@@ -121,7 +136,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Enumerations
 	{
 		Normale = 0, Standard = 0, Nessuno = 0,
 		Forza_esclusione = 1, Exclude = 1,
-		Includi_anche_se_importo_inferiore_alla_soglia = 2, Include = 2, ManuallyIncluded = 2,
+		Includi_anche_se_importo_inferiore_alla_soglia = 2, Include = 2, ManuallyIncluded = 2, Included = 2,
 		Importazione = 3,
 		Esportazione = 4
 	}
@@ -131,7 +146,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Enumerations
 	/// </summary>
 	public enum C3OperationType
 	{
-		Cessione_e_o_prestazione_effettuata = 1,
+		Cessione_e_o_prestazione_effettuata = 1, Normale = 1, NoDetractibility = 1, // i privati (non detraggono) ricevono cessioni
 		Acquisto_e_o_prestazione_ricevuta = 2
 	}
 
@@ -242,8 +257,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Enumerations
 	{
 		Fatture_emesse = 0,
 		Fatture_ricevute = 1,
-		Annullamento_emesse = 2,
-		Annullamento_ricevute = 3
+		Annullamento_emesse = 2, CANCELED = 2,
+		Annullamento_ricevute = 3, REQUEST_CANCELED = 3
 	}
 
 	/// <summary>
@@ -263,7 +278,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Enumerations
 	public enum AtecoCodeType
 	{
 		Codice_attività_non_presente = 0,
-		Codifica_vigente_dal_01_01_2008 = 1
+		Codifica_vigente_dal_01_01_2008 = 1, LookUp = 1 // scelto dall'elenco dei codici Ateco 2007
 	}
 
 	/// <summary>
@@ -274,7 +289,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Enumerations
 		NonDefinito = 0, Null = 0, Nessuna = 0, NotSet = 0,
 		Mensile = 1, Monthly = 1,
 		Trimestrale = 2, Quarterly = 2,
-		Annuale = 3
+		Annuale = 3, AnnualIvaNote = 3, AnnualShippingNote = 3, AnnualPolivalent = 3, OnlyRecipients = 3
 	}
 
 	/// <summary>
@@ -399,9 +414,9 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Enumerations
 	/// </summary>
 	public enum ValueOperation
 	{
-		NessunaOperazione = 0, None = 0, Neuter = 0, NotValued = 0,
-		Incrementa = 1, PlusValue = 1, Positive = 1,
-		MinusValue = 2, Reverse = 2, Negative = 2
+		NessunaOperazione = 0, None = 0, Neuter = 0, NotValued = 0, Memorandum = 0,
+		Incrementa = 1, PlusValue = 1, Positive = 1, Sale = 1,
+		MinusValue = 2, Reverse = 2, Negative = 2, Purchase = 2
 	}
 
 	/// <summary>
@@ -452,7 +467,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Enumerations
 	{
 		Cognome_denominazione = 0,
 		Codice_cliente_fornitore = 1,
-		Progressivo_registrazione = 2,
+		Progressivo_registrazione = 2, Totalizzato = 2,
 		Numero_progressivo = 3
 	}
 
@@ -546,7 +561,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Enumerations
 	/// </summary>
 	public enum VariationNoteReportType
 	{
-		Solo_note_variazione_collegate = 0,
+		Solo_note_variazione_collegate = 0, NoteAggregateResident = 0,
 		Solo_note_variazione_collegate_su_piu_anni = 1,
 		Solo_note_variazione_non_collegate = 2
 	}

@@ -8,7 +8,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
 	{
 		Sconosciuto = 0, Undefined = 0,
 		Vendite = 1, Sales = 1, Sale = 1,
-		Acquisti = 2, Purchases = 2, Purchase = 2,
+		Acquisti = 2, Purchases = 2, Purchase = 2, Amen = 2,
 		Corrispettivi = 3, Corrispettivi_Ventilazione = 3, Realized = 3,
 		Corrispettivi_Scorporo = 4, CorrispettiviScorporo = 4, Unrealized = 4,
 		Sospesa = 5

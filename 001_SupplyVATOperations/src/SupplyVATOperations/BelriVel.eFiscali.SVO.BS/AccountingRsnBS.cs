@@ -1129,7 +1129,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                              keyFieldList["ModelCode"].LabelDescription);
                 throw (new Exception(errorMessage));
             }
-            if (VATYear == (AlrilixInt)null)
+            if (VATYear == AlrilixInt.Null)
             {
                 errorMessage = string.Format("Il campo '{0}' non può essere nullo",
                              keyFieldList["VATYear"].LabelDescription);

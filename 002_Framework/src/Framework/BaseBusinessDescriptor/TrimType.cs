@@ -5,6 +5,10 @@ namespace BelriVel.Framework.BusinessDescriptors
 		None = 0,
 		Trim = 1,
 		TrimStart = 2,
-		TrimEnd = 3
+		TrimEnd = 3,
+
+		// nomi degli stessi valori usati dalle finestre delle applicazioni
+		DEFAULT = None,
+		Both = Trim, BothSides = Trim, Blanks = Trim
 	}
 }

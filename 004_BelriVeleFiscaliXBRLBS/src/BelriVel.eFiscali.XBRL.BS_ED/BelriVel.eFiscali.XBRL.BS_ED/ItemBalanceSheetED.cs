@@ -532,7 +532,7 @@ namespace BelriVel.eFiscali.XBRL.ED
 			_ItemBalanceSheet_BalanceSheetItemCode.Nullable = false;
 			_ItemBalanceSheet_BalanceSheetItemCode.KeyField = true;
 			_ItemBalanceSheet_BalanceSheetItemCode.Length = 14;
-			_ItemBalanceSheet_BalanceSheetItemCode.AllowedChars = AllowedChars.Numeric + AllowedChars.ALFABETIC;
+			_ItemBalanceSheet_BalanceSheetItemCode.AllowedChars = AllowedChars.Alphanumeric;
 			_ItemBalanceSheet_BalanceSheetItemCode.ZeroFilled = false;
 			_ItemBalanceSheet.AddField(_ItemBalanceSheet_BalanceSheetItemCode);
 			//  ItemBalanceSheet_BalanceSheetItemDescription
@@ -545,7 +545,7 @@ namespace BelriVel.eFiscali.XBRL.ED
 			_ItemBalanceSheet_BalanceSheetItemDescription.Nullable = false;
 			_ItemBalanceSheet_BalanceSheetItemDescription.KeyField = false;
 			_ItemBalanceSheet_BalanceSheetItemDescription.Length = 120;
-			_ItemBalanceSheet_BalanceSheetItemDescription.AllowedChars = AllowedChars.Numeric + AllowedChars.ALFABETIC;
+			_ItemBalanceSheet_BalanceSheetItemDescription.AllowedChars = AllowedChars.Alphanumeric;
 			_ItemBalanceSheet_BalanceSheetItemDescription.ZeroFilled = false;
 			_ItemBalanceSheet.AddField(_ItemBalanceSheet_BalanceSheetItemDescription);
 			//  ItemBalanceSheet_BalanceSheetModelCode
@@ -558,7 +558,7 @@ namespace BelriVel.eFiscali.XBRL.ED
 			_ItemBalanceSheet_BalanceSheetModelCode.Nullable = false;
 			_ItemBalanceSheet_BalanceSheetModelCode.KeyField = true;
 			_ItemBalanceSheet_BalanceSheetModelCode.Length = 6;
-			_ItemBalanceSheet_BalanceSheetModelCode.AllowedChars = AllowedChars.Numeric + AllowedChars.ALFABETIC;
+			_ItemBalanceSheet_BalanceSheetModelCode.AllowedChars = AllowedChars.Alphanumeric;
 			_ItemBalanceSheet_BalanceSheetModelCode.ZeroFilled = false;
 			_ItemBalanceSheet.AddField(_ItemBalanceSheet_BalanceSheetModelCode);
 			//  ItemBalanceSheet_BoldLettersFlag
@@ -586,7 +586,7 @@ namespace BelriVel.eFiscali.XBRL.ED
 			_ItemBalanceSheet_CharacterType.Nullable = false;
 			_ItemBalanceSheet_CharacterType.KeyField = false;
 			_ItemBalanceSheet_CharacterType.Length = 30;
-			_ItemBalanceSheet_CharacterType.AllowedChars = AllowedChars.Numeric + AllowedChars.ALFABETIC;
+			_ItemBalanceSheet_CharacterType.AllowedChars = AllowedChars.Alphanumeric;
 			_ItemBalanceSheet_CharacterType.ZeroFilled = false;
 			_ItemBalanceSheet.AddField(_ItemBalanceSheet_CharacterType);
 			//  ItemBalanceSheet_CompanyGroupCode
@@ -599,7 +599,7 @@ namespace BelriVel.eFiscali.XBRL.ED
 			_ItemBalanceSheet_CompanyGroupCode.Nullable = false;
 			_ItemBalanceSheet_CompanyGroupCode.KeyField = true;
 			_ItemBalanceSheet_CompanyGroupCode.Length = 80;
-			_ItemBalanceSheet_CompanyGroupCode.AllowedChars = AllowedChars.Numeric + AllowedChars.ALFABETIC;
+			_ItemBalanceSheet_CompanyGroupCode.AllowedChars = AllowedChars.Alphanumeric;
 			_ItemBalanceSheet_CompanyGroupCode.ZeroFilled = false;
 			_ItemBalanceSheet.AddField(_ItemBalanceSheet_CompanyGroupCode);
 			//  ItemBalanceSheet_DescriptiveItemFlag
@@ -642,7 +642,7 @@ namespace BelriVel.eFiscali.XBRL.ED
 			_ItemBalanceSheet_FormulaField.Nullable = true;
 			_ItemBalanceSheet_FormulaField.KeyField = false;
 			_ItemBalanceSheet_FormulaField.Length = 100;
-			_ItemBalanceSheet_FormulaField.AllowedChars = AllowedChars.Numeric + AllowedChars.ALFABETIC;
+			_ItemBalanceSheet_FormulaField.AllowedChars = AllowedChars.Alphanumeric;
 			_ItemBalanceSheet_FormulaField.ZeroFilled = false;
 			_ItemBalanceSheet.AddField(_ItemBalanceSheet_FormulaField);
 			//  ItemBalanceSheet_FormulaFlag
@@ -726,7 +726,7 @@ namespace BelriVel.eFiscali.XBRL.ED
 			_ItemBalanceSheet_MadeUser.KeyField = false;
 			_ItemBalanceSheet_MadeUser.UnboundField = false;
 			_ItemBalanceSheet_MadeUser.Type = BelriVel.Framework.BaseTypes.AlrilixDbTypes.AlrilixInt;
-			_ItemBalanceSheet_MadeUser.AllowedSigns = BelriVel.Framework.BusinessDescriptors.AllowedSigns.Zero + BelriVel.Framework.BusinessDescriptors.AllowedSigns.Positive;
+			_ItemBalanceSheet_MadeUser.AllowedSigns = BelriVel.Framework.BusinessDescriptors.AllowedSigns.PositiveAndZero;
 			_ItemBalanceSheet_MadeUser.Rounding = BelriVel.Framework.BaseTypes.Roundings.NoRound;
 			_ItemBalanceSheet_MadeUser.PrecisionDigits = 10;
 			_ItemBalanceSheet_MadeUser.DecimalDigits = 0;
@@ -742,7 +742,7 @@ namespace BelriVel.eFiscali.XBRL.ED
 			_ItemBalanceSheet_ParentItemCode.Nullable = true;
 			_ItemBalanceSheet_ParentItemCode.KeyField = false;
 			_ItemBalanceSheet_ParentItemCode.Length = 12;
-			_ItemBalanceSheet_ParentItemCode.AllowedChars = AllowedChars.Numeric + AllowedChars.ALFABETIC;
+			_ItemBalanceSheet_ParentItemCode.AllowedChars = AllowedChars.Alphanumeric;
 			_ItemBalanceSheet_ParentItemCode.ZeroFilled = false;
 			_ItemBalanceSheet.AddField(_ItemBalanceSheet_ParentItemCode);
 			//  ItemBalanceSheet_PrintingDescriptionFlag
@@ -770,7 +770,7 @@ namespace BelriVel.eFiscali.XBRL.ED
 			_ItemBalanceSheet_PrintingInitItem.Nullable = true;
 			_ItemBalanceSheet_PrintingInitItem.KeyField = false;
 			_ItemBalanceSheet_PrintingInitItem.Length = 15;
-			_ItemBalanceSheet_PrintingInitItem.AllowedChars = AllowedChars.Numeric + AllowedChars.ALFABETIC;
+			_ItemBalanceSheet_PrintingInitItem.AllowedChars = AllowedChars.Alphanumeric;
 			_ItemBalanceSheet_PrintingInitItem.ZeroFilled = false;
 			_ItemBalanceSheet.AddField(_ItemBalanceSheet_PrintingInitItem);
 			//  ItemBalanceSheet_PrintingTotalIndicator
@@ -865,7 +865,7 @@ namespace BelriVel.eFiscali.XBRL.ED
 			_ItemBalanceSheet_UpdateUser.KeyField = false;
 			_ItemBalanceSheet_UpdateUser.UnboundField = false;
 			_ItemBalanceSheet_UpdateUser.Type = BelriVel.Framework.BaseTypes.AlrilixDbTypes.AlrilixInt;
-			_ItemBalanceSheet_UpdateUser.AllowedSigns = BelriVel.Framework.BusinessDescriptors.AllowedSigns.Zero + BelriVel.Framework.BusinessDescriptors.AllowedSigns.Positive;
+			_ItemBalanceSheet_UpdateUser.AllowedSigns = BelriVel.Framework.BusinessDescriptors.AllowedSigns.PositiveAndZero;
 			_ItemBalanceSheet_UpdateUser.Rounding = BelriVel.Framework.BaseTypes.Roundings.NoRound;
 			_ItemBalanceSheet_UpdateUser.PrecisionDigits = 10;
 			_ItemBalanceSheet_UpdateUser.DecimalDigits = 0;
@@ -940,7 +940,7 @@ namespace BelriVel.eFiscali.XBRL.ED
 			_ItemBalanceSheetXBRLLinked_BalanceSheetModelCode.Nullable = false;
 			_ItemBalanceSheetXBRLLinked_BalanceSheetModelCode.KeyField = true;
 			_ItemBalanceSheetXBRLLinked_BalanceSheetModelCode.Length = 6;
-			_ItemBalanceSheetXBRLLinked_BalanceSheetModelCode.AllowedChars = AllowedChars.Numeric + AllowedChars.ALFABETIC;
+			_ItemBalanceSheetXBRLLinked_BalanceSheetModelCode.AllowedChars = AllowedChars.Alphanumeric;
 			_ItemBalanceSheetXBRLLinked_BalanceSheetModelCode.ZeroFilled = false;
 			_ItemBalanceSheetXBRLLinked.AddField(_ItemBalanceSheetXBRLLinked_BalanceSheetModelCode);
 			//  ItemBalanceSheetXBRLLinked_MadeDate
@@ -972,7 +972,7 @@ namespace BelriVel.eFiscali.XBRL.ED
 			_ItemBalanceSheetXBRLLinked_MadeUser.KeyField = false;
 			_ItemBalanceSheetXBRLLinked_MadeUser.UnboundField = false;
 			_ItemBalanceSheetXBRLLinked_MadeUser.Type = BelriVel.Framework.BaseTypes.AlrilixDbTypes.AlrilixInt;
-			_ItemBalanceSheetXBRLLinked_MadeUser.AllowedSigns = BelriVel.Framework.BusinessDescriptors.AllowedSigns.Zero + BelriVel.Framework.BusinessDescriptors.AllowedSigns.Positive;
+			_ItemBalanceSheetXBRLLinked_MadeUser.AllowedSigns = BelriVel.Framework.BusinessDescriptors.AllowedSigns.PositiveAndZero;
 			_ItemBalanceSheetXBRLLinked_MadeUser.Rounding = BelriVel.Framework.BaseTypes.Roundings.NoRound;
 			_ItemBalanceSheetXBRLLinked_MadeUser.PrecisionDigits = 10;
 			_ItemBalanceSheetXBRLLinked_MadeUser.DecimalDigits = 0;
@@ -1007,7 +1007,7 @@ namespace BelriVel.eFiscali.XBRL.ED
 			_ItemBalanceSheetXBRLLinked_UpdateUser.KeyField = false;
 			_ItemBalanceSheetXBRLLinked_UpdateUser.UnboundField = false;
 			_ItemBalanceSheetXBRLLinked_UpdateUser.Type = BelriVel.Framework.BaseTypes.AlrilixDbTypes.AlrilixInt;
-			_ItemBalanceSheetXBRLLinked_UpdateUser.AllowedSigns = BelriVel.Framework.BusinessDescriptors.AllowedSigns.Zero + BelriVel.Framework.BusinessDescriptors.AllowedSigns.Positive;
+			_ItemBalanceSheetXBRLLinked_UpdateUser.AllowedSigns = BelriVel.Framework.BusinessDescriptors.AllowedSigns.PositiveAndZero;
 			_ItemBalanceSheetXBRLLinked_UpdateUser.Rounding = BelriVel.Framework.BaseTypes.Roundings.NoRound;
 			_ItemBalanceSheetXBRLLinked_UpdateUser.PrecisionDigits = 10;
 			_ItemBalanceSheetXBRLLinked_UpdateUser.DecimalDigits = 0;
@@ -1023,7 +1023,7 @@ namespace BelriVel.eFiscali.XBRL.ED
 			_ItemBalanceSheetXBRLLinked_BalanceSheetCodeXBRLLinked.Nullable = false;
 			_ItemBalanceSheetXBRLLinked_BalanceSheetCodeXBRLLinked.KeyField = true;
 			_ItemBalanceSheetXBRLLinked_BalanceSheetCodeXBRLLinked.Length = 6;
-			_ItemBalanceSheetXBRLLinked_BalanceSheetCodeXBRLLinked.AllowedChars = AllowedChars.Numeric + AllowedChars.ALFABETIC;
+			_ItemBalanceSheetXBRLLinked_BalanceSheetCodeXBRLLinked.AllowedChars = AllowedChars.Alphanumeric;
 			_ItemBalanceSheetXBRLLinked_BalanceSheetCodeXBRLLinked.ZeroFilled = false;
 			_ItemBalanceSheetXBRLLinked.AddField(_ItemBalanceSheetXBRLLinked_BalanceSheetCodeXBRLLinked);
 			//  ItemBalanceSheetXBRLLinked_BalanceSheetItemCode
@@ -1036,7 +1036,7 @@ namespace BelriVel.eFiscali.XBRL.ED
 			_ItemBalanceSheetXBRLLinked_BalanceSheetItemCode.Nullable = false;
 			_ItemBalanceSheetXBRLLinked_BalanceSheetItemCode.KeyField = true;
 			_ItemBalanceSheetXBRLLinked_BalanceSheetItemCode.Length = 14;
-			_ItemBalanceSheetXBRLLinked_BalanceSheetItemCode.AllowedChars = AllowedChars.Numeric + AllowedChars.ALFABETIC;
+			_ItemBalanceSheetXBRLLinked_BalanceSheetItemCode.AllowedChars = AllowedChars.Alphanumeric;
 			_ItemBalanceSheetXBRLLinked_BalanceSheetItemCode.ZeroFilled = false;
 			_ItemBalanceSheetXBRLLinked.AddField(_ItemBalanceSheetXBRLLinked_BalanceSheetItemCode);
 			//  ItemBalanceSheetXBRLLinked_BalanceSheetItemCodeXBRLLinked
@@ -1049,7 +1049,7 @@ namespace BelriVel.eFiscali.XBRL.ED
 			_ItemBalanceSheetXBRLLinked_BalanceSheetItemCodeXBRLLinked.Nullable = true;
 			_ItemBalanceSheetXBRLLinked_BalanceSheetItemCodeXBRLLinked.KeyField = false;
 			_ItemBalanceSheetXBRLLinked_BalanceSheetItemCodeXBRLLinked.Length = 14;
-			_ItemBalanceSheetXBRLLinked_BalanceSheetItemCodeXBRLLinked.AllowedChars = AllowedChars.Numeric + AllowedChars.ALFABETIC;
+			_ItemBalanceSheetXBRLLinked_BalanceSheetItemCodeXBRLLinked.AllowedChars = AllowedChars.Alphanumeric;
 			_ItemBalanceSheetXBRLLinked_BalanceSheetItemCodeXBRLLinked.ZeroFilled = false;
 			_ItemBalanceSheetXBRLLinked.AddField(_ItemBalanceSheetXBRLLinked_BalanceSheetItemCodeXBRLLinked);
 			//  ItemBalanceSheetXBRLLinked_CompanyGroupCode
@@ -1062,7 +1062,7 @@ namespace BelriVel.eFiscali.XBRL.ED
 			_ItemBalanceSheetXBRLLinked_CompanyGroupCode.Nullable = false;
 			_ItemBalanceSheetXBRLLinked_CompanyGroupCode.KeyField = true;
 			_ItemBalanceSheetXBRLLinked_CompanyGroupCode.Length = 80;
-			_ItemBalanceSheetXBRLLinked_CompanyGroupCode.AllowedChars = AllowedChars.Numeric + AllowedChars.ALFABETIC;
+			_ItemBalanceSheetXBRLLinked_CompanyGroupCode.AllowedChars = AllowedChars.Alphanumeric;
 			_ItemBalanceSheetXBRLLinked_CompanyGroupCode.ZeroFilled = false;
 			_ItemBalanceSheetXBRLLinked.AddField(_ItemBalanceSheetXBRLLinked_CompanyGroupCode);
 			//  ItemBalanceSheetXBRLLinked_Version

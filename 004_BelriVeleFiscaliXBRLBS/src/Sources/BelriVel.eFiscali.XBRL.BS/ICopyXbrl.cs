@@ -1,6 +1,5 @@
 using BelriVel.Framework.Business;
 
-using BusinessDBMaintenance = BelriVel.eFiscali.ObjectsLibrary.DBMaintenancePackage.DBMaintenance;
 
 namespace BelriVel.eFiscali.XBRL.BS {
     public delegate void CopyAllXbrlCancelEventHandler(CopyAllXbrlCancelEventArgs args);

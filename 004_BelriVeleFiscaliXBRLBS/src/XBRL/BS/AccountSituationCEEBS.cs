@@ -1013,7 +1013,7 @@ namespace BelriVel.eFiscali.XBRL.BS
         /// <returns>return</returns>
         public AlrilixInt GetSituationYear()
         {
-            AlrilixInt situationYear = (AlrilixInt)null;
+            AlrilixInt situationYear = AlrilixInt.Null;
             if (this.AccountingPeriod.IsNull)
             {
                 situationYear = this.StartDate.Year;
@@ -1315,9 +1315,9 @@ namespace BelriVel.eFiscali.XBRL.BS
                     {
                         if (this.ActivityCode == null)
                         {
-                            this.AccountingPeriod = (AlrilixInt)null;
-                            this.ActivityAccountingPeriod_AccountingPeriodStartDate = (AlrilixDate)null;
-                            this.ActivityAccountingPeriod_AccountingPeriodFinalDate = (AlrilixDate)null;
+                            this.AccountingPeriod = AlrilixInt.Null;
+                            this.ActivityAccountingPeriod_AccountingPeriodStartDate = AlrilixDate.Null;
+                            this.ActivityAccountingPeriod_AccountingPeriodFinalDate = AlrilixDate.Null;
                             this.AccountingPeriodCompleteDescription = FormatAccountingPeriodCompleteDescription();
                             this.AccountSituationDescription = null;
                         }
@@ -1330,10 +1330,10 @@ namespace BelriVel.eFiscali.XBRL.BS
                     }
                     if (e.FieldAlias.CompareTo(DocumentAlrilixDataSet.AccountSituationCEE.AccountingPeriodColumn.ColumnName) == 0)
                     {
-                        if (this.AccountingPeriod == (AlrilixInt)null)
+                        if (this.AccountingPeriod == AlrilixInt.Null)
                         {
-                            this.ActivityAccountingPeriod_AccountingPeriodFinalDate = (AlrilixDate)null;
-                            this.ActivityAccountingPeriod_AccountingPeriodStartDate = (AlrilixDate)null;
+                            this.ActivityAccountingPeriod_AccountingPeriodFinalDate = AlrilixDate.Null;
+                            this.ActivityAccountingPeriod_AccountingPeriodStartDate = AlrilixDate.Null;
                             this.AccountingPeriodCompleteDescription = FormatAccountingPeriodCompleteDescription();
                             this.AccountSituationDescription = null;
                         }
@@ -1469,9 +1469,9 @@ namespace BelriVel.eFiscali.XBRL.BS
                 }
                 else
                 {
-                    this.AccountingPeriod = (AlrilixInt)null;
-                    this.ActivityAccountingPeriod_AccountingPeriodStartDate = (AlrilixDate)null;
-                    this.ActivityAccountingPeriod_AccountingPeriodFinalDate = (AlrilixDate)null;
+                    this.AccountingPeriod = AlrilixInt.Null;
+                    this.ActivityAccountingPeriod_AccountingPeriodStartDate = AlrilixDate.Null;
+                    this.ActivityAccountingPeriod_AccountingPeriodFinalDate = AlrilixDate.Null;
                     this.AccountingPeriodCompleteDescription = FormatAccountingPeriodCompleteDescription();
                 }
                 previousAccountingPeriod = AccountingPeriod;
@@ -1481,7 +1481,7 @@ namespace BelriVel.eFiscali.XBRL.BS
         /// <para xml:lang="it">Proprietà che indica il valore precedente del codice dell'esercizio.</para>
         /// <para xml:lang="en">Property that indicates the previous value of the year code.</para>
         /// </summary>
-        private AlrilixInt previousAccountingPeriod = (AlrilixInt)null;
+        private AlrilixInt previousAccountingPeriod = AlrilixInt.Null;
         /// <summary>
         /// <para xml:lang="it">Proprietà che indica il precedente codice dell'attività.</para>
         /// <para xml:lang="en">Property that indicates the previous code of the activity.</para>
@@ -1706,7 +1706,7 @@ namespace BelriVel.eFiscali.XBRL.BS
             AccountActivityBS accountActivityBS;
             AccountActivityKey key = new AccountActivityKey();
 
-            if (this.AccountingPeriod != (AlrilixInt)null && !String.IsNullOrEmpty(this.ActivityCode))
+            if (this.AccountingPeriod != AlrilixInt.Null && !String.IsNullOrEmpty(this.ActivityCode))
             {
 
                 accountActivityBS = (AccountActivityBS)BusinessObjectFactory.CreateInstance(typeof(AccountActivityBS).FullName, this.ConnectionInstance, this.InfoSystemInstance, null);
@@ -1850,7 +1850,7 @@ namespace BelriVel.eFiscali.XBRL.BS
         {
             bool returnValue = false;
             bool creationHeading = false;
-            AlrilixDate referenceDate = (AlrilixDate)null;
+            AlrilixDate referenceDate = AlrilixDate.Null;
             BalanceSheetModelBS balanceSheetModelBS = null;
             BalanceSheetModelBS balanceSheetModelBSIterator = null;
             HeadingTypeIndicator headingTypeIndicator = HeadingTypeIndicator.IntestazionePrimaPagina;

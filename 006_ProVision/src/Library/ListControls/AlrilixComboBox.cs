@@ -110,6 +110,10 @@ namespace BelriVel.Framework.ListControls
             set { base.DropDownStyle = value; }
         }
 
+        /// <summary>Membro dell'elemento selezionato usato come valore (le finestre lo lasciano nullo: si usa ValueMember).</summary>
+        [DefaultValue(null)]
+        public string SelectedValueMember { get; set; }
+
         private EnumManager EnumMngr
         {
             get { return this.enumMngr; }

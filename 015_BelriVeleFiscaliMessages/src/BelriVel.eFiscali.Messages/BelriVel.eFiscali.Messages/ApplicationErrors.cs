@@ -352,6 +352,13 @@ namespace BelriVel.eFiscali.Messages
         BalanceSheetModel_XbrlBalanceItemSheetIsNull = 4713,
 
         /// <summary>
+        /// Function=BalanceSheetModel.ValidateLinkedXBRLBalanceModel Desc=The balance sheet model {0} of company group {1} is not an XBRL model
+        /// </summary>
+        BalanceSheetModel_NotXbrlModel = 4714,
+        BalanceSheetModelNotXbrlModel = BalanceSheetModel_NotXbrlModel,
+        BALANCE_SHEET_MODEL_NO_XBRL_MODEL = BalanceSheetModel_NotXbrlModel,
+
+        /// <summary>
         /// Function=BalanceSheetModel.LevelsCharacterNumberConsistencyValidation Desc=The Balance Model is not consistent with the characters number defined in levels
         /// </summary>
         BalanceSheetModel_LevelsCharacterNumberConsistencyValidationFailed = 4715,

@@ -57,7 +57,12 @@ namespace BelriVel.eFiscali.SharedObjects.UI
 			forInvioCom = CreationType,
 			forElabDataEFiscali = GenerationDate,
 			forElabReportDataEFiscali = PrintDate,
-			CodiceDitta = CompanyCode
+			CodiceDitta = CompanyCode,
+			VatYear = CompanyCode, // colonna chiave nascosta
+			ToAdvise = OverThreshold, InvoiceDate = GenerationDate, DataOraProd = GenerationDate,
+			Status = CreationType, IsAggregatedFormat = FormatType,
+			// colonne che la stampa Dati fattura non valorizza (e nasconde)
+			NatGiu = CreationType, COR = Type, Email = PrintDate
         }
 
 

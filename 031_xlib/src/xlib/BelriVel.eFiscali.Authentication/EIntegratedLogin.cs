@@ -362,7 +362,7 @@ namespace BelriVel.eFiscali.Authentication
 				select.SelectsList.AddField("FW_Applications", "DBName");
 				select.SelectsList.AddField("FW_Applications", "Code");
 				select.FromsList.AddElement("FW_Applications");
-				select.ClausesList.AddCompareToValue(BinaryLogicalOperators.AndValue, "Code", CompareOperators.Equal, application);
+				select.ClausesList.AddCompareToValue(BinaryLogicalOperators.And, "Code", CompareOperators.Equal, application);
 
 				comm = new AlrilixCommand();
 				comm.Connection = systemConnection;

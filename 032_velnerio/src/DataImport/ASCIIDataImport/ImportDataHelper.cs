@@ -34,7 +34,7 @@ namespace BelriVel.eFiscali.AsciiDataImport
 		public static AlrilixDecimal ConvertInAlrilixDecimal(string decimalValue)
 		{
 			string alrilixDecimalString = decimalValue.Replace(decimalCharOri, decimalCharNew);
-			AlrilixDecimal alrilixDecimal = new AlrilixDecimal(19, 6);
+			AlrilixDecimal alrilixDecimal = new AlrilixDecimal(19, 6, AlrilixDecimal.DefaultRounding);
 			alrilixDecimal.Assign(decimal.Parse(alrilixDecimalString));
 
 			return alrilixDecimal;

@@ -82,7 +82,7 @@ namespace BelriVel.eFiscali.SupplyVatOperations.Import
             {
                 LogWriter.Instance.Add(this.infoSystem.UserName, LogType.Information,
                     dataImportParams.DataTypeName + " Import non eseguito : Anno [" +
-                    key.VATYear + "] azienda [" + key.CompanyCode + "] inesistente.");
+                    key.VATYear.ToString() + "] azienda [" + key.CompanyCode + "] inesistente.");
             }
         }
 

@@ -83,13 +83,13 @@ namespace BelriVel.eFiscali.Xbrl.Import
                         message = string.Format("Risulta selezionato l'import delle Situazioni Nota Integrativa XBRL ma non è presente la sorgente dati {0}",
                                                     source.Name);
 
-                        LogWriter.Instance.Add(infoSystem.UserName, LogType.MESSAGE, message);
+                        LogWriter.Instance.Add(infoSystem.UserName, LogType.Information, message);
                     }
                 }
             }
             catch (Exception ex)
             {
-                LogWriter.Instance.Add(infoSystem.UserName, LogType.ERROR, ex.Message);
+                LogWriter.Instance.Add(infoSystem.UserName, LogType.Error, ex.Message);
             }
         }
 
@@ -152,7 +152,7 @@ namespace BelriVel.eFiscali.Xbrl.Import
                                 " Modello Cee " + inSituationRec.BalanceSheetModelCode + " Codice Situazione " + inSituationRec.AccountSituationCode;
 
                             LogWriter.Instance.Add(infoSystem.UserName,
-                                                                LogType.ERROR,
+                                                                LogType.Error,
                                                                 message);
                         }
                         else
@@ -172,7 +172,7 @@ namespace BelriVel.eFiscali.Xbrl.Import
                                                 " Azienda " + dataImportParams.CompanyCode + " Modello Cee " + inSituationRec.BalanceSheetModelCode;
 
                                 LogWriter.Instance.Add(infoSystem.UserName,
-                                                                        LogType.ERROR,
+                                                                        LogType.Error,
                                                                         message);
                             }
                             else
@@ -193,7 +193,7 @@ namespace BelriVel.eFiscali.Xbrl.Import
 
                             totalRowValidated++;
                             LogWriter.Instance.Add(infoSystem.UserName,
-                                                                LogType.TRACE,
+                                                                LogType.DeepLevelInformation,
                                                                 "Elaborato record n. " + inSituationRec.Record.Number.ToString());
 
                             if (inSituationRec.DictionaryType == "NI" && inSituationRec.TagValue.Length == 8192)
@@ -202,7 +202,7 @@ namespace BelriVel.eFiscali.Xbrl.Import
                                                         " Capitolo " + inSituationRec.TagName + ": il testo eccede gli 8192 caratteri, pertanto è stato troncato.";
 
                                 LogWriter.Instance.Add(infoSystem.UserName,
-                                                                        LogType.INFORMATION,
+                                                                        LogType.Information,
                                                                         message);
                             }
                         }
@@ -212,7 +212,7 @@ namespace BelriVel.eFiscali.Xbrl.Import
                                         " Modello Cee " + inSituationRec.BalanceSheetModelCode;
 
                             LogWriter.Instance.Add(infoSystem.UserName,
-                                                                    LogType.ERROR,
+                                                                    LogType.Error,
                                                                     message);
                         }
                     }
@@ -226,7 +226,7 @@ namespace BelriVel.eFiscali.Xbrl.Import
             source.Close();
             message = string.Format("Totale record letti {0}. Totale record scritti {1}", totalRowRead, totalRowValidated);
             LogWriter.Instance.Add(infoSystem.UserName,
-                                                LogType.MESSAGE,
+                                                LogType.Information,
                                                 message);
         }
 

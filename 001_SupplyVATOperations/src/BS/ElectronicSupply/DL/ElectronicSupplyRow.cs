@@ -114,7 +114,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
 			{
 				if (this.IsNull(ElectronicSupplyTable.MadeDateColumn))
 				{
-					return (AlrilixDateTime) null;
+					return AlrilixDateTime.Null;
 				}
 				return (AlrilixDateTime) this[ElectronicSupplyTable.MadeDateColumn];
 			}
@@ -130,7 +130,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
 			{
 				if (this.IsNull(ElectronicSupplyTable.MadeUserColumn))
 				{
-					return (AlrilixInt) null;
+					return AlrilixInt.Null;
 				}
 				return (AlrilixInt) this[ElectronicSupplyTable.MadeUserColumn];
 			}
@@ -146,7 +146,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
 			{
 				if (this.IsNull(ElectronicSupplyTable.UpdateDateColumn))
 				{
-					return (AlrilixDateTime) null;
+					return AlrilixDateTime.Null;
 				}
 				return (AlrilixDateTime) this[ElectronicSupplyTable.UpdateDateColumn];
 			}
@@ -162,7 +162,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
 			{
 				if (this.IsNull(ElectronicSupplyTable.UpdateUserColumn))
 				{
-					return (AlrilixInt) null;
+					return AlrilixInt.Null;
 				}
 				return (AlrilixInt) this[ElectronicSupplyTable.UpdateUserColumn];
 			}
@@ -178,7 +178,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
 			{
 				if (this.IsNull(ElectronicSupplyTable.VATYearColumn))
 				{
-					return (AlrilixInt) null;
+					return AlrilixInt.Null;
 				}
 				return (AlrilixInt) this[ElectronicSupplyTable.VATYearColumn];
 			}
@@ -194,7 +194,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
 			{
 				if (this.IsNull(ElectronicSupplyTable.CommitmentDateColumn))
 				{
-					return (AlrilixDate) null;
+					return AlrilixDate.Null;
 				}
 				return (AlrilixDate) this[ElectronicSupplyTable.CommitmentDateColumn];
 			}
@@ -210,7 +210,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
 			{
 				if (this.IsNull(ElectronicSupplyTable.InitialPeriodDateColumn))
 				{
-					return (AlrilixDate) null;
+					return AlrilixDate.Null;
 				}
 				return (AlrilixDate) this[ElectronicSupplyTable.InitialPeriodDateColumn];
 			}
@@ -226,7 +226,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
 			{
 				if (this.IsNull(ElectronicSupplyTable.FinalPeriodDateColumn))
 				{
-					return (AlrilixDate) null;
+					return AlrilixDate.Null;
 				}
 				return (AlrilixDate) this[ElectronicSupplyTable.FinalPeriodDateColumn];
 			}
@@ -242,7 +242,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
 			{
 				if (this.IsNull(ElectronicSupplyTable.FileDateColumn))
 				{
-					return (AlrilixDate) null;
+					return AlrilixDate.Null;
 				}
 				return (AlrilixDate) this[ElectronicSupplyTable.FileDateColumn];
 			}
@@ -258,7 +258,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
 			{
 				if (this.IsNull(ElectronicSupplyTable.ReportDateColumn))
 				{
-					return (AlrilixDate) null;
+					return AlrilixDate.Null;
 				}
 				return (AlrilixDate) this[ElectronicSupplyTable.ReportDateColumn];
 			}

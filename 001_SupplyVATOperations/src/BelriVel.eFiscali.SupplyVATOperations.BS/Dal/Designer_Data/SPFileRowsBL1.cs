@@ -35,7 +35,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public AlrilixInt SupplyProgr {
             get {
                 if (this.IsNull(this.SPFileRowsBL1Table.SupplyProgrColumn)) {
-                    return ((AlrilixInt)(null));
+                    return (AlrilixInt.Null);
                 }
                 else {
                     return ((AlrilixInt)(this[this.SPFileRowsBL1Table.SupplyProgrColumn]));
@@ -52,7 +52,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public AlrilixInt SupplyRowProgr {
             get {
                 if (this.IsNull(this.SPFileRowsBL1Table.SupplyRowProgrColumn)) {
-                    return ((AlrilixInt)(null));
+                    return (AlrilixInt.Null);
                 }
                 else {
                     return ((AlrilixInt)(this[this.SPFileRowsBL1Table.SupplyRowProgrColumn]));
@@ -86,7 +86,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public AlrilixDate BirthDate {
             get {
                 if (this.IsNull(this.SPFileRowsBL1Table.BirthDateColumn)) {
-                    return ((AlrilixDate)(null));
+                    return (AlrilixDate.Null);
                 }
                 else {
                     return ((AlrilixDate)(this[this.SPFileRowsBL1Table.BirthDateColumn]));
@@ -239,7 +239,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public AlrilixDateTime MadeDate {
             get {
                 if (this.IsNull(this.SPFileRowsBL1Table.MadeDateColumn)) {
-                    return ((AlrilixDateTime)(null));
+                    return (AlrilixDateTime.Null);
                 }
                 else {
                     return ((AlrilixDateTime)(this[this.SPFileRowsBL1Table.MadeDateColumn]));
@@ -256,7 +256,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public AlrilixInt MadeUser {
             get {
                 if (this.IsNull(this.SPFileRowsBL1Table.MadeUserColumn)) {
-                    return ((AlrilixInt)(null));
+                    return (AlrilixInt.Null);
                 }
                 else {
                     return ((AlrilixInt)(this[this.SPFileRowsBL1Table.MadeUserColumn]));
@@ -273,7 +273,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public AlrilixDateTime UpdateDate {
             get {
                 if (this.IsNull(this.SPFileRowsBL1Table.UpdateDateColumn)) {
-                    return ((AlrilixDateTime)(null));
+                    return (AlrilixDateTime.Null);
                 }
                 else {
                     return ((AlrilixDateTime)(this[this.SPFileRowsBL1Table.UpdateDateColumn]));
@@ -290,7 +290,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public AlrilixInt UpdateUser {
             get {
                 if (this.IsNull(this.SPFileRowsBL1Table.UpdateUserColumn)) {
-                    return ((AlrilixInt)(null));
+                    return (AlrilixInt.Null);
                 }
                 else {
                     return ((AlrilixInt)(this[this.SPFileRowsBL1Table.UpdateUserColumn]));
@@ -460,7 +460,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public AlrilixInt VATYearC {
             get {
                 if (this.IsNull(this.SPFileRowsBL1Table.VATYearCColumn)) {
-                    return ((AlrilixInt)(null));
+                    return (AlrilixInt.Null);
                 }
                 else {
                     return ((AlrilixInt)(this[this.SPFileRowsBL1Table.VATYearCColumn]));
@@ -477,7 +477,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public AlrilixInt VATYearS {
             get {
                 if (this.IsNull(this.SPFileRowsBL1Table.VATYearSColumn)) {
-                    return ((AlrilixInt)(null));
+                    return (AlrilixInt.Null);
                 }
                 else {
                     return ((AlrilixInt)(this[this.SPFileRowsBL1Table.VATYearSColumn]));
@@ -613,7 +613,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public AlrilixDate Customer_BirthDate {
             get {
                 if (this.IsNull(this.SPFileRowsBL1Table.Customer_BirthDateColumn)) {
-                    return ((AlrilixDate)(null));
+                    return (AlrilixDate.Null);
                 }
                 else {
                     return ((AlrilixDate)(this[this.SPFileRowsBL1Table.Customer_BirthDateColumn]));
@@ -885,7 +885,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public AlrilixDate Customer_DeputyBirthDate {
             get {
                 if (this.IsNull(this.SPFileRowsBL1Table.Customer_DeputyBirthDateColumn)) {
-                    return ((AlrilixDate)(null));
+                    return (AlrilixDate.Null);
                 }
                 else {
                     return ((AlrilixDate)(this[this.SPFileRowsBL1Table.Customer_DeputyBirthDateColumn]));
@@ -1055,7 +1055,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public AlrilixDate Supplier_BirthDate {
             get {
                 if (this.IsNull(this.SPFileRowsBL1Table.Supplier_BirthDateColumn)) {
-                    return ((AlrilixDate)(null));
+                    return (AlrilixDate.Null);
                 }
                 else {
                     return ((AlrilixDate)(this[this.SPFileRowsBL1Table.Supplier_BirthDateColumn]));
@@ -1327,7 +1327,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public AlrilixDate Supplier_DeputyBirthDate {
             get {
                 if (this.IsNull(this.SPFileRowsBL1Table.Supplier_DeputyBirthDateColumn)) {
-                    return ((AlrilixDate)(null));
+                    return (AlrilixDate.Null);
                 }
                 else {
                     return ((AlrilixDate)(this[this.SPFileRowsBL1Table.Supplier_DeputyBirthDateColumn]));

@@ -40,7 +40,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 			get
 			{
 				if (this.IsNull(C3BalanceCustSupplRowsTable.VATYearColumn))
-					return (AlrilixInt)null;
+					return AlrilixInt.Null;
 				else
 					return (AlrilixInt)this[C3BalanceCustSupplRowsTable.VATYearColumn];
 			}
@@ -122,7 +122,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 			get
 			{
 				if (this.IsNull(C3BalanceCustSupplRowsTable.DocCumulativeColumn))
-					return (AlrilixInt)null;
+					return AlrilixInt.Null;
 				else
 					return (AlrilixInt)this[C3BalanceCustSupplRowsTable.DocCumulativeColumn];
 			}
@@ -190,7 +190,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 			get
 			{
 				if (this.IsNull(C3BalanceCustSupplRowsTable.OperationDateColumn))
-					return (AlrilixDate)null;
+					return AlrilixDate.Null;
 				else
 					return (AlrilixDate)this[C3BalanceCustSupplRowsTable.OperationDateColumn];
 			}
@@ -331,7 +331,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 			get
 			{
 				if (this.IsNull(C3BalanceCustSupplRowsTable.MadeDateColumn))
-					return (AlrilixDate)null;
+					return AlrilixDate.Null;
 				else
 					return (AlrilixDate)this[C3BalanceCustSupplRowsTable.MadeDateColumn];
 			}
@@ -348,7 +348,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 			get
 			{
 				if (this.IsNull(C3BalanceCustSupplRowsTable.MadeUserColumn))
-					return (AlrilixInt)null;
+					return AlrilixInt.Null;
 				else
 					return (AlrilixInt)this[C3BalanceCustSupplRowsTable.MadeUserColumn];
 			}
@@ -365,7 +365,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 			get
 			{
 				if (this.IsNull(C3BalanceCustSupplRowsTable.UpdateDateColumn))
-					return (AlrilixDate)null;
+					return AlrilixDate.Null;
 				else
 					return (AlrilixDate)this[C3BalanceCustSupplRowsTable.UpdateDateColumn];
 			}
@@ -382,7 +382,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 			get
 			{
 				if (this.IsNull(C3BalanceCustSupplRowsTable.UpdateUserColumn))
-					return (AlrilixInt)null;
+					return AlrilixInt.Null;
 				else
 					return (AlrilixInt)this[C3BalanceCustSupplRowsTable.UpdateUserColumn];
 			}
@@ -430,7 +430,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 			get
 			{
 				if (this.IsNull(C3BalanceCustSupplRowsTable.VariationNoteRefDateColumn))
-					return (AlrilixDate)null;
+					return AlrilixDate.Null;
 				else
 					return (AlrilixDate)this[C3BalanceCustSupplRowsTable.VariationNoteRefDateColumn];
 			}
@@ -563,7 +563,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 			get
 			{
 				if (this.IsNull(C3BalanceCustSupplRowsTable.DocumentDateColumn))
-					return (AlrilixDate)null;
+					return AlrilixDate.Null;
 				else
 					return (AlrilixDate)this[C3BalanceCustSupplRowsTable.DocumentDateColumn];
 			}
@@ -648,7 +648,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 			get
 			{
 				if (this.IsNull(C3BalanceCustSupplRowsTable.SummaryDocNumberColumn))
-					return (AlrilixInt)null;
+					return AlrilixInt.Null;
 				else
 					return (AlrilixInt)this[C3BalanceCustSupplRowsTable.SummaryDocNumberColumn];
 			}

@@ -196,7 +196,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 			get
 			{
                 if (this.IsNull(VATSettlementTable.MadeDateColumn))
-                    return (AlrilixDate) null;
+                    return AlrilixDate.Null;
 
 				return (AlrilixDate) this[VATSettlementTable.MadeDateColumn];
 			}
@@ -211,7 +211,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 			get
 			{
                 if (this.IsNull(VATSettlementTable.MadeUserColumn))
-                    return (AlrilixInt) null;
+                    return AlrilixInt.Null;
 	
 				return (AlrilixInt) this[VATSettlementTable.MadeUserColumn];
 			}
@@ -226,7 +226,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 			get
 			{
                 if (this.IsNull(VATSettlementTable.UpdateDateColumn))
-                    return (AlrilixDate) null;
+                    return AlrilixDate.Null;
 				
 				return (AlrilixDate) this[VATSettlementTable.UpdateDateColumn];
 			}
@@ -241,7 +241,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 			get
 			{
                 if (this.IsNull(VATSettlementTable.UpdateUserColumn))
-                    return (AlrilixInt) null;
+                    return AlrilixInt.Null;
 					
 				return (AlrilixInt) this[VATSettlementTable.UpdateUserColumn];
 			}
@@ -358,7 +358,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 			get
 			{
                 if (this.IsNull(VATSettlementTable.VATYearColumn))
-                    return (AlrilixInt) null;
+                    return AlrilixInt.Null;
 	
 				return (AlrilixInt) this[VATSettlementTable.VATYearColumn];
 			}

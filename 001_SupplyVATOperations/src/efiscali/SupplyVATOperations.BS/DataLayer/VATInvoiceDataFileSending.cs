@@ -27,7 +27,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
         {
             get
             {
-                if(base.IsNull(this.VATInvoiceDataFileSendingTable.UpdateUserColumn)) return (AlrilixInt) null;
+                if(base.IsNull(this.VATInvoiceDataFileSendingTable.UpdateUserColumn)) return AlrilixInt.Null;
                 return (AlrilixInt) this[this.VATInvoiceDataFileSendingTable.UpdateUserColumn];
             }
             set { this[this.VATInvoiceDataFileSendingTable.UpdateUserColumn] = value; }
@@ -36,7 +36,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
         {
             get
             {
-                if(base.IsNull(this.VATInvoiceDataFileSendingTable.UpdateDateColumn)) return (AlrilixDateTime) null;
+                if(base.IsNull(this.VATInvoiceDataFileSendingTable.UpdateDateColumn)) return AlrilixDateTime.Null;
                 return (AlrilixDateTime) this[this.VATInvoiceDataFileSendingTable.UpdateDateColumn];
             }
             set { this[this.VATInvoiceDataFileSendingTable.UpdateDateColumn] = value; }
@@ -45,7 +45,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
         {
             get
             {
-                if(base.IsNull(this.VATInvoiceDataFileSendingTable.MadeUserColumn)) return (AlrilixInt) null;
+                if(base.IsNull(this.VATInvoiceDataFileSendingTable.MadeUserColumn)) return AlrilixInt.Null;
                 return (AlrilixInt) this[this.VATInvoiceDataFileSendingTable.MadeUserColumn];
             }
             set { this[this.VATInvoiceDataFileSendingTable.MadeUserColumn] = value; }
@@ -54,7 +54,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
         {
             get
             {
-                if(base.IsNull(this.VATInvoiceDataFileSendingTable.MadeDateColumn)) return (AlrilixDateTime) null;
+                if(base.IsNull(this.VATInvoiceDataFileSendingTable.MadeDateColumn)) return AlrilixDateTime.Null;
                 return (AlrilixDateTime) this[this.VATInvoiceDataFileSendingTable.MadeDateColumn];
             }
             set { this[this.VATInvoiceDataFileSendingTable.MadeDateColumn] = value; }
@@ -63,7 +63,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
         {
             get
             {
-                if(base.IsNull(this.VATInvoiceDataFileSendingTable.SupplyProgrColumn)) return (AlrilixInt) null;
+                if(base.IsNull(this.VATInvoiceDataFileSendingTable.SupplyProgrColumn)) return AlrilixInt.Null;
                 return (AlrilixInt) this[this.VATInvoiceDataFileSendingTable.SupplyProgrColumn];
             }
             set { this[this.VATInvoiceDataFileSendingTable.SupplyProgrColumn] = value; }
@@ -72,7 +72,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
         {
             get
             {
-                if(base.IsNull(this.VATInvoiceDataFileSendingTable.SupplyRowProgrColumn)) return (AlrilixInt) null;
+                if(base.IsNull(this.VATInvoiceDataFileSendingTable.SupplyRowProgrColumn)) return AlrilixInt.Null;
                 return (AlrilixInt) this[this.VATInvoiceDataFileSendingTable.SupplyRowProgrColumn];
             }
             set { this[this.VATInvoiceDataFileSendingTable.SupplyRowProgrColumn] = value; }
@@ -90,7 +90,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
         {
             get
             {
-                if(base.IsNull(this.VATInvoiceDataFileSendingTable.FileSendingDateColumn)) return (AlrilixDateTime) null;
+                if(base.IsNull(this.VATInvoiceDataFileSendingTable.FileSendingDateColumn)) return AlrilixDateTime.Null;
                 return (AlrilixDateTime) this[this.VATInvoiceDataFileSendingTable.FileSendingDateColumn];
             }
             set { this[this.VATInvoiceDataFileSendingTable.FileSendingDateColumn] = value; }
@@ -135,7 +135,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
         {
             get
             {
-                if(base.IsNull(this.VATInvoiceDataFileSendingTable.FileGenerationDateColumn)) return (AlrilixDateTime) null;
+                if(base.IsNull(this.VATInvoiceDataFileSendingTable.FileGenerationDateColumn)) return AlrilixDateTime.Null;
                 return (AlrilixDateTime) this[this.VATInvoiceDataFileSendingTable.FileGenerationDateColumn];
             }
             set { this[this.VATInvoiceDataFileSendingTable.FileGenerationDateColumn] = value; }

@@ -67,7 +67,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 			{
 				    if ((this.IsNull(this.SPFileRowsBLTable.BirthDateColumn) == true)) 
 				    {
-					    return (AlrilixDate)(null);
+					    return AlrilixDate.Null;
 				    }
 				    else 
 				    {
@@ -397,7 +397,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 			{
 				    if ((this.IsNull(this.SPFileRowsBLTable.MadeDateColumn) == true)) 
 				    {
-					    return (AlrilixDate)(null);
+					    return AlrilixDate.Null;
 				    }
 				    else 
 				    {
@@ -419,7 +419,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 			{
 				    if ((this.IsNull(this.SPFileRowsBLTable.MadeUserColumn) == true)) 
 				    {
-					    return (AlrilixInt)(null);
+					    return AlrilixInt.Null;
 				    }
 				    else 
 				    {
@@ -441,7 +441,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 			{
 				    if ((this.IsNull(this.SPFileRowsBLTable.SupplyProgrColumn) == true)) 
 				    {
-					    return (AlrilixInt)(null);
+					    return AlrilixInt.Null;
 				    }
 				    else 
 				    {
@@ -463,7 +463,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 			{
 				    if ((this.IsNull(this.SPFileRowsBLTable.SupplyRowProgrColumn) == true)) 
 				    {
-					    return (AlrilixInt)(null);
+					    return AlrilixInt.Null;
 				    }
 				    else 
 				    {
@@ -485,7 +485,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 			{
 				    if ((this.IsNull(this.SPFileRowsBLTable.UpdateDateColumn) == true)) 
 				    {
-					    return (AlrilixDate)(null);
+					    return AlrilixDate.Null;
 				    }
 				    else 
 				    {
@@ -507,7 +507,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 			{
 				    if ((this.IsNull(this.SPFileRowsBLTable.UpdateUserColumn) == true)) 
 				    {
-					    return (AlrilixInt)(null);
+					    return AlrilixInt.Null;
 				    }
 				    else 
 				    {
@@ -529,7 +529,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 			{
 				    if ((this.IsNull(this.SPFileRowsBLTable.VATYearCColumn) == true)) 
 				    {
-					    return (AlrilixInt)(null);
+					    return AlrilixInt.Null;
 				    }
 				    else 
 				    {
@@ -551,7 +551,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 			{
 				    if ((this.IsNull(this.SPFileRowsBLTable.VATYearSColumn) == true)) 
 				    {
-					    return (AlrilixInt)(null);
+					    return AlrilixInt.Null;
 				    }
 				    else 
 				    {
@@ -991,7 +991,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 			{
 				    if ((this.IsNull(this.SPFileRowsBLTable.Customer_DeputyBirthDateColumn) == true)) 
 				    {
-					    return (AlrilixDate)(null);
+					    return AlrilixDate.Null;
 				    }
 				    else 
 				    {
@@ -1233,7 +1233,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 			{
 				    if ((this.IsNull(this.SPFileRowsBLTable.Customer_BirthDateColumn) == true)) 
 				    {
-					    return (AlrilixDate)(null);
+					    return AlrilixDate.Null;
 				    }
 				    else 
 				    {
@@ -1541,7 +1541,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 			{
 				    if ((this.IsNull(this.SPFileRowsBLTable.Supplier_DeputyBirthDateColumn) == true)) 
 				    {
-					    return (AlrilixDate)(null);
+					    return AlrilixDate.Null;
 				    }
 				    else 
 				    {
@@ -1717,7 +1717,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 			{
 				    if ((this.IsNull(this.SPFileRowsBLTable.Supplier_BirthDateColumn) == true)) 
 				    {
-					    return (AlrilixDate)(null);
+					    return AlrilixDate.Null;
 				    }
 				    else 
 				    {
@@ -2069,7 +2069,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 			{
 				    if ((this.IsNull(this.SPFileRowsBLTable.Nation_VATRegNoCharNumberColumn) == true)) 
 				    {
-					    return (AlrilixInt)(null);
+					    return AlrilixInt.Null;
 				    }
 				    else 
 				    {
@@ -2201,7 +2201,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 			{
 				    if ((this.IsNull(this.SPFileRowsBLTable.NationLegal_VATRegNoCharNumberColumn) == true)) 
 				    {
-					    return (AlrilixInt)(null);
+					    return AlrilixInt.Null;
 				    }
 				    else 
 				    {

@@ -32,7 +32,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
             {
                 if (base.IsNull(this.VATFileComunicationTable.MadeUserColumn))
                 {
-                    return ((AlrilixInt)(null));
+                    return (AlrilixInt.Null);
                 }
                 return ((AlrilixInt)(this[this.VATFileComunicationTable.MadeUserColumn]));
             }
@@ -96,7 +96,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
             {
                 if (base.IsNull(this.VATFileComunicationTable.SupplyProgrColumn))
                 {
-                    return ((AlrilixInt)(null));
+                    return (AlrilixInt.Null);
                 }
                 return ((AlrilixInt)(this[this.VATFileComunicationTable.SupplyProgrColumn]));
             }
@@ -112,7 +112,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
             {
                 if (base.IsNull(this.VATFileComunicationTable.UpdateDateColumn))
                 {
-                    return ((AlrilixDate)(null));
+                    return (AlrilixDate.Null);
                 }
                 return ((AlrilixDate)(this[this.VATFileComunicationTable.UpdateDateColumn]));
             }
@@ -128,7 +128,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
             {
                 if (base.IsNull(this.VATFileComunicationTable.UpdateUserColumn))
                 {
-                    return ((AlrilixInt)(null));
+                    return (AlrilixInt.Null);
                 }
                 return ((AlrilixInt)(this[this.VATFileComunicationTable.UpdateUserColumn]));
             }
@@ -160,7 +160,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
             {
                 if (base.IsNull(this.VATFileComunicationTable.VATYearColumn))
                 {
-                    return ((AlrilixInt)(null));
+                    return (AlrilixInt.Null);
                 }
                 return ((AlrilixInt)(this[this.VATFileComunicationTable.VATYearColumn]));
             }
@@ -176,7 +176,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
             {
                 if (base.IsNull(this.VATFileComunicationTable.CommitmentDateColumn))
                 {
-                    return ((AlrilixDate)(null));
+                    return (AlrilixDate.Null);
                 }
                 return ((AlrilixDate)(this[this.VATFileComunicationTable.CommitmentDateColumn]));
             }
@@ -384,7 +384,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
             {
                 if (base.IsNull(this.VATFileComunicationTable.TransmissionDateColumn))
                 {
-                    return ((AlrilixDateTime)(null));
+                    return (AlrilixDateTime.Null);
                 }
                 return ((AlrilixDateTime)(this[this.VATFileComunicationTable.TransmissionDateColumn]));
             }
@@ -412,7 +412,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
             {
                 if (base.IsNull(this.VATFileComunicationTable.FileGenerationDateColumn))
                 {
-                    return ((AlrilixDateTime)(null));
+                    return (AlrilixDateTime.Null);
                 }
                 return ((AlrilixDateTime)(this[this.VATFileComunicationTable.FileGenerationDateColumn]));
             }
@@ -444,7 +444,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
             {
                 if (base.IsNull(this.VATFileComunicationTable.MadeDateColumn))
                 {
-                    return ((AlrilixDate)(null));
+                    return (AlrilixDate.Null);
                 }
                 return ((AlrilixDate)(this[this.VATFileComunicationTable.MadeDateColumn]));
             }
@@ -460,7 +460,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
             {
                 if (base.IsNull(this.VATFileComunicationTable.ReportGenerationDateColumn))
                 {
-                    return ((AlrilixDate)(null));
+                    return (AlrilixDate.Null);
                 }
                 return ((AlrilixDate)(this[this.VATFileComunicationTable.ReportGenerationDateColumn]));
             }

@@ -7,6 +7,7 @@ using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.Behaviors;
 using BelriVel.Framework.BusinessDescriptors;
 using BelriVel.Framework.ListControls;
+using BelriVel.Framework.Navigator;
 using BelriVel.Framework.CommonControls;
 using BelriVel.Framework.UserInterfaces.BaseForm;
 using Infragistics.Win;
@@ -34,6 +35,18 @@ namespace BelriVel.Framework.GridControls
         public event RequestActionHandler RequestAction;
 
         public event SetCellValueOnErrorEventHandler SettingCellValueOnError;
+
+        /// <summary>Cambia la riga corrente (come il navigatore dei dati).</summary>
+        public event DataNavigatorCurrentChangedEventHandler DataNavigatorCurrentChanged;
+
+        public AlrilixUltraGrid()
+        {
+            AfterRowActivate += delegate
+            {
+                if (DataNavigatorCurrentChanged != null)
+                    DataNavigatorCurrentChanged(this);
+            };
+        }
 
         [Category("Alrilix"), DefaultValue(false)]
         public bool DisableBehavior { get; set; }

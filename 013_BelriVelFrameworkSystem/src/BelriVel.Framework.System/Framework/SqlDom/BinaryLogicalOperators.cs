@@ -14,7 +14,11 @@ namespace BelriVel.Framework.SqlDom
 		AND = And,
 		OR = Or,
 		NONE = None,
-		AndNext = And
-
+		AndNext = And,
+		AND_NOT = AndNot,
+		Empty = None, IsStart = None,	// first clause of a list: no operator before it
+		// names of the callers of 001: the parenthesised composition is an AND, Not after other clauses is AND NOT
+		none = None, FirstClause = None, AndClause = And, AndWithParentheses = And, AndWithParenthesis = And,
+		ANDNOT = AndNot, Not = AndNot
 	}
 }

@@ -9,6 +9,8 @@ namespace BelriVel.Framework.SqlDom
 		Ascending = Asc,
 		Descending = Desc,
 		ASC = Asc,
-		DESC = Desc
+		DESC = Desc,
+		NONE = Asc,	// no direction given: the SQL default, ascending
+		Ascendent = Asc
 	}
 }

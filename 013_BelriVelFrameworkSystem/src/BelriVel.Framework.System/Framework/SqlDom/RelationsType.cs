@@ -8,6 +8,18 @@ namespace BelriVel.Framework.SqlDom
 		InnerJoin,
 		LeftOuterJoin,
 		RightOuterJoin,
-		None
+		None,
+		// name of the same join in the callers of other versions
+		Inner = InnerJoin,
+		INNER = InnerJoin, Child = InnerJoin, ManyToOne = InnerJoin,
+		Left = LeftOuterJoin, ChildZeroOrMore = LeftOuterJoin, OneToMany = LeftOuterJoin,
+		JoinLeftOuterTable = LeftOuterJoin, JoinLeftOuterRecursive = LeftOuterJoin,
+		// names of the callers of 001: a relation to one row that is always there is an inner join; optional ones, and plain relations/lookups, the left outer join the framework's own definitions use
+		IN = InnerJoin, Joined = InnerJoin, OneToOne = InnerJoin, One2One = InnerJoin, ToOne = InnerJoin,
+		Master = InnerJoin, HeadDetail = InnerJoin, FKtoPKCardinality = InnerJoin, LeftOuter = LeftOuterJoin,
+		LeftJoin = LeftOuterJoin, LEFTOUT = LeftOuterJoin, LEFT_OUTER_JOIN = LeftOuterJoin, Left1ToN = LeftOuterJoin,
+		Left1To1 = LeftOuterJoin, IncompletePointer = LeftOuterJoin, FKtoPKIncomplete = LeftOuterJoin,
+		Reference = LeftOuterJoin, Relation = LeftOuterJoin, Link = LeftOuterJoin, Full = LeftOuterJoin,
+		Select = LeftOuterJoin
 	}
 }

@@ -63,7 +63,8 @@ namespace BelriVel.Framework.Exceptions
 			Initialize();
 		}
 
-		protected AlrilixException(int genericErrorCode, params string[] args)
+		// public: callers of other versions raise codes by number (69008)
+		public AlrilixException(int genericErrorCode, params string[] args)
 			: base(genericErrorCode, args)
 		{
 			Initialize();

@@ -25,7 +25,7 @@ namespace BelriVel.eFiscali.SharedObjects.DL
 			
 			selectDesc.FromListDescriptor.AddElementDescriptor(entityDefinition.Nation);
 			
-			selectDesc.ClauseListDescriptor.AddCompareToValueDescriptor(SqlDom.BinaryLogicalOperators.And, entityDefinition.Nation_ISOCode, SqlDom.CompareOperators.EQ, isoCode);
+			selectDesc.ClauseListDescriptor.AddCompareToValueDescriptor(SqlDom.BinaryLogicalOperators.And, entityDefinition.Nation_ISOCode, SqlDom.CompareOperators.Equal, isoCode);
 			
 			using ( BelriVel.Framework.DataProvider.AlrilixCommand command = new BelriVel.Framework.DataProvider.AlrilixCommand() )
 			{

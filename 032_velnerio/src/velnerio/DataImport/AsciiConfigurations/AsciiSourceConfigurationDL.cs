@@ -142,7 +142,7 @@ namespace BelriVel.eFiscali.DataImport.AsciiConfigurations
 			SelectStatement select = new SelectStatement();
 			select.SelectsList.AddField("ImpASCIIFormat", "DefaultFileASCIIPath");
 			select.FromsList.AddElement("ImpASCIIFormat");
-			select.ClausesList.AddCompareToValue("ASCIIFormat", asciiFormatType);
+			select.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "ASCIIFormat", CompareOperators.Equal, asciiFormatType);
 			AlrilixCommand command = new AlrilixCommand();
 			command.SetStatement(select, connection);
 			AlrilixDataReader reader = null;
@@ -179,7 +179,7 @@ namespace BelriVel.eFiscali.DataImport.AsciiConfigurations
 			bool updateSucceeded = false;
 			UpdateStatement updateDefaultFileASCIIPath = new UpdateStatement("ImpASCIIFormat");
 			updateDefaultFileASCIIPath.UpdatesList.SetValueToField("DefaultFileASCIIPath", defaultFileASCIIPath);
-			updateDefaultFileASCIIPath.ClausesList.AddCompareToValue("ASCIIFormat", asciiFormatType);
+			updateDefaultFileASCIIPath.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "ASCIIFormat", CompareOperators.Equal, asciiFormatType);
 			AlrilixCommand command = new AlrilixCommand();
 			command.SetStatement(updateDefaultFileASCIIPath, connection);
 			try

@@ -116,13 +116,13 @@ namespace BelriVel.eFiscali.Xbrl.Import
                     {
                         message = String.Format(
                     "Risulta selezionato l'import delle voci bilancio CEE ma non è presente la sorgente dati {0}", source.Name);
-                        LogWriter.Instance.Add(infoSystem.UserName, LogType.INFO, message);
+                        LogWriter.Instance.Add(infoSystem.UserName, LogType.Information, message);
                     }
                 }
             }
             catch (System.Exception excp)
             {
-                LogWriter.Instance.Add(infoSystem.UserName, LogType.ERROR, excp.Message);
+                LogWriter.Instance.Add(infoSystem.UserName, LogType.Error, excp.Message);
             }
         }
 
@@ -172,7 +172,7 @@ namespace BelriVel.eFiscali.Xbrl.Import
 
                         countRecordWrite++;
                     }
-                    LogWriter.Instance.Add(infoSystem.UserName, LogType.DEBUG, "Elaborato record n. " +
+                    LogWriter.Instance.Add(infoSystem.UserName, LogType.DeepLevelInformation, "Elaborato record n. " +
                         itemBalanceSheetRec.Record.Number.ToString());
                 }
                 catch (Exception e)
@@ -181,7 +181,7 @@ namespace BelriVel.eFiscali.Xbrl.Import
                         itemBalanceSheetRec.Record.Number, e.Message,
                         dataImportParams.CompanyCode, itemBalanceSheetRec.BalanceSheetModelCode, itemBalanceSheetRec.BalanceSheetItemCode);
 
-                    LogWriter.Instance.Add(infoSystem.UserName, LogType.ERROR, message);
+                    LogWriter.Instance.Add(infoSystem.UserName, LogType.Error, message);
                 }
             }
 
@@ -189,7 +189,7 @@ namespace BelriVel.eFiscali.Xbrl.Import
             message = String.Format("Totale record letti {0}. Totale record scritti {1}",
                 countRecordRead, countRecordWrite);
 
-            LogWriter.Instance.Add(infoSystem.UserName, LogType.INFO, message);
+            LogWriter.Instance.Add(infoSystem.UserName, LogType.Information, message);
 
         }
 

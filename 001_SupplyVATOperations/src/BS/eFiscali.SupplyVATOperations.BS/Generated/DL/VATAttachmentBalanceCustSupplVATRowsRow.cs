@@ -122,7 +122,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public AlrilixDateTime MadeDate {
             get {
                 if (this.IsNull(this.VATAttachmentBalanceCustSupplVATRowsTable.MadeDateColumn)) {
-                    return ((AlrilixDateTime)(null));
+                    return (AlrilixDateTime.Null);
                 }
                 else {
                     return  ((AlrilixDateTime)(this[this.VATAttachmentBalanceCustSupplVATRowsTable.MadeDateColumn]));
@@ -161,7 +161,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public AlrilixDateTime UpdateDate {
             get {
                 if (this.IsNull(this.VATAttachmentBalanceCustSupplVATRowsTable.UpdateDateColumn)) {
-                    return ((AlrilixDateTime)(null));
+                    return (AlrilixDateTime.Null);
                 }
                 else {
                     return  ((AlrilixDateTime)(this[this.VATAttachmentBalanceCustSupplVATRowsTable.UpdateDateColumn]));
@@ -175,7 +175,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public AlrilixInt UpdateUser {
             get {
                 if (this.IsNull(this.VATAttachmentBalanceCustSupplVATRowsTable.UpdateUserColumn)) {
-                    return ((AlrilixInt)(null));
+                    return (AlrilixInt.Null);
                 }
                 else {
                     return  ((AlrilixInt)(this[this.VATAttachmentBalanceCustSupplVATRowsTable.UpdateUserColumn]));
@@ -189,7 +189,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         public AlrilixInt VATYear {
             get {
                 if (this.IsNull(this.VATAttachmentBalanceCustSupplVATRowsTable.VATYearColumn)) {
-                    return ((AlrilixInt)(null));
+                    return (AlrilixInt.Null);
                 }
                 else {
                     return  ((AlrilixInt)(this[this.VATAttachmentBalanceCustSupplVATRowsTable.VATYearColumn]));

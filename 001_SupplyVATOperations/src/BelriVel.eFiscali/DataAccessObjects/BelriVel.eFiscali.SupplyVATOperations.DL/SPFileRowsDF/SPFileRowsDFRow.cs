@@ -34,7 +34,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 			{
 				if (this.IsNull(this.SPFileRowsDFTable.MadeDateColumn))
 				{
-					return (AlrilixDateTime)null;
+					return AlrilixDateTime.Null;
 				}
 				return ((AlrilixDateTime)(this[this.SPFileRowsDFTable.MadeDateColumn]));
 			}
@@ -50,7 +50,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 			{
 				if (this.IsNull(this.SPFileRowsDFTable.MadeUserColumn))
 				{
-					return (AlrilixInt)null;
+					return AlrilixInt.Null;
 				}
 				return ((AlrilixInt)(this[this.SPFileRowsDFTable.MadeUserColumn]));
 			}
@@ -66,7 +66,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 			{
 				if (this.IsNull(this.SPFileRowsDFTable.UpdateDateColumn))
 				{
-					return (AlrilixDateTime)null;
+					return AlrilixDateTime.Null;
 				}
 				return ((AlrilixDateTime)(this[this.SPFileRowsDFTable.UpdateDateColumn]));
 			}
@@ -82,7 +82,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 			{
 				if (this.IsNull(this.SPFileRowsDFTable.UpdateUserColumn))
 				{
-					return (AlrilixInt)null;
+					return AlrilixInt.Null;
 				}
 				return ((AlrilixInt)(this[this.SPFileRowsDFTable.UpdateUserColumn]));
 			}
@@ -162,7 +162,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 			{
 				if (this.IsNull(this.SPFileRowsDFTable.SupplyProgrColumn))
 				{
-					return (AlrilixInt)null;
+					return AlrilixInt.Null;
 				}
 				return ((AlrilixInt)(this[this.SPFileRowsDFTable.SupplyProgrColumn]));
 			}
@@ -178,7 +178,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 			{
 				if (this.IsNull(this.SPFileRowsDFTable.SupplyRowProgrColumn))
 				{
-					return (AlrilixInt)null;
+					return AlrilixInt.Null;
 				}
 				return ((AlrilixInt)(this[this.SPFileRowsDFTable.SupplyRowProgrColumn]));
 			}
@@ -194,7 +194,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 			{
 				if (this.IsNull(this.SPFileRowsDFTable.VATYearColumn))
 				{
-					return (AlrilixInt)null;
+					return AlrilixInt.Null;
 				}
 				return ((AlrilixInt)(this[this.SPFileRowsDFTable.VATYearColumn]));
 			}
@@ -242,7 +242,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 			{
 				if (this.IsNull(this.SPFileRowsDFTable.OperationDateColumn))
 				{
-					return (AlrilixDate)null;
+					return AlrilixDate.Null;
 				}
 				return ((AlrilixDate)(this[this.SPFileRowsDFTable.OperationDateColumn]));
 			}

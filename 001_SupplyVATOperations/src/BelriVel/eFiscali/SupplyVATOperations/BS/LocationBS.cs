@@ -72,7 +72,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
             FieldDescriptorList fields = def.Tables[0].KeyFieldList;
             string errorWithParams = string.Empty;
 
-            if (this.VATYear == (AlrilixInt)null)
+            if (this.VATYear == AlrilixInt.Null)
             {
                 errorWithParams = string.Format("Il campo '{0}' non può essere nullo", fields["VATYear"].LabelDescription);
                 throw new Exception(errorWithParams);

@@ -27,7 +27,7 @@ namespace BelriVel.eFiscali.XBRL.Objects
         protected virtual object GetBalanceSheetCEERoundedUnitAccount(object value)
         {
             AlrilixDecimal returnValue = BalanceSheetCEEAccount + AdjustmentAmount;
-            returnValue.SetRules(Precisions.Zero, Scales.None, Roundings.Round);
+            returnValue.SetRules(returnValue.Precision, Scales.None, Roundings.Round);
 
             return returnValue;
         }

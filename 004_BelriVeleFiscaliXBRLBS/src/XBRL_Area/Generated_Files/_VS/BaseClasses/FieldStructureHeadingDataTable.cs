@@ -46,7 +46,7 @@ namespace BelriVel.eFiscali.XBRL.DL {
         public BelriVel.Framework.BaseTypes.AlrilixInt FieldCharacterNumber {
             get {
                 if (this.IsNull(this.FieldStructureHeadingTable.FieldCharacterNumberColumn)) {
-                    return ((BelriVel.Framework.BaseTypes.AlrilixInt)(null));
+                    return BelriVel.Framework.BaseTypes.AlrilixInt.Null;
                 }
                 else {
                     return ((BelriVel.Framework.BaseTypes.AlrilixInt)(this[this.FieldStructureHeadingTable.FieldCharacterNumberColumn]));
@@ -88,7 +88,7 @@ namespace BelriVel.eFiscali.XBRL.DL {
         public BelriVel.Framework.BaseTypes.AlrilixDateTime MadeDate {
             get {
                 if (this.IsNull(this.FieldStructureHeadingTable.MadeDateColumn)) {
-                    return ((BelriVel.Framework.BaseTypes.AlrilixDateTime)(null));
+                    return BelriVel.Framework.BaseTypes.AlrilixDateTime.Null;
                 }
                 else {
                     return ((BelriVel.Framework.BaseTypes.AlrilixDateTime)(this[this.FieldStructureHeadingTable.MadeDateColumn]));
@@ -102,7 +102,7 @@ namespace BelriVel.eFiscali.XBRL.DL {
         public BelriVel.Framework.BaseTypes.AlrilixInt MadeUser {
             get {
                 if (this.IsNull(this.FieldStructureHeadingTable.MadeUserColumn)) {
-                    return ((BelriVel.Framework.BaseTypes.AlrilixInt)(null));
+                    return BelriVel.Framework.BaseTypes.AlrilixInt.Null;
                 }
                 else {
                     return ((BelriVel.Framework.BaseTypes.AlrilixInt)(this[this.FieldStructureHeadingTable.MadeUserColumn]));
@@ -116,7 +116,7 @@ namespace BelriVel.eFiscali.XBRL.DL {
         public BelriVel.Framework.BaseTypes.AlrilixInt OrderNumber {
             get {
                 if (this.IsNull(this.FieldStructureHeadingTable.OrderNumberColumn)) {
-                    return ((BelriVel.Framework.BaseTypes.AlrilixInt)(null));
+                    return BelriVel.Framework.BaseTypes.AlrilixInt.Null;
                 }
                 else {
                     return ((BelriVel.Framework.BaseTypes.AlrilixInt)(this[this.FieldStructureHeadingTable.OrderNumberColumn]));
@@ -144,7 +144,7 @@ namespace BelriVel.eFiscali.XBRL.DL {
         public BelriVel.Framework.BaseTypes.AlrilixDateTime UpdateDate {
             get {
                 if (this.IsNull(this.FieldStructureHeadingTable.UpdateDateColumn)) {
-                    return ((BelriVel.Framework.BaseTypes.AlrilixDateTime)(null));
+                    return BelriVel.Framework.BaseTypes.AlrilixDateTime.Null;
                 }
                 else {
                     return ((BelriVel.Framework.BaseTypes.AlrilixDateTime)(this[this.FieldStructureHeadingTable.UpdateDateColumn]));
@@ -158,7 +158,7 @@ namespace BelriVel.eFiscali.XBRL.DL {
         public BelriVel.Framework.BaseTypes.AlrilixInt UpdateUser {
             get {
                 if (this.IsNull(this.FieldStructureHeadingTable.UpdateUserColumn)) {
-                    return ((BelriVel.Framework.BaseTypes.AlrilixInt)(null));
+                    return BelriVel.Framework.BaseTypes.AlrilixInt.Null;
                 }
                 else {
                     return ((BelriVel.Framework.BaseTypes.AlrilixInt)(this[this.FieldStructureHeadingTable.UpdateUserColumn]));

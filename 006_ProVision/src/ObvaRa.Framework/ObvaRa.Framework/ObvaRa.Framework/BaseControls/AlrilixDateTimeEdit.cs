@@ -224,6 +224,13 @@ namespace BelriVel.Framework.BaseControls
 
         #endregion
 
+        /// <summary>Accetta il valore nullo: nome di Nullable usato dalle finestre delle applicazioni.</summary>
+        public bool AllowNull
+        {
+            get { return Nullable; }
+            set { Nullable = value; }
+        }
+
         #region IProvidesValue Members
 
         bool IProvidesValue.Nullable

@@ -213,6 +213,9 @@ namespace BelriVel.Framework.Messages
 		SYS00000 = Unknown,
 		MASTER_ROW_NOT_FOUND = MasterRowNotExists, MasterRowNotAvailable = MasterRowNotExists, SetObject = MasterRowNotExists,
 		EBMS_InternalCodeError_TableManaging = MasterRowNotExists, AttributeIsNotAvailable = MasterRowNotExists,
+		// master row missing in the mapped-property getters of the XBRL BS (004)
+		ALRILIX_69008 = MasterRowNotExists, ErrorIncorrectMasterRow = MasterRowNotExists, FIELD_MAPPING_NO_LOADED = MasterRowNotExists,
+		ELEMENT_PROPERTY_NO_EXISTS = MasterRowNotExists, UnmatchedBalanceSheetModelClassName = MasterRowNotExists, XB008 = MasterRowNotExists, InvalidOperation = MasterRowNotExists,
 		GenericException = GENERIC_EXCEPTION,
 		ALRILIX_BL69001 = NonExistentCode,
 		KeyMainTableSegmentsMissing = MissingKey,
@@ -247,5 +250,16 @@ namespace BelriVel.Framework.Messages
 		DifferentByZeroNumericAllowed = DIFFERENTBYZERO_SIGN_FIELD_VIOLATED, SE_NUMERICAL_FIELD_MUST_CONTAIN_DIFF_ZERO_VALUE = DIFFERENTBYZERO_SIGN_FIELD_VIOLATED,
 		MinValueExceded = MIN_FIELD_VALUE_VIOLATED, SE_NUMERICAL_FIELD_VALUE_MINOR_MIN_VALUE = MIN_FIELD_VALUE_VIOLATED,
 		MaxValueExceded = MAX_FIELD_VALUE_VIOLATED, SE_NUMERICAL_FIELD_VALUE_MAJOR_MAX_VALUE = MAX_FIELD_VALUE_VIOLATED,
+		// master row missing in the mapped-property getters of the SupplyVATOperations BS (001)
+		DefaultNotAvailable = MasterRowNotExists, AlrilixObjectDescriptorNotFound = MasterRowNotExists,
+		NoCurrentRowExceptionIsGenerated = MasterRowNotExists, AlrilixE069008 = MasterRowNotExists,
+		ES_ERR_CODE_69008 = MasterRowNotExists, DAP_VALUE_NOT_VALID = MasterRowNotExists,
+		NullReference = MasterRowNotExists, MissingMasterRow = MasterRowNotExists, NullDataRow = MasterRowNotExists,
+		NoSingleMasterRowsCollectionIsDefinedYet = MasterRowNotExists, GENERIC_BO_ROW_NOT_FOUND = MasterRowNotExists,
+		CanNotAccessMember = MasterRowNotExists, ST_BusinessObjectMasterRowNullException = MasterRowNotExists,
+		ES100 = MasterRowNotExists, ES01 = MasterRowNotExists, CannotGetRow = MasterRowNotExists,
+		InternalReferenceNotSet = MasterRowNotExists, ER_OperationFailed_ElementNotSelected = MasterRowNotExists,
+		DataRowObjectIsNull = MasterRowNotExists, ED_MISSING_MASTERROW_FOR_FIELD_ACCESS = MasterRowNotExists,
+		CastMissMacht = MasterRowNotExists, DetailNotFound = MasterRowNotExists, ALRILIX_1008 = ErrorCreatingSession
 	}
 }

@@ -19,7 +19,13 @@ namespace BelriVel.Framework.BaseTypes
 		/// <summary>
 		/// Alta Precisione
 		/// </summary>
-		High = 7
+		High = 7,
 
+		// names of the same scales (decimal digits) in the callers of other versions
+		VALUE0 = Scalar, None = Scalar, VALUE2 = 2, Scale2 = 2,
+		// whole units; whole euros, as the XBRL instance writes monetary facts (decimals 0)
+		Unit = Scalar, KEuros = Scalar,
+		// scales of the callers of 001; Non_arrotondare (no rounding): all the digits kept
+		Two = 2, S2 = 2, Non_arrotondare = High
 	}
 }

@@ -59,6 +59,12 @@ namespace BelriVel.Framework.BaseTypes {
         AlrilixQuantityType = AlrilixQuantity,
         AlrilixString = String,
         SqlString = String,
-        AlrilixBinary = BLOB
+        AlrilixBinary = BLOB,
+        eInt = AlrilixInt, Identity = AlrilixInt, BigInt = AlrilixLong,
+        AlrilixInt32 = AlrilixInt,
+        BitStatus = AlrilixBool, GuidType = AlrilixGuid, LongInteger = AlrilixLong, ShortInteger = AlrilixShort, VarChar = String,
+        // names of the callers of 001
+        alrilixDecimal = AlrilixDecimal, AlrilixDecimalType = AlrilixDecimal, AlrilixNumeric = AlrilixDecimal,
+        alrilixInt = AlrilixInt, esadbtInt = AlrilixInt, AlrilixIntegerType = AlrilixInt
     }
 }

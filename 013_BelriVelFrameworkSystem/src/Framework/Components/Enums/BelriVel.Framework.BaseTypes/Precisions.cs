@@ -4,6 +4,8 @@ namespace BelriVel.Framework.BaseTypes {
 		Low = 12,
 		Medium = 15,
 		High = 21,
-		Default = 15
+		Default = 15,
+		VALUE21 = High,
+		P21 = High, Precision21 = High
 	}
 }

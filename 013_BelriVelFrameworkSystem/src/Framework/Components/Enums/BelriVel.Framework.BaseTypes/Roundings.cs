@@ -13,6 +13,12 @@ namespace BelriVel.Framework.BaseTypes
 		// names of the same roundings in the callers of other versions
 		None = RoundingOff, NoRounding = RoundingOff, Actual = RoundingOff,
 		RoundUp = Ceiling,
-		Adjust = Math, WithPrecesion = Math
+		Adjust = Math, WithPrecesion = Math,
+		Round = Math, ArithmeticRound = Math, ArtimeticRounding = Math, RoundAll = Math, RoundAccordingJollyVariableFixedDigit = Math,
+		Truncation = RoundingOff, LeftTruncation = RoundingOff, NoRound = RoundingOff,
+		// names of the same roundings in the callers of 001
+		ArrotondaSuperiore_5_Inferiore_5 = Math, Standard = Math, STD_Rounding = Math, Normal = Math, Nearest = Math,
+		ToNearest = Math, NearUpper = Math, Alrilix4_5 = Math, Default = Math, NotApply = RoundingOff,
+		alrilixRoundNone = RoundingOff, Truncate = RoundingOff
 	}
 }

@@ -176,7 +176,7 @@ namespace BelriVel.eFiscali.Authentication
 			if (this.ConnectionInstance != null)
 			{
                 string query = "SELECT SERVERPROPERTY('productversion') as campo1, SERVERPROPERTY ('productlevel') as campo2, SERVERPROPERTY ('edition') as campo3";
-                AlrilixStatement statement = new UnCheckedStatement(query);
+                UnCheckedStatement statement = new UnCheckedStatement(query);
 				
 				Connection connection = new Connection(this.ConnectionInstance);
 				connection.Open();

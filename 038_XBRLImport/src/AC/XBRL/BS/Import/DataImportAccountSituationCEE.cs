@@ -86,7 +86,7 @@ namespace BelriVel.eFiscali.Xbrl.Import
                     else
                     {
                         message = string.Format("Risulta selezionato l'import delle Situazioni contabili bilancio CEE ma non è presente la sorgente dati {0}", source.Name);
-                        LogWriter.Instance.Add(infoSystem.UserName, LogType.Info, message);
+                        LogWriter.Instance.Add(infoSystem.UserName, LogType.Information, message);
                     }
                 }
             }
@@ -150,7 +150,7 @@ namespace BelriVel.eFiscali.Xbrl.Import
                             recordWrite++;
                         }
 
-                        LogWriter.Instance.Add(infoSystem.UserName, LogType.Success, "Elaborato record n. " + accountSituationCEERec.Record.Number.ToString());
+                        LogWriter.Instance.Add(infoSystem.UserName, LogType.Information, "Elaborato record n. " + accountSituationCEERec.Record.Number.ToString());
                     }
                     catch (Exception ex)
                     {
@@ -163,7 +163,7 @@ namespace BelriVel.eFiscali.Xbrl.Import
             source.Close();
 
             message = string.Format("Totale record letti {0}. Totale record scritti {1}", recordRead, recordWrite);
-            LogWriter.Instance.Add(infoSystem.UserName, LogType.Info, message);
+            LogWriter.Instance.Add(infoSystem.UserName, LogType.Information, message);
         }
 
         private bool ImportRecAccountSituationCEE(IAccountSituationCEERec accountSituationCEERec, DataImportParams dataImportParams)

@@ -216,7 +216,7 @@ namespace BelriVel.eFiscali.Xbrl.Import
                 }
             }
 
-            LogWriter.Instance.Add(infoSystem.UserName, LogType.Message, "Elaborato record n. " + accountAreaRec.Record.Number.ToString());
+            LogWriter.Instance.Add(infoSystem.UserName, LogType.Information, "Elaborato record n. " + accountAreaRec.Record.Number.ToString());
             return isImported;
         }
 

@@ -204,7 +204,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
 
                 this.SegmentPdfFile(VATInvoiceDataPrint.BreakingPDFObjectsValue);
                 this.BuildIssuedData(master);
-                if (!String.IsNullOrEmpty(master.FileName) || master.FilePosition != (AlrilixInt)null)
+                if (!String.IsNullOrEmpty(master.FileName) || master.FilePosition != AlrilixInt.Null)
                 {
                     this.BuildIssuedFileData(master);
                 }
@@ -309,7 +309,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
 
                 this.SegmentPdfFile(VATInvoiceDataPrint.BreakingPDFObjectsValue);
                 this.BuildReceivedData(master);
-                if (!String.IsNullOrEmpty(master.FileName) || master.FilePosition != (AlrilixInt)null)
+                if (!String.IsNullOrEmpty(master.FileName) || master.FilePosition != AlrilixInt.Null)
                 {
                     this.BuildReceivedFileData(master);
                 }
@@ -989,7 +989,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
 
 		private string MadeUserDecode(AlrilixInt userID)
 		{
-			if (userID == (AlrilixInt)null)
+			if (userID == AlrilixInt.Null)
 			{ 
 				return "";
 			}

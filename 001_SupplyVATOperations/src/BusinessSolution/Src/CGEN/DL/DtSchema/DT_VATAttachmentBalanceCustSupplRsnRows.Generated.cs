@@ -111,7 +111,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 			{
 				if (this.IsNull(_parentTable.ImportedNumberColumn))
 				{
-					return ((BelriVel.Framework.BaseTypes.AlrilixInt)null);
+					return (BelriVel.Framework.BaseTypes.AlrilixInt.Null);
 				}
 				else
 				{
@@ -151,7 +151,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 			{
 				if (this.IsNull(_parentTable.MadeDateColumn))
 				{
-					return ((BelriVel.Framework.BaseTypes.AlrilixDateTime)null);
+					return (BelriVel.Framework.BaseTypes.AlrilixDateTime.Null);
 				}
 				else
 				{
@@ -171,7 +171,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 			{
 				if (this.IsNull(_parentTable.MadeUserColumn))
 				{
-					return ((BelriVel.Framework.BaseTypes.AlrilixInt)null);
+					return (BelriVel.Framework.BaseTypes.AlrilixInt.Null);
 				}
 				else
 				{
@@ -191,7 +191,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 			{
 				if (this.IsNull(_parentTable.ManualNumberColumn))
 				{
-					return ((BelriVel.Framework.BaseTypes.AlrilixInt)null);
+					return (BelriVel.Framework.BaseTypes.AlrilixInt.Null);
 				}
 				else
 				{
@@ -277,7 +277,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 			{
 				if (this.IsNull(_parentTable.UpdateDateColumn))
 				{
-					return ((BelriVel.Framework.BaseTypes.AlrilixDateTime)null);
+					return (BelriVel.Framework.BaseTypes.AlrilixDateTime.Null);
 				}
 				else
 				{
@@ -297,7 +297,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 			{
 				if (this.IsNull(_parentTable.UpdateUserColumn))
 				{
-					return ((BelriVel.Framework.BaseTypes.AlrilixInt)null);
+					return (BelriVel.Framework.BaseTypes.AlrilixInt.Null);
 				}
 				else
 				{
@@ -317,7 +317,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 			{
 				if (this.IsNull(_parentTable.VATYearColumn))
 				{
-					return ((BelriVel.Framework.BaseTypes.AlrilixInt)null);
+					return (BelriVel.Framework.BaseTypes.AlrilixInt.Null);
 				}
 				else
 				{
@@ -337,7 +337,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 			{
 				if (this.IsNull(_parentTable.TotalDocumentsNumberColumn))
 				{
-					return ((BelriVel.Framework.BaseTypes.AlrilixInt)null);
+					return (BelriVel.Framework.BaseTypes.AlrilixInt.Null);
 				}
 				else
 				{

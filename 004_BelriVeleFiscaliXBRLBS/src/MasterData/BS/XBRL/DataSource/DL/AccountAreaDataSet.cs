@@ -100,7 +100,7 @@ namespace BelriVel.eFiscali.XBRL.DL
 			get
 			{
 				if (IsNull(AccountAreaTable.MadeDateColumn))
-					return (AlrilixDateTime) null;
+					return AlrilixDateTime.Null;
 				else
 					return (AlrilixDateTime)this[AccountAreaTable.MadeDateColumn];
 			}
@@ -115,7 +115,7 @@ namespace BelriVel.eFiscali.XBRL.DL
 			get
 			{
 				if (IsNull(AccountAreaTable.MadeUserColumn))
-					return (AlrilixInt) null;
+					return AlrilixInt.Null;
 				else
 					return (AlrilixInt)this[AccountAreaTable.MadeUserColumn];
 			}
@@ -130,7 +130,7 @@ namespace BelriVel.eFiscali.XBRL.DL
 			get
 			{
 				if (IsNull(AccountAreaTable.UpdateDateColumn))
-					return (AlrilixDateTime) null;
+					return AlrilixDateTime.Null;
 				else
 					return (AlrilixDateTime)this[AccountAreaTable.UpdateDateColumn];
 			}
@@ -145,7 +145,7 @@ namespace BelriVel.eFiscali.XBRL.DL
 			get
 			{
 				if (IsNull(AccountAreaTable.UpdateUserColumn))
-					return (AlrilixInt) null;
+					return AlrilixInt.Null;
 				else
 					return (AlrilixInt)this[AccountAreaTable.UpdateUserColumn];
 			}

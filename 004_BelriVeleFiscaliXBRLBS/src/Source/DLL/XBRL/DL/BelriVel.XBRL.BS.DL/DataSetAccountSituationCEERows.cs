@@ -93,7 +93,7 @@ namespace BelriVel.eFiscali.XBRL.DL {
         public global::BelriVel.Framework.BaseTypes.AlrilixInt LineNumber {
             get {
                 if (this.IsNull(this.AccountSituationCEERowsTable.LineNumberColumn)) {
-                    return ((global::BelriVel.Framework.BaseTypes.AlrilixInt)(null));
+                    return global::BelriVel.Framework.BaseTypes.AlrilixInt.Null;
                 }
                 else {
                     return ((global::BelriVel.Framework.BaseTypes.AlrilixInt)(this[this.AccountSituationCEERowsTable.LineNumberColumn]));
@@ -107,7 +107,7 @@ namespace BelriVel.eFiscali.XBRL.DL {
         public global::BelriVel.Framework.BaseTypes.AlrilixDateTime MadeDate {
             get {
                 if (this.IsNull(this.AccountSituationCEERowsTable.MadeDateColumn)) {
-                    return ((global::BelriVel.Framework.BaseTypes.AlrilixDateTime)(null));
+                    return global::BelriVel.Framework.BaseTypes.AlrilixDateTime.Null;
                 }
                 else {
                     return ((global::BelriVel.Framework.BaseTypes.AlrilixDateTime)(this[this.AccountSituationCEERowsTable.MadeDateColumn]));
@@ -121,7 +121,7 @@ namespace BelriVel.eFiscali.XBRL.DL {
         public global::BelriVel.Framework.BaseTypes.AlrilixInt MadeUser {
             get {
                 if (this.IsNull(this.AccountSituationCEERowsTable.MadeUserColumn)) {
-                    return ((global::BelriVel.Framework.BaseTypes.AlrilixInt)(null));
+                    return global::BelriVel.Framework.BaseTypes.AlrilixInt.Null;
                 }
                 else {
                     return ((global::BelriVel.Framework.BaseTypes.AlrilixInt)(this[this.AccountSituationCEERowsTable.MadeUserColumn]));
@@ -135,7 +135,7 @@ namespace BelriVel.eFiscali.XBRL.DL {
         public global::BelriVel.Framework.BaseTypes.AlrilixDateTime UpdateDate {
             get {
                 if (this.IsNull(this.AccountSituationCEERowsTable.UpdateDateColumn)) {
-                    return ((global::BelriVel.Framework.BaseTypes.AlrilixDateTime)(null));
+                    return global::BelriVel.Framework.BaseTypes.AlrilixDateTime.Null;
                 }
                 else {
                     return ((global::BelriVel.Framework.BaseTypes.AlrilixDateTime)(this[this.AccountSituationCEERowsTable.UpdateDateColumn]));
@@ -149,7 +149,7 @@ namespace BelriVel.eFiscali.XBRL.DL {
         public global::BelriVel.Framework.BaseTypes.AlrilixInt UpdateUser {
             get {
                 if (this.IsNull(this.AccountSituationCEERowsTable.UpdateUserColumn)) {
-                    return ((global::BelriVel.Framework.BaseTypes.AlrilixInt)(null));
+                    return global::BelriVel.Framework.BaseTypes.AlrilixInt.Null;
                 }
                 else {
                     return ((global::BelriVel.Framework.BaseTypes.AlrilixInt)(this[this.AccountSituationCEERowsTable.UpdateUserColumn]));
@@ -205,7 +205,7 @@ namespace BelriVel.eFiscali.XBRL.DL {
         public global::BelriVel.Framework.BaseTypes.AlrilixInt PrintingPositionNumber {
             get {
                 if (this.IsNull(this.AccountSituationCEERowsTable.PrintingPositionNumberColumn)) {
-                    return ((global::BelriVel.Framework.BaseTypes.AlrilixInt)(null));
+                    return global::BelriVel.Framework.BaseTypes.AlrilixInt.Null;
                 }
                 else {
                     return ((global::BelriVel.Framework.BaseTypes.AlrilixInt)(this[this.AccountSituationCEERowsTable.PrintingPositionNumberColumn]));

@@ -284,11 +284,11 @@ namespace BelriVel.eFiscali.XBRL.BS.Reports
             row.RoundEuroUnit = reportParameters.PrintAmountsRoundedUnit;
             if (row.RoundEuroUnit)
             {
-                row.CurrentYear = situationCEERows.BalanceSheetCEERoundedUnitAccount;
+                row.CurrentYear = (decimal)situationCEERows.BalanceSheetCEERoundedUnitAccount;
             }
             else
             {
-                row.CurrentYear = situationCEERows.TotalAmount;
+                row.CurrentYear = (decimal)situationCEERows.TotalAmount;
             }
 
             row.AmountDifference = 0.0M;
@@ -303,11 +303,11 @@ namespace BelriVel.eFiscali.XBRL.BS.Reports
 
                 if (reportParameters.PrintAmountsRoundedUnit)
                 {
-                    row.PreviousYear = obj.BalanceSheetCEERoundedUnitAccount;
+                    row.PreviousYear = (decimal)obj.BalanceSheetCEERoundedUnitAccount;
                 }
                 else
                 {
-                    row.PreviousYear = obj.TotalAmount;
+                    row.PreviousYear = (decimal)obj.TotalAmount;
                 }
 
                 row.AmountDifference = row.CurrentYear - row.PreviousYear;
@@ -329,7 +329,7 @@ namespace BelriVel.eFiscali.XBRL.BS.Reports
                     {
                         percentageDifference.SetRules(percentageDifference.Precision, BelriVel.Framework.BaseTypes.Scales.Scale2, percentageDifference.Rounding);
 
-                        row.PercentageDifference = percentageDifference;
+                        row.PercentageDifference = (decimal)percentageDifference;
                     }
                 }
 

@@ -252,6 +252,13 @@ namespace BelriVel.Framework.BaseControls
         }
 
         #endregion Trim
+
+        /// <summary>Accetta il valore nullo: nome di Nullable usato dalle finestre delle applicazioni.</summary>
+        public bool AllowNull
+        {
+            get { return Nullable; }
+            set { Nullable = value; }
+        }
         #endregion Properties
 
         /// <summary>

@@ -489,7 +489,7 @@ namespace BelriVel.eFiscali.SharedObjects.BS
 
         private void FillRow(ITableDescriptorView tableDes, IPropertiesCache item)
         {
-            item.BeginEdit();
+            ((System.ComponentModel.IEditableObject)item).BeginEdit();
             char[] charSep = CharSepFieldName.ToCharArray();
             for (int i = 0; i < alrilixDataReaderIt.FieldCount; i++)
             {
@@ -505,7 +505,7 @@ namespace BelriVel.eFiscali.SharedObjects.BS
                     }
                 }
             }
-            item.EndEdit();
+            ((System.ComponentModel.IEditableObject)item).EndEdit();
         }
 
         private void AddRowToDetails(IBusinessObject business)

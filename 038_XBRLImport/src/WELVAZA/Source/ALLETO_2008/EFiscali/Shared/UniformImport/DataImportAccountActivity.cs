@@ -96,14 +96,14 @@ namespace BelriVel.eFiscali.Xbrl.Import
                         else
                         {
                             messageLog = String.Format("Risulta selezionato l'import delle Attività contabili ma non è presente la sorgente dati {0}", this.source.Name);
-                            LogWriter.Instance.Add(this.infoSystem.UserName, LogType.WarningMessage, messageLog);    
+                            LogWriter.Instance.Add(this.infoSystem.UserName, LogType.Warning, messageLog);    
                         }
                     }
                 }
             }
             catch (Exception ex)
             {
-                LogWriter.Instance.Add(this.infoSystem.UserName, LogType.RunTime, ex.Message);
+                LogWriter.Instance.Add(this.infoSystem.UserName, LogType.DeepLevelInformation, ex.Message);
             }
         }
 
@@ -149,26 +149,26 @@ namespace BelriVel.eFiscali.Xbrl.Import
                             messageLog = String.Format("Risulta selezionato import Attività Contabili ma è assente tabella Esercizi Contabili : Azienda {0} Attività {1}",
                                                                   dataImportParams.CompanyCode,
                                                                   accountActivityRec.ActivityCode);
-                            LogWriter.Instance.Add(this.infoSystem.UserName, LogType.WarningMessage, messageLog);    
+                            LogWriter.Instance.Add(this.infoSystem.UserName, LogType.Warning, messageLog);    
                         }
                         WarningMessageLogList save = new WarningMessageLogList();
                         this.accountActivityBS.Save(ref save);
                         countRecordWrite += 1;
                     }
-                    LogWriter.Instance.Add(this.infoSystem.UserName, LogType.Detail, "Elaborato record n. " + accountActivityRec.Record.Number.ToString());
+                    LogWriter.Instance.Add(this.infoSystem.UserName, LogType.DeepLevelInformation, "Elaborato record n. " + accountActivityRec.Record.Number.ToString());
 			    }
 			    catch (Exception ex)
                 {
                     messageLog = String.Format("Record : {0} {1} Azienda {2} Attività {3}", accountActivityRec.Record.Number, ex.Message,
                                                                    dataImportParams.CompanyCode,
                                                                    accountActivityRec.ActivityCode);
-                    LogWriter.Instance.Add(this.infoSystem.UserName, LogType.RunTime, messageLog);    
+                    LogWriter.Instance.Add(this.infoSystem.UserName, LogType.DeepLevelInformation, messageLog);    
 			    }
             }
             this.source.Close();
 
             messageLog = String.Format("Totale record letti {0}. Totale record scritti {1}", countRecordRead, countRecordWrite);
-            LogWriter.Instance.Add(this.infoSystem.UserName, LogType.WarningMessage, messageLog);    
+            LogWriter.Instance.Add(this.infoSystem.UserName, LogType.Warning, messageLog);    
         }
 
         private void ImportAccountingPeriods(IAccountingPeriodRec AccountingPeriodRec,
@@ -273,11 +273,11 @@ namespace BelriVel.eFiscali.Xbrl.Import
                 try
                 {
                     this.CreateRecAccountActivity(businessKey, dataImportParams);
-                    LogWriter.Instance.Add(this.infoSystem.UserName, LogType.WarningMessage, "Creazione attivita contabile terminata con successo");    
+                    LogWriter.Instance.Add(this.infoSystem.UserName, LogType.Warning, "Creazione attivita contabile terminata con successo");    
                 }
 	            catch (Exception ex)
                 {
-                    LogWriter.Instance.Add(this.infoSystem.UserName, LogType.RunTime, ex.Message);    
+                    LogWriter.Instance.Add(this.infoSystem.UserName, LogType.DeepLevelInformation, ex.Message);    
 	            }
             }
         }
@@ -295,7 +295,7 @@ namespace BelriVel.eFiscali.Xbrl.Import
             this.accountActivityBS.Save(ref save);
             //write log record in automatic 
             messageLog = String.Format("Creato record in automatico: Azienda {0} Attività {1}", dataImportParams.CompanyCode, "01");
-            LogWriter.Instance.Add(this.infoSystem.UserName, LogType.WarningMessage, messageLog);    
+            LogWriter.Instance.Add(this.infoSystem.UserName, LogType.Warning, messageLog);    
         }
 
         #endregion

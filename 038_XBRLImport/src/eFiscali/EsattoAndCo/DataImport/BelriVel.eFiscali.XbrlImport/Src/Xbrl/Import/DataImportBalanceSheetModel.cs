@@ -165,7 +165,7 @@ namespace BelriVel.eFiscali.Xbrl.Import
 
                         numberRecordsWrited++;
                     }
-                    LogWriter.Instance.Add(infoSystem.UserName, LogType.Debug, "Elaborato record n. " + balanceSheetModelRec.Record.Number.ToString());
+                    LogWriter.Instance.Add(infoSystem.UserName, LogType.DeepLevelInformation, "Elaborato record n. " + balanceSheetModelRec.Record.Number.ToString());
 				}
 				catch (Exception ex)
 				{
