@@ -1,0 +1,48 @@
+using System;
+using System.IO;
+using BelriVel.eFiscali.Common.Import;
+using BelriVel.eFiscali.Common.Import.Ascii;
+using BelriVel.eFiscali.ImportAsciiSource;
+using BelriVel.eFiscali.ImportSource;
+using Xunit;
+
+namespace eFiscali.Tests
+{
+    public class AsciiImportRecordTests
+    {
+        // the first line of an ASCII import file, as the import reads it
+        static IRecord ReadLine(string line)
+        {
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, line + "\r\n");
+            var source = new FileASCIISource(file, new InfoASCIIFormat { FieldSeparator = ';' });
+            source.Open(true);
+            Assert.True(source.MoveNext());
+            IRecord record = source.Current;
+            source.Close();
+            return record;
+        }
+
+        [Fact]
+        public void CompanyGroupRecordGivesCodeAndNameFallingBackToTheCode()
+        {
+            ICompanyGroupRec group = new DataImportCompanyGroupStd(null, null).CreateTypedRecord();
+
+            group.Record = ReadLine("GRP01;Gruppo uno  ");
+            Assert.Equal("GRP01", group.CompanyGroupCode);
+            Assert.Equal("Gruppo uno", group.CompanyGroupName);
+
+            group.Record = ReadLine("GRP01;   ");
+            Assert.Equal("GRP01", group.CompanyGroupName);
+        }
+
+        [Fact]
+        public void CompanyMasterFieldThatDoesNotConvertNamesRecordAndField()
+        {
+            var master = new CompanyMasterRec { Record = ReadLine("2024;AZ01;Azienda;;;;;;;;;;ABC") };
+
+            var ex = Assert.Throws<Exception>(() => master.SourceApplType);
+            Assert.StartsWith("Record n. 1 Campo n. 13 Tipo applicazione di provenienza : ", ex.Message);
+        }
+    }
+}
