@@ -44,5 +44,29 @@ namespace eFiscali.Tests
             var ex = Assert.Throws<Exception>(() => master.SourceApplType);
             Assert.StartsWith("Record n. 1 Campo n. 13 Tipo applicazione di provenienza : ", ex.Message);
         }
+
+        [Fact]
+        public void XbrlAccountSituationRowGivesItsFieldsAndItsAmountInTheItalianCulture()
+        {
+            var row = new BelriVel.eFiscali.Xbrl.Import.Ascii.AccountSituationCEERowsRec();
+            System.Globalization.CultureInfo previous = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("it-IT");
+            try
+            {
+                row.Record = ReadLine("SIT01;GRP01;7;MOD01;A.I.1;1234.56");
+                Assert.Equal("SIT01", row.AccountSituationCode);
+                Assert.Equal("GRP01", row.CompanyGroupCode);
+                Assert.Equal("MOD01", row.BalanceSheetModelCode);
+                Assert.Equal(1234.56m, (decimal)row.BalanceSheetCEEAccount);
+
+                row.Record = ReadLine("SIT01;GRP01;7;MOD01;A.I.1;mille");
+                Exception error = Assert.Throws<Exception>(() => row.BalanceSheetCEEAccount);
+                Assert.Contains("Valore saldo CEE", error.Message);
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = previous;
+            }
+        }
     }
 }

@@ -648,7 +648,7 @@ namespace BelriVel.Framework.DataProvider
                     switch(clauseList.LogicalOperators[i])
                     {
                         case BinaryLogicalOperators.None:
-                            break;
+                            // fra due clausole None vale AND (BusinessObjectDL aggiunge cosi' chiavi e timestamp)
                         case BinaryLogicalOperators.And:
                             StatementToBuild.Append(KeyWordAnd);
                             break;

@@ -175,7 +175,7 @@ namespace BelriVel.eFiscali.XBRL.UI
                 {
                     this.StateFormManager.Editing();
                     this.BusinessStateFullTyped.FootCharacterType = HeadingAndFootFontDialog.Font.Name;
-                    AlrilixDecimal size = (AlrilixDecimal)HeadingAndFootFontDialog.Font.SizeInPoints;
+                    AlrilixDecimal size = (AlrilixDecimal)(decimal)HeadingAndFootFontDialog.Font.SizeInPoints;
                     size.SetRules(Framework.BaseTypes.Precisions.Number12, Framework.BaseTypes.Scales.Scale0, Framework.BaseTypes.Roundings.Round);
                     this.BusinessStateFullTyped.FootCharacterDimension = (AlrilixInt)(int)size;
                     this.BusinessStateFullTyped.FootBoldLettersFlag = HeadingAndFootFontDialog.Font.Bold;
@@ -224,7 +224,7 @@ namespace BelriVel.eFiscali.XBRL.UI
                 {
                     this.StateFormManager.Editing();
                     this.BusinessStateFullTyped.HeadingCharacterType = HeadingAndFootFontDialog.Font.Name;
-                    AlrilixDecimal size = (AlrilixDecimal)HeadingAndFootFontDialog.Font.SizeInPoints;
+                    AlrilixDecimal size = (AlrilixDecimal)(decimal)HeadingAndFootFontDialog.Font.SizeInPoints;
                     size.SetRules(Framework.BaseTypes.Precisions.Number12, Framework.BaseTypes.Scales.Scale0, Framework.BaseTypes.Roundings.Round);
                     this.BusinessStateFullTyped.HeadingCharacterDimension = (AlrilixInt)(int)size;
                     this.BusinessStateFullTyped.HeadingBoldLettersFlag = HeadingAndFootFontDialog.Font.Bold;
@@ -373,7 +373,7 @@ namespace BelriVel.eFiscali.XBRL.UI
                         {
                             this.StateFormManager.Editing();
                             modelLevel.CharacterType = HeadingAndFootFontDialog.Font.Name;
-                            AlrilixDecimal size = (AlrilixDecimal)HeadingAndFootFontDialog.Font.SizeInPoints;
+                            AlrilixDecimal size = (AlrilixDecimal)(decimal)HeadingAndFootFontDialog.Font.SizeInPoints;
                             size.SetRules(Framework.BaseTypes.Precisions.Number12, Framework.BaseTypes.Scales.Scale0, Framework.BaseTypes.Roundings.Round);
                             modelLevel.CharacterDimension = (AlrilixInt)(int)size;
                             modelLevel.BoldLettersFlag = HeadingAndFootFontDialog.Font.Bold;

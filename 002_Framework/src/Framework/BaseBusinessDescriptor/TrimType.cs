@@ -9,6 +9,9 @@ namespace BelriVel.Framework.BusinessDescriptors
 
 		// nomi degli stessi valori usati dalle finestre delle applicazioni
 		DEFAULT = None,
-		Both = Trim, BothSides = Trim, Blanks = Trim
+		Both = Trim, BothSides = Trim, Blanks = Trim,
+		NoTrim = None, NotApply = None,
+		DotNetTrim = Trim, LeftRight = Trim, SAFETY = Trim,
+		Right = TrimEnd
 	}
 }

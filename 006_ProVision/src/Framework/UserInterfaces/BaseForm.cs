@@ -1535,7 +1535,7 @@ namespace BelriVel.Framework.BasePresentations
             Read,
 
             // nomi delle stesse operazioni usati dalle finestre delle applicazioni
-            Input = New, Insert = New, INSERT = New, INSERT_NEW = New, NewBase = New, NewDocument = New, SingleInsertion = New, None = New, ClearCancelledState = New,
+            Input = New, ForceInput = New, AddNew = New, Insert = New, INSERT = New, INSERT_NEW = New, NewBase = New, NewDocument = New, SingleInsertion = New, None = New, ClearCancelledState = New,
             Copy = SaveAndNew, Duplicate = SaveAndNew, INSERT_FROM_OTHER = SaveAndNew, MultyInsertions = SaveAndNew,
             Edit = Read, Modify = Read, MODIFY = Read, Correction = Read, ReadItem = Read, View = Read, VIEW = Read, Load = Read,
             ReadNext = Refresh, Update = Save, REMOVE = Delete, SearchingRequest = OpenQuery

@@ -275,7 +275,7 @@ namespace BelriVel.Framework.BaseTypes
         }
         #endregion
         #region "Conversions"
-        public static explicit operator decimal(AlrilixDecimal Val)
+        public static implicit operator decimal(AlrilixDecimal Val)
         {
             if (Val.IsNull)
                 throw new InvalidOperationException("null value extraction");
@@ -763,6 +763,10 @@ namespace BelriVel.Framework.BaseTypes
             }
         }
 
+        public decimal Value
+        {
+            get { return (decimal)this; }
+        }
         public Roundings Rounding
         {
             get

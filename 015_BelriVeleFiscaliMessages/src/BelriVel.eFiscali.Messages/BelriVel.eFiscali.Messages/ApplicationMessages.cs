@@ -102,6 +102,8 @@ namespace BelriVel.eFiscali.Messages
 
         // the name some callers give to 4401
         CompaniesNotSelected = Elaborations_NoCompaniesSelected,
+        // mese e trimestre non indicati (Black list prima del 2015)
+        BlackListMonthQuarterZero = NoPeriodForElaboration, EmptyResult = NoPeriodForElaboration,
         #endregion
     }
 }

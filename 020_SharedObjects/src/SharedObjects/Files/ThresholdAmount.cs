@@ -32,7 +32,7 @@ namespace BelriVel.eFiscali.Configurations
 			/// <summary>
 			/// Creato
 			/// </summary>
-			Created,
+			Created, New = Created, Inserted = Created,
 			/// <summary>
 			///  Modificato
 			/// </summary>

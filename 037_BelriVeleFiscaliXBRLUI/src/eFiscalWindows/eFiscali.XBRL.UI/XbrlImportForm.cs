@@ -148,7 +148,7 @@ namespace BelriVel.eFiscali.XBRL.UI
             base.SetAsciiFormat(sourceApplType);
 
             // We want use the data type = 'Xbrl'
-            this.asciiFormat = AsciiConfigurations.ASCIIFormatType.Xbrl;
+            this.asciiFormat = DataImport.AsciiConfigurations.ASCIIFormatType.Xbrl;
         }
 
         /// <summary>

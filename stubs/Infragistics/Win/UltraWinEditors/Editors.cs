@@ -58,6 +58,14 @@ namespace Infragistics.Win.UltraWinEditors
         public AppearanceBase Appearance { get; set; }
         public EditorButtonsCollection ButtonsRight { get; private set; }
         public bool Nullable { get; set; }
+
+        /// <summary>Border of the editor: None shows no border, the other styles a single line.</summary>
+        public new UIElementBorderStyle BorderStyle
+        {
+            get { return borderStyle; }
+            set { borderStyle = value; base.BorderStyle = value == UIElementBorderStyle.None ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; }
+        }
+        private UIElementBorderStyle borderStyle;
         public string NullText { get; set; }
         public bool IsInEditMode { get { return Focused; } }
         public bool AlwaysInEditMode { get; set; }

@@ -166,6 +166,17 @@ namespace Infragistics.Win.UltraWinTabControl
         }
 
         public UltraTabsCollection Tabs { get { return tabs; } }
+
+        /// <summary>The tabs shown (Visible), in the tabs' order.</summary>
+        public IList<UltraTab> VisibleTabs
+        {
+            get
+            {
+                List<UltraTab> visible = new List<UltraTab>();
+                foreach (UltraTab tab in tabs) if (tab.Visible) visible.Add(tab);
+                return visible.AsReadOnly();
+            }
+        }
         public UltraTabSharedControlsPage SharedControlsPage { get; set; }
         public new AppearanceBase Appearance { get; set; }
         public AppearanceBase ClientAreaAppearance { get; set; }

@@ -119,6 +119,9 @@ namespace Infragistics.Win.UltraWinTree
         public bool IsRootLevelNode { get { return base.Parent == null; } }
         public bool IsActive { get { return IsSelected; } }
 
+        /// <summary>Collapses this node and all the nodes below it.</summary>
+        public void CollapseAll() { Collapse(false); }
+
         /// <summary>A disabled node shows grayed and cannot be selected.</summary>
         public bool Enabled
         {

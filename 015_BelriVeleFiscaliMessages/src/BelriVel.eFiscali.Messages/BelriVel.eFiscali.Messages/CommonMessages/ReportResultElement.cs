@@ -10,7 +10,9 @@ namespace BelriVel.eFiscali.Messages
         Exception = 1,
         Warning = 2,
         AlrilixException = 3,
-        Log = 4
+        Log = 4,
+        Advice = 5, // segnalazione (trattata come un avviso)
+        Error = Exception, Information = Log
     }
 
     public interface ReportResultElement

@@ -341,7 +341,7 @@ namespace BelriVel.eFiscali.XBRL.UI
             {
                 alrilixComboCopyOption.Visible = true;
                 esabtCopyOption.Visible = true;
-                if (BusinessStateFullInstanceTyped.INSituationProgrOrig != (AlrilixInt)null)
+                if (BusinessStateFullInstanceTyped.INSituationProgrOrig != AlrilixInt.Null)
                 {
                     alrilixComboCopyOption.Enabled = true;
                 }
@@ -379,7 +379,7 @@ namespace BelriVel.eFiscali.XBRL.UI
         {
             if (BusinessStateFullInstanceTyped.CurrentKey != null)
             {
-                if (BusinessStateFullInstanceTyped.INSituationProgrOrig != (AlrilixInt)null)
+                if (BusinessStateFullInstanceTyped.INSituationProgrOrig != AlrilixInt.Null)
                 {
                     esabtCopiaDati.Enabled = true;
                 }
@@ -423,7 +423,7 @@ namespace BelriVel.eFiscali.XBRL.UI
                 ClearTreeView();
                 EnableDisableTabCopyData(false);
             }
-            this.structureCode = alrilixTextStructureCode.Value;
+            this.structureCode = (string)alrilixTextStructureCode.Value;
 
 
         }
@@ -588,9 +588,9 @@ namespace BelriVel.eFiscali.XBRL.UI
             {
                 alrilixTextBlockTagValue.Value = node.GetTagValue();
                 alrilixTextBlockTagValueNoHtml.Value = node.GetTagValueNoHtml();
-                if (string.IsNullOrEmpty(alrilixTextBlockTagValueNoHtml.Value))
+                if (string.IsNullOrEmpty((string)alrilixTextBlockTagValueNoHtml.Value))
                 {
-                    alrilixTextBlockTag.InnerText = alrilixTextBlockTagValue.Value;
+                    alrilixTextBlockTag.InnerText = (string)alrilixTextBlockTagValue.Value;
                     treeNodesController.SelectedNode.SetTagValueNoHtml(alrilixTextBlockTag.InnerText);
                     treeNodesController.SelectedNode.SetTagValue(alrilixTextBlockTag.GetHtmlContents());
                     this.previousTagValue = alrilixTextBlockTag.GetHtmlContents();
@@ -598,7 +598,7 @@ namespace BelriVel.eFiscali.XBRL.UI
                 }
                 else
                 {
-                    alrilixTextBlockTag.InnerHtml = alrilixTextBlockTagValue.Value;
+                    alrilixTextBlockTag.InnerHtml = (string)alrilixTextBlockTagValue.Value;
                     this.previousTagValue = alrilixTextBlockTag.GetHtmlContents();
                     this.previousTagValueNoHTML = alrilixTextBlockTag.InnerText;
                 }

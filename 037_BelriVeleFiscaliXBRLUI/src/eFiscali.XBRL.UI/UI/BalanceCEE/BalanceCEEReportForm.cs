@@ -105,7 +105,7 @@ namespace BelriVel.eFiscali.XBRL.UI
             balanceSheetModelBS.AutoValidateRow = false;
             balanceSheetModelBS.AutoValidateField = false;
 
-            companyGroupCode = CompanyMasterBS.GetCurrentCompanyGroupCode(this.ConnectionIstance, InfoSystemIstance);
+            companyGroupCode = CompanyMasterBS.GetCurrentCompanyGroupCode(this.ConnectionIstance, InfoSystemIstance, null);
             companyCode = InfoSystemIstance.CompanyName;
 
             applicationConfigurations = new ApplicationConfigurations(ConnectionIstance, InfoSystemInstance);

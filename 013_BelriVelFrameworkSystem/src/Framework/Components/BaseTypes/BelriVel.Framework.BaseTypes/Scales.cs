@@ -26,6 +26,7 @@ namespace BelriVel.Framework.BaseTypes
 		// whole units; whole euros, as the XBRL instance writes monetary facts (decimals 0)
 		Unit = Scalar, KEuros = Scalar,
 		// scales of the callers of 001; Non_arrotondare (no rounding): all the digits kept
-		Two = 2, S2 = 2, Non_arrotondare = High
+		Two = 2, S2 = 2, Non_arrotondare = High,
+		Zero = Scalar, Scale0 = Scalar, Decimals0 = Scalar
 	}
 }

@@ -5,7 +5,7 @@ namespace BelriVel.Framework.BaseTypes
 		AlrilixDate,
 		AlrilixDateTime,
 		// names of the same types in the callers of other versions
-		DateOnly = AlrilixDate,
+		DateOnly = AlrilixDate, DateStandard = AlrilixDate,
 		DateTime = AlrilixDateTime
 	}
 }

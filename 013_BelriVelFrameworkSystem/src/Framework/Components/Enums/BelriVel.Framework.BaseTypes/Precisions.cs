@@ -6,6 +6,7 @@ namespace BelriVel.Framework.BaseTypes {
 		High = 21,
 		Default = 15,
 		VALUE21 = High,
-		P21 = High, Precision21 = High
+		P21 = High, Precision21 = High,
+		Twelve = Low, Number12 = Low, Decimals12 = Low
 	}
 }

@@ -19,6 +19,7 @@ namespace BelriVel.Framework.BaseTypes
 		// names of the same roundings in the callers of 001
 		ArrotondaSuperiore_5_Inferiore_5 = Math, Standard = Math, STD_Rounding = Math, Normal = Math, Nearest = Math,
 		ToNearest = Math, NearUpper = Math, Alrilix4_5 = Math, Default = Math, NotApply = RoundingOff,
-		alrilixRoundNone = RoundingOff, Truncate = RoundingOff
+		alrilixRoundNone = RoundingOff, Truncate = RoundingOff,
+		Down = Floor
 	}
 }

@@ -21,7 +21,7 @@ namespace BelriVel.Framework.BaseControls
     /// </summary>
     [Designer(typeof(AlrilixTextEditDesigner))]
     [DefaultBindingProperty("Value")]
-    public class AlrilixTextEdit : UltraTextEditor, IProvideLabelDescription, IProvidesValue, IBindingField, IProvidesDesignMode, IProvidesAppearance, IProvidesEmbeddableEditor
+    public class AlrilixTextEdit : UltraTextEditor, IAlrilixControl, IProvideLabelDescription, IProvidesValue, IBindingField, IProvidesDesignMode, IProvidesAppearance, IProvidesEmbeddableEditor
     {
         #region Private Fields
         private const Int32 WM_PASTE = 0x0302;
