@@ -5,14 +5,11 @@ using System.IO;
 using System.Text;
 using System.Globalization;
 
-using BelriVel.UtilitiesLibrary;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.Environment;
-using ALRILIXConstants = BelriVel.Framework.ALRILIXConstants;
 
-using BelriVel.eFiscali.TelematicSPFile;
 using BelriVel.eFiscali.ObjectsLibrary.TelematicSupplies;
-using BelriVel.eFiscali.ObjectsLibrary.TelematicSupplies.Structure;
+using BelriVel.eFiscali.TelematicSPFile;
 
 #endregion
 

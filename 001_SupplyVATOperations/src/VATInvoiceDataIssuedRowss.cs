@@ -7,14 +7,10 @@ using System.Security.Cryptography;
 using System.Linq;
 using System.Security.Principal;
 using BelriVel.Framework;
-using BelriVel.Framework.Validation;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.BusinessObjects.Sql;
 using BelriVel.eFiscali.SupplyVATOperations.DL;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
-using Res = BelriVel.eFiscali.SupplyVATOperations.Properties.Resources;
-using CoreRes = BelriVel.eFiscali.SupplyVATOperations.Properties.Resources;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.Objects
 {

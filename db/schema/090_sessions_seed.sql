@@ -15,3 +15,7 @@ VALUES ('ADMIN', '2d16pkceGSQ=', 'Mxse60k0F7A7I0cSyJgOhQ==', '1eupAUlUn7XukqDu+/
 INSERT INTO FW_SessionConfigurations (Name, Value) VALUES ('UseGlobalUser', 'true');
 INSERT INTO FW_SessionConfigurations (Name, Value) VALUES ('ReservedU', 'BMrcpITGRtkUV4WKtNhMfQ==');
 INSERT INTO FW_SessionConfigurations (Name, Value) VALUES ('ReservedP', '7uiaRmIJhmxHClPGhLgMkA==');
+
+-- Users sign in with the application's own password (AuthenticationPolicy Application: 013 Login compares the typed
+-- password with FW_UserLicensor.Password decoded); the system database defers to this (091_system_seed.sql).
+INSERT INTO FW_SessionConfigurations (Name, Value) VALUES ('AuthenticationPolicy', 'Application');

@@ -12,7 +12,6 @@ using BelriVel.Framework.Factory;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.Descriptors;
 using BelriVel.Framework.DataProvider;
-using BelriVel.Framework.BaseTypes.IO;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.Business.SqlDom;
 using BelriVel.Framework.SqlDom;
@@ -29,8 +28,6 @@ using BelriVel.eFiscali.SupplyVATOperations.ED;
 using SupplyVATOperationsObjects = BelriVel.eFiscali.SupplyVATOperations.Objects;
 using Telematic = BelriVel.eFiscali.ObjectsLibrary.TelematicSupplies;
 
-using CashingOperationsDL = BelriVel.eFiscali.CashingOperations.DL;
-using CashingOperationsED = BelriVel.eFiscali.CashingOperations.ED;
 using BelriVel.eFiscali.SharedObjects.Objects;
 using BelriVel.eFiscali.SharedObjects.BS;
 

@@ -15,7 +15,7 @@ using BelriVel.Framework.SqlDom;
 
 using BelriVel.eFiscali.Environment;
 using BelriVel.eFiscali.SharedObjects;
-using BelriVel.eFiscali.SharedObjects.Database;
+using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 using BelriVel.eFiscali.SharedObjects.BS;
 using BelriVel.eFiscali.SupplyVATOperations.BS.Reports;
@@ -25,6 +25,7 @@ using BelriVel.Framework.BaseBusiness;
 using BelriVel.Framework.BusinessDescriptors;
 using BelriVel.Framework.Descriptors;
 using CheckCustSupplPrintOrderType = BelriVel.eFiscali.SupplyVATOperations.Enumerations.CheckCustSupplPrintOrderType;
+using BelriVel.eFiscali.SharedObjects.Database;
 
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS

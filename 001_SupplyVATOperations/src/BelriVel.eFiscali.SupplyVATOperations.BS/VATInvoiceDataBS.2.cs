@@ -2,32 +2,19 @@ using System;
 using System.Collections.Generic;
 using BelriVel.Framework;
 using BelriVel.Framework.BaseBusinessStateFull;
-using BelriVel.Framework.BaseBusinessStateFull.Deferred;
-using BelriVel.Framework.BaseBusinessStateFull.Extensions;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.Framework.Cachers;
 using BelriVel.Framework.Exceptions;
 using BelriVel.Framework.Messages;
-using BelriVel.Framework.Report;
 using BelriVel.PdfReport;
-using BelriVel.eFiscali.SharedObjects.BS.Entities;
-using BelriVel.eFiscali.SharedObjects.BS.Entities.EntityObjects;
-using BelriVel.eFiscali.SharedObjects.BS.PKCS7.CAdES_Bes;
-using BelriVel.eFiscali.SharedObjects.Messaging.NotificationMessages;
-using BelriVel.eFiscali.SupplyVATOperations.Appl.EncoderWr.PDF;
 using BelriVel.eFiscali.SupplyVATOperations.DL;
 using BelriVel.eFiscali.SupplyVATOperations.ED;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.eFiscali.PKC;
-using BelriVel.eFiscali.SericesAgyo;
-using BelriVel.eFiscali.SupplyVATOperations.TelematicServices;
 using BelriVel.eFiscali.ObjectsLibrary;
 using BelriVel.eFiscali.Elaboration;
-using BelriVel.Framework.BaseTypes.Operators;
 using BelriVel.Framework.Connections;
-using BelriVel.Framework.Connections.Providers;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS
 {

@@ -11,8 +11,6 @@ using BelriVel.eFiscali.SupplyVATOperations.ED;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using BelriVel.eFiscali.Exceptions;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
-using BelriVel.eFiscali.SupplyVATOperations.Resources;
-using BelriVel.eFiscali.SupplyVATOperations.Utilities;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BusinessObjects;
 #endregion

@@ -1,29 +1,17 @@
 using System;
 using System.Collections.Generic;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.Types;
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.Framework.Localization;
-using BelriVel.Framework.BusinessRules;
 
 using BelriVel.eFiscali.SharedObjects;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
-using BelriVel.eFiscali.SharedObjects.Identifiers;
 using BelriVel.eFiscali.SupplyVATOperations.DL;
 using BelriVel.eFiscali.SupplyVATOperations.ED;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using System.Data.SqlTypes;
-using BelriVel.Framework.WinControls;
-using BelriVel.Framework.WinControls.ProgressPopup;
 using BelriVel.eFiscali.Exceptions;
 using BelriVel.Framework.Exceptions;
-using BelriVel.Framework.IOUtils;
-using BelriVel.eFiscali.Resources;
-using BelriVel.Framework.Utils;
-using BelriVel.Framework.Files;
 using BelriVel.eFiscali.Messages;
-using BelriVel.eFiscali.ControllerMessages;
-using BelriVel.eFiscali.Messages.Messages110;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS
 {

@@ -3,11 +3,9 @@ using System.Data;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
-using BelriVel.Framework.Resources;
 using BelriVel.Framework.Business;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.DataProvider;
-using BelriVel.eFiscali.SupplyVATOperations.Localized.DL;
 using BelriVel.eFiscali.SharedObjects.BS;
 namespace BelriVel.eFiscali.SupplyVATOperations.DL {
     using BelriVel.eFiscali.SupplyVATOperations.Enumerations;

@@ -675,7 +675,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
 							int firstMonth = 0;
 							int lastMonth = 0;
 
-							if (SharedObject.BS.Period.GetRangeQuarter(this.Quarter, ref firstMonth, ref lastMonth))
+							if (SharedObject.BS.Period.GetRangeQuarter(this.Quarter, out firstMonth, out lastMonth))
 							{
 								if (vatAttachmentRowBS.VariationNoteRefDate.Month >= firstMonth
 									&& vatAttachmentRowBS.VariationNoteRefDate.Month <= lastMonth)
@@ -747,7 +747,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
 						int firstMonth = 0;
 						int lastMonth = 0;
 					
-						if (SharedObject.BS.Period.GetRangeQuarter(this.Quarter, ref firstMonth, ref lastMonth))
+						if (SharedObject.BS.Period.GetRangeQuarter(this.Quarter, out firstMonth, out lastMonth))
 						{
 							if (((Framework.AlrilixDateTime)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_VariationNoteRefDate.Alias]).Date.Month >= firstMonth
 								&& ((Framework.AlrilixDateTime)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_VariationNoteRefDate.Alias]).Date.Month <= lastMonth)

@@ -367,7 +367,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                     VATAttachmentItemBS vatAttachmentItem = (VATAttachmentItemBS)BusinessObjectFactory.CreateInstance(typeof(VATAttachmentItemBS).FullName, connection, infoSystem, transaction);
                     List<VATAttachmentItemBS> vatAttachmentItems = vatAttachmentItem.GetAllVATAttachmentItem(this.Year, this.ElectronicSupplyType);
 
-                    SPCodeItemsSubject supplyVATSubject = Factory.CreateInstance<SPCodeItemsSubject>(connection);
+                    SPCodeItemsSubject supplyVATSubject = Factory.CreateInstance<SPCodeItemsSubject>(connection, null);
                     supplyVATSubject.CachingVATCodeBalance = true;
                     if (supplyVATSubject.Initialize(vatAttachmentItems))
                     {
@@ -398,7 +398,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                                         yield return supplyVATSubject;
 
                                         // Azzero i dati
-                                        supplyVATSubject = Factory.CreateInstance<SPCodeItemsSubject>(connection);
+                                        supplyVATSubject = Factory.CreateInstance<SPCodeItemsSubject>(connection, null);
                                         supplyVATSubject.CachingVATCodeBalance = true;
                                         custSupplBalanceNumber = 0;
                                         if (!supplyVATSubject.Initialize(vatAttachmentItems))
@@ -431,8 +431,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                                         sameDocCumulative = true;
 
                                     string locationCode = (string)alrilixReader["C3BalanceCustSuppl_" + edC3BalanceCustSupp.C3BalanceCustSuppl_LocationCode.Alias];
-                                    SourceApplType sourceApplTypeonCode = (SourceApplType)(AlrilixInt)alrilixReader["C3BalanceCustSuppl_" + edC3BalanceCustSupp.C3BalanceCustSuppl_SourceApplType.Alias];
-                                    CustSupplType custsupplType = (CustSupplType)(AlrilixInt)alrilixReader["C3BalanceCustSuppl_" + edC3BalanceCustSupp.C3BalanceCustSuppl_CustSupplType.Alias];
+                                    SourceApplType sourceApplTypeonCode = (SourceApplType)(int)(AlrilixInt)alrilixReader["C3BalanceCustSuppl_" + edC3BalanceCustSupp.C3BalanceCustSuppl_SourceApplType.Alias];
+                                    CustSupplType custsupplType = (CustSupplType)(int)(AlrilixInt)alrilixReader["C3BalanceCustSuppl_" + edC3BalanceCustSupp.C3BalanceCustSuppl_CustSupplType.Alias];
                                     string custsupplCode = (string)alrilixReader["C3BalanceCustSuppl_" + edC3BalanceCustSupp.C3BalanceCustSuppl_CustSupplCode.Alias];
  
                                     if (!sameDocCumulative)
@@ -463,8 +463,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                                     }
 
                                     if (locationCode != (string)alrilixReader["C3BalanceCustSuppl_" + edC3BalanceCustSupp.C3BalanceCustSuppl_LocationCode.Alias]
-                                        || sourceApplTypeonCode != (SourceApplType)(AlrilixInt)alrilixReader["C3BalanceCustSuppl_" + edC3BalanceCustSupp.C3BalanceCustSuppl_SourceApplType.Alias]
-                                        || custsupplType != (CustSupplType)(AlrilixInt)alrilixReader["C3BalanceCustSuppl_" + edC3BalanceCustSupp.C3BalanceCustSuppl_CustSupplType.Alias]
+                                        || sourceApplTypeonCode != (SourceApplType)(int)(AlrilixInt)alrilixReader["C3BalanceCustSuppl_" + edC3BalanceCustSupp.C3BalanceCustSuppl_SourceApplType.Alias]
+                                        || custsupplType != (CustSupplType)(int)(AlrilixInt)alrilixReader["C3BalanceCustSuppl_" + edC3BalanceCustSupp.C3BalanceCustSuppl_CustSupplType.Alias]
                                         || custsupplCode != (string)alrilixReader["C3BalanceCustSuppl_" + edC3BalanceCustSupp.C3BalanceCustSuppl_CustSupplCode.Alias])
                                         same = false;
 
@@ -505,9 +505,9 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
             #region AnagraficaCliente
             vatCodeItemsCustomer.CustSuppl.CompanyCode = (string)alrilixReader["CustomerSupplier_" + edCustomerSupplier.CustomerSupplier_CompanyCode.Alias];
             vatCodeItemsCustomer.CustSuppl.VATYear = (AlrilixInt)alrilixReader["CustomerSupplier_" + edCustomerSupplier.CustomerSupplier_VATYear.Alias];
-            vatCodeItemsCustomer.CustSuppl.CustSupplType = (CustSupplType)(AlrilixInt)alrilixReader["CustomerSupplier_" + edCustomerSupplier.CustomerSupplier_CustSupplType.Alias];
+            vatCodeItemsCustomer.CustSuppl.CustSupplType = (CustSupplType)(int)(AlrilixInt)alrilixReader["CustomerSupplier_" + edCustomerSupplier.CustomerSupplier_CustSupplType.Alias];
             vatCodeItemsCustomer.CustSuppl.CustSupplCode = (string)alrilixReader["CustomerSupplier_" + edCustomerSupplier.CustomerSupplier_CustSupplCode.Alias];
-            vatCodeItemsCustomer.CustSuppl.SourceApplType = (SourceApplType)(AlrilixInt)alrilixReader["CustomerSupplier_" + edCustomerSupplier.CustomerSupplier_SourceApplType.Alias];
+            vatCodeItemsCustomer.CustSuppl.SourceApplType = (SourceApplType)(int)(AlrilixInt)alrilixReader["CustomerSupplier_" + edCustomerSupplier.CustomerSupplier_SourceApplType.Alias];
             vatCodeItemsCustomer.CustSuppl.CompanyName = (string)alrilixReader["CustomerSupplier_" + edCustomerSupplier.CustomerSupplier_CompanyName.Alias];
             vatCodeItemsCustomer.CustSuppl.FamilyName = (string)alrilixReader["CustomerSupplier_" + edCustomerSupplier.CustomerSupplier_FamilyName.Alias];
             vatCodeItemsCustomer.CustSuppl.FirstName = (string)alrilixReader["CustomerSupplier_" + edCustomerSupplier.CustomerSupplier_FirstName.Alias];
@@ -523,7 +523,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
             vatCodeItemsCustomer.CustSuppl.FiscalAddressProvince = (string)alrilixReader["CustomerSupplier_" + edCustomerSupplier.CustomerSupplier_FiscalAddressProvince.Alias];
             vatCodeItemsCustomer.CustSuppl.ISOCode = (string)alrilixReader["CustomerSupplier_" + edCustomerSupplier.CustomerSupplier_ISOCode.Alias];
             vatCodeItemsCustomer.CustSuppl.PhysicalPerson = (AlrilixBool)alrilixReader["CustomerSupplier_" + edCustomerSupplier.CustomerSupplier_PhysicalPerson.Alias];
-            vatCodeItemsCustomer.CustSuppl.IntrastatNationArea = (IntrastatNationArea)((AlrilixInt)alrilixReader["CustomerSupplier_" + edCustomerSupplier.CustomerSupplier_IntrastatNationArea.Alias]);
+            vatCodeItemsCustomer.CustSuppl.IntrastatNationArea = (IntrastatNationArea)(int)((AlrilixInt)alrilixReader["CustomerSupplier_" + edCustomerSupplier.CustomerSupplier_IntrastatNationArea.Alias]);
             vatCodeItemsCustomer.CustSuppl.CheckedVATRegNo = (AlrilixBool)alrilixReader["CustomerSupplier_" + edCustomerSupplier.CustomerSupplier_CheckedVATRegNo.Alias];
             vatCodeItemsCustomer.CustSuppl.InVATAttachment = (AlrilixBool)alrilixReader["CustomerSupplier_" + edCustomerSupplier.CustomerSupplier_InVATAttachment.Alias];
             vatCodeItemsCustomer.CustSuppl.GroupingCode = (string)alrilixReader["CustomerSupplier_" + edCustomerSupplier.CustomerSupplier_GroupingCode.Alias];
@@ -534,14 +534,14 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
             vatCodeItemsCustomer.CustSuppl.BirthISOCode = (string)alrilixReader["CustomerSupplier_" + edCustomerSupplier.CustomerSupplier_BirthISOCode.Alias];
             vatCodeItemsCustomer.CustSuppl.BirthCityCode = (string)alrilixReader["CustomerSupplier_" + edCustomerSupplier.CustomerSupplier_BirthCityCode.Alias];
             if ((AlrilixInt)alrilixReader["CustomerSupplier_" + edCustomerSupplier.CustomerSupplier_BirthSex.Alias] != AlrilixInt.Null)
-                vatCodeItemsCustomer.CustSuppl.BirthSex = (BirthSex)(AlrilixInt)alrilixReader["CustomerSupplier_" + edCustomerSupplier.CustomerSupplier_BirthSex.Alias];
+                vatCodeItemsCustomer.CustSuppl.BirthSex = (BirthSex)(int)(AlrilixInt)alrilixReader["CustomerSupplier_" + edCustomerSupplier.CustomerSupplier_BirthSex.Alias];
             vatCodeItemsCustomer.CustSuppl.ResidenceCountyName = (string)alrilixReader["CustomerSupplier_" + edCustomerSupplier.CustomerSupplier_ResidenceCountyName.Alias];
             vatCodeItemsCustomer.CustSuppl.ResidenceISOCode = (string)alrilixReader["CustomerSupplier_" + edCustomerSupplier.CustomerSupplier_ResidenceISOCode.Alias];
             vatCodeItemsCustomer.CustSuppl.FiscalAddressCountyName = (string)alrilixReader["CustomerSupplier_" + edCustomerSupplier.CustomerSupplier_FiscalAddressCountyName.Alias];
             vatCodeItemsCustomer.CustSuppl.FiscalAddressISOCode = (string)alrilixReader["CustomerSupplier_" + edCustomerSupplier.CustomerSupplier_FiscalAddressISOCode.Alias];
             vatCodeItemsCustomer.CustSuppl.ForeignFiscalCode = (string)alrilixReader["CustomerSupplier_" + edCustomerSupplier.CustomerSupplier_ForeignFiscalCode.Alias];
             vatCodeItemsCustomer.CustSuppl.BLExclusion = (AlrilixBool)alrilixReader["CustomerSupplier_" + edCustomerSupplier.CustomerSupplier_BLExclusion.Alias];
-            vatCodeItemsCustomer.CustSuppl.C3SubjectType = (C3SubjectType)(AlrilixInt)alrilixReader["CustomerSupplier_" + edCustomerSupplier.CustomerSupplier_C3SubjectType.Alias];
+            vatCodeItemsCustomer.CustSuppl.C3SubjectType = (C3SubjectType)(int)(AlrilixInt)alrilixReader["CustomerSupplier_" + edCustomerSupplier.CustomerSupplier_C3SubjectType.Alias];
             vatCodeItemsCustomer.CustSuppl.DeputyFamilyName = (string)alrilixReader["CustomerSupplier_" + edCustomerSupplier.CustomerSupplier_DeputyFamilyName.Alias];
             vatCodeItemsCustomer.CustSuppl.DeputyFirstName = (string)alrilixReader["CustomerSupplier_" + edCustomerSupplier.CustomerSupplier_DeputyFirstName.Alias];
             vatCodeItemsCustomer.CustSuppl.DeputyBirthDate = ((AlrilixDateTime)alrilixReader["CustomerSupplier_" + edCustomerSupplier.CustomerSupplier_DeputyBirthDate.Alias]).Date;
@@ -681,37 +681,37 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
             vatCodeBalance.CompanyCode = (string)alrilixReader["C3BalanceCustSupplRows_" + edC3BalanceCustSupp.C3BalanceCustSupplRows_CompanyCode.Alias];
             vatCodeBalance.VATYear = (AlrilixInt)alrilixReader["C3BalanceCustSupplRows_" + edC3BalanceCustSupp.C3BalanceCustSupplRows_VATYear.Alias];
             vatCodeBalance.LocationCode = (string)alrilixReader["C3BalanceCustSupplRows_" + edC3BalanceCustSupp.C3BalanceCustSupplRows_LocationCode.Alias];
-            vatCodeBalance.CustSupplType = (CustSupplType)(AlrilixInt)alrilixReader["C3BalanceCustSupplRows_" + edC3BalanceCustSupp.C3BalanceCustSupplRows_CustSupplType.Alias];
+            vatCodeBalance.CustSupplType = (CustSupplType)(int)(AlrilixInt)alrilixReader["C3BalanceCustSupplRows_" + edC3BalanceCustSupp.C3BalanceCustSupplRows_CustSupplType.Alias];
             vatCodeBalance.CustSupplCode = (string)alrilixReader["C3BalanceCustSupplRows_" + edC3BalanceCustSupp.C3BalanceCustSupplRows_CustSupplCode.Alias];
-            vatCodeBalance.SourceApplType = (SourceApplType)((AlrilixInt)alrilixReader["C3BalanceCustSupplRows_" + edC3BalanceCustSupp.C3BalanceCustSupplRows_SourceApplType.Alias]);
+            vatCodeBalance.SourceApplType = (SourceApplType)(int)((AlrilixInt)alrilixReader["C3BalanceCustSupplRows_" + edC3BalanceCustSupp.C3BalanceCustSupplRows_SourceApplType.Alias]);
             vatCodeBalance.CompanyGroupCode = (string)alrilixReader["C3BalanceCustSupplRows_" + edC3BalanceCustSupp.C3BalanceCustSupplRows_CompanyGroupCode.Alias];
             vatCodeBalance.DocCumulative = (AlrilixInt)alrilixReader["C3BalanceCustSupplRows_" + edC3BalanceCustSupp.C3BalanceCustSupplRows_DocCumulative.Alias];
             vatCodeBalance.VATRegisterId = (string)alrilixReader["C3BalanceCustSupplRows_" + edC3BalanceCustSupp.C3BalanceCustSupplRows_VATRegisterId.Alias];
             vatCodeBalance.OperationDate = ((AlrilixDateTime)alrilixReader["C3BalanceCustSupplRows_" + edC3BalanceCustSupp.C3BalanceCustSupplRows_OperationDate.Alias]).Date;
-            vatCodeBalance.C3UsageType = (C3UsageType)((AlrilixInt)alrilixReader["C3BalanceCustSupplRows_" + edC3BalanceCustSupp.C3BalanceCustSupplRows_C3UsageType.Alias]);
+            vatCodeBalance.C3UsageType = (C3UsageType)(int)((AlrilixInt)alrilixReader["C3BalanceCustSupplRows_" + edC3BalanceCustSupp.C3BalanceCustSupplRows_C3UsageType.Alias]);
 
             vatCodeBalance.GroupingCode = (string)alrilixReader["C3BalanceCustSupplRows_" + edC3BalanceCustSupp.C3BalanceCustSupplRows_GroupingCode.Alias];
-            vatCodeBalance.ReceiptPaymentType = (ReceiptPaymentType)((AlrilixInt)alrilixReader["C3BalanceCustSupplRows_" + edC3BalanceCustSupp.C3BalanceCustSupplRows_ReceiptPaymentType.Alias]);
-            vatCodeBalance.VATSubjectType = (VATSubjectType)((AlrilixInt)alrilixReader["C3BalanceCustSupplRows_" + edC3BalanceCustSupp.C3BalanceCustSupplRows_VATSubjectType.Alias]);
+            vatCodeBalance.ReceiptPaymentType = (ReceiptPaymentType)(int)((AlrilixInt)alrilixReader["C3BalanceCustSupplRows_" + edC3BalanceCustSupp.C3BalanceCustSupplRows_ReceiptPaymentType.Alias]);
+            vatCodeBalance.VATSubjectType = (VATSubjectType)(int)((AlrilixInt)alrilixReader["C3BalanceCustSupplRows_" + edC3BalanceCustSupp.C3BalanceCustSupplRows_VATSubjectType.Alias]);
             vatCodeBalance.VATCode = (string)alrilixReader["C3BalanceCustSupplRows_" + edC3BalanceCustSupp.C3BalanceCustSupplRows_VATCode.Alias];
             if (!NoneGroupingCode.Equals((string)alrilixReader["C3BalanceCustSupplRows_" + edC3BalanceCustSupp.C3BalanceCustSupplRows_GroupingCode.Alias]))
             {
                 vatCodeBalance.GroupingCode = (string)alrilixReader["C3BalanceCustSupplRows_" + edC3BalanceCustSupp.C3BalanceCustSupplRows_GroupingCode.Alias];
             }
-            vatCodeBalance.OperationType = (OperationType)((AlrilixInt)alrilixReader["C3BalanceCustSupplRows_" + edC3BalanceCustSupp.C3BalanceCustSupplRows_OperationType.Alias]);
+            vatCodeBalance.OperationType = (OperationType)(int)((AlrilixInt)alrilixReader["C3BalanceCustSupplRows_" + edC3BalanceCustSupp.C3BalanceCustSupplRows_OperationType.Alias]);
             vatCodeBalance.ImportedVatTaxable = (AlrilixDecimal)alrilixReader["C3BalanceCustSupplRows_" + edC3BalanceCustSupp.C3BalanceCustSupplRows_ImportedVATTaxable.Alias];
             vatCodeBalance.ImportedVatAmount = (AlrilixDecimal)alrilixReader["C3BalanceCustSupplRows_" + edC3BalanceCustSupp.C3BalanceCustSupplRows_ImportedVATAmount.Alias];
             vatCodeBalance.ManualVatTaxable = (AlrilixDecimal)alrilixReader["C3BalanceCustSupplRows_" + edC3BalanceCustSupp.C3BalanceCustSupplRows_ManualVATTaxable.Alias];
             vatCodeBalance.ManualVatAmount = (AlrilixDecimal)alrilixReader["C3BalanceCustSupplRows_" + edC3BalanceCustSupp.C3BalanceCustSupplRows_ManualVATAmount.Alias];
             vatCodeBalance.ElectronicSupplyType = ElectronicSupplyType.Comunicazione_3000_euro;
-            vatCodeBalance.PaymentType = (PaymentType)((AlrilixInt)alrilixReader["C3BalanceCustSupplRows_" + edC3BalanceCustSupp.C3BalanceCustSupplRows_PaymentType.Alias]);
+            vatCodeBalance.PaymentType = (PaymentType)(int)((AlrilixInt)alrilixReader["C3BalanceCustSupplRows_" + edC3BalanceCustSupp.C3BalanceCustSupplRows_PaymentType.Alias]);
             vatCodeBalance.VariationNoteRefDate = ((AlrilixDateTime)alrilixReader["C3BalanceCustSupplRows_" + edC3BalanceCustSupp.C3BalanceCustSupplRows_VariationNoteRefDate.Alias]).Date;
             vatCodeBalance.DocumentNumber = (string)alrilixReader["C3BalanceCustSupplRows_" + edC3BalanceCustSupp.C3BalanceCustSupplRows_DocumentNumber.Alias];
             vatCodeBalance.VariationNote = (AlrilixBool)alrilixReader["C3BalanceCustSupplRows_" + edC3BalanceCustSupp.C3BalanceCustSupplRows_VariationNote.Alias];
             vatCodeBalance.DocumentDate = ((AlrilixDateTime)alrilixReader["C3BalanceCustSupplRows_" + edC3BalanceCustSupp.C3BalanceCustSupplRows_DocumentDate.Alias]).Date;
             vatCodeBalance.SummaryDoc = (AlrilixBool)alrilixReader["C3BalanceCustSupplRows_" + edC3BalanceCustSupp.C3BalanceCustSupplRows_SummaryDoc.Alias];
             vatCodeBalance.SummaryDocNumber = (AlrilixInt)0;
-            vatCodeBalance.RentType = (RentType)((AlrilixInt)alrilixReader["C3BalanceCustSupplRows_" + edC3BalanceCustSupp.C3BalanceCustSupplRows_RentType.Alias]);
+            vatCodeBalance.RentType = (RentType)(int)((AlrilixInt)alrilixReader["C3BalanceCustSupplRows_" + edC3BalanceCustSupp.C3BalanceCustSupplRows_RentType.Alias]);
             vatCodeBalance.SelfInvoice = (AlrilixBool)alrilixReader["C3BalanceCustSupplRows_" + edC3BalanceCustSupp.C3BalanceCustSupplRows_SelfInvoice.Alias];
             vatCodeBalance.ReverseCharge = (AlrilixBool)alrilixReader["C3BalanceCustSupplRows_" + edC3BalanceCustSupp.C3BalanceCustSupplRows_ReverseCharge.Alias];
             vatCodeBalance.TourismDoc = (AlrilixBool)alrilixReader["C3BalanceCustSupplRows_" + edC3BalanceCustSupp.C3BalanceCustSupplRows_TourismDoc.Alias];
@@ -727,7 +727,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
 
         private T CreateInstance()
         {
-            return Factory.CreateInstance<T>(connection);
+            return Factory.CreateInstance<T>(connection, null);
         }
         #endregion
     }

@@ -7,19 +7,15 @@ using System.Text;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BusinessDescriptors;
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.Framework.Config;
 using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.Exceptions;
 using BelriVel.Framework.Factory;
 using BelriVel.Framework.GenericDataProvider;
-using BelriVel.Framework.Objects;
 using BelriVel.Framework.SqlDom;
 
 using BelriVel.eFiscali.TelematicC3File;
 using BelriVel.eFiscali.Exceptions;
 using BelriVel.eFiscali.Messages;
-using BelriVel.eFiscali.Objects;
-using BelriVel.eFiscali.Objects.Supply;
 using BelriVel.eFiscali.ObjectsLibrary.TelematicSupplies;
 using BelriVel.eFiscali.SharedObjects;
 using BelriVel.eFiscali.SharedObjects.BS;
@@ -28,6 +24,8 @@ using BelriVel.eFiscali.SupplyVATOperations.ED;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.eFiscali.ObjectsLibrary;
+using BelriVel.eFiscali.Objects;
+using BelriVel.eFiscali.Objects.Supply;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS
 {
@@ -500,8 +498,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
         {
             List<string> ls_atecoCode = new List<string>();
 
-            VATAttachmentRowED vATAttachmentRowED = Factory.CreateInstance<VATAttachmentRowBS>(ConnectionInstance, InfoSystemInstance).Definition;
-            VATRegisterED vatRegisterED = Factory.CreateInstance<VATRegisterBS>(ConnectionInstance, InfoSystemInstance).Definition;
+            VATAttachmentRowED vATAttachmentRowED = Factory.CreateInstance<VATAttachmentRowBS>(ConnectionInstance, null, ConnectionInstance, InfoSystemInstance).Definition;
+            VATRegisterED vatRegisterED = Factory.CreateInstance<VATRegisterBS>(ConnectionInstance, null, ConnectionInstance, InfoSystemInstance).Definition;
 
             SelectStatement selectStatement = new SelectStatement(true);
             selectStatement.SelectsList.AddField(vatRegisterED.VATRegister.Alias, vatRegisterED.VATRegister_Ateco2007Code.DBName, vatRegisterED.VATRegister_Ateco2007Code.Alias);

@@ -1,22 +1,16 @@
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.Framework.WinInterface;
 using BelriVel.eFiscali.SupplyVATOperations.DL;
 using BelriVel.eFiscali.SupplyVATOperations.ED;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using PDF;
-using BelriVel.Framework.Reports;
 using BelriVel.eFiscali.Configurations;
 using BelriVel.eFiscali.Elaboration;
-using BelriVel.eFiscali.Enumerations;
-using BelriVel.eFiscali.Services;
 using BelriVel.eFiscali.SharedObjects;
 using System.IO;
 using System.Xml.Serialization;
-using BelriVel.eFiscali.VATAnagCounterpartyManagement.ReferenceObjects;
 using BelriVel.eFiscali.VATInvoiceDataFileComunication;
 using BelriVel.eFiscali.Exceptions;
-using BelriVel.eFiscali.TelematicMessages.SigningWrapper;
 
 using System;
 using System.Data;
@@ -24,8 +18,12 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Xml;
 using System.Text;
-using BelriVel.eFiscali.Identification;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
+using BelriVel.eFiscali.Enumerations;
+using BelriVel.eFiscali.Services;
+using BelriVel.eFiscali.VATAnagCounterpartyManagement.ReferenceObjects;
+using BelriVel.eFiscali.TelematicMessages.SigningWrapper;
+using BelriVel.eFiscali.Identification;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS
 {

@@ -3,20 +3,14 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
 	using System.ComponentModel;
 	using System.Data;
 	using BelriVel.Framework.BaseTypes;
-	using BelriVel.Framework.BaseTypes.Enumerations;
 	using System.Xml.Serialization;
 	using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
-	using BelriVel.eFiscali.SupplyVATOperations.ENT;
 	using BelriVel.eFiscali.SharedObjects.Enumerations;
-	using BelriVel.eFiscali.SharedObjects.Entities;
-	using BelriVel.Framework.Base.DataQuery;
 	using System.Data.SqlTypes;
 	using System.Xml.Schema;
 	using BelriVel.Framework.DataProvider;
 	using System.Xml;
 	using System.Collections.Generic;
-	using BelriVel.Framework.Base.Reflection;
-	using BelriVel.Framework.Base;
 	using System.Data.Common;
 	
 	/// <summary>

@@ -138,7 +138,7 @@ namespace BelriVel.eFiscali.SharedObjects.UI
         /// </summary>
         /// <param name="sender">Vedi .NET Framework'</param>
         /// <param name="e">Vedi .NET Framework'</param>
-		private void btExecute_Click(object sender, EventArgs e)
+		protected void btExecute_Click(object sender, EventArgs e)
 		{
 			InternalExecuteClick();
 		}

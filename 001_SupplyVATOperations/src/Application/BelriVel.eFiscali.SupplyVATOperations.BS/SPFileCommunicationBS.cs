@@ -7,7 +7,6 @@ using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.BusinessDescriptors;
-using BelriVel.Framework.BusinessSpecializations;
 using BelriVel.Framework.Factory;
 using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.SqlDom;

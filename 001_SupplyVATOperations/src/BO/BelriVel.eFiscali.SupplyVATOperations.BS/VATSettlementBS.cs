@@ -10,7 +10,6 @@ using BelriVel.Framework.GenericDataProvider;
 //Gestione Business Object
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.BaseBusiness;
-using BelriVel.Framework.ConcurrencyControl;
 
 //Gestione Eccezioni
 using BelriVel.Framework.Exceptions;
@@ -28,10 +27,8 @@ using BelriVel.Framework.Divisa;
 using BelriVel.Framework.BusinessDescriptors;
 
 //Gestione controlli di validità
-using BelriVel.Framework.BusinessValidation;
 
 //Gestione Dominio
-using BelriVel.Framework.BusinessObjectDomain;
 
 //Gestione Ambiente (per eventuali informazioni "Server" o di installazione)
 using BelriVel.eFiscali.Environment;

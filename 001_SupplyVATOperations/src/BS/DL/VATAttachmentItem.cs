@@ -6,20 +6,12 @@ using System.Xml.Schema;
 using System.Runtime.Serialization;
 using System.Data;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.Errors;
-using BelriVel.Framework.Cryptography;
-using BelriVel.Framework.CollectionList;
 using BelriVel.Framework.Enums;
 using BelriVel.Framework.DataProvider;
-using BelriVel.Framework.Extender;
 using BelriVel.Framework.Business.ALRILIXDataProvider;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
-using BelriVel.eFiscali.ObjectsLibrary.StatusInformation;
 using BelriVel.eFiscali.ObjectsLibrary;
-using BelriVel.eFiscali.SharedObjects.BS.ExtendedPerson;
-using BelriVel.eFiscali.SharedObjects.BS.CompanyRole.BL;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
-using BelriVel.eFiscali.SupplyVATOperations.Errors.Constants;
 
 #endregion
 

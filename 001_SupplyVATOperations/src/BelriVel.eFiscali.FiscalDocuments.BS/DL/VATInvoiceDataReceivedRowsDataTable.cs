@@ -1,13 +1,6 @@
 using System;
 using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.Business.ALRILIXDataProvider;
-using BelriVel.Framework.Business.ALRILIXDataProvider.Interfaces;
-using BelriVel.Framework.Business.ALRILIXDataProvider.Commands;
-using BelriVel.Framework.Business.ALRILIXDataProvider.Enums;
-using BelriVel.Framework.Business.ALRILIXDataProvider.Handlers;
-using BelriVel.Framework.Business.ALRILIXDataProvider.Interfaces.Attributes;
-using BelriVel.Framework.Business.ALRILIXDataProvider.Attributes;
-using BelriVel.Framework.Business.Security;
 using BelriVel.Framework.BaseTypes;
 using System.ComponentModel;
 using System.Data;

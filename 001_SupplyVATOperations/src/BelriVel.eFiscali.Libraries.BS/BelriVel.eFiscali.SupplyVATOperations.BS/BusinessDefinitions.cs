@@ -1,10 +1,8 @@
 using BelriVel.Framework.BusinessDescriptors;
 
-using BelriVel.Framework.BusinessComponents;
 
 using BelriVel.eFiscali.SharedObjects;
 using BelriVel.eFiscali.ObjectsLibrary;
-using BelriVel.eFiscali.ObjectsLibrary.BS;
 
 using BelriVel.eFiscali.SupplyVATOperations;
 

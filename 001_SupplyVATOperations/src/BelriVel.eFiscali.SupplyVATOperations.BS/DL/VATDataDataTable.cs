@@ -10,17 +10,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
     using BelriVel.Framework.BaseTypes;
     using BelriVel.Framework.EncodeWr;
     using System.Collections.Generic;
-    using BelriVel.Framework.Common.Base;
-    using BelriVel.Framework.Common;
-    using BelriVel.Framework.System.Collections;
-    using BelriVel.Framework.Common.ALRILIXModuleInfo;
     using BelriVel.eFiscali.SharedObjects;
-    using BelriVel.eFiscali.ObjectsLibrary.AccountingRsns;
-    using BelriVel.eFiscali.PKC.CustomersSuppliers;
-    using BelriVel.eFiscali.PKC.Companies;
-    using BelriVel.eFiscali.PKC.Locations;
-    using BelriVel.eFiscali.ObjectsLibrary.VATRegisters;
-    using BelriVel.eFiscali.ObjectsLibrary.VATOperations;
 
     [Serializable()]
     [XmlSchemaProvider("GetVATDataDataTableSchema")]

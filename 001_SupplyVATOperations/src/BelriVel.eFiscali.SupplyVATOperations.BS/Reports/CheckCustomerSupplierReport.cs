@@ -3,12 +3,10 @@ using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.PdfReport;
-using BelriVel.eFiscali.SupplyVATOperations.Utility;
 using BelriVel.eFiscali.SharedObjects;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
-using BelriVel.eFiscali.SharedObjects.BS.Utility;
 using BelriVel.Framework.Exceptions;
 using BelriVel.Framework.BaseTypes;
 

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.PdfReport;
-using BelriVel.eFiscali.SupplyVATOperations.BS.Objects;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.GenericDataProvider;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
@@ -12,8 +11,8 @@ using BelriVel.Framework.DeserializationLevels;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
-using BelriVel.Framework.ALRILIXException;
 using System.Collections.ObjectModel;
+using BelriVel.eFiscali.SupplyVATOperations.BS.Objects;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
 {

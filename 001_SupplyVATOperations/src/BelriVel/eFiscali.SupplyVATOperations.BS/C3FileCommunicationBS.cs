@@ -1,29 +1,23 @@
 using System;
-using BelriVel.Framework.Attachments;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.Framework.CrossProcess;
-using BelriVel.Framework.EncodeWrap;
 using BelriVel.Framework.GenericDataProvider;
-using BelriVel.Framework.ReportUtility;
-using BelriVel.Framework.SystemFunction;
 using BelriVel.Framework.Utilities;
-using BelriVel.AlrilixEnvironment;
 using BelriVel.eFiscali.Elaboration;
-using BelriVel.eFiscali.Emails;
-using BelriVel.eFiscali.Jobs;
 using BelriVel.eFiscali.Messages;
 using BelriVel.eFiscali.ObjectsLibrary.TelematicSupplies;
-using BelriVel.eFiscali.ObjectsLibrary.Utilities;
 using BelriVel.eFiscali.PKC;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
-using BelriVel.eFiscali.Notifications;
 using BelriVel.eFiscali.SupplyVATOperations.DL;
 using BelriVel.eFiscali.SupplyVATOperations.ED;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.eFiscali.TelematicC3File;
 using AgyoConnector.WSTelematicSuppliesFacade;
+using BelriVel.eFiscali.Emails;
+using BelriVel.eFiscali.Jobs;
+using BelriVel.eFiscali.ObjectsLibrary.Utilities;
+using BelriVel.eFiscali.Notifications;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS
 {

@@ -4,16 +4,13 @@ using System.Collections.ObjectModel;
 using System.Data;
 using System.Runtime.Serialization;
 
-using BelriVel.Framework.Attributes;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.Interfaces;
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.Framework.DataTypes;
 
 using BelriVel.eFiscali.SupplyVATOperations.DL;
 using BelriVel.eFiscali.SupplyVATOperations.BS;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
-using BelriVel.eFiscali.ObjectsLibrary.Objects;
 
 
 namespace BelriVel.eFiscali.SupplyVATOperations.Objects {

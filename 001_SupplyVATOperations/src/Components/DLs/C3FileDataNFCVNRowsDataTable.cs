@@ -5,10 +5,8 @@ using System.ComponentModel;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
 
-using BelriVel.Framework.Base;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.Exceptions;
-using BelriVel.Framework.DataTypeConversion;
 using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.Business.ALRILIXDataProvider;
 using BS = BelriVel.eFiscali.SupplyVATOperations.BS;

@@ -8,9 +8,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Objects
 
     using BelriVel.Framework.BusinessObjects;
     using BelriVel.eFiscali.SupplyVATOperations.BS;
-    using BelriVel.eFiscali.SupplyVATOperations.Constants;
     using BelriVel.eFiscali.SupplyVATOperations.DL;
-    using BelriVel.eFiscali.FixedDataHelpers;
     using BelriVel.eFiscali.Exceptions;
     using BelriVel.eFiscali.SharedObjects.BS;
     using BelriVel.eFiscali.SharedObjects.ED;
@@ -24,13 +22,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Objects
 	using BelriVel.Framework.BaseBusiness;
 	using BelriVel.Framework.BaseBusinessStateFull;
 	using BelriVel.Framework.BusinessObjects;
-	using BelriVel.Framework.ConnectionManager;
 	using BelriVel.Framework.Configuration;
-	using BelriVel.Framework.DataLocalization;
-	using BelriVel.eFiscali.FixedDataHelpers;
-	using BelriVel.eFiscali.SupplyVATOperations.Callbacks;
-	using BelriVel.eFiscali.SupplyVATOperations.Constants;
-	using BelriVel.Framework.Dump;
 	using BelriVel.Framework.Exceptions;
 	using BelriVel.eFiscali.SupplyVATOperations.DL;
 	using BelriVel.eFiscali.SupplyVATOperations.ED;

@@ -1,11 +1,9 @@
 using System;
 using System.Runtime.Serialization;
 
-using BelriVel.Framework.DAL;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BaseBusiness;
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.Framework.EntityObjects;
 using BelriVel.Framework.Utilities;
 
 using BelriVel.eFiscali.SharedObjects.BS;

@@ -4,7 +4,6 @@ using System.Data.Common;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
-using MappingInfo = BelriVel.Framework.BusinessObjects.BaseBusinessObject.MappingInfo;
 using BelriVel.eFiscali.SupplyVATOperations.DL;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.Objects

@@ -447,8 +447,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
 				vatBalance = this.vatBalances.CurrentVATBalance;
 				vatTaxable = vatBalance.VATTaxable;
 				vatAmount = vatBalance.VATAmount;
-				vatTaxable *= -1;
-				vatAmount *= -1;
+				vatTaxable *= -1m;
+				vatAmount *= -1m;
 
 				// add to summary
 				this.vatCodesCheckBalanceRecordingDate.AddToSummery(vatBalance.VATCodeBalances);
@@ -514,8 +514,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
 				vatBalance = this.vatBalances.CurrentVATBalance;
 				vatTaxable = vatBalance.VATTaxable;
 				vatAmount = vatBalance.VATAmount;
-				vatTaxable *= -1;
-				vatAmount *= -1;
+				vatTaxable *= -1m;
+				vatAmount *= -1m;
 
 				// add to summary
 				this.vatCodesCheckBalanceVatDate.AddToSummery(vatBalance.VATCodeBalances);
@@ -607,8 +607,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
 				vatBalance = this.vatBalances.CurrentVATBalance;
 				vatTaxable = vatBalance.VATTaxable;
 				vatAmount = vatBalance.VATAmount;
-				vatTaxable *= -1;
-				vatAmount *= -1;
+				vatTaxable *= -1m;
+				vatAmount *= -1m;
 
 				// add to summary
 				this.vatCodesCheckBalanceDocumentDate.AddToSummery(vatBalance.VATCodeBalances);
@@ -1778,8 +1778,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
 
 				if (this.reverseSign)
 				{
-					this.vatTaxable *= -1;
-					this.vatAmount *= -1;
+					this.vatTaxable *= -1m;
+					this.vatAmount *= -1m;
 				}
 			}
 		}

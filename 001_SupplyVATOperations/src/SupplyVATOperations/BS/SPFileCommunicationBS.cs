@@ -3,24 +3,19 @@ using System.Data.SqlClient;
 
 using BelriVel.eFiscali.Elaboration;
 using BelriVel.eFiscali.ObjectsLibrary;
-using BelriVel.eFiscali.ObjectsLibrary.CompanyCore;
 using BelriVel.eFiscali.ObjectsLibrary.TelematicSupplies;
 using BelriVel.eFiscali.SharedObjects.BS;
 using BelriVel.eFiscali.SharedObjects.DL;
 using BelriVel.eFiscali.SharedObjects.ED;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
-using BelriVel.eFiscali.SharedObjects.Messages;
 using BelriVel.eFiscali.SharedObjects.Objects;
 using BelriVel.eFiscali.SupplyVATOperations.DL;
 using BelriVel.eFiscali.SupplyVATOperations.ED;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using BelriVel.eFiscali.Messages;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
-using BelriVel.eFiscali.VATCommonObjects.Objects;
-using BelriVel.ItalianSoftwareHouse.ILS.TSS.AGYO;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.Framework.DataAcces.DataAccessObjects;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS
 {

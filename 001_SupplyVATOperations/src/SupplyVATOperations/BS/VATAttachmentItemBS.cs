@@ -7,15 +7,11 @@ using BelriVel.Framework;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.Framework.DataLayer;
 using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.Divisa;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.GenericDataProvider;
-using BelriVel.Framework.Security;
-using BelriVel.Framework.CollectionBase;
 using BelriVel.Framework.Exceptions;
-using BelriVel.eFiscali.Security;
 using BelriVel.Framework.Messages;
 using BelriVel.eFiscali.Elaboration;
 using BelriVel.eFiscali.Messages;
@@ -27,8 +23,6 @@ using BelriVel.eFiscali.SupplyVATOperations.ED;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using BelriVel.eFiscali.ObjectsLibrary;
-using BelriVel.eFiscali.ObjectsLibrary.Descriptions.Words;
-using BelriVel.eFiscali.ObjectsLibrary.LegalNotes;
 using BelriVel.eFiscali.Exceptions;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS

@@ -273,22 +273,22 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
         {
             OrderByElement element;
 
-            element = new OrderByElement("VATAttachmentRow", "VATYear");
+            element = new OrderByElement("VATAttachmentRow", "VATYear", OrderTypes.Asc);
             coopQuery.AddOrderByElem(element);
 
-            element = new OrderByElement("VATAttachmentRow", "CompanyCode");
+            element = new OrderByElement("VATAttachmentRow", "CompanyCode", OrderTypes.Asc);
             coopQuery.AddOrderByElem(element);
 
-            element = new OrderByElement("VATAttachmentRow", "SourceApplType");
+            element = new OrderByElement("VATAttachmentRow", "SourceApplType", OrderTypes.Asc);
             coopQuery.AddOrderByElem(element);
 
-            element = new OrderByElement("VATAttachmentRow", "LocationCode");
+            element = new OrderByElement("VATAttachmentRow", "LocationCode", OrderTypes.Asc);
             coopQuery.AddOrderByElem(element);
 		 
-            element = new OrderByElement(null, "ORDBLType");
+            element = new OrderByElement(null, "ORDBLType", OrderTypes.Asc);
             coopQuery.AddOrderByElem(element);
 
-            element = new OrderByElement(null, "ORDBLCode");
+            element = new OrderByElement(null, "ORDBLCode", OrderTypes.Asc);
             coopQuery.AddOrderByElem(element);
         }
 
@@ -305,7 +305,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
             calculateBalanceParameters.OperationType = OperationType.Non_definito;
 			if (vatRowExists)
 			{
-                calculateBalanceParameters.OperationType = (OperationType)(AlrilixInt)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_OperationType.Alias];
+                calculateBalanceParameters.OperationType = (OperationType)(int)(AlrilixInt)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_OperationType.Alias];
                 
                 if (electronicSupplyType == ElectronicSupplyType.Comunicazione_3000_euro)
                 {
@@ -326,17 +326,17 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                 }
                 else
                 {
-                    calculateBalanceParameters.OperationType = (OperationType)(AlrilixInt)alrilixReader["VATCode_" + edVATCode.VATCode_OperationType.Alias];
-                    VatCodeCache.Add((string)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_VATCode.Alias], (OperationType)(AlrilixInt)alrilixReader["VATCode_" + edVATCode.VATCode_OperationType.Alias]);
+                    calculateBalanceParameters.OperationType = (OperationType)(int)(AlrilixInt)alrilixReader["VATCode_" + edVATCode.VATCode_OperationType.Alias];
+                    VatCodeCache.Add((string)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_VATCode.Alias], (OperationType)(int)(AlrilixInt)alrilixReader["VATCode_" + edVATCode.VATCode_OperationType.Alias]);
                 }
                     
             }
             else
             {
-                calculateBalanceParameters.OperationType = (OperationType)(AlrilixInt)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_OperationType.Alias];
+                calculateBalanceParameters.OperationType = (OperationType)(int)(AlrilixInt)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_OperationType.Alias];
 
                 if (!VatCodeCache.ContainsKey((string)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_VATCode.Alias]))
-                    VatCodeCache.Add((string)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_VATCode.Alias], (OperationType)(AlrilixInt)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_OperationType.Alias]);
+                    VatCodeCache.Add((string)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_VATCode.Alias], (OperationType)(int)(AlrilixInt)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_OperationType.Alias]);
             }
                 
         }
@@ -350,10 +350,10 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
             vatBalance.CacheVatRows = CacheVatRows;
             vatBalance.VATYear = (AlrilixInt)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_VATYear.Alias];
             vatBalance.CompanyCode = (string)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_CompanyCode.Alias];
-            vatBalance.SourceApplType = (SourceApplType)(AlrilixInt)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_SourceApplType.Alias];
+            vatBalance.SourceApplType = (SourceApplType)(int)(AlrilixInt)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_SourceApplType.Alias];
             if (ElectronicSupplyType == ElectronicSupplyType.Comunicazione_3000_euro && (AlrilixInt)vatBalance.VATYear != (AlrilixInt)2010)
             {
-                vatBalance.CustSupplType = (CustSupplType)(AlrilixInt)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_CustSupplType.Alias];
+                vatBalance.CustSupplType = (CustSupplType)(int)(AlrilixInt)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_CustSupplType.Alias];
                 vatBalance.CustSupplCode = (string)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_CustSupplCode.Alias];
             }
             else
@@ -361,12 +361,12 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                 if (string.IsNullOrEmpty((string)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_BLCustSupplCode.Alias])
                      || alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_BLCustSupplType.Alias] == null)
                 {
-                    vatBalance.CustSupplType = (CustSupplType)(AlrilixInt)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_CustSupplType.Alias];
+                    vatBalance.CustSupplType = (CustSupplType)(int)(AlrilixInt)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_CustSupplType.Alias];
                     vatBalance.CustSupplCode = (string)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_CustSupplCode.Alias];
                 }
                 else
                 {
-                    vatBalance.CustSupplType = (CustSupplType)(AlrilixInt)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_BLCustSupplType.Alias];
+                    vatBalance.CustSupplType = (CustSupplType)(int)(AlrilixInt)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_BLCustSupplType.Alias];
                     vatBalance.CustSupplCode = (string)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_BLCustSupplCode.Alias];
                 }
             }
@@ -395,7 +395,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                 vatCode = (string)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_VATCode.Alias];
                 vatRegisterId = (string)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_VATRegisterId.Alias];
                 operationDate = (((AlrilixDateTime)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_RecordingDate.Alias]).Date < ((AlrilixDateTime)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_VATDate.Alias]).Date ? ((AlrilixDateTime)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_RecordingDate.Alias]).Date : ((AlrilixDateTime)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_VATDate.Alias]).Date);
-                c3UsageType = (C3UsageType)((AlrilixInt)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_C3UsageType.Alias]);
+                c3UsageType = (C3UsageType)(int)((AlrilixInt)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_C3UsageType.Alias]);
 
                 if (vatBalance.SourceApplType != SourceApplType.TipoRegistrazione &&
                     (int)operationType == 0)
@@ -410,7 +410,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                         VATCodeKey key = new VATCodeKey();
                         key.CompanyGroupCode = (string)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_CompanyGroupCode.Alias];
                         key.VATYear = (AlrilixInt)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_VATYear.Alias];
-                        key.SourceApplType = (SourceApplType)(AlrilixInt)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_SourceApplType.Alias];
+                        key.SourceApplType = (SourceApplType)(int)(AlrilixInt)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_SourceApplType.Alias];
                         key.VATCodeCode = (string)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_VATCode.Alias];
                         niVATCode.Read(key);
                         operationType = niVATCode.OperationType;
@@ -419,19 +419,19 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
 
                 if (vatBalance.SourceApplType == SourceApplType.TipoRegistrazione)
                 {
-                    calculateBalanceParameters.OperationType = (OperationType)((AlrilixInt)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_OperationType.Alias]);
+                    calculateBalanceParameters.OperationType = (OperationType)(int)((AlrilixInt)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_OperationType.Alias]);
                     operationType = calculateBalanceParameters.OperationType;
                 }
 
 
                 groupingCode = (string)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_GroupingCode.Alias];
-                receiptPaymentType = (ReceiptPaymentType)((AlrilixInt)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_ReceiptPaymentType.Alias]);
-                vatSubjectType = (VATSubjectType)((AlrilixInt)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_VATSubjectType.Alias]);
+                receiptPaymentType = (ReceiptPaymentType)(int)((AlrilixInt)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_ReceiptPaymentType.Alias]);
+                vatSubjectType = (VATSubjectType)(int)((AlrilixInt)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_VATSubjectType.Alias]);
                 documentDate = ((AlrilixDateTime)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_DocumentDate.Alias]).Date;
                 summaryDoc = (AlrilixBool)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_SummaryDoc.Alias];
                 summaryDocNumber = 0;
 
-                rentType = (RentType)((AlrilixInt)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_RentType.Alias]);
+                rentType = (RentType)(int)((AlrilixInt)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_RentType.Alias]);
 
                 if ((AlrilixInt)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_SelfInvoiceType.Alias] == (AlrilixInt)0)
                 {
@@ -471,7 +471,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                     SetOperationType();
                 else
                 {
-                    calculateBalanceParameters.OperationType = (OperationType)(AlrilixInt)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_OperationType.Alias];
+                    calculateBalanceParameters.OperationType = (OperationType)(int)(AlrilixInt)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_OperationType.Alias];
                     operationType = calculateBalanceParameters.OperationType;
                 }
 

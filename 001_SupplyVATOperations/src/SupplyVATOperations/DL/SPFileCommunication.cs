@@ -6,13 +6,10 @@ using System.Xml.Schema;
 using System.Runtime.Serialization;
 
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.BaseFunctions;
 using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.Enumerators;
 using BelriVel.Framework.Business.ALRILIXDataProvider;
-using BelriVel.Framework.Business.AlrilixDataSerializers;
 
-using BelriVel.eFiscali.SharedObjects.Messages.Structures;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.DL
 {  

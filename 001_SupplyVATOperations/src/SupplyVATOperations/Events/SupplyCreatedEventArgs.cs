@@ -3,6 +3,8 @@ using BelriVel.Framework.BaseTypes;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS
 {
+    public delegate void SupplyCreatedEventHandler(SupplyCreatedEventArgs args);
+
     public class SupplyCreatedEventArgs : EventArgs
     {
         

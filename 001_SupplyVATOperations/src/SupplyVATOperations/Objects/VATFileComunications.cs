@@ -1,12 +1,8 @@
-using BelriVel.Framework.EncodeWR;
 using System;
 using BelriVel.Framework.BaseBusinessStateFull;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.BaseValidationCriterion;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.eFiscali.ObjectsLibrary;
-using BelriVel.Framework.Collections;
-using BelriVel.Framework.BaseLogger;
 
 
 namespace BelriVel.eFiscali.SupplyVATOperations.Objects

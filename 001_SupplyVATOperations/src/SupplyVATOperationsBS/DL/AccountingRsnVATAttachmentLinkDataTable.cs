@@ -7,11 +7,7 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using BelriVel.Framework.Business.ALRILIXDataProvider;
 using BelriVel.Framework.DataProvider;
-using BelriVel.Framework.RBUtility;
-using BelriVel.Framework.SharedObjects;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
-using BelriVel.eFiscali.SharedObjects.Controls;
-using BelriVel.eFiscali.SharedObjects.Validate;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.DL
 {

@@ -2,14 +2,12 @@ using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
-using BelriVel.Framework.Attributes;
 using BelriVel.Framework.BaseBusiness;
 using BelriVel.Framework.BaseBusinessStateFull;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.Exceptions;
 using BelriVel.Framework.GenericDataProvider;
-using BelriVel.Framework.Managers;
 using BelriVel.Framework.Utilities;
 
 using BelriVel.eFiscali.Exceptions;
@@ -21,7 +19,6 @@ using BelriVel.eFiscali.SupplyVATOperations.BS;
 using BelriVel.eFiscali.SupplyVATOperations.DL;
 using BelriVel.eFiscali.SupplyVATOperations.ED;
 
-using BelriVel.eFiscali.SharedObjects.Utilities;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.Objects
@@ -1769,12 +1766,12 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Objects
 
             if (fieldAlias == "CustSupplCodeC" && !string.IsNullOrEmpty(this.CustSupplCodeC) && Customer_BLExclusion.IsTrue)
             {
-                ((IValidatorStateFull)this.Parent.AssociatedBusiness).WarningMessageLogListToIgnore.Add(new CustomerSupplierExclusionBlackList("Riga " + this.SupplyRowProgr, "Cliente/Fornitore", string.Empty));
+                ((IValidatorStateFull)this.Parent.AssociatedBusiness).WarningMessageLogListToIgnore.Add(new CustomerSupplierExclusionBlackList("Riga " + this.SupplyRowProgr.ToString(), "Cliente/Fornitore", string.Empty));
                 ((IValidatorStateFull)this.Parent.AssociatedBusiness).WarningMessageLogListToIgnore.TreatWarningsAsErrors = true;
             }
             if (fieldAlias == "CustSupplCodeS" && !string.IsNullOrEmpty(this.CustSupplCodeS) && Supplier_BLExclusion.IsTrue)
             {
-                ((IValidatorStateFull)this.Parent.AssociatedBusiness).WarningMessageLogListToIgnore.Add(new CustomerSupplierExclusionBlackList("Riga " + this.SupplyRowProgr, "Cliente/Fornitore", string.Empty));
+                ((IValidatorStateFull)this.Parent.AssociatedBusiness).WarningMessageLogListToIgnore.Add(new CustomerSupplierExclusionBlackList("Riga " + this.SupplyRowProgr.ToString(), "Cliente/Fornitore", string.Empty));
                 ((IValidatorStateFull)this.Parent.AssociatedBusiness).WarningMessageLogListToIgnore.TreatWarningsAsErrors = true;
             }
 

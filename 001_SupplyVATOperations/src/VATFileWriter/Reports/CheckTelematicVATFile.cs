@@ -3,16 +3,14 @@ using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.Connections;
-using BelriVel.Framework.DataAccessLayer;
 using BelriVel.Framework.AlrilixSystem;
-using BelriVel.Framework.ExpressionServices;
 using BelriVel.Framework.Exceptions;
 using BelriVel.Framework.GenericDataProvider;
 using BelriVel.Framework.Utilities;
 using BelriVel.eFiscali.Messages;
 using BelriVel.eFiscali.Exceptions;
-using BelriVel.eFiscali.Logics;
 using BelriVel.PdfReport;
+using BelriVel.eFiscali.Logics;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
 {

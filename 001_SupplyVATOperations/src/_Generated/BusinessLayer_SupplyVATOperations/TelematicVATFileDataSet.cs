@@ -1,7 +1,6 @@
 using BelriVel.Framework.Business.ALRILIXDataProvider;
 using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.BizException;
 using System;
 using System.Data;
 

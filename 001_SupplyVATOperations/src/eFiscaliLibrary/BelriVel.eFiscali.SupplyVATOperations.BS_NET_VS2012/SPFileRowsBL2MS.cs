@@ -1,7 +1,6 @@
 namespace BelriVel.eFiscali.SupplyVATOperations.DL {
     using BelriVel.Framework.BaseTypes;
     using BelriVel.Framework.Business.ALRILIXDataProvider;
-    using BelriVel.Framework.DataProvider.Declarative;
     using BelriVel.eFiscali.SharedObjects.Enumerations;
     using System;
     using System.Data;

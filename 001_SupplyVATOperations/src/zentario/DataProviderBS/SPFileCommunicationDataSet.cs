@@ -2,13 +2,11 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 {
 	using BelriVel.Framework.Business;
 	using BelriVel.Framework.Business.ALRILIXDataProvider;
-	using BelriVel.Framework.LibraryBase;
 	using BelriVel.Framework.DataProvider;
 	using BelriVel.Framework.BaseTypes;
 	using BelriVel.eFiscali.SupplyVATOperations.BS;
 	using BelriVel.eFiscali.SupplyVATOperations.DL;
 	using BelriVel.eFiscali.SharedObjects.BS;
-	using BelriVel.Framework.MetaData;
 	using BelriVel.eFiscali.SharedObjects.Enumerations;
 	using System.Data;
 	using System.Runtime.Serialization;

@@ -538,7 +538,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.alrilixPdfReport.Save(this.outputFile);
 
             if (File.Exists(this.outputFile))
-                Process.Start(this.outputFile);
+                System.Diagnostics.Process.Start(this.outputFile);
 
             this.alrilixPdfReport = null;
         }

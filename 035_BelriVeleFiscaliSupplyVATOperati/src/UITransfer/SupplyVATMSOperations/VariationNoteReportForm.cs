@@ -207,7 +207,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI.Reports
                         /// Apro il file PDF generato
                         if (File.Exists(variationNoteDataParams.OutputFile))
                         {
-                            Process.Start(variationNoteDataParams.OutputFile);
+                            System.Diagnostics.Process.Start(variationNoteDataParams.OutputFile);
                         }
                     }
                     else

@@ -159,9 +159,12 @@ namespace Infragistics.Win.UltraWinExplorerBar
         public override object SelectableItem { get { return item; } }
     }
 
-    public class UltraExplorerBar : TreeView
+    public class UltraExplorerBar : TreeView, System.ComponentModel.ISupportInitialize
     {
         private TreeNode hovered;
+
+        public void BeginInit() { }
+        public void EndInit() { }
 
         public UltraExplorerBar()
         {

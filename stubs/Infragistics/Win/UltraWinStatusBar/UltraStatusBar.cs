@@ -125,7 +125,8 @@ namespace Infragistics.Win.UltraWinStatusBar
         {
             get
             {
-                UltraStatusPanel panel = panels.Find(p => p.Key == key);
+                // le chiavi di Infragistics non distinguono maiuscole e minuscole (MenuUI: "DatabaseName" / "DataBaseName")
+                UltraStatusPanel panel = panels.Find(p => string.Equals(p.Key, key, StringComparison.OrdinalIgnoreCase));
                 if (panel == null) throw new KeyNotFoundException("Panel not found: " + key);
                 return panel;
             }

@@ -14,7 +14,6 @@ using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.Business;
 using BelriVel.Framework.Business.ALRILIXDataProvider;
-using BelriVel.Framework.Comparers;
 using BelriVel.eFiscali;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 #endregion

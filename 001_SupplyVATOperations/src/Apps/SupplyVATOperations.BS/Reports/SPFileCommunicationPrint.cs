@@ -1,17 +1,8 @@
-using BelriVel.eFiscali.CommunicationProtocol.BS;
 using BelriVel.eFiscali.ObjectsLibrary;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.ConfigManager;
-using BelriVel.Framework.Utility;
-using FwSystem = BelriVel.Framework.System;
 using BelriVel.PdfReport;
-using BelriVel.Framework.DbpAccess;
-using BelriVel.Framework.ProgramInfo;
-using BelriVel.Framework.ConfigManager.Reflection.Local;
-using BelriVel.Framework.ConfigManager.PluginEngine;
 using BelriVel.eFiscali.SharedObjects.BS;
-using BelriVel.eFiscali.SharedObjects.BS.Shared;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
 {

@@ -2010,14 +2010,14 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Objects
 			{
 				// Il cliente è presente nella Black List
 				((IValidatorStateFull) Parent.AssociatedBusiness).WarningMessageLogListToIgnore.Add(
-					new CustomerSupplierExclusionBlackList("Riga " + SupplyRowProgr, "Cliente/Fornitore", string.Empty));
+					new CustomerSupplierExclusionBlackList("Riga " + SupplyRowProgr.ToString(), "Cliente/Fornitore", string.Empty));
 				((IValidatorStateFull) Parent.AssociatedBusiness).WarningMessageLogListToIgnore.TreatWarningsAsErrors = true;
 			}
 			if ((AlrilixBool)(fieldAlias == "CustSupplCodeS" && !string.IsNullOrEmpty(CustSupplCodeS)) && Supplier_BLExclusion)
 			{
 				// Il fornitore è presente nella Black List		
 				((IValidatorStateFull) Parent.AssociatedBusiness).WarningMessageLogListToIgnore.Add(
-					new CustomerSupplierExclusionBlackList("Riga " + SupplyRowProgr, "Cliente/Fornitore", string.Empty));
+					new CustomerSupplierExclusionBlackList("Riga " + SupplyRowProgr.ToString(), "Cliente/Fornitore", string.Empty));
 				((IValidatorStateFull)Parent.AssociatedBusiness).WarningMessageLogListToIgnore.TreatWarningsAsErrors = true;
 			}
 		}

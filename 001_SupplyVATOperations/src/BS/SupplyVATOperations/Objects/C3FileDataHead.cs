@@ -6,7 +6,6 @@ using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.Utilities;
 using BelriVel.eFiscali.SupplyVATOperations.DL;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
-using BelriVel.Framework.BusinessObjects.Argument;
 using BelriVel.eFiscali.SupplyVATOperations.ED;
 using BelriVel.eFiscali.SupplyVATOperations.BS;
 using BelriVel.eFiscali.ObjectsLibrary;

@@ -3,6 +3,8 @@ using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
 {
+    public delegate void VariationNoteDataCancelEventHandler(VariationNoteDataCancelEventArgs args);
+
     public class VariationNoteDataCancelEventArgs : EventArgs
     {
         private bool cancelOperation;

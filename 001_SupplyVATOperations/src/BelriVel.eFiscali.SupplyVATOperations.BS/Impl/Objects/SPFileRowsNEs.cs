@@ -4,33 +4,14 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Objects {
 	using System.Collections.ObjectModel;
 	using System.Runtime.Serialization;
 
-	using BelriVel.eFiscali.Lp.BS;
-	using BelriVel.eFiscali.Dichiarazioni;
-	using BelriVel.eFiscali.Dichiarazioni.Objects;
 	using BelriVel.eFiscali.ObjectsLibrary;
-	using BelriVel.eFiscali.Engine;
 	using BelriVel.Framework.BusinessObjects;
 	using BelriVel.Framework.BaseTypes;
-	using BelriVel.Framework.BusinessObjects.Base;
-	using BelriVel.Framework.BusinessObjects.Enumerations;
-	using BelriVel.Framework.Cross.Exceptions;
-	using BelriVel.Framework.Cross.Generics;
-	using BelriVel.Framework.Cross.Objects;
-	using BelriVel.Framework.Cross.Resources;
-	using BelriVel.Framework.Impl;
-	using BelriVel.Framework.Impl.Data;
-	using BelriVel.Framework.Impl.Database;
-	using BelriVel.Framework.PKC;
-	using BelriVel.Framework.Specification;
-	using BelriVel.Framework.Specification.Object;
-	using BelriVel.Framework.Validation;
-	using BelriVel.eFiscali.SharedObjects.UT;
 	using BelriVel.eFiscali.SupplyVATOperations.DL;
 	using BelriVel.eFiscali.SupplyVATOperations.BS;
 	using BelriVel.eFiscali.SharedObjects;
 	using BelriVel.eFiscali.SharedObjects.BS;
 	using BelriVel.eFiscali.SharedObjects.Enumerations;
-	using BelriVel.BusinessRepository;
 
 	/// <summary>
 	/// The generated collection for the <c>SPFileRowsNEs</c> business element.

@@ -7,11 +7,7 @@ using System.Xml.Schema;
 
 using BelriVel.Framework.Business;
 using BelriVel.Framework.DataProvider;
-using BelriVel.Framework.Base;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.QueryOption;
-using BelriVel.Framework.Business.Base;
-using LocDB = BelriVel.eFiscali.SupplyVATOperations.BS.DB;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.DL
 {

@@ -1,12 +1,7 @@
 namespace BelriVel.eFiscali.SupplyVATOperations.ED
 {
     using BelriVel.Framework;
-    using BelriVel.Framework.LibraryUtils;
-    using BelriVel.Framework.SessionManager;
-    using BelriVel.Framework.Base;
-    using BelriVel.Framework.Data;
     using BelriVel.Framework.Connections;
-    using BelriVel.Framework.EncodeWrapper;
     using BelriVel.Framework.AlrilixSystem;
     using BelriVel.Framework.BaseBusiness;
     using BelriVel.Framework.BusinessDescriptors;

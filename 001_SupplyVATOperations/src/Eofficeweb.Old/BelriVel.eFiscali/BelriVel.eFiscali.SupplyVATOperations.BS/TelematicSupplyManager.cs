@@ -13,6 +13,8 @@ using BelriVel.eFiscali.Elaboration;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS
 {
+    public delegate void CreateTelematicFileBatchProgressEventHandler(CreateTelematicFileBatchProgressEventArgs args);
+
     public class CreateTelematicFileBatchProgressEventArgs : EventArgs
     {
         public enum ProgressState
@@ -20,7 +22,9 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
             CodesLinksExecuted,
             BalancesExecuted,
             TelematicSuppliesExecuted,
-            TelematicFilesExecuted
+            TelematicFilesExecuted,
+            // le stesse fasi, numerate
+            phase1 = CodesLinksExecuted, phase2 = BalancesExecuted, phase3 = TelematicSuppliesExecuted, phase4 = TelematicFilesExecuted
         }
 
         ProgressState progressState;
@@ -69,7 +73,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
             else if (referenceYear > multicommYear) {
                 result = true;
             }
-            else if (referenceYear == multicommYear && ((AlrilixInt)referenceMonth) >= multicommMonth) {
+            else if (referenceYear == multicommYear && ((AlrilixInt)(int)referenceMonth) >= multicommMonth) {
                  result = true;
              }
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS
 {

@@ -1,8 +1,6 @@
 namespace BelriVel.eFiscali.SupplyVATOperations.BS
 {
     using BelriVel.eFiscali.Elaboration;
-    using BelriVel.eFiscali.Global;
-    using BelriVel.eFiscali.ObjectsLibrary.Messages;
     using BelriVel.eFiscali.ObjectsLibrary.TelematicSupplies;
     using BelriVel.eFiscali.SharedObjects.BS;
     using BelriVel.eFiscali.SharedObjects.DL;
@@ -15,9 +13,6 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
     using BelriVel.eFiscali.SupplyVATOperations.Objects;
     using BelriVel.Framework.BaseTypes;
     using BelriVel.Framework.BusinessObjects;
-    using BelriVel.Framework.Collections;
-    using BelriVel.Framework.Data;
-    using BelriVel.Framework.ErrorLogging;
 
     public partial class SPFileCommunicationBS : BusinessObject<SPFileCommunicationDL, SPFileCommunicationDataSet, SPFileCommunicationED>, ITelematicSupply, ITelematicSupplyManage, IProgressElaborationEvent
     {

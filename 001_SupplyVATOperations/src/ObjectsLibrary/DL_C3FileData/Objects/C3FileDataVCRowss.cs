@@ -5,12 +5,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Objects
     using BelriVel.Framework;
     using BelriVel.Framework.Utilities;
     using BelriVel.Framework.BaseTypes;
-    using BelriVel.Framework.Resources;
-    using BelriVel.Framework.TypeConverter;
     using BelriVel.Framework.BusinessObjects;
-    using BelriVel.Framework.BusinessObjects.DataAnnotations;
-    using BelriVel.Framework.Base.ComponentModel.Configuration;
-    using BelriVel.Framework.Collections;
 	using BelriVel.eFiscali.SharedObjects.Enumerations;
 	using BelriVel.eFiscali.SupplyVATOperations.DL;
 	using BelriVel.eFiscali.SupplyVATOperations.BS;

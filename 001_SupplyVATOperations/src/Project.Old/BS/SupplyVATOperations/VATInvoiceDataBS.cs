@@ -5,8 +5,6 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using BelriVel.eFiscali.Configurations;
 using BelriVel.eFiscali.Elaboration;
-using BelriVel.eFiscali.Enumerations;
-using BelriVel.eFiscali.ExportTelematics;
 using BelriVel.eFiscali.ObjectsLibrary;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 using BelriVel.eFiscali.SupplyVATOperations.DL;
@@ -18,11 +16,11 @@ using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.Exceptions;
 using BelriVel.Framework.GenericDataProvider;
-using BelriVel.Framework.Utility.Security;
 using TSS.Agyo.ConnectorSvc;
 using BelriVel.eFiscali.Exceptions;
-using BelriVel.Framework.EncodeWrapper;
 using BelriVel.eFiscali.Messages;
+using BelriVel.eFiscali.Enumerations;
+using BelriVel.eFiscali.ExportTelematics;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS
 {

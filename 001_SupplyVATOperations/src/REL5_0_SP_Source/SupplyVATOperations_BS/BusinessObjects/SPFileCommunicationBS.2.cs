@@ -4,7 +4,9 @@ using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.DeserializationLevels;
 using BelriVel.Framework.GenericDataProvider;
 using BelriVel.Framework.SqlDom;
+using BelriVel.eFiscali.SharedObjects.Enumerations;
 using BelriVel.eFiscali.SupplyVATOperations.ED;
+using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS
@@ -15,6 +17,63 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
 		/// Righe del file della comunicazione in creazione, raggruppate per codice di raggruppamento (per quadro).
 		/// </summary>
 		private SPDictionaryItems spDictionaryItems;
+
+		// Righe totali ed elaborate, per l'avanzamento dell'elaborazione (DoProgressChanged)
+		int TotalNumRow;
+		int PartialNumRow;
+
+		/// <summary>
+		/// Oggetto SPFileHeads della comunicazione (testate).
+		/// </summary>
+		private SPFileHeads _SPFileHeads;
+
+		private SupplyCreatedEventHandler at;
+
+		/// <summary>
+		/// Evento lanciato alla creazione di ogni fornitura.
+		/// </summary>
+		public event SupplyCreatedEventHandler SupplyCreatedEventHandler
+		{
+			add { at += value; }
+			remove { at -= value; }
+		}
+
+		/// <summary>
+		/// Business di gestione di VATCode.
+		/// </summary>
+		private VATCodeBS vatCodeBSInstance = null;
+
+		/// <summary>
+		/// Business di gestione dei registri IVA (VATRegisterBS).
+		/// </summary>
+		private VATRegisterBS vatRegisterBS = null;
+
+		/// <summary>
+		/// Dictionary dei registri e dei corrispondenti codici ateco.
+		/// ATTENZIONE è una cache!
+		/// </summary>
+		Dictionary<string, string> atecoCodeFromRegister = new Dictionary<string, string>();
+
+		/// <summary>
+		/// Dictionary dei tipi di C3 dei codici IVA (cache).
+		/// </summary>
+		Dictionary<string, C3Type?> SPTypeFromVATCode = new Dictionary<string, C3Type?>();
+
+		/// <summary>
+		/// Business di gestione di VATCode.
+		/// </summary>
+		protected VATCodeBS vatCodeBS
+		{
+			get
+			{
+				if (this.vatCodeBSInstance == null)
+				{
+					this.vatCodeBSInstance = ((VATCodeBS)BelriVel.Framework.BusinessObjects.BusinessObjectFactory.CreateInstance(typeof(VATCodeBS).FullName, this.ConnectionInstance, this.InfoSystemInstance, this.TransactionInstance));
+				}
+				this.vatCodeBSInstance.TransactionInstance = this.TransactionInstance;
+				return this.vatCodeBSInstance;
+			}
+		}
 
 		/// <summary>
 		/// Marca (SPSelected) le righe dei saldi C3 della ditta/anno che rispondono ai parametri:
@@ -92,6 +151,21 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
 				}
 			}
 			return list;
+		}
+
+		/// <summary>
+		/// Restituisce l'applicazione consigliata (quella dell'azienda della comunicazione)
+		/// </summary>
+		public SourceApplType? GetProposedSourceApplType()
+		{
+			if (!string.IsNullOrEmpty(this.CompanyCode))
+			{
+				if (this.Company_SourceApplType.HasValue)
+				{
+					return this.Company_SourceApplType.Value;
+				}
+			}
+			return null;
 		}
 
 		private C3BalanceCustSupplED GetC3BalanceCustSupplDefinition()

@@ -3,18 +3,14 @@ using System.IO;
 using System.Collections.Generic;
 using BelriVel.Framework.Business;
 using BelriVel.Framework.Business.SqlDom;
-using BelriVel.Framework.Upgrader;
-using BelriVel.Framework.Config;
 using BelriVel.Framework.Descriptors;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.GenericDataProvider;
 using BelriVel.Framework.SqlDom;
-using BelriVel.Framework.Dictionary;
 using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.DeserializationLevels;
 using BelriVel.Framework.Exceptions;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.Exceptions.Built_InExceptions.BaseTypes;
 using BelriVel.eFiscali.Elaboration;
 using BelriVel.eFiscali.SharedObjects.BS;
 using BelriVel.eFiscali.ObjectsLibrary;
@@ -22,13 +18,11 @@ using BelriVel.eFiscali.SupplyVATOperations.DL;
 using BelriVel.eFiscali.SupplyVATOperations.BS;
 using BelriVel.eFiscali.SupplyVATOperations.ED;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
-using BelriVel.eFiscali.SupplyVATOperations.DescriptorLayer;
 using BelriVel.eFiscali.Configurations;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using BelriVel.eFiscali.Messages;
 using BelriVel.eFiscali.Exceptions;
 using BelriVel.eFiscali.ObjectsLibrary.Diagnostics;
-using BelriVel.Framework.DataProvider.Bulk;
 using System.Data.Common;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS
@@ -216,7 +210,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
 											}
 											else if (refusedOperations.Count > 0)
 											{
-												message = "Fornitura telematica n. " + supplyProgr + ": risultano registrazioni scartate. Cliccare sul bottone Visualizza Log per consultare il dettaglio.";
+												message = "Fornitura telematica n. " + supplyProgr.ToString() + ": risultano registrazioni scartate. Cliccare sul bottone Visualizza Log per consultare il dettaglio.";
 											}
 											else
 											{
@@ -228,9 +222,9 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
 											LogWriter.Instance.Open(general);
 
 											if (notCompliantOperations.Count == 0)
-												LogWriter.Instance.Add(general, LogType.Information, "Generazione comunicazione n. " + supplyProgr + " Anno " + vatYear + " Azienda " + companyCode);
+												LogWriter.Instance.Add(general, LogType.Information, "Generazione comunicazione n. " + supplyProgr.ToString() + " Anno " + vatYear.ToString() + " Azienda " + companyCode);
 											else
-												LogWriter.Instance.Add(general, LogType.Information, "Generazione comunicazione Anno " + vatYear + " Azienda " + companyCode);
+												LogWriter.Instance.Add(general, LogType.Information, "Generazione comunicazione Anno " + vatYear.ToString() + " Azienda " + companyCode);
 
 											LogWriter.Instance.Add(general, LogType.Information, " ");
 

@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BaseBusiness;
 using BelriVel.Framework.Utilities;
-using BelriVel.Framework.BaseDataSetManager;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.eFiscali.SupplyVATOperations.ED;
 using BelriVel.eFiscali.SupplyVATOperations.DL;
@@ -12,9 +11,7 @@ using BelriVel.eFiscali.SharedObjects.BS;
 using BelriVel.eFiscali.SharedObjects.ED;
 using BelriVel.eFiscali.SharedObjects.DL;
 using BelriVel.eFiscali.SharedObjects.Objects;
-using BelriVel.eFiscali.SharedObjects.Parameters;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
-using BelriVel.Framework.BaseException;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.Objects
 {

@@ -2,6 +2,8 @@ using System;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
 {
+	public delegate void CheckLinkVATCodesCancelEventHandler(CheckLinkVATCodesCancelEventArgs args);
+
 	/// <summary>
 	/// Summary description for CheckLinkVATCodesCancelEventArgs.
 	/// </summary>

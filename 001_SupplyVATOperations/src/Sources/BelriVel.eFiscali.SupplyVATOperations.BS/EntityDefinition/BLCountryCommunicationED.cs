@@ -2,17 +2,9 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
 {
     using System.Xml.Serialization;
     using BelriVel.Framework;
-    using BelriVel.Framework.SystemDesigner;
-    using BelriVel.Framework.ClientServer;
-    using BelriVel.Framework.ObjectIdentity;
     using BelriVel.Framework.Serialization;
     using BelriVel.Framework.BaseBusiness;
-    using BelriVel.Framework.GenBusiness;
-    using BelriVel.Framework.ObjectsLibrary;
-    using BelriVel.Framework.ExceptionHandler;
-    using BelriVel.Framework.FilterParameters;
     using BelriVel.Framework.BusinessDescriptors;
-    using BelriVel.Framework.StorageDataSupport;
     using BelriVel.eFiscali.SharedObjects.BS;
     using BelriVel.eFiscali.SharedObjects.ED;
     using BelriVel.eFiscali.ObjectsLibrary;

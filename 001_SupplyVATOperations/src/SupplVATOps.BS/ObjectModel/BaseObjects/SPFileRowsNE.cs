@@ -1,26 +1,12 @@
 using System;
 using System.Data;
 using System.Runtime.Serialization;
-using BelriVel.eFiscali.SharedObjects.BL;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
-using BelriVel.eFiscali.SharedObjects.UL;
 using BelriVel.eFiscali.SupplyVATOperations.DL;
-using BelriVel.eFiscali.SupplyVATOperations.DL.Interfaces;
-using BelriVel.eFiscali.SupplyVATOperations.Reports;
-using BelriVel.eFiscali.SupplyVATOperations.UL;
 using BelriVel.Framework.BaseBusiness;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.Framework.EncodeWrappers;
-using BelriVel.Framework.Errors;
-using BelriVel.Framework.PdfReports;
 using BelriVel.Framework.Utilities;
-using ActEnum = BelriVel.eFiscali.SharedObjects.Enumerations.Actions;
-using SuppVOpsBE = BelriVel.eFiscali.SupplyVATOperations.Enumerations.BusinessEntities;
-using SuppVOpsDLMsg = BelriVel.eFiscali.SupplyVATOperations.DL.Resources.Messages;
-using SuppVOpsDLNames = BelriVel.eFiscali.SupplyVATOperations.DL.Resources.ComponentNames;
-using SuppVOpsMsg = BelriVel.eFiscali.SupplyVATOperations.Resources.Messages;
-using SuppVOpsNames = BelriVel.eFiscali.SupplyVATOperations.Resources.ComponentNames;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.Objects
 {

@@ -1,20 +1,11 @@
 using System;
 using System.ComponentModel;
 
-using BelriVel.Framework.System;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.Framework.Criteria;
-using BelriVel.Framework.ComponentModel;
 using BelriVel.Framework.Exceptions;
-using BelriVel.Framework.Data;
-using BelriVel.Framework.StringUtilities;
 using BelriVel.Framework.Messages;
 
-using BelriVel.Framework.Logging;
-using BelriVel.Framework.System.EncodeDecode;
-using BelriVel.Framework.Security.Authentication;
-using BelriVel.Framework.Data.DataOperators;
 
 using BelriVel.eFiscali.Elaboration;
 using BelriVel.eFiscali.SharedObjects.BS;
@@ -31,10 +22,10 @@ using BelriVel.eFiscali.SupplyVATOperations.ED;
 using BelriVel.eFiscali.Messages;
 using BelriVel.eFiscali.ObjectsLibrary.TelematicSupplies;
 using BelriVel.eFiscali.PKC;
-using BelriVel.eFiscali.ObjectsLibrary.TelematicSupplies.Archive;
-using BelriVel.eFiscali.ObjectsLibrary.TelematicSupplies.Archive.Objects;
 using System.IO.Compression;
 using BelriVel.PdfReport;
+using BelriVel.eFiscali.ObjectsLibrary.TelematicSupplies.Archive;
+using BelriVel.eFiscali.ObjectsLibrary.TelematicSupplies.Archive.Objects;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS
 { 

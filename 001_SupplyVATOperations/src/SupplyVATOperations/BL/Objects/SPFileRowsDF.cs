@@ -3,15 +3,9 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.System;
-using BelriVel.Framework.ExtensionMethods;
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.Framework.BindingClasses;
 using BelriVel.Framework.Messages;
-using BelriVel.Framework.Resources;
 
-using BelriVel.eFiscali.SharedObjects.BindingClasses;
-using BelriVel.eFiscali.SharedObjects.EntityExtender;
 
 using BelriVel.eFiscali.SupplyVATOperations.BS;
 using BelriVel.eFiscali.SupplyVATOperations.DL;

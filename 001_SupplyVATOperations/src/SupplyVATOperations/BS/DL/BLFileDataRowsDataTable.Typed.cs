@@ -3,13 +3,11 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
 using System.Data;
-using BelriVel.Framework.BaseObject;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.Business;
 using BelriVel.Framework.Business.ALRILIXDataProvider;
 using BelriVel.eFiscali.SharedObjects;
-using BelriVel.eFiscali.SharedObjects.BLSP2;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.DL {
     /// <summary>

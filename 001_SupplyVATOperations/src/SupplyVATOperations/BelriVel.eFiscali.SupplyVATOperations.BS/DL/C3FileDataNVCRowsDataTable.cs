@@ -8,8 +8,6 @@ using BelriVel.Framework.Business;
 using BelriVel.Framework.DataProvider;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
-using BelriVel.eFiscali.Messages.Enumerations;
-using BelriVel.eFiscali.Messages.Exceptions;
 using BelriVel.eFiscali.Messages;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.DL

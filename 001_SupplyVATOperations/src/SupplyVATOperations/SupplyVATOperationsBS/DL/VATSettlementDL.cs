@@ -3,18 +3,12 @@ using System.Runtime.Remoting;
 
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.Exceptions;
-using BelriVel.Framework.Diagnostics;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.GenericDataProvider;
 using BelriVel.Framework.BaseBusiness;
-using BelriVel.Framework.BaseBusiness.EDGenerator;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.BusinessObjectDataLayers;
-using BelriVel.Framework.BusinessObjectBusinessLayers;
-using BelriVel.Framework.BusinessObjectPresentationLayers;
-using BelriVel.Framework.BusinessRules;
-using BelriVel.Framework.BusinessRules.BusinessRulesCollections;
 
 using BelriVel.eFiscali.SharedObjects.BS;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
@@ -331,7 +325,7 @@ ClauseList monthClause2_1 = new ClauseList();
         delete.ClausesList.AddCompareToValue(BinaryLogicalOperators.And, entityDef.VATSettlement_CompanyCode.DBName,
           CompareOperators.Equal, removeParams.CompanyCode);
 
-        if (Period.GetNextRangeQuarter(removeParams.ReferenceQuarter, removeParams.ReferenceQuarterIndicated, removeParams.ExistsTransimttedFiles, ref fromMonth, ref toMonth))
+        if (Period.GetNextRangeQuarter(removeParams.ReferenceQuarter, removeParams.ReferenceQuarterIndicated, removeParams.ExistsTransimttedFiles, out fromMonth, out toMonth))
         {
 
           monthClause1.AddCompareToValue(BinaryLogicalOperators.And, entityDef.VATSettlement_ReferenceMonth.DBName, CompareOperators.MajorOrEqual, (GenericMonth)fromMonth);

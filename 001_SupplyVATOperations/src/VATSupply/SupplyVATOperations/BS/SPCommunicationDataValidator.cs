@@ -1190,7 +1190,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                     //  domicilio deve essere numerico
                     if (!String.IsNullOrEmpty(aRow.FamilyName)
                         && !String.IsNullOrEmpty(aRow.ForeignStateCode)
-                        && !ApplicationUtilities.IsNumericInt32(aRow.ForeignStateCode, ref outInt))
+                        && !ApplicationUtilities.IsNumericInt32(aRow.ForeignStateCode, out outInt))
                     {
                         anomaly = new BelriVel.eFiscali.Exceptions.ApplicationGenericWarning(String.Format(outString, aRow.SupplyRowProgr, "Codice stato estero del domicilio non numerico."));
                         warningMessages.Add(anomaly);
@@ -1223,7 +1223,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                     //  stato estero della sede legale  numerico se persona giuridica
                     if (!String.IsNullOrEmpty(aRow.CompanyName)
                         && !String.IsNullOrEmpty(aRow.LegalStateCode)
-                        && !ApplicationUtilities.IsNumericInt32(aRow.LegalStateCode, ref outInt))
+                        && !ApplicationUtilities.IsNumericInt32(aRow.LegalStateCode, out outInt))
                     {
                         anomaly = new BelriVel.eFiscali.Exceptions.ApplicationGenericWarning(String.Format(outString, aRow.SupplyRowProgr, "Codice stato estero della sede legale non numerico."));
                         warningMessages.Add(anomaly);
@@ -1376,7 +1376,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                     //  domicilio deve essere numerico
                     if (!String.IsNullOrEmpty(aRow.FamilyName)
                         && !String.IsNullOrEmpty(aRow.ForeignStateCode)
-                        && !ApplicationUtilities.IsNumericInt32(aRow.ForeignStateCode, ref outInt))
+                        && !ApplicationUtilities.IsNumericInt32(aRow.ForeignStateCode, out outInt))
                     {
                         anomaly = new BelriVel.eFiscali.Exceptions.ApplicationGenericWarning(String.Format(outString, aRow.SupplyRowProgr, "Codice stato estero del domicilio non numerico."));
                         warningMessages.Add(anomaly);
@@ -1409,7 +1409,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                     //  stato estero della sede legale  numerico se persona giuridica
                     if (!String.IsNullOrEmpty(aRow.CompanyName)
                         && !String.IsNullOrEmpty(aRow.LegalStateCode)
-                        && !ApplicationUtilities.IsNumericInt32(aRow.LegalStateCode, ref outInt))
+                        && !ApplicationUtilities.IsNumericInt32(aRow.LegalStateCode, out outInt))
                     {
                         anomaly = new BelriVel.eFiscali.Exceptions.ApplicationGenericWarning(String.Format(outString, aRow.SupplyRowProgr, "Codice stato estero della sede legale non numerico."));
                         warningMessages.Add(anomaly);
@@ -1786,7 +1786,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                     //  domicilio deve essere numerico
                     if (!String.IsNullOrEmpty(aRow.FamilyName)
                         && !String.IsNullOrEmpty(aRow.ForeignStateCode)
-                        && !ApplicationUtilities.IsNumericInt32(aRow.ForeignStateCode, ref outInt))
+                        && !ApplicationUtilities.IsNumericInt32(aRow.ForeignStateCode, out outInt))
                     {
                         anomaly = new BelriVel.eFiscali.Exceptions.ApplicationGenericWarning(String.Format(outString, aRow.SupplyRowProgr, "Codice stato estero del domicilio non numerico."));
                         warningMessages.Add(anomaly);
@@ -1819,7 +1819,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                     //  stato estero della sede legale  numerico se persona giuridica
                     if (!String.IsNullOrEmpty(aRow.CompanyName)
                         && !String.IsNullOrEmpty(aRow.LegalStateCode)
-                        && !ApplicationUtilities.IsNumericInt32(aRow.LegalStateCode, ref outInt))
+                        && !ApplicationUtilities.IsNumericInt32(aRow.LegalStateCode, out outInt))
                     {
                         anomaly = new BelriVel.eFiscali.Exceptions.ApplicationGenericWarning(String.Format(outString, aRow.SupplyRowProgr, "Codice stato estero della sede legale non numerico."));
                         warningMessages.Add(anomaly);
@@ -1902,7 +1902,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                     //  domicilio deve essere numerico
                     if (!String.IsNullOrEmpty(aRow.FamilyName)
                         && !String.IsNullOrEmpty(aRow.ForeignStateCode)
-                        && !ApplicationUtilities.IsNumericInt32(aRow.ForeignStateCode, ref outInt))
+                        && !ApplicationUtilities.IsNumericInt32(aRow.ForeignStateCode, out outInt))
                     {
                         anomaly = new BelriVel.eFiscali.Exceptions.ApplicationGenericWarning(String.Format(outString, aRow.SupplyRowProgr, "Codice stato estero del domicilio non numerico."));
                         warningMessages.Add(anomaly);
@@ -1935,7 +1935,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                     //  stato estero della sede legale  numerico se persona giuridica
                     if (!String.IsNullOrEmpty(aRow.CompanyName)
                         && !String.IsNullOrEmpty(aRow.LegalStateCode)
-                        && !ApplicationUtilities.IsNumericInt32(aRow.LegalStateCode, ref outInt))
+                        && !ApplicationUtilities.IsNumericInt32(aRow.LegalStateCode, out outInt))
                     {
                         anomaly = new BelriVel.eFiscali.Exceptions.ApplicationGenericWarning(String.Format(outString, aRow.SupplyRowProgr, "Codice stato estero della sede legale non numerico."));
                         warningMessages.Add(anomaly);
@@ -2012,7 +2012,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                     }
 
                     //  domicilio deve essere numerico
-                    if (!String.IsNullOrEmpty(aRow.ResidentStateCode) && !ApplicationUtilities.IsNumericInt32(aRow.ResidentStateCode, ref outInt))
+                    if (!String.IsNullOrEmpty(aRow.ResidentStateCode) && !ApplicationUtilities.IsNumericInt32(aRow.ResidentStateCode, out outInt))
                     {
                         anomaly = new BelriVel.eFiscali.Exceptions.ApplicationGenericWarning(String.Format(outString, aRow.SupplyRowProgr, "Codice Stato estero di residenza non numerico."));
                         warningMessages.Add(anomaly);

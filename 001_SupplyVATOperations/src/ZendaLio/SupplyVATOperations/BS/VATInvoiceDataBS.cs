@@ -68,7 +68,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                 {
                     totalAmount = 0;
                     totalAmount.SetRules(Precisions.P21, Scales.S2, Roundings.Alrilix4_5);
-                    totalAmount.Assign(receivedRow.TaxRate * receivedRow.TaxableAmount / 100);
+                    totalAmount.Assign(receivedRow.TaxRate * receivedRow.TaxableAmount / 100m);
 
                     if (totalAmount > 0)
                     {
@@ -165,7 +165,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                 {
                     totalAmount = 0;
                     totalAmount.SetRules(Precisions.P21, Scales.S2, Roundings.Alrilix4_5);
-                    totalAmount.Assign(issuedRow.TaxRate * issuedRow.TaxableAmount / 100);
+                    totalAmount.Assign(issuedRow.TaxRate * issuedRow.TaxableAmount / 100m);
 
                     if (totalAmount > 0)
                     {

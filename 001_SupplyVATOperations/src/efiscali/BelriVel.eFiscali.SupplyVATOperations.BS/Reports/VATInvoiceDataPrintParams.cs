@@ -1,12 +1,6 @@
 namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports {
-	using BelriVel.eFiscali.Messages.Enumerations;
-	using BelriVel.eFiscali.ObjectsLibrary.Parameters;
 	using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
-	using BelriVel.eFiscali.SupplyVATOperations.Errors;
-	using BelriVel.eFiscali.SupplyVATOperations.Messages.SingletonSupporters;
 	using BelriVel.Framework.BaseTypes;
-	using BelriVel.Framework.System.Localization;
-	using MessageEnums = BelriVel.eFiscali.Messages.Enumerations;
 
 	/// <summary>
 	/// Classe che implementa i parametri di stampa dati fattura

@@ -29,6 +29,8 @@ using BelriVel.Framework.BusinessDescriptors;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS
 {
+    public delegate void DecodeNationFromISOCodeEventHandler(string fieldAlias, NationBS nation);
+
     [Serializable]
     public class CompanyBS : BusinessObject<CompanyDL, CompanyDataSet, CompanyED>
     {
@@ -1422,7 +1424,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
 
         #region Static members
 
-        public static string GetCurrentCompanyGroup(Connection connection, InfoSystem infoSystem, GenericTransaction transaction)
+        public static string GetCurrentCompanyGroup(Connection connection, InfoSystem infoSystem, GenericTransaction transaction = null)
         {
             string retVal = String.Empty;
             CompanyBS companyBS = (CompanyBS)BusinessObjectFactory.CreateInstance(typeof(CompanyBS).FullName, connection, infoSystem, transaction);
@@ -1441,7 +1443,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
             return retVal;
         }
 
-        public static string GetCurrentModelCode(Connection connection, InfoSystem infoSystem, GenericTransaction transaction)
+        public static string GetCurrentModelCode(Connection connection, InfoSystem infoSystem, GenericTransaction transaction = null)
         {
             string retVal = string.Empty;
             CompanyBS companyBS = (CompanyBS)BusinessObjectFactory.CreateInstance(typeof(CompanyBS).FullName, connection, infoSystem, transaction);
@@ -1460,7 +1462,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
             return retVal;
         }
 
-        public static SourceApplType? GetCurrentSourceApplicationType(Connection connection, InfoSystem infoSystem, GenericTransaction transaction)
+        public static SourceApplType? GetCurrentSourceApplicationType(Connection connection, InfoSystem infoSystem, GenericTransaction transaction = null)
         {
             SourceApplType? retVal = null;
             CompanyBS companyBS = (CompanyBS)BusinessObjectFactory.CreateInstance(typeof(CompanyBS).FullName, connection, infoSystem, transaction);

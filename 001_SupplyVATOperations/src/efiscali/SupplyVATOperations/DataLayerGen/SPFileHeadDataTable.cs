@@ -4,7 +4,6 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
     using System.Runtime.Serialization;
     using System.Data;
     using BelriVel.Framework.DataProvider;
-    using BelriVel.Framework.Crypto;
     using BelriVel.Framework.Business;
     using BelriVel.Framework.BaseTypes;
     using System.Xml.Schema;

@@ -6,15 +6,11 @@ using System.Text;
 using BelriVel.Framework;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.Framework.EncodeDs;
 using BelriVel.Framework.EncodeWr;
 using BelriVel.Framework.Exceptions;
-using BelriVel.Framework.Logging;
-using BelriVel.Framework.Query;
 
 using BelriVel.eFiscali.SharedObjects.BS;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
-using BelriVel.eFiscali.Objects;
 using BelriVel.eFiscali.Messages;
 using BelriVel.eFiscali.SharedObjects.ED;
 using BelriVel.eFiscali.PKC;
@@ -27,7 +23,6 @@ using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 	
 using T=BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.Framework.Enums;
-using BelriVel.Framework.Exceptions.CUI.Logging;
 using BelriVel.eFiscali.ObjectsLibrary;
 using TSS.AgyoConnector;
 

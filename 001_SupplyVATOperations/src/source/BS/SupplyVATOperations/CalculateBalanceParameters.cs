@@ -450,7 +450,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
             }
 
             ClauseList cl = new ClauseList();
-            cl.AddCompositionClause(BinaryLogicalOperators.Xor, theFirstClause, BinaryLogicalOperators.And, manualClause);
+            cl.AddCompositionClause(BinaryLogicalOperators.None, theFirstClause, BinaryLogicalOperators.And, manualClause);
 
 
             #region Dati con variazione anno 2010 portati a giugno 2010 visione black-list

@@ -1,34 +1,19 @@
 using System;
-using BelriVel.Framework.BaseTypes.FilesInfo;
 using BelriVel.eFiscali.ObjectsLibrary;
 
 using BelriVel.Framework.Exceptions;
-using BelriVel.Framework.Formatter;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.BusinessObjectsServices;
 using BelriVel.Framework.Factory;
-using BelriVel.Framework.Utility;
-using BelriVel.Framework.ErrorCode;
-using BelriVel.Framework.BusinessObjectsServices.ErrorUtils;
 using BelriVel.Framework.GenericDataProvider;
-using BelriVel.Framework.BusinessObjectsServices.ValidationRules;
-using BelriVel.Framework.BaseTypes.Messages;
-using BelriVel.Framework.BaseTypes.ConfigInfos;
-using BelriVel.Framework.ExternalComponent.MsOffice;
-using BelriVel.Framework.SecurityComponent.Common.UserRights;
-using BelriVel.Framework.ExternalComponent.BarCodes;
-using BelriVel.Framework.SecurityComponent.Common.LoginRights;
 
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using BelriVel.eFiscali.SupplyVATOperations.DL;
 using BelriVel.eFiscali.SupplyVATOperations.ED;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
-using BelriVel.eFiscali.SharedObjects.CommonObjects;
 using BelriVel.eFiscali.SharedObjects.BS;
 using BelriVel.eFiscali.SharedObjects.DL;
 using BelriVel.eFiscali.SharedObjects.ED;
 using BelriVel.eFiscali.ObjectsLibrary.DataAccessObjects;
-using BelriVel.eFiscali.ObjectsLibrary.CommonUtilities;
 
 
 using E = BelriVel.eFiscali.ObjectsLibrary.TelematicSupplies;
@@ -36,14 +21,16 @@ using E = BelriVel.eFiscali.ObjectsLibrary.TelematicSupplies;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.eFiscali.SharedObjects.Objects;
-using BelriVel.eFiscali.SupplyVATOperations.ValidationRules;
 
-using BelriVel.eFiscali.Instruments.DL;
-using BelriVel.eFiscali.Instruments.ED;
 
 using BelriVel.eFiscali.Elaboration;
 
 using BelriVel.eFiscali.TelematicC3File;
+using BelriVel.eFiscali.SharedObjects.CommonObjects;
+using BelriVel.eFiscali.ObjectsLibrary.CommonUtilities;
+using BelriVel.eFiscali.SupplyVATOperations.ValidationRules;
+using BelriVel.eFiscali.Instruments.DL;
+using BelriVel.eFiscali.Instruments.ED;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS
 {

@@ -1,6 +1,5 @@
 using BelriVel.Framework.BaseBusiness;
 using BelriVel.Framework.BusinessDescriptors;
-using BelriVel.Framework.BusinessHelper;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.ED
 {

@@ -3,7 +3,6 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 	using System;
 	using System.Data;
     using BelriVel.Framework.Enums;
-    using BelriVel.Framework.DataAccess;
     using BelriVel.Framework.DataProvider;
     using BelriVel.Framework.BaseTypes;
 

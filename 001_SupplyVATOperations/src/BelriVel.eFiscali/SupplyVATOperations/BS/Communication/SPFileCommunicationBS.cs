@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 using BelriVel.eFiscali.Elaboration;
 using BelriVel.eFiscali.Exceptions;
-using BelriVel.eFiscali.LogMessage;
 using BelriVel.eFiscali.Messages;
 using BelriVel.eFiscali.ObjectsLibrary;
 using BelriVel.eFiscali.SharedObjects.BS;

@@ -1,23 +1,15 @@
 using System;
-using BelriVel.Framework.System;
 using BelriVel.Framework.BaseBusiness;
-using BelriVel.Framework.BaseBusiness.ResultEventArgs;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BusinessDescriptors;
-using BelriVel.Framework.BusinessEngine;
 using BelriVel.Framework.EncodeWr;
 
 using BS_BusinessMessages = BelriVel.eFiscali.Messages.Messages.Business.BusinessLogic;
 using CS_BusinessMessages = BelriVel.eFiscali.Messages.Messages.Business.ClientServer;
-using AlrilixErrors = BelriVel.Framework.Errors;
 using AlrilixClasses = BelriVel.Framework.BaseTypes;
-using XmlUtility = BelriVel.Framework.System.XmlUtility;
-using XmlFormat = BelriVel.Framework.BaseTypes.XmlFormat;
-using WebUtility = BelriVel.Framework.System.WebUtility;
 
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
-using BelriVel.Framework.XMLValidation;
 using BelriVel.eFiscali.SupplyVATOperations.BS;
 
 

@@ -4,19 +4,11 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
     using System.Xml.Serialization;
     using System.Xml.Schema;
 
-    using BelriVel.Framework.Database.Logging;
-    using BelriVel.Framework.Database.Tables;
-    using BelriVel.Framework.Database.Connection;
-    using BelriVel.Framework.WebService.Services;
-    using BelriVel.Framework.Database.Persistence;
 
     using Business = BelriVel.Framework.Business;
 
     using BelriVel.Framework.BaseTypes;
-    using BelriVel.Framework.Localization;
     using BelriVel.Framework.BusinessObjects;
-    using BelriVel.Framework.ExceptionManagement;
-    using BelriVel.Framework.EncodeWrapper;
 
     using BelriVel.PdfReport;
 
@@ -25,16 +17,13 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
     using bs = BelriVel.eFiscali.SupplyVATOperations.BS;
     using ob = BelriVel.eFiscali.Messages;
     using dl = BelriVel.eFiscali.SupplyVATOperations.DL;
-    using ot = BelriVel.eFiscali.ObjectsTable;
 
-    using BelriVel.eFiscali.Resources.Localization.alrilix_eFiscali;
     using BelriVel.eFiscali.SharedObjects.BS;
     using BelriVel.eFiscali.Elaboration;
 
     using TSS.Pkc;
     using System.Security.Cryptography.X509Certificates;
     using BelriVel.eFiscali.SupplyVATOperations.Objects;
-    using BelriVel.Framework.System;
 
 
 

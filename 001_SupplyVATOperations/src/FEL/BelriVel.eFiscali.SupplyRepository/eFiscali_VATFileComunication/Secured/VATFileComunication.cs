@@ -7,7 +7,6 @@ using System.Runtime.Serialization;
 
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.DataProvider;
-using BelriVel.Framework.EntityManager;
 using BelriVel.Framework.Business;
 using BelriVel.Framework.Business.ALRILIXDataProvider;
 

@@ -6,13 +6,10 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Objects
   using System.Xml.Serialization;
   using System.Runtime.Serialization;
 
-  using BelriVel.Framework.Types;
   using BelriVel.Framework.Utilities;
-  using BelriVel.Framework.System.Resources;
   using BelriVel.Framework.BaseTypes;
   using BelriVel.Framework.BaseBusiness;
   using BelriVel.Framework.BusinessObjects;
-  using BelriVel.Framework.ObjectsLibrary;
 
   using BelriVel.eFiscali.SharedObjects.BS;
   using BelriVel.eFiscali.SharedObjects.DL;

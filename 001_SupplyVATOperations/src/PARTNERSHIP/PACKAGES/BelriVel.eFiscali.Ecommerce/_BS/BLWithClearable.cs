@@ -1,13 +1,10 @@
 using System.Security;
-using BelriVel.Framework.Base;
 using BelriVel.Framework.Exceptions;
 using BelriVel.Framework.Connections;
 using BelriVel.PdfReport;
-using BelriVel.Framework.ExpressionEvaluator;
 using BelriVel.eFiscali.ObjectsLibrary;
 using BelriVel.eFiscali.SharedObjects.BS;
 using BelriVel.eFiscali.Messages;
-using BelriVel.eFiscali.Messages._BS;
 using BelriVel.eFiscali.PKC;
 using BelriVel.eFiscali.Messages;
 

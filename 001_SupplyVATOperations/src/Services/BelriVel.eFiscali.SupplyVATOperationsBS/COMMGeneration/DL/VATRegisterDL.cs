@@ -9,10 +9,7 @@ using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.Business.ALRILIXDataProvider;
 using DLSO = BelriVel.eFiscali.SupplyVATOperations.DL;
 using BelriVel.eFiscali.SupplyVATOperations.ED;
-using BelriVel.eFiscali.COMMGenerationBS.UI;
-using XSD = BelriVel.eFiscali.COMMGenerationBS;
 using BDP = BelriVel.Framework.BusinessObjectDataLayers;
-using BelriVel.eFiscali.COMMGenerationBS.DL;
 using BelriVel.eFiscali.SupplyVATOperations.BS;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.DL

@@ -8,7 +8,6 @@ using BelriVel.Framework.Business;
 using BelriVel.Framework.Business.ALRILIXDataProvider;
 
 using System.Xml.Schema;
-using BelriVel.Framework.Business.Expressions;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 

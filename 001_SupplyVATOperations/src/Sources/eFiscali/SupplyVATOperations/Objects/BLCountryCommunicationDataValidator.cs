@@ -569,19 +569,19 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
             {
                if (String.IsNullOrEmpty(blFileDataRows.CompanyName))
                {
-                  rowLabel = "Riga " + blFileDataRows.ModuleNumber + ":";
+                  rowLabel = "Riga " + blFileDataRows.ModuleNumber.ToString() + ":";
                   applicationWarning = new ObligatoryValue(rowLabel + " Ragione sociale/Cognome");
                   warningMessages.Add(applicationWarning);
                }
                if (!string.IsNullOrEmpty(blFileDataRows.ForeignStateCode) && (blFileDataRows.Nation_BlackListCounty == null || blFileDataRows.Nation_BlackListCounty != BlackListCounty.Si))
                {
-                  rowLabel = "Riga " + blFileDataRows.ModuleNumber + ":";
+                  rowLabel = "Riga " + blFileDataRows.ModuleNumber.ToString() + ":";
                   applicationWarning = new ForeignStateCodeRowNotInBlackList(rowLabel);
                   warningMessages.Add(applicationWarning);
                }
                if (blFileDataRows.IsAllValueToZero())
                {
-                  rowLabel = "Riga " + blFileDataRows.ModuleNumber + ":";
+                  rowLabel = "Riga " + blFileDataRows.ModuleNumber.ToString() + ":";
                   applicationWarning = new AllValueToZero(rowLabel);
                   warningMessages.Add(applicationWarning);
                }
@@ -594,7 +594,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                //VerificheDatiPersonaDiversaDallaPersonaFisica
                if (string.IsNullOrEmpty(spFileRowsBL.CompanyName) && string.IsNullOrEmpty(spFileRowsBL.FamilyName))
                {
-                  rowLabel = "Riga " + spFileRowsBL.SupplyRowProgr + ":";
+                  rowLabel = "Riga " + spFileRowsBL.SupplyRowProgr.ToString() + ":";
                   applicationWarning = new ObligatoryValue(rowLabel + " Cognome/Denominazione");
                   warningMessages.Add(applicationWarning);
                }
@@ -603,37 +603,37 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                {
                   if (string.IsNullOrEmpty(spFileRowsBL.FirstName))
                   {
-                     rowLabel = "Riga " + spFileRowsBL.SupplyRowProgr + ":";
+                     rowLabel = "Riga " + spFileRowsBL.SupplyRowProgr.ToString() + ":";
                      applicationWarning = new ObligatoryValue(rowLabel + " Nome");
                      warningMessages.Add(applicationWarning);
                   }
                   if (spFileRowsBL.BirthDate.IsNull)
                   {
-                     rowLabel = "Riga " + spFileRowsBL.SupplyRowProgr + ":";
+                     rowLabel = "Riga " + spFileRowsBL.SupplyRowProgr.ToString() + ":";
                      applicationWarning = new ObligatoryValue(rowLabel + " Data di nascita");
                      warningMessages.Add(applicationWarning);
                   }
                   if (string.IsNullOrEmpty(spFileRowsBL.BirthCity))
                   {
-                     rowLabel = "Riga " + spFileRowsBL.SupplyRowProgr + ":";
+                     rowLabel = "Riga " + spFileRowsBL.SupplyRowProgr.ToString() + ":";
                      applicationWarning = new ObligatoryValue(rowLabel + " Comune o stato estero di nascita");
                      warningMessages.Add(applicationWarning);
                   }
                   if (string.IsNullOrEmpty(spFileRowsBL.BirthProvince))
                   {
-                     rowLabel = "Riga " + spFileRowsBL.SupplyRowProgr + ":";
+                     rowLabel = "Riga " + spFileRowsBL.SupplyRowProgr.ToString() + ":";
                      applicationWarning = new ObligatoryValue(rowLabel + " Provincia di nascita");
                      warningMessages.Add(applicationWarning);
                   }
                   if (string.IsNullOrEmpty(spFileRowsBL.ForeignStateCode))
                   {
-                     rowLabel = "Riga " + spFileRowsBL.SupplyRowProgr + ":";
+                     rowLabel = "Riga " + spFileRowsBL.SupplyRowProgr.ToString() + ":";
                      applicationWarning = new ObligatoryValue(rowLabel + " Cod. stato estero del domicilio");
                      warningMessages.Add(applicationWarning);
                   }
                   else if (spFileRowsBL.Nation_BlackListCounty == null || spFileRowsBL.Nation_BlackListCounty != BlackListCounty.Si)
                   {
-                     rowLabel = "Riga " + spFileRowsBL.SupplyRowProgr + ":";
+                     rowLabel = "Riga " + spFileRowsBL.SupplyRowProgr.ToString() + ":";
                      applicationWarning = new ForeignStateCodeRowNotInBlackList(rowLabel);
                      warningMessages.Add(applicationWarning);
                   }
@@ -643,25 +643,25 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                {
                   if (string.IsNullOrEmpty(spFileRowsBL.LegalCity))
                   {
-                     rowLabel = "Riga " + spFileRowsBL.SupplyRowProgr + ":";
+                     rowLabel = "Riga " + spFileRowsBL.SupplyRowProgr.ToString() + ":";
                      applicationWarning = new ObligatoryValue(rowLabel + " Città estera della sede legale");
                      warningMessages.Add(applicationWarning);
                   }
                   if (string.IsNullOrEmpty(spFileRowsBL.LegalStateCode))
                   {
-                     rowLabel = "Riga " + spFileRowsBL.SupplyRowProgr + ":";
+                     rowLabel = "Riga " + spFileRowsBL.SupplyRowProgr.ToString() + ":";
                      applicationWarning = new ObligatoryValue(rowLabel + " Cod. stato estero della sede legale");
                      warningMessages.Add(applicationWarning);
                   }
                   else if (spFileRowsBL.NationLegal_BlackListCounty == null || spFileRowsBL.NationLegal_BlackListCounty != BlackListCounty.Si)
                   {
-                     rowLabel = "Riga " + spFileRowsBL.SupplyRowProgr + ":";
+                     rowLabel = "Riga " + spFileRowsBL.SupplyRowProgr.ToString() + ":";
                      applicationWarning = new LegalStateCodeRowNotInBlackList(rowLabel);
                      warningMessages.Add(applicationWarning);
                   }
                   if (string.IsNullOrEmpty(spFileRowsBL.LegalAddress))
                   {
-                     rowLabel = "Riga " + spFileRowsBL.SupplyRowProgr + ":";
+                     rowLabel = "Riga " + spFileRowsBL.SupplyRowProgr.ToString() + ":";
                      applicationWarning = new ObligatoryValue(rowLabel + " Indirizzo estero della sede legale");
                      warningMessages.Add(applicationWarning);
                   }
@@ -669,7 +669,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                //VerificaEsistenzaAlmenoUnValore
                if (spFileRowsBL.IsAllValueToZero())
                {
-                  rowLabel = "Riga " + spFileRowsBL.SupplyRowProgr + ":";
+                  rowLabel = "Riga " + spFileRowsBL.SupplyRowProgr.ToString() + ":";
                   applicationWarning = new AllValueToZero(rowLabel);
                   warningMessages.Add(applicationWarning);
                }

@@ -8,7 +8,6 @@ using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BaseBusiness;
 using BelriVel.Framework.Utilities;
-using BelriVel.Framework.DataStructures;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using BelriVel.eFiscali.SupplyVATOperations.DL;
 using BelriVel.eFiscali.ObjectsLibrary;

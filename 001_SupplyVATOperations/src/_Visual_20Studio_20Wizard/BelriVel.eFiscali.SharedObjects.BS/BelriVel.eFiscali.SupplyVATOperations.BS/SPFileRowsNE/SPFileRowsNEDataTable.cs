@@ -6,17 +6,12 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.Utility;
-using BelriVel.Framework.ErrorManagement;
 using BelriVel.Framework.Business;
 using BelriVel.Framework.Business.ALRILIXDataProvider;
 //***** Following code added during the import of DAL namespaces
 using System.Data.SqlClient;
 //***** End of following code added during the import of DAL namespaces
 
-using BelriVel.eFiscali.SharedObjects.BS.AnagraficheDomainLogic;
-using BelriVel.eFiscali.SharedObjects.BS.FE_Services;
-using BelriVel.eFiscali.SharedObjects.BS.RoundUpService;
 //***** Following code added during the import of Additional Using statements section
 using System.Collections.Generic;
 using BelriVel.eFiscali.SharedObjects.Enumerations;

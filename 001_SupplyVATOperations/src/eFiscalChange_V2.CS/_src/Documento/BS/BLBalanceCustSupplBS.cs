@@ -22,7 +22,6 @@ using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using BelriVel.eFiscali.Elaboration;
 using BelriVel.eFiscali.SharedObjects.BS;
-using BelriVel.eFiscali.SharedObjects.Utils;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 using BelriVel.eFiscali.Messages;
 using BelriVel.eFiscali.Exceptions;
@@ -322,7 +321,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                 updateStatement.UpdatesList.SetValueToField("ImportedVATAmount", 0);
 
                 // Setto le clausole di confroto
-                updateStatement.ClausesList.AddCompareToValue(BinaryLogicalOperators.OpenRoundBracket, "CompanyCode", CompareOperators.EqualTo, companyCode);
+                updateStatement.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "CompanyCode", CompareOperators.EqualTo, companyCode);
                 updateStatement.ClausesList.AddCompareToValue(BinaryLogicalOperators.And, "VATYear", CompareOperators.EqualTo, vatYear);
 
                 if ((int)month == (int)GenericMonth.None && (int)quarter == (int)GenericQuarter.None)

@@ -2,17 +2,14 @@ using System;
 using System.Data;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.BusinessServices;
 using BelriVel.eFiscali.Elaboration;
 using BelriVel.eFiscali.SupplyVATOperations.ED;
 using BelriVel.eFiscali.SupplyVATOperations.DL;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using System.Security.Cryptography.X509Certificates;
 using BelriVel.eFiscali.Messages;
-using BelriVel.eFiscali.Messages.ObjectsLibrary;
 using BelriVel.eFiscali.Configurations;
 using System.Linq;
-using BelriVel.eFiscali.AgenziaDelleEntrate;
 using BelriVel.eFiscali.ObjectsLibrary;
 using M = BelriVel.eFiscali.Messages;
 using System.Security.Cryptography;
@@ -20,7 +17,6 @@ using Ns1 = BelriVel.eFiscali.VATInvoiceDataFileComunication;
 using System.Xml.Serialization;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using BelriVel.eFiscali.PKC;
-using BelriVel.eFiscali.SoggettiJuridici;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS
 {
@@ -120,7 +116,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
 
             if (GetVATInvoiceIssuedUniqueNumber && invoiceDataIssued.VATRegisterNumber > 0)
             {
-                datiFatturaBodyDTE.DatiGenerali.Numero += "/" + invoiceDataIssued.VATRegisterNumber;
+                datiFatturaBodyDTE.DatiGenerali.Numero += "/" + invoiceDataIssued.VATRegisterNumber.ToString();
 
                 int maxLength = ((DataRow)((IBaseElementItemRowDataRow)invoiceDataIssued).AssociatedRow).Table.Columns[invoiceDataIssued.Parent.AssociateTableDescriptor.AllFieldsList["DocumentNumber"].DBName].MaxLength;
                 if (datiFatturaBodyDTE.DatiGenerali.Numero.Length > maxLength)

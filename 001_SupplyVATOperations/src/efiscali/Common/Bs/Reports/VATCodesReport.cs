@@ -19,6 +19,8 @@ using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
 {
+    public delegate void VATCodesReportCancelEventHandler(VATCodesReportCancelEventArgs args);
+
     /// <summary>
     /// Classe che implementa un evento per cancellare la stampa dei codici iva
     /// </summary>

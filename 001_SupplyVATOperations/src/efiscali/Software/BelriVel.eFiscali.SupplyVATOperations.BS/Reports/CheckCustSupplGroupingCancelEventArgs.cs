@@ -2,6 +2,8 @@ using System;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
 {
+	public delegate void CheckCustSupplGroupingCancelEventHandler(CheckCustSupplGroupingCancelEventArgs args);
+
 	/// <summary>
 	/// Summary description for CheckCustSupplGroupingCancelEventArgs.
 	/// </summary>

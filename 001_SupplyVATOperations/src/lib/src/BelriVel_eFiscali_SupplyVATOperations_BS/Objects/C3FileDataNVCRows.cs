@@ -6,11 +6,6 @@ using System.Security.Permissions;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.Exceptions;
-using BelriVel.Framework.Localization;
-using BelriVel.Framework.Localization.Core;
-using BelriVel.Framework.ModelManagement;
-using BelriVel.Framework.ObjectsTypes;
-using BelriVel.Framework.Reference;
 using BelriVel.Framework.Serialization;
 using BelriVel.Framework.BaseBusiness;
 using BelriVel.eFiscali.SupplyVATOperations.DL;
@@ -97,140 +92,140 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Objects
 		public AlrilixInt VATYear
 		{
 			get { return GetPropertyValue("VATYear", _VATYear); }
-			set { SetPropertyValue("VATYear", value, ref _VATYear); }
+			set { SetPropertyValue("VATYear", ref _VATYear, value); }
 		}
 
 		[MappingField("C3FileDataNVCRows", "CompanyCode")]
 		public String CompanyCode
 		{
 			get { return GetPropertyValue("CompanyCode", _CompanyCode); }
-			set { SetPropertyValue("CompanyCode", value, ref _CompanyCode); }
+			set { SetPropertyValue("CompanyCode", ref _CompanyCode, value); }
 		}
 
 		[MappingField("C3FileDataNVCRows", "SupplyProgr")]
 		public AlrilixInt SupplyProgr
 		{
 			get { return GetPropertyValue("SupplyProgr", _SupplyProgr); }
-			set { SetPropertyValue("SupplyProgr", value, ref _SupplyProgr); }
+			set { SetPropertyValue("SupplyProgr", ref _SupplyProgr, value); }
 		}
 
 		[MappingField("C3FileDataNVCRows", "SupplyRowProgr")]
 		public AlrilixInt SupplyRowProgr
 		{
 			get { return GetPropertyValue("SupplyRowProgr", _SupplyRowProgr); }
-			set { SetPropertyValue("SupplyRowProgr", value, ref _SupplyRowProgr); }
+			set { SetPropertyValue("SupplyRowProgr", ref _SupplyRowProgr, value); }
 		}
 
 		[MappingField("C3FileDataNVCRows", "CustSupplCode")]
 		public String CustSupplCode
 		{
 			get { return GetPropertyValue("CustSupplCode", _CustSupplCode); }
-			set { SetPropertyValue("CustSupplCode", value, ref _CustSupplCode); }
+			set { SetPropertyValue("CustSupplCode", ref _CustSupplCode, value); }
 		}
 
 		[MappingField("C3FileDataNVCRows", "OperationDate")]
 		public AlrilixDate OperationDate
 		{
 			get { return GetPropertyValue("OperationDate", _OperationDate); }
-			set { SetPropertyValue("OperationDate", value, ref _OperationDate); }
+			set { SetPropertyValue("OperationDate", ref _OperationDate, value); }
 		}
 
 		[MappingField("C3FileDataNVCRows", "TaxableType")]
 		public TaxableType TaxableType
 		{
 			get { return GetPropertyValue("TaxableType", _TaxableType); }
-			set { SetPropertyValue("TaxableType", value, ref _TaxableType); }
+			set { SetPropertyValue("TaxableType", ref _TaxableType, value); }
 		}
 
 		[MappingField("C3FileDataNVCRows", "FiscalCode")]
 		public String FiscalCode
 		{
 			get { return GetPropertyValue("FiscalCode", _FiscalCode); }
-			set { SetPropertyValue("FiscalCode", value, ref _FiscalCode); }
+			set { SetPropertyValue("FiscalCode", ref _FiscalCode, value); }
 		}
 
 		[MappingField("C3FileDataNVCRows", "CompanyName")]
 		public String CompanyName
 		{
 			get { return GetPropertyValue("CompanyName", _CompanyName); }
-			set { SetPropertyValue("CompanyName", value, ref _CompanyName); }
+			set { SetPropertyValue("CompanyName", ref _CompanyName, value); }
 		}
 
 		[MappingField("C3FileDataNVCRows", "MadeDate")]
 		public AlrilixDateTime MadeDate
 		{
 			get { return GetPropertyValue("MadeDate", _MadeDate); }
-			set { SetPropertyValue("MadeDate", value, ref _MadeDate); }
+			set { SetPropertyValue("MadeDate", ref _MadeDate, value); }
 		}
 
 		[MappingField("C3FileDataNVCRows", "MadeUser")]
 		public AlrilixInt MadeUser
 		{
 			get { return GetPropertyValue("MadeUser", _MadeUser); }
-			set { SetPropertyValue("MadeUser", value, ref _MadeUser); }
+			set { SetPropertyValue("MadeUser", ref _MadeUser, value); }
 		}
 
 		[MappingField("C3FileDataNVCRows", "UpdateDate")]
 		public AlrilixDateTime UpdateDate
 		{
 			get { return GetPropertyValue("UpdateDate", _UpdateDate); }
-			set { SetPropertyValue("UpdateDate", value, ref _UpdateDate); }
+			set { SetPropertyValue("UpdateDate", ref _UpdateDate, value); }
 		}
 
 		[MappingField("C3FileDataNVCRows", "UpdateUser")]
 		public AlrilixInt UpdateUser
 		{
 			get { return GetPropertyValue("UpdateUser", _UpdateUser); }
-			set { SetPropertyValue("UpdateUser", value, ref _UpdateUser); }
+			set { SetPropertyValue("UpdateUser", ref _UpdateUser, value); }
 		}
 
 		[MappingField("C3FileDataNVCRows", "PaymentType")]
 		public PaymentType PaymentType
 		{
 			get { return GetPropertyValue("PaymentType", _PaymentType); }
-			set { SetPropertyValue("PaymentType", value, ref _PaymentType); }
+			set { SetPropertyValue("PaymentType", ref _PaymentType, value); }
 		}
 
 		[MappingField("C3FileDataNVCRows", "OperationType")]
 		public C3OperationType OperationType
 		{
 			get { return GetPropertyValue("OperationType", _OperationType); }
-			set { SetPropertyValue("OperationType", value, ref _OperationType); }
+			set { SetPropertyValue("OperationType", ref _OperationType, value); }
 		}
 
 		[MappingField("C3FileDataNVCRows", "SourceApplType")]
 		public SourceApplType? SourceApplType
 		{
 			get { return GetPropertyValue("SourceApplType", _SourceApplType); }
-			set { SetPropertyValue("SourceApplType", value, ref _SourceApplType); }
+			set { SetPropertyValue("SourceApplType", ref _SourceApplType, value); }
 		}
 
 		[MappingField("C3FileDataNVCRows", "TotalAmount")]
 		public AlrilixDecimal TotalAmount
 		{
 			get { return GetPropertyValue("TotalAmount", _TotalAmount); }
-			set { SetPropertyValue("TotalAmount", value, ref _TotalAmount); }
+			set { SetPropertyValue("TotalAmount", ref _TotalAmount, value); }
 		}
 
 		[MappingField("C3FileDataNVCRows", "FinalTotalAmount")]
 		public AlrilixDecimal FinalTotalAmount
 		{
 			get { return GetPropertyValue("FinalTotalAmount", _FinalTotalAmount); }
-			set { SetPropertyValue("FinalTotalAmount", value, ref _FinalTotalAmount); }
+			set { SetPropertyValue("FinalTotalAmount", ref _FinalTotalAmount, value); }
 		}
 
 		[MappingField("C3FileDataNVCRows", "CustSupplType")]
 		public CustSupplType CustSupplType
 		{
 			get { return GetPropertyValue("CustSupplType", _CustSupplType); }
-			set { SetPropertyValue("CustSupplType", value, ref _CustSupplType); }
+			set { SetPropertyValue("CustSupplType", ref _CustSupplType, value); }
 		}
 
 		[MappingField("C3FileDataNVCRows", "CustomerSupplier_CompanyName")]
 		public String CustomerSupplier_CompanyName
 		{
 			get { return GetPropertyValue("CustomerSupplier_CompanyName", _CustomerSupplier_CompanyName); }
-			set { SetPropertyValue("CustomerSupplier_CompanyName", value, ref _CustomerSupplier_CompanyName); }
+			set { SetPropertyValue("CustomerSupplier_CompanyName", ref _CustomerSupplier_CompanyName, value); }
 		}
 
 		#endregion Public Properties

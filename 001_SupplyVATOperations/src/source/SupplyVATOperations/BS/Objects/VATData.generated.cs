@@ -6,13 +6,6 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Objects
 	using System.Runtime.Serialization;
 	using BelriVel.Framework.BaseTypes;
 	using BelriVel.Framework.BusinessObjects;
-	using BelriVel.Framework.Localization;
-	using BelriVel.Framework.Sql;
-	using BelriVel.Framework.Enumerations;
-	using BelriVel.Framework.Data;
-	using BelriVel.Framework.MessageContracts;
-	using BelriVel.Framework.Adapters.Mapping;
-	using BelriVel.Framework.Adapters;
 	using BelriVel.Framework.Exceptions;
 	using BelriVel.eFiscali.SupplyVATOperations.DL;
 	using BelriVel.eFiscali.ObjectsLibrary;

@@ -6,8 +6,6 @@ using BelriVel.Framework.BaseTypes;
 using BelriVel.eFiscali.SupplyVATOperations.DL;
 using BelriVel.eFiscali.SupplyVATOperations.ED;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
-using BelriVel.Framework.Resources;
-using BelriVel.Framework.MsgLog;
 using BelriVel.eFiscali.Exceptions;
 using BelriVel.Framework.Exceptions;
 using BelriVel.Framework.Enums;
@@ -18,8 +16,6 @@ using BelriVel.eFiscali.SharedObjects.IdClasses;
 using BelriVel.eFiscali.SupplyVATOperations.XmlObjects;
 using BelriVel.eFiscali.Tracking;
 using BelriVel.eFiscali.SupplyVATOperations.Persistent;
-using BelriVel.Framework.MailSender;
-using BelriVel.Framework.ModelEntity;
 using BelriVel.eFiscali.Messages.Enumerations;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS
@@ -45,7 +41,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
 
             if (item.Month == 0 && item.Quarter == 0)
             {
-                message = "Riga " + item.RowNumber + ": I campi Mese e Trimestre non possono essere entrambi non definiti";
+                message = "Riga " + item.RowNumber.ToString() + ": I campi Mese e Trimestre non possono essere entrambi non definiti";
 
                 WarningMessageLogListToIgnore.Add(new ApplicationGenericWarning(message));
             }
@@ -56,7 +52,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                 {
                     EnumManager monthEM = new EnumManager(typeof(BelriVel.eFiscali.SharedObjects.Enumerations.VATMonth), this.InfoSystemInstance.WorkingCulture);
 
-                    message = "Riga " + item.RowNumber + ": Il campo Mese con valore " + monthEM.GetValue((int)item.Month) +
+                    message = "Riga " + item.RowNumber.ToString() + ": Il campo Mese con valore " + monthEM.GetValue((int)item.Month) +
                         " è presente più di una volta";
                     WarningMessageLogListToIgnore.Add(new ApplicationGenericWarning(message));
 
@@ -68,7 +64,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                 {
                     EnumManager quarterEM = new EnumManager(typeof(BelriVel.eFiscali.SharedObjects.Enumerations.VATQuarter), this.InfoSystemInstance.WorkingCulture);
                     
-                    message = "Riga " + item.RowNumber + ": Il campo Trimestre con valore " + quarterEM.GetValue((int)item.Quarter) +                        
+                    message = "Riga " + item.RowNumber.ToString() + ": Il campo Trimestre con valore " + quarterEM.GetValue((int)item.Quarter) +                        
                         " è presente più di una volta";
                     WarningMessageLogListToIgnore.Add(new ApplicationGenericWarning(message));
                 }
@@ -78,7 +74,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
             {
                 if (this.VATSettlementGroup && String.IsNullOrEmpty(this.ParentCompanyVATRegNo))
                 {
-                    message = "Riga " + item.RowNumber + ": Il campo Subfornitura (VP1 colonna 3) non può essere contrassegnato se è presente la liquidazione di gruppo";
+                    message = "Riga " + item.RowNumber.ToString() + ": Il campo Subfornitura (VP1 colonna 3) non può essere contrassegnato se è presente la liquidazione di gruppo";
                     if (this.ForceVPValues)
                     {
                         item.Subcontracting = false;
@@ -92,7 +88,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
             {
                 if (this.VATSettlementGroup && String.IsNullOrEmpty(this.ParentCompanyVATRegNo))
                 {
-                    message = "Riga " + item.RowNumber + ": Il campo Eventi eccezionali (VP1 colonna 4) non può essere valorizzato se è presente la liquidazione di gruppo";
+                    message = "Riga " + item.RowNumber.ToString() + ": Il campo Eventi eccezionali (VP1 colonna 4) non può essere valorizzato se è presente la liquidazione di gruppo";
                     if (this.ForceVPValues)
                     {
                         item.ExceptionalEvents = null;
@@ -107,7 +103,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
             {
                 if (this.VATSettlementGroup && String.IsNullOrEmpty(this.ParentCompanyVATRegNo))
                 {
-                    message = "Riga " + item.RowNumber + ": Il campo Operazioni straordinarie (VP1 colonna 5) non può essere valorizzato se è presente la liquidazione di gruppo";
+                    message = "Riga " + item.RowNumber.ToString() + ": Il campo Operazioni straordinarie (VP1 colonna 5) non può essere valorizzato se è presente la liquidazione di gruppo";
 
                     if (this.ForceVPValues)
                     {
@@ -125,7 +121,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                 
                 if (this.VATSettlementGroup && String.IsNullOrEmpty(this.ParentCompanyVATRegNo))
                 {
-                    message = "Riga " + item.RowNumber + ": Il campo Totale operazioni attive (VP2) non può essere diverso da zero se è presente la liquidazione di gruppo";
+                    message = "Riga " + item.RowNumber.ToString() + ": Il campo Totale operazioni attive (VP2) non può essere diverso da zero se è presente la liquidazione di gruppo";
 
                         if (this.ForceVPValues)
                         {
@@ -141,7 +137,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
             {
                 if (this.VATSettlementGroup && String.IsNullOrEmpty(this.ParentCompanyVATRegNo))
                 {
-                    message = "Riga " + item.RowNumber + ": Il campo Totale operazioni passive (VP3) non può essere diverso da zero se è presente la liquidazione di gruppo";
+                    message = "Riga " + item.RowNumber.ToString() + ": Il campo Totale operazioni passive (VP3) non può essere diverso da zero se è presente la liquidazione di gruppo";
                     if (this.ForceVPValues)
                     {
                         item.TotalPassiveOperationsAmount = 0;
@@ -157,23 +153,23 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
             if (vatDifferenceAmount >= 0) // deve essere pari alla differenza tra VP4 e VP5
             {
                 if (vatDifferenceAmount != item.DueVATAmount)
-                    WarningMessageLogListToIgnore.Add(new ApplicationGenericWarning("Riga " + item.RowNumber + ": Il campo IVA dovuta (VP6 colonna 1) deve corrispondere alla differenza tra l'IVA esigibile (VP4) e l'IVA detratta (VP5). Ammontare differenza " + vatDifferenceAmount.ToString("0.##")));
+                    WarningMessageLogListToIgnore.Add(new ApplicationGenericWarning("Riga " + item.RowNumber.ToString() + ": Il campo IVA dovuta (VP6 colonna 1) deve corrispondere alla differenza tra l'IVA esigibile (VP4) e l'IVA detratta (VP5). Ammontare differenza " + vatDifferenceAmount.ToString("0.##")));
 
                 if (item.CreditVATAmount != 0)
-                    WarningMessageLogListToIgnore.Add(new ApplicationGenericWarning("Riga " + item.RowNumber + ": Il campo IVA a credito (VP6 colonna 2) non deve essere compilato se presente l'IVA dovuta"));
+                    WarningMessageLogListToIgnore.Add(new ApplicationGenericWarning("Riga " + item.RowNumber.ToString() + ": Il campo IVA a credito (VP6 colonna 2) non deve essere compilato se presente l'IVA dovuta"));
             }
             else if (vatDifferenceAmount < 0)
             {
                 if (Math.Abs(vatDifferenceAmount) != item.CreditVATAmount)
-                    WarningMessageLogListToIgnore.Add(new ApplicationGenericWarning("Riga " + item.RowNumber + ": Il campo IVA a credito (VP6 colonna 2) deve corrispondere al valore assoluto della differenza tra l'IVA esigibile (VP4) e l'IVA detratta (VP5). Ammontare differenza " + vatDifferenceAmount.ToString("0.##")));
+                    WarningMessageLogListToIgnore.Add(new ApplicationGenericWarning("Riga " + item.RowNumber.ToString() + ": Il campo IVA a credito (VP6 colonna 2) deve corrispondere al valore assoluto della differenza tra l'IVA esigibile (VP4) e l'IVA detratta (VP5). Ammontare differenza " + vatDifferenceAmount.ToString("0.##")));
 
                 if (item.DueVATAmount != 0)
-                    WarningMessageLogListToIgnore.Add(new ApplicationGenericWarning("Riga " + item.RowNumber + ": Il campo IVA dovuta (VP6 colonna 1)  non deve essere compilato se presente l'IVA a credito"));
+                    WarningMessageLogListToIgnore.Add(new ApplicationGenericWarning("Riga " + item.RowNumber.ToString() + ": Il campo IVA dovuta (VP6 colonna 1)  non deve essere compilato se presente l'IVA a credito"));
             }
 
             if (item.PreviousPeriodDebitAmount > previousPeriodMaxAmout)
             {
-                WarningMessageLogListToIgnore.Add(new ApplicationGenericWarning("Riga " + item.RowNumber + ": Il campo Debito periodo precedente (VP7) non può superare il valore di " + previousPeriodMaxAmout));
+                WarningMessageLogListToIgnore.Add(new ApplicationGenericWarning("Riga " + item.RowNumber.ToString() + ": Il campo Debito periodo precedente (VP7) non può superare il valore di " + previousPeriodMaxAmout.ToString()));
             }
                 
             if (item.PreviousPeriodDebitAmount != 0 && this.ParentCompanyVATRegNo != null && this.ParentCompanyVATRegNo.Length != 0)
@@ -182,7 +178,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                 if (!vatComLastMonth.HasValue)
                 {
 
-                    message = "Riga " + item.RowNumber + ": Il campo Debito periodo precedente (VP7) non può essere diverso da zero se il campo Ultimo mese non è valorizzato ed è presente la partita IVA della società controllante";
+                    message = "Riga " + item.RowNumber.ToString() + ": Il campo Debito periodo precedente (VP7) non può essere diverso da zero se il campo Ultimo mese non è valorizzato ed è presente la partita IVA della società controllante";
                     if (this.ForceVPValues)
                     {
                         item.PreviousPeriodDebitAmount = 0;
@@ -192,7 +188,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                 }
                 else if ((int)item.Month <= (int)this.LastMonth.Value)
                 {
-                    message = "Riga " + item.RowNumber + ": Il campo Debito periodo precedente (VP7) non può essere diverso da zero se il campo Mese è minore o uguale al campo Ultimo mese ed è presente la partita IVA della società controllante";
+                    message = "Riga " + item.RowNumber.ToString() + ": Il campo Debito periodo precedente (VP7) non può essere diverso da zero se il campo Mese è minore o uguale al campo Ultimo mese ed è presente la partita IVA della società controllante";
                     if (this.ForceVPValues)
                     {
                         item.PreviousPeriodDebitAmount = 0;
@@ -209,7 +205,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                     BelriVel.eFiscali.SupplyVATOperations.Enumerations.VATComLastMonth? vatComLastMonth = this.LastMonth;
                     if (!vatComLastMonth.HasValue)
                     {
-                        message = "Riga " + item.RowNumber + ": Il campo Credito periodo precedente (VP8) non può essere diverso da zero se il campo Ultimo mese non è valorizzato ed è presente la partita IVA della società controllante";
+                        message = "Riga " + item.RowNumber.ToString() + ": Il campo Credito periodo precedente (VP8) non può essere diverso da zero se il campo Ultimo mese non è valorizzato ed è presente la partita IVA della società controllante";
                         if (ForceVPValues)
                         {
                             item.PreviousPeriodCreditAmount = 0;
@@ -219,7 +215,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                     }
                     else if ((int)item.Month <= (int)this.LastMonth.Value)
                     {
-                        message = "Riga " + item.RowNumber + ": Il campo Credito periodo precedente (VP8) non può essere diverso da zero se il campo Mese è minore o uguale al campo Ultimo mese ed è presente la partita IVA della società controllante";
+                        message = "Riga " + item.RowNumber.ToString() + ": Il campo Credito periodo precedente (VP8) non può essere diverso da zero se il campo Mese è minore o uguale al campo Ultimo mese ed è presente la partita IVA della società controllante";
                         if (this.ForceVPValues)
                         {
                             item.PreviousPeriodCreditAmount = 0;
@@ -230,7 +226,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                 }
                 if (item.Month == VATMonth.Gennaio && item.Quarter == 0 || item.Quarter == VATQuarter.PrimoTrimestre && item.Month == 0)
                 {
-                    message = "Riga " + item.RowNumber + ": Il campo Credito periodo precedente (VP8) non può essere diverso da zero se il campo Mese è Gennaio o 1° trimestre";
+                    message = "Riga " + item.RowNumber.ToString() + ": Il campo Credito periodo precedente (VP8) non può essere diverso da zero se il campo Mese è Gennaio o 1° trimestre";
                     if (this.ForceVPValues)
                     {
                         item.PreviousPeriodCreditAmount = 0;
@@ -255,7 +251,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                             EnumManager monthEM = new EnumManager(typeof(BelriVel.eFiscali.SharedObjects.Enumerations.VATMonth), this.InfoSystemInstance.WorkingCulture);
 
                             WarningMessageLogListToIgnore.Add(new ApplicationGenericWarning(
-                                "Riga " + item.RowNumber + ": Il campo Credito periodo precedente (VP8) di " + monthEM.GetValue((int)item.Month) +
+                                "Riga " + item.RowNumber.ToString() + ": Il campo Credito periodo precedente (VP8) di " + monthEM.GetValue((int)item.Month) +
                                 " non può essere maggiore del campo IVA a credito finale (VP14) di " + monthEM.GetValue((int)vat.Month) + 
                                 ". Credito periodo precedente: " + item.PreviousPeriodCreditAmount.ToString("0.##") + 
                                 ", IVA a credito finale: " + vat.FinalCreditVATAmount.ToString("0.##")));
@@ -274,7 +270,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                     BelriVel.eFiscali.SupplyVATOperations.Enumerations.VATComLastMonth? vatComLastMonth = this.LastMonth;
                     if (!vatComLastMonth.HasValue)
                     {
-                        message = "Riga " + item.RowNumber + ": Il campo Credito anno precedente (VP9) non può essere diverso da zero se il campo Ultimo mese non è valorizzato ed è presente la partita IVA della società controllante";
+                        message = "Riga " + item.RowNumber.ToString() + ": Il campo Credito anno precedente (VP9) non può essere diverso da zero se il campo Ultimo mese non è valorizzato ed è presente la partita IVA della società controllante";
                         if (this.ForceVPValues)
                         {
                             item.PreviousYearCreditAmount = 0;
@@ -287,7 +283,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                         vatComLastMonth = this.LastMonth;
                         if (vatComLastMonth.GetValueOrDefault() != BelriVel.eFiscali.SupplyVATOperations.Enumerations.VATComLastMonth.Codice_99 | !vatComLastMonth.HasValue)
                         {
-                            message = "Riga " + item.RowNumber + ": Il campo Credito anno precedente (VP9) non può essere diverso da zero se il campo Mese è minore o uguale al campo Ultimo mese ed è presente la partita IVA della società controllante";
+                            message = "Riga " + item.RowNumber.ToString() + ": Il campo Credito anno precedente (VP9) non può essere diverso da zero se il campo Mese è minore o uguale al campo Ultimo mese ed è presente la partita IVA della società controllante";
                             if (this.ForceVPValues)
                             {
                                 item.PreviousYearCreditAmount = 0;
@@ -303,7 +299,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
             {
                 if (this.VATSettlementGroup && String.IsNullOrEmpty(this.ParentCompanyVATRegNo))
                 {
-                    message = "Riga " + item.RowNumber + ": Il campo Versamenti auto UE (VP10) non può essere diverso da zero se è presente la liquidazione di gruppo";
+                    message = "Riga " + item.RowNumber.ToString() + ": Il campo Versamenti auto UE (VP10) non può essere diverso da zero se è presente la liquidazione di gruppo";
                     if (this.ForceVPValues)
                     {
                         item.PaymentCarUEAmount = 0;
@@ -317,7 +313,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
             {
                 if (this.VATSettlementGroup && String.IsNullOrEmpty(this.ParentCompanyVATRegNo))
                 {
-                    message = "Riga " + item.RowNumber + ": Il campo Crediti d'imposta (VP11) non può essere diverso da zero se è presente la liquidazione di gruppo";
+                    message = "Riga " + item.RowNumber.ToString() + ": Il campo Crediti d'imposta (VP11) non può essere diverso da zero se è presente la liquidazione di gruppo";
                     if (this.ForceVPValues)
                     {
                         item.TaxCreditsAmount = 0;
@@ -328,7 +324,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
 
                 if (item.Quarter == VATQuarter.QuartoTrimestreArt7 && item.Subcontracting == false)
                 {
-                    message = "Riga " + item.RowNumber + ": Il campo Crediti d'imposta (VP11) non può essere diverso da zero nel caso di trimestre 4° periodo e non Subfornitura";
+                    message = "Riga " + item.RowNumber.ToString() + ": Il campo Crediti d'imposta (VP11) non può essere diverso da zero nel caso di trimestre 4° periodo e non Subfornitura";
                     if (this.ForceVPValues)
                     {
                         item.TaxCreditsAmount = 0;
@@ -353,7 +349,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
             {
                 if (this.VATSettlementGroup && String.IsNullOrEmpty(this.ParentCompanyVATRegNo))
                 {
-                    message = "Riga " + item.RowNumber + ": Il campo Interessi dovuti per liquidazioni trimestrali (VP12) non può essere compilato se è presente la liquidazione di gruppo";
+                    message = "Riga " + item.RowNumber.ToString() + ": Il campo Interessi dovuti per liquidazioni trimestrali (VP12) non può essere compilato se è presente la liquidazione di gruppo";
                     if (this.ForceVPValues)
                     {
                         item.QuarterlyDueInterestAmount = 0;
@@ -364,7 +360,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                 }
                 if (item.Quarter == 0)
                 {
-                    message = "Riga " + item.RowNumber + ": Il campo Interessi dovuti per liquidazioni trimestrali (VP12) non può essere compilato se periodicità mensile";
+                    message = "Riga " + item.RowNumber.ToString() + ": Il campo Interessi dovuti per liquidazioni trimestrali (VP12) non può essere compilato se periodicità mensile";
                     if (this.ForceVPValues)
                     {
                         item.QuarterlyDueInterestAmount = 0;
@@ -374,7 +370,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                 }
                 else if (item.Quarter == VATQuarter.QuartoTrimestre || item.Quarter == VATQuarter.QuartoTrimestreArt7)
                 {
-                    message = "Riga " + item.RowNumber + ": Il campo Interessi dovuti per liquidazioni trimestrali (VP12) non può essere compilato dai contribuenti trimestrali (art. 7) relativamente al 4° trimestre";
+                    message = "Riga " + item.RowNumber.ToString() + ": Il campo Interessi dovuti per liquidazioni trimestrali (VP12) non può essere compilato dai contribuenti trimestrali (art. 7) relativamente al 4° trimestre";
                     if (this.ForceVPValues)
                     {
                         item.QuarterlyDueInterestAmount = 0;
@@ -386,7 +382,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
 
             if (item.MethodDueDownPaymentAmount == null && item.DueDownPaymentAmount != 0)
             {
-                message = "Riga " + item.RowNumber + ": In presenza dell'importo Acconto dovuto (VP13) è necessario specificare il campo Metodo (VP13)";
+                message = "Riga " + item.RowNumber.ToString() + ": In presenza dell'importo Acconto dovuto (VP13) è necessario specificare il campo Metodo (VP13)";
                 if (this.ForceVPValues)
                 {
                     item.MethodDueDownPaymentAmount = BelriVel.eFiscali.SupplyVATOperations.Enumerations.VATComMethodDueDownPaymentAmount.Storico_1;
@@ -396,7 +392,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
             }
             if (item.MethodDueDownPaymentAmount != null && item.DueDownPaymentAmount == 0)
             {
-                message = "Riga " + item.RowNumber + ": Il campo Metodo (VP13) è significativo solo in caso di presenza dell'importo Acconto dovuto (VP13)";
+                message = "Riga " + item.RowNumber.ToString() + ": Il campo Metodo (VP13) è significativo solo in caso di presenza dell'importo Acconto dovuto (VP13)";
                 if (this.ForceVPValues)
                 {
                     item.MethodDueDownPaymentAmount = null;
@@ -409,7 +405,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
             {
                 if ((item.Quarter != 0 && item.Quarter != VATQuarter.QuartoTrimestre && item.Quarter != VATQuarter.QuartoTrimestreArt7) || (item.Month != 0 && item.Month != VATMonth.Dicembre))
                 {
-                    message = "Riga " + item.RowNumber + ": Il campo Acconto dovuto per liquidazioni trimestrali (VP13) non può essere diverso da zero se 1°, 2° o 3° trimestre oppure mese diverso da Dicembre";
+                    message = "Riga " + item.RowNumber.ToString() + ": Il campo Acconto dovuto per liquidazioni trimestrali (VP13) non può essere diverso da zero se 1°, 2° o 3° trimestre oppure mese diverso da Dicembre";
                     if (this.ForceVPValues)
                     {
                         item.DueDownPaymentAmount = 0;
@@ -421,7 +417,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                 BelriVel.eFiscali.SupplyVATOperations.Enumerations.VATComLastMonth? vatComLastMonth1 = LastMonth;
                 if (!vatComLastMonth1.HasValue && this.ParentCompanyVATRegNo != null && this.ParentCompanyVATRegNo.Length != 0)
                 {
-                    message = "Riga " + item.RowNumber + ": Il campo Acconto dovuto per liquidazioni trimestrali (VP13) non può essere diverso da zero se Ultimo mese non valorizzato ed è presente la partita IVA della società controllante";
+                    message = "Riga " + item.RowNumber.ToString() + ": Il campo Acconto dovuto per liquidazioni trimestrali (VP13) non può essere diverso da zero se Ultimo mese non valorizzato ed è presente la partita IVA della società controllante";
                     if (this.ForceVPValues)
                     {
                         item.DueDownPaymentAmount = 0;
@@ -442,30 +438,30 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                 if (debitCreditDifferenceAmount > 0)
                 {
                     if (item.PayableVATAmount != debitCreditDifferenceAmount)
-                        WarningMessageLogListToIgnore.Add(new ApplicationGenericWarning("Riga " + item.RowNumber + ": Il campo IVA da versare (VP14 colonna 1) deve corrispondere all'ammontare della differenza tra la somma dei debiti e la somma dei crediti. Ammontare differenza " + debitCreditDifferenceAmount.ToString("0.##")));
+                        WarningMessageLogListToIgnore.Add(new ApplicationGenericWarning("Riga " + item.RowNumber.ToString() + ": Il campo IVA da versare (VP14 colonna 1) deve corrispondere all'ammontare della differenza tra la somma dei debiti e la somma dei crediti. Ammontare differenza " + debitCreditDifferenceAmount.ToString("0.##")));
                     if (item.FinalCreditVATAmount != 0)
-                        WarningMessageLogListToIgnore.Add(new ApplicationGenericWarning("Riga " + item.RowNumber + ": Il campo IVA a credito (VP14 colonna 2) non può essere compilato se l'ammontare della differenza tra la somma dei debiti e la somma dei crediti è positivo. Ammontare differenza " + debitCreditDifferenceAmount.ToString("0.##")));
+                        WarningMessageLogListToIgnore.Add(new ApplicationGenericWarning("Riga " + item.RowNumber.ToString() + ": Il campo IVA a credito (VP14 colonna 2) non può essere compilato se l'ammontare della differenza tra la somma dei debiti e la somma dei crediti è positivo. Ammontare differenza " + debitCreditDifferenceAmount.ToString("0.##")));
                 }
                 else if (debitCreditDifferenceAmount < 0)
                 {
                     debitCreditDifferenceAmount = Math.Abs(debitCreditDifferenceAmount);
                     if (item.FinalCreditVATAmount != debitCreditDifferenceAmount)
-                        WarningMessageLogListToIgnore.Add(new ApplicationGenericWarning("Riga " + item.RowNumber + ": Il campo IVA a credito (VP14 colonna 2) deve ammontare a " + debitCreditDifferenceAmount.ToString("0.##")));
+                        WarningMessageLogListToIgnore.Add(new ApplicationGenericWarning("Riga " + item.RowNumber.ToString() + ": Il campo IVA a credito (VP14 colonna 2) deve ammontare a " + debitCreditDifferenceAmount.ToString("0.##")));
                     if (item.PayableVATAmount != 0)
-                        WarningMessageLogListToIgnore.Add(new ApplicationGenericWarning("Riga " + item.RowNumber + ": Il campo IVA da versare (VP14 colonna 1) non può essere compilato se l'ammontare della differenza tra la somma dei crediti e la somma dei debiti è positivo. Ammontare differenza " + debitCreditDifferenceAmount.ToString("0.##")));
+                        WarningMessageLogListToIgnore.Add(new ApplicationGenericWarning("Riga " + item.RowNumber.ToString() + ": Il campo IVA da versare (VP14 colonna 1) non può essere compilato se l'ammontare della differenza tra la somma dei crediti e la somma dei debiti è positivo. Ammontare differenza " + debitCreditDifferenceAmount.ToString("0.##")));
                 }
                 else if (debitCreditDifferenceAmount == 0)
                 {
                     if (item.FinalCreditVATAmount != 0)
-                        WarningMessageLogListToIgnore.Add(new ApplicationGenericWarning("Riga " + item.RowNumber + ": Il campo IVA a credito (VP14 colonna 2) non può essere diverso da zero se l'ammontare della differenza tra la somma dei crediti e la somma dei debiti è zero"));
+                        WarningMessageLogListToIgnore.Add(new ApplicationGenericWarning("Riga " + item.RowNumber.ToString() + ": Il campo IVA a credito (VP14 colonna 2) non può essere diverso da zero se l'ammontare della differenza tra la somma dei crediti e la somma dei debiti è zero"));
                     if (item.PayableVATAmount != 0)
-                        WarningMessageLogListToIgnore.Add(new ApplicationGenericWarning("Riga " + item.RowNumber + ": Il campo IVA da versare (VP14 colonna 1) non può essere diverso da zero se l'ammontare della differenza tra la somma dei debiti e la somma dei crediti è zero"));
+                        WarningMessageLogListToIgnore.Add(new ApplicationGenericWarning("Riga " + item.RowNumber.ToString() + ": Il campo IVA da versare (VP14 colonna 1) non può essere diverso da zero se l'ammontare della differenza tra la somma dei debiti e la somma dei crediti è zero"));
                 }
             }
 
             if (item.PayableVATAmount != 0 && item.Quarter == VATQuarter.QuartoTrimestreArt7 && item.Subcontracting == false)
             {
-                message = "Riga " + item.RowNumber + ": Il campo IVA da versare (VP14 colonna 1) non può essere compilato dai contribuenti trimestrali (art. 7) relativamente al 4° trimestre";
+                message = "Riga " + item.RowNumber.ToString() + ": Il campo IVA da versare (VP14 colonna 1) non può essere compilato dai contribuenti trimestrali (art. 7) relativamente al 4° trimestre";
                 if (this.ForceVPValues)
                 {
                     item.PayableVATAmount = 0;
@@ -476,7 +472,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
             
             if (item.FinalCreditVATAmount != 0 && item.Quarter == VATQuarter.QuartoTrimestreArt7 && item.Subcontracting == false)
             {
-                message = "Riga " + item.RowNumber + ": Il campo IVA a credito (VP14 colonna 2) non può essere compilato dai contribuenti trimestrali (art. 7) relativamente al 4° trimestre";
+                message = "Riga " + item.RowNumber.ToString() + ": Il campo IVA a credito (VP14 colonna 2) non può essere compilato dai contribuenti trimestrali (art. 7) relativamente al 4° trimestre";
                 if (this.ForceVPValues)
                 {
                     item.FinalCreditVATAmount = 0;

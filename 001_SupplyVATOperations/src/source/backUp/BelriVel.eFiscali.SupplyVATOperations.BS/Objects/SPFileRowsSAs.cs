@@ -13,7 +13,6 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Objects
     using BelriVel.Framework.BaseTypes;
     using BelriVel.Framework.BusinessObjects;
     using BelriVel.Framework.Exceptions;
-    using BelriVel.Framework.Validation;
 
     [Serializable]
     [MappingElement("SPFileRowsSA")]

@@ -843,7 +843,8 @@ namespace BelriVel.eFiscali.PKC
 			BlackList,
 			Com3000,
 			VATCommunication,
-			InvoiceData
+			InvoiceData,
+			BL = BlackList
 		}
 	}
 }

@@ -16,7 +16,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI.Reports
     using BelriVel.eFiscali.SharedObjects.UI;
     using BelriVel.eFiscali.Messages;
     
-    public partial class CheckCustSupplGroupingForm : CompaniesElaborationForm
+    public partial class CheckCustSupplGroupingForm : BelriVel.eFiscali.SupplyVATOperations.UI.CompaniesElaborationForm
     {
         //Nome file report
         private const string reportName = "StampaRaggruppamentoCliFor.pdf";

@@ -422,8 +422,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
                 }
                 if (row.DocumentType == VATInvoiceDataDocumentType.TD04_Nota_di_credito || row.DocumentType == VATInvoiceDataDocumentType.TD08_Nota_di_credito_semplificata)
                 {
-                    this.documentTaxableAmount *= -1;
-                    this.documentVATAmount *= -1;
+                    this.documentTaxableAmount *= -1m;
+                    this.documentVATAmount *= -1m;
                 }
                 reader.Close();
                 reader.Dispose();
@@ -521,8 +521,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
 					total.TaxRate = row.TaxRate;
 					if (credit)
 					{
-						total.TaxableAmount = row.TaxableAmount * -1;
-						total.VatAmount = row.VATAmount * -1;
+						total.TaxableAmount = row.TaxableAmount * -1m;
+						total.VatAmount = row.VATAmount * -1m;
 					}
 					else
 					{
@@ -536,8 +536,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
 					VATCodeTotal total = this.vatCodeTotal[row.VATCode];
 					if (credit)
 					{
-						total.TaxableAmount = total.TaxableAmount + row.TaxableAmount * -1;
-						total.VatAmount = total.VatAmount + row.VATAmount * -1;
+						total.TaxableAmount = total.TaxableAmount + row.TaxableAmount * -1m;
+						total.VatAmount = total.VatAmount + row.VATAmount * -1m;
 					}
 					else
 					{
@@ -557,9 +557,9 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
 				pdfRow.AddNewField(" ", 1);
 				pdfRow.AddStringField(row.VATCodeCode_VATName, 29);
 				pdfRow.AddNewField(" ", 1);
-				pdfRow.AddStringRightAlignedField(((credit) ? row.TaxableAmount * -1 : row.TaxableAmount).ToString("#,#0.00"), 14);
+				pdfRow.AddStringRightAlignedField(((credit) ? row.TaxableAmount * -1m : row.TaxableAmount).ToString("#,#0.00"), 14);
 				pdfRow.AddNewField(" ", 1);
-				pdfRow.AddStringRightAlignedField(((credit) ? row.VATAmount * -1 : row.VATAmount).ToString("#,#0.00"), 13);
+				pdfRow.AddStringRightAlignedField(((credit) ? row.VATAmount * -1m : row.VATAmount).ToString("#,#0.00"), 13);
 				pdfRow.AddNewField(" ", 1);
 				pdfRow.AddStringRightAlignedField(row.TaxRate.ToString("#,#0.00"), 7);
 				pdfRow.AddNewField(" ", 1);
@@ -567,7 +567,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
 				pdfRow.AddNewField(" ", 1);
 				pdfRow.AddStringField(this.ChargeabilityTaxTypeDecode(row.ChargeabilityTax), 13);
 				pdfRow.AddNewField(" ", 1);
-				pdfRow.AddStringRightAlignedField(((credit) ? row.DeductibleRate * -1 : row.DeductibleRate).ToString("#,#0.00"), 14);
+				pdfRow.AddStringRightAlignedField(((credit) ? row.DeductibleRate * -1m : row.DeductibleRate).ToString("#,#0.00"), 14);
 				pdfRow.AddNewField(" ", 5);
 				pdfRow.AddStringField(row.IsDeductible.IsTrue ? "X" : " ", 1);
 				this.alrilixPdfReport.Detail.AddRow(pdfRow);
@@ -735,8 +735,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
                 }
                 if (row.DocumentType == VATInvoiceDataDocumentType.TD04_Nota_di_credito || row.DocumentType == VATInvoiceDataDocumentType.TD08_Nota_di_credito_semplificata)
                 {
-                    this.documentTaxableAmount *= -1;
-                    this.documentVATAmount *= -1;
+                    this.documentTaxableAmount *= -1m;
+                    this.documentVATAmount *= -1m;
                 }
                 reader.Close();
                 reader.Dispose();
@@ -834,8 +834,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
 					total.TaxRate = row.TaxRate;
 					if (credit)
 					{
-						total.TaxableAmount = row.TaxableAmount * -1;
-						total.VatAmount = row.VATAmount * -1;
+						total.TaxableAmount = row.TaxableAmount * -1m;
+						total.VatAmount = row.VATAmount * -1m;
 					}
 					else
 					{
@@ -849,8 +849,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
 					VATCodeTotal total = this.vatCodeTotal[row.VATCode];
 					if (credit)
 					{
-						total.TaxableAmount = total.TaxableAmount + row.TaxableAmount * -1;
-						total.VatAmount = total.VatAmount + row.VATAmount * -1;
+						total.TaxableAmount = total.TaxableAmount + row.TaxableAmount * -1m;
+						total.VatAmount = total.VatAmount + row.VATAmount * -1m;
 					}
 					else
 					{
@@ -870,9 +870,9 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
 				pdfRow.AddNewField(" ", 1);
 				pdfRow.AddStringField(row.VATCodeCode_VATName, 29);
 				pdfRow.AddNewField(" ", 1);
-				pdfRow.AddStringRightAlignedField(((credit) ? row.TaxableAmount * -1 : row.TaxableAmount).ToString("#,#0.00"), 14);
+				pdfRow.AddStringRightAlignedField(((credit) ? row.TaxableAmount * -1m : row.TaxableAmount).ToString("#,#0.00"), 14);
 				pdfRow.AddNewField(" ", 1);
-				pdfRow.AddStringRightAlignedField(((credit) ? row.VATAmount * -1 : row.VATAmount).ToString("#,#0.00"), 13);
+				pdfRow.AddStringRightAlignedField(((credit) ? row.VATAmount * -1m : row.VATAmount).ToString("#,#0.00"), 13);
 				pdfRow.AddNewField(" ", 1);
 				pdfRow.AddStringRightAlignedField(row.TaxRate.ToString("#,#0.00"), 7);
 				pdfRow.AddNewField(" ", 1);
@@ -880,7 +880,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
 				pdfRow.AddNewField(" ", 1);
 				pdfRow.AddStringField(this.ChargeabilityTaxTypeDecode(row.ChargeabilityTax), 13);
 				pdfRow.AddNewField(" ", 1);
-				pdfRow.AddStringRightAlignedField(((credit) ? row.DeductibleRate * -1 : row.DeductibleRate).ToString("#,#0.00"), 14);
+				pdfRow.AddStringRightAlignedField(((credit) ? row.DeductibleRate * -1m : row.DeductibleRate).ToString("#,#0.00"), 14);
 				pdfRow.AddNewField(" ", 5);
 				pdfRow.AddStringField(row.IsDeductible.IsTrue ? "X" : " ", 1);
 				this.alrilixPdfReport.Detail.AddRow(pdfRow);

@@ -210,7 +210,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
                         reportTotals = new SPFileCommunicationReportTotals();
                         #region Quadro DQ 001
                         tempFile = reportParams.ReportFileName_Page0.Substring(0, reportParams.ReportFileName_Page0.Length - (reportParams.ReportFileName_Page0.Length - reportParams.ReportFileName_Page0.IndexOf(".pdf")));
-                        tempFile = tempFile + "_" + spCommunicationBS.SupplyProgr + " _OUT.pdf";
+                        tempFile = tempFile + "_" + spCommunicationBS.SupplyProgr.ToString() + " _OUT.pdf";
 
                         reportComposer.Load(reportParams.ReportFileName_Page0);
                         reportComposer.Save(tempFile);
@@ -220,7 +220,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
 
                         #region Quadro DQ 001 Prospetto
                         tempFile1 = reportParams.ReportFileName_Page1.Substring(0, reportParams.ReportFileName_Page1.Length - (reportParams.ReportFileName_Page1.Length - reportParams.ReportFileName_Page1.IndexOf(".pdf")));
-                        tempFile1 = tempFile1 + "_" + spCommunicationBS.SupplyProgr + " _OUT.pdf";
+                        tempFile1 = tempFile1 + "_" + spCommunicationBS.SupplyProgr.ToString() + " _OUT.pdf";
                         reportComposer.Load(reportParams.ReportFileName_Page1);
                         reportComposer.SetField("DICH_FiscalCode", AddEmptySpacesToString(spCommunicationBS.FiscalCode));  //"DICH_FiscalCode"
                         BuildHead(reportParams, reportComposer);
@@ -300,7 +300,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
 
                                 if (TA001Number > 0)
                                 {
-                                    tempFile3 = tempFile3 + "_" + spCommunicationBS.SupplyProgr + "_" + CAF100ModuleNumber + "_OUT.pdf";
+                                    tempFile3 = tempFile3 + "_" + spCommunicationBS.SupplyProgr.ToString() + "_" + CAF100ModuleNumber + "_OUT.pdf";
 
                                     reportComposer.SetField("DICH_FiscalCode", spCommunicationBS.FiscalCode);
                                     reportComposer.SetField("DICH_ModuleNumber", AddEmptySpacesToString(CAF100ModuleNumber.ToString()));
@@ -344,7 +344,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
 
                                 if (TA001Number > 0)
                                 {
-                                    tempFile4 = tempFile4 + "_" + spCommunicationBS.SupplyProgr + "_" + CAF100ModuleNumber + "_OUT.pdf";
+                                    tempFile4 = tempFile4 + "_" + spCommunicationBS.SupplyProgr.ToString() + "_" + CAF100ModuleNumber + "_OUT.pdf";
 
                                     reportComposer.SetField("DICH_FiscalCode", spCommunicationBS.FiscalCode);
                                     reportComposer.SetField("DICH_ModuleNumber", AddEmptySpacesToString(CAF100ModuleNumber.ToString()));
@@ -397,7 +397,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
 
                                     if (TA001Number > 0 && rowNumberReport == (TA001NumberNE - 1) && first == true)
                                     {
-                                        tempFile5 = tempFile5 + "_" + spCommunicationBS.SupplyProgr + "_" + CAF100ModuleNumber + "_OUT.pdf";
+                                        tempFile5 = tempFile5 + "_" + spCommunicationBS.SupplyProgr.ToString() + "_" + CAF100ModuleNumber + "_OUT.pdf";
 
                                         reportComposer.SetField("DICH_FiscalCode", spCommunicationBS.FiscalCode);
                                         reportComposer.SetField("DICH_ModuleNumber", AddEmptySpacesToString(CAF100ModuleNumber.ToString()));
@@ -410,7 +410,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
 
                                     if (TA001Number > 0 && rowNumberReport == TA001NumberNE && last == true)
                                     {
-                                        tempFile6 = tempFile6 + "_" + spCommunicationBS.SupplyProgr + "_" + CAF100ModuleNumber + "_OUT.pdf";
+                                        tempFile6 = tempFile6 + "_" + spCommunicationBS.SupplyProgr.ToString() + "_" + CAF100ModuleNumber + "_OUT.pdf";
 
                                         reportComposer.SetField("DICH_FiscalCode", spCommunicationBS.FiscalCode);
                                         reportComposer.SetField("DICH_ModuleNumber", AddEmptySpacesToString(CAF100ModuleNumber.ToString()));
@@ -427,7 +427,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
                                     // Quadro NE - Lettura 2
                                     if (first == true)
                                     {
-                                        tempFile5 = tempFile5 + "_" + spCommunicationBS.SupplyProgr + "_" + CAF100ModuleNumber + "_OUT.pdf";
+                                        tempFile5 = tempFile5 + "_" + spCommunicationBS.SupplyProgr.ToString() + "_" + CAF100ModuleNumber + "_OUT.pdf";
 
                                         reportComposer.SetField("DICH_FiscalCode", spCommunicationBS.FiscalCode);
                                         reportComposer.SetField("DICH_ModuleNumber", AddEmptySpacesToString(CAF100ModuleNumber.ToString()));
@@ -445,7 +445,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
                                             reportComposer.Load(reportParams.ReportFileName_Page8);
                                         }
 
-                                        tempFile6 = tempFile6 + "_" + spCommunicationBS.SupplyProgr + "_" + CAF100ModuleNumber + "_OUT.pdf";
+                                        tempFile6 = tempFile6 + "_" + spCommunicationBS.SupplyProgr.ToString() + "_" + CAF100ModuleNumber + "_OUT.pdf";
 
                                         reportComposer.SetField("DICH_FiscalCode", spCommunicationBS.FiscalCode);
                                         reportComposer.SetField("DICH_ModuleNumber", AddEmptySpacesToString(CAF100ModuleNumber.ToString()));
@@ -488,7 +488,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
 
                                 if (TA001Number > 0)
                                 {
-                                    tempFile7 = tempFile7 + "_" + spCommunicationBS.SupplyProgr + "_" + CAF100ModuleNumber + "_OUT.pdf";
+                                    tempFile7 = tempFile7 + "_" + spCommunicationBS.SupplyProgr.ToString() + "_" + CAF100ModuleNumber + "_OUT.pdf";
 
                                     reportComposer.SetField("DICH_FiscalCode", spCommunicationBS.FiscalCode);
                                     reportComposer.SetField("DICH_ModuleNumber", AddEmptySpacesToString(CAF100ModuleNumber.ToString()));
@@ -529,7 +529,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
 
                                 if (TA001Number > 0)
                                 {
-                                    tempFile8 = tempFile8 + "_" + spCommunicationBS.SupplyProgr + "_" + CAF100ModuleNumber + "_OUT.pdf";
+                                    tempFile8 = tempFile8 + "_" + spCommunicationBS.SupplyProgr.ToString() + "_" + CAF100ModuleNumber + "_OUT.pdf";
 
                                     reportComposer.SetField("DICH_FiscalCode", spCommunicationBS.FiscalCode);
                                     reportComposer.SetField("DICH_ModuleNumber", AddEmptySpacesToString(CAF100ModuleNumber.ToString()));
@@ -572,7 +572,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
 
                                 if (TA001Number > 0)
                                 {
-                                    tempFile9 = tempFile9 + "_" + spCommunicationBS.SupplyProgr + "_" + CAF100ModuleNumber + "_OUT.pdf";
+                                    tempFile9 = tempFile9 + "_" + spCommunicationBS.SupplyProgr.ToString() + "_" + CAF100ModuleNumber + "_OUT.pdf";
 
                                     reportComposer.SetField("DICH_FiscalCode", spCommunicationBS.FiscalCode);
                                     reportComposer.SetField("DICH_ModuleNumber", AddEmptySpacesToString(CAF100ModuleNumber.ToString()));
@@ -613,7 +613,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
 
                                 if (TA001Number > 0)
                                 {
-                                    tempFile10 = tempFile10 + "_" + spCommunicationBS.SupplyProgr + "_" + CAF100ModuleNumber + "_OUT.pdf";
+                                    tempFile10 = tempFile10 + "_" + spCommunicationBS.SupplyProgr.ToString() + "_" + CAF100ModuleNumber + "_OUT.pdf";
 
                                     reportComposer.SetField("DICH_FiscalCode", spCommunicationBS.FiscalCode);
                                     reportComposer.SetField("DICH_ModuleNumber", AddEmptySpacesToString(CAF100ModuleNumber.ToString()));
@@ -654,7 +654,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
 
                                 if (TA001Number > 0)
                                 {
-                                    tempFile11 = tempFile11 + "_" + spCommunicationBS.SupplyProgr + "_" + CAF100ModuleNumber + "_OUT.pdf";
+                                    tempFile11 = tempFile11 + "_" + spCommunicationBS.SupplyProgr.ToString() + "_" + CAF100ModuleNumber + "_OUT.pdf";
 
                                     reportComposer.SetField("DICH_FiscalCode", spCommunicationBS.FiscalCode);
                                     reportComposer.SetField("DICH_ModuleNumber", AddEmptySpacesToString(CAF100ModuleNumber.ToString()));
@@ -735,7 +735,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
                                 }
                                 if (TA001Number > 0)
                                 {
-                                    tempFile1 = tempFile1 + "_" + spCommunicationBS.SupplyProgr + "_" + CAF100ModuleNumber + "_OUT.pdf";
+                                    tempFile1 = tempFile1 + "_" + spCommunicationBS.SupplyProgr.ToString() + "_" + CAF100ModuleNumber + "_OUT.pdf";
 
                                     reportComposer.SetField("DICH_FiscalCode", spCommunicationBS.FiscalCode);
                                     reportComposer.SetField("DICH_ModuleNumber", AddEmptySpacesToString(CAF100ModuleNumber.ToString()));
@@ -774,7 +774,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
                                 }
                                 if (TA001Number > 0)
                                 {
-                                    tempFile2 = tempFile2 + "_" + spCommunicationBS.SupplyProgr + "_" + CAF100ModuleNumber + "_OUT.pdf";
+                                    tempFile2 = tempFile2 + "_" + spCommunicationBS.SupplyProgr.ToString() + "_" + CAF100ModuleNumber + "_OUT.pdf";
 
                                     reportComposer.SetField("DICH_FiscalCode", spCommunicationBS.FiscalCode);
                                     reportComposer.SetField("DICH_ModuleNumber", AddEmptySpacesToString(CAF100ModuleNumber.ToString()));
@@ -817,7 +817,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
                                 if (TA001Number > 0)
                                 {
                                     xX103 = true;
-                                    tempFile3 = tempFile3 + "_" + spCommunicationBS.SupplyProgr + "_" + CAF100ModuleNumber + "_OUT.pdf";
+                                    tempFile3 = tempFile3 + "_" + spCommunicationBS.SupplyProgr.ToString() + "_" + CAF100ModuleNumber + "_OUT.pdf";
 
                                     reportComposer.SetField("DICH_FiscalCode", spCommunicationBS.FiscalCode);
                                     reportComposer.SetField("DICH_ModuleNumber", AddEmptySpacesToString(CAF100ModuleNumber.ToString()));
@@ -858,7 +858,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
                                     }
                                     if (TA001Number > 0)
                                     {
-                                        tempFile3 = tempFile3 + "_" + spCommunicationBS.SupplyProgr + "_" + CAF100ModuleNumber + "_OUT.pdf";
+                                        tempFile3 = tempFile3 + "_" + spCommunicationBS.SupplyProgr.ToString() + "_" + CAF100ModuleNumber + "_OUT.pdf";
 
                                         reportComposer.SetField("DICH_FiscalCode", spCommunicationBS.FiscalCode);
                                         reportComposer.SetField("DICH_ModuleNumber", AddEmptySpacesToString(CAF100ModuleNumber.ToString()));
@@ -910,7 +910,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
 
                                     if (TA001Number > 0)
                                     {
-                                        tempFile11 = tempFile11 + "_" + spCommunicationBS.SupplyProgr + "_" + TU + "_OUT.pdf";
+                                        tempFile11 = tempFile11 + "_" + spCommunicationBS.SupplyProgr.ToString() + "_" + TU + "_OUT.pdf";
 
                                         reportComposer.SetField("DICH_FiscalCode", spCommunicationBS.FiscalCode);
                                         reportComposer.SetField("DICH_ModuleNumber", AddEmptySpacesToString(TU.ToString()));
@@ -932,7 +932,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
                         if (spCommunicationBS.SendingType != SendingType.Annullamento)
                         {
                             tempFile13 = reportParams.ReportFileName_Page14.Substring(0, reportParams.ReportFileName_Page14.Length - (reportParams.ReportFileName_Page14.Length - reportParams.ReportFileName_Page14.IndexOf(".pdf")));
-                            tempFile13 = tempFile13 + "_" + spCommunicationBS.SupplyProgr + " _OUT.pdf";
+                            tempFile13 = tempFile13 + "_" + spCommunicationBS.SupplyProgr.ToString() + " _OUT.pdf";
 
                             reportComposer.Load(reportParams.ReportFileName_Page14);
                             BuildTotal(reportParams, reportTotals, reportComposer);

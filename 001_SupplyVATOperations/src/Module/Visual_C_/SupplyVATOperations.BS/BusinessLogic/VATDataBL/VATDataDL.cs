@@ -7,14 +7,12 @@ using BelriVel.Framework.GenericDataProvider;
 using BelriVel.Framework.SqlDom;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Connections;
-using BelriVel.Framework.Miscellaneous;
 using BelriVel.Framework.BusinessObjectDataLayers;
-using BelriVel.Framework.Tracing;
 using System.Data;
-using BelriVel.eFiscali.ObjectsLibrary.Objects.BS;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
-using BelriVel.eFiscali.SharedObjects.Objects.ED;
 using BelriVel.eFiscali.SharedObjects.BS;
+using BelriVel.eFiscali.ObjectsLibrary.Objects.BS;
+using BelriVel.eFiscali.SharedObjects.Objects.ED;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.DL
 {

@@ -2,16 +2,11 @@ using System;
 using System.Data;
 using System.Xml.Serialization;
 using BelriVel.Framework.DataProvider;
-using BelriVel.Framework.Localization;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.Enums;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 using BelriVel.eFiscali.ObjectsLibrary;
-using BelriVel.Framework.Business.Configuration;
 using BelriVel.Framework.Business;
-using BelriVel.Framework.EntityUpdate;
-using BelriVel.Framework.BaseDataAccess;
-using den = BelriVel.Framework.Business.MultiLanguageObject.MultiLanguageDescription;
 namespace BelriVel.eFiscali.SupplyVATOperations.DL { 
 ///<summary>
 ///Represents strongly named DataRow class.

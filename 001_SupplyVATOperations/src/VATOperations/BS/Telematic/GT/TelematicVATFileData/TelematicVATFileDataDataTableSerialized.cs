@@ -8,10 +8,8 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.BaseClass;
 using BelriVel.Framework.Business;
 using BelriVel.Framework.Business.ALRILIXDataProvider;
-using BelriVel.Framework.RuntimeLibrary;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.DL {
     [System.Serializable()]

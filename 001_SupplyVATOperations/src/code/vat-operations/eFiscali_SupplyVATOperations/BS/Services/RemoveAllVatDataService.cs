@@ -17,10 +17,10 @@ using BelriVel.Framework.BusinessObjects;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.eFiscali.SupplyVATOperations.BS.Elaborations;
 using BelriVel.eFiscali.Exceptions;
-using BelriVel.eFiscali.ObjectsLibrary.BS;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 using BelriVel.eFiscali.SupplyVATOperations.DL;
 using BelriVel.eFiscali.SharedObjects.BS;
+using BelriVel.eFiscali.ObjectsLibrary.BS;
 #endregion
 
 #endregion

@@ -17,7 +17,6 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
 	using BelriVel.eFiscali.SharedObjects.Enumerations;
 	using BelriVel.eFiscali.SharedObjects.Objects;
 	using BelriVel.eFiscali.SupplyVATOperations.BS.Elaborations;
-	using BelriVel.eFiscali.SupplyVATOperations.BS.VatOperations;
 	using BelriVel.eFiscali.SupplyVATOperations.DL;
 	using BelriVel.eFiscali.SupplyVATOperations.ED;
 	using BelriVel.eFiscali.SupplyVATOperations.Enumerations;

@@ -4,12 +4,9 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
 {
 	using System;
 	using System.ComponentModel;
-	using BelriVel.Framework.BaseClasses;
 	using BelriVel.Framework.Descriptors;
 	using BelriVel.Framework.BaseBusiness;
-	using BelriVel.Framework.SystemInfo;
 	using BelriVel.Framework.BusinessDescriptors;
-	using BelriVel.eFiscali.ObjectsLibrary.ED;
 	public partial class BLCountryCommunicationED : EntityDefinition
 	{
 		protected override void MasterEntitiesDefinition()

@@ -18,7 +18,7 @@ using System.Collections.Generic;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.UI
 {
-	public class CreateElectronicSuppliesBaseForm : BelriVel.eFiscali.SharedObjects.UI.CompaniesElaborationForm
+	public class CreateElectronicSuppliesBaseForm : BelriVel.eFiscali.SupplyVATOperations.UI.CompaniesElaborationForm
 	{
 		#region Private Fields
 		private BelriVel.eFiscali.SupplyVATOperations.BS.IntermediaryBS intermediaryBS;

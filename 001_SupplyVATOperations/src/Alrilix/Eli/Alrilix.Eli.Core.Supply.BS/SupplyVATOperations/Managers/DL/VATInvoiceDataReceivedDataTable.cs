@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
 using BelriVel.Framework.Business.ALRILIXDataProvider;
-using BelriVel.Framework.BusinessServices;
 using BelriVel.Framework.DataProvider;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using BelriVel.eFiscali.SharedObjects.Enumerations;

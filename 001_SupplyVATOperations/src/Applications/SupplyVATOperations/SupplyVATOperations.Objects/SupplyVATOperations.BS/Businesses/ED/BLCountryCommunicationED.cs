@@ -1,7 +1,6 @@
 namespace BelriVel.eFiscali.SupplyVATOperations.ED
 {
     using BelriVel.Framework.BaseBusiness;
-    using BelriVel.Framework.Base;
     using BelriVel.Framework.BusinessDescriptors;        
 
     // PUBLIC CLASS - BLCountryCommunicationED APPLICATION DEFINITION.

@@ -4,12 +4,12 @@ using System.Collections.Generic;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;
 
-using BelriVel.eFiscali.PKC.Collections;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.eFiscali.Elaboration;
 using BelriVel.PdfReport;
 using System.IO;
 using BelriVel.Framework.Factory;
+using BelriVel.eFiscali.PKC.Collections;
 
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports

@@ -7,21 +7,18 @@ using BelriVel.PdfReport;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.eFiscali.SharedObjects.Messages;
 using BelriVel.eFiscali.Messages;
 using BelriVel.eFiscali.PKC;
-using UserOpt = BelriVel.eFiscali.SupplyVATOperations.BS.Opt.Gen.UserOptSupplyVATOperations;
-using BelriVel.Framework.OptGen.Gen;
 using BelriVel.eFiscali.Elaboration;
 using BelriVel.Framework.GenericDataProvider;
 using BelriVel.Framework.Factory;
-using BelriVel.Framework.EncodeWrapper;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
-using BelriVel.eFiscali.PKC.Collections;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
 {
 	#region CheckCustomerSupplierReportCancelEventArgs
+
+	public delegate void CheckCustomerSupplierReportCancelEventHandler(CheckCustomerSupplierReportCancelEventArgs args);
 
 	/// <summary>
 	/// Contiene i parametri per la gestione dell'annullamento dell'operazione

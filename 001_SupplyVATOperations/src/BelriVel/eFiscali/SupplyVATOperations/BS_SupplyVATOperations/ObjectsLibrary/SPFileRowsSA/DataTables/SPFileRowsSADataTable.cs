@@ -7,21 +7,11 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
     using BelriVel.Framework.DataProvider;
     using BelriVel.Framework.Business;
     using BelriVel.Framework.Business.ALRILIXDataProvider;
-    using BelriVel.Framework.Business.Exceptions;
-    using BelriVel.Framework.Business.BusinessEntities;
-    using BelriVel.Framework.BusinessTasks;
-    using BelriVel.Framework.DataProvider.DBLayer;
-    using BelriVel.eFiscali.SharedObjects.Coll;
-    using BelriVel.eFiscali.SharedObjects.BC;
     using BelriVel.eFiscali.SharedObjects.BS;
-    using BelriVel.eFiscali.SharedObjects.BL;
     using System.Data.SqlTypes;
     using System.Data.Common;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
-    using BelriVel.eFiscali.SupplyVATOperations.BL;
-using BelriVel.eFiscali.SupplyVATOperations.BC;
-using BelriVel.eFiscali.SupplyVATOperations.Collections;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
     using TSS.AgyoConnector.SCC.WSSCCDataService;
 

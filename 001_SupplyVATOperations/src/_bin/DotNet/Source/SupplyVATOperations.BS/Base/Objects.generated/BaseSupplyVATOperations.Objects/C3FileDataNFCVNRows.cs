@@ -6,13 +6,10 @@ using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.eFiscali.SupplyVATOperations.DL;
 using BelriVel.eFiscali.SupplyVATOperations.BS;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
-using BelriVel.eFiscali.SupplyVATOperations.Features;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BaseBusiness;
 using BelriVel.Framework.BusinessObjects;
-using BelriVel.Framework.LibraryConnection;
-using BelriVel.Framework.Security;
 using BelriVel.Framework.Utilities;
 using BelriVel.Framework.Exceptions;
 

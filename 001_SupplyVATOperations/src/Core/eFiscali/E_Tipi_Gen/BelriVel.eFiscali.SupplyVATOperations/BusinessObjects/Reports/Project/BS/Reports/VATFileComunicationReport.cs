@@ -4,10 +4,8 @@ using System.IO;
 
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;
-using BelriVel.Framework.DBUtilities;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.GenericDataProvider;
-using BelriVel.Framework.Metadata.DataDescriptors;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.PdfReport;
 using BelriVel.eFiscali.Configurations;

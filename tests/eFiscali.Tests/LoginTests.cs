@@ -1,0 +1,93 @@
+using System;
+using System.IO;
+using BelriVel.Framework.AlrilixSystem;
+using BelriVel.Framework.Authentication;
+using BelriVel.Framework.Connections;
+using BelriVel.Framework.Exceptions;
+using BelriVel.Framework.Generated.BS;
+using BelriVel.Framework.Generated.Objects;
+using Xunit;
+
+namespace eFiscali.Tests
+{
+    /// <summary>
+    /// The program's login (013 Login, as the login window uses it) and a business object (012 UsersBS) against the database db/create sets up and seeds
+    /// (user ADMIN, password "admin", licensor LIC, application EFISCALI, company AZ01). It runs with the program's own
+    /// configuration (build/eFiscali/App.config: the Oracle layer on MariaDB), in an application domain of its own.
+    /// </summary>
+    public class LoginTests
+    {
+        public class ProgramLogin : MarshalByRefObject
+        {
+            /// <summary>Connects the company; returns the connection string, or the framework's error.</summary>
+            public string ConnectCompany(string user, string password)
+            {
+                ILogin login = LoginFactory.CreateILoginInstance();
+                var connection = new Connection();
+                var infoSystem = new InfoSystem();
+                var elabSystem = new BatchProcessInfoSystem();
+                try
+                {
+                    login.ConnectCompany(user, password, "LIC", "EFISCALI", "AZ01", ref connection, ref infoSystem, ref elabSystem);
+                    return connection.ConnectionString;
+                }
+                catch (AlrilixException ex)
+                {
+                    string error = "error: " + ex.SystemError;
+                    for (Exception inner = ex.InnerException; inner != null; inner = inner.InnerException)
+                        error += " / " + inner.Message;
+                    return error;
+                }
+            }
+
+            /// <summary>Logs ADMIN in, then changes the description of the user TESTBS through UsersBS and reads it back.</summary>
+            public string SaveAndReadUser(string description)
+            {
+                ILogin login = LoginFactory.CreateILoginInstance();
+                var connection = new Connection();
+                var infoSystem = new InfoSystem();
+                var elabSystem = new BatchProcessInfoSystem();
+                login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ01", ref connection, ref infoSystem, ref elabSystem);
+                var key = new FW_UsersKey { Code = "TESTBS" };
+                var user = new UsersBS(connection, infoSystem);
+                user.Read(key);
+                user.Description = description;
+                user.Save();
+                var again = new UsersBS(connection, infoSystem);
+                again.Read(key);
+                return again.Description;
+            }
+        }
+
+        private static T InProgramDomain<T>(Func<ProgramLogin, T> action)
+        {
+            // the test assembly's own folder (CodeBase: the runner may run a shadow copy elsewhere)
+            string here = Path.GetDirectoryName(new Uri(typeof(LoginTests).Assembly.CodeBase).LocalPath);
+            var setup = new AppDomainSetup { ApplicationBase = here, ConfigurationFile = Path.Combine(here, "eFiscali_3.exe.config") };
+            AppDomain domain = AppDomain.CreateDomain("eFiscali", null, setup);
+            try
+            {
+                return action((ProgramLogin)domain.CreateInstanceAndUnwrap(typeof(ProgramLogin).Assembly.FullName, typeof(ProgramLogin).FullName));
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+
+        [Fact]
+        public void TheRightPasswordConnectsTheCompanyAWrongOneIsRefused()
+        {
+            string connected = InProgramDomain(login => login.ConnectCompany("ADMIN", "admin"));
+            Assert.True(connected.Contains("Data Source=127.0.0.1/efiscali"), connected);
+            Assert.StartsWith("error: InvalidUserOrPassword", InProgramDomain(login => login.ConnectCompany("ADMIN", "wrong")));
+        }
+
+        [Fact]
+        public void AUserIsSavedAndReadBackThroughItsBusinessObject()
+        {
+            string description = "Test " + DateTime.Now.Ticks % 100000;
+            Assert.Equal(description, InProgramDomain(login => login.SaveAndReadUser(description)));
+        }
+    }
+}
