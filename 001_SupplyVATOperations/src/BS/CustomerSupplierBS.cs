@@ -25,7 +25,6 @@ using BelriVel.Framework.BaseBusiness;
 using BelriVel.Framework.BusinessDescriptors;
 using BelriVel.Framework.Descriptors;
 using CheckCustSupplPrintOrderType = BelriVel.eFiscali.SupplyVATOperations.Enumerations.CheckCustSupplPrintOrderType;
-using BelriVel.eFiscali.SharedObjects.Database;
 
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS

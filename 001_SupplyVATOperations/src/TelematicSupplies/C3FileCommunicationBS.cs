@@ -24,8 +24,6 @@ using BelriVel.eFiscali.SupplyVATOperations.ED;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.eFiscali.ObjectsLibrary;
-using BelriVel.eFiscali.Objects;
-using BelriVel.eFiscali.Objects.Supply;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS
 {

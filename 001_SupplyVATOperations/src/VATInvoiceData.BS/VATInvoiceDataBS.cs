@@ -3,7 +3,6 @@ using BelriVel.Framework.BusinessObjects;
 using BelriVel.eFiscali.SupplyVATOperations.DL;
 using BelriVel.eFiscali.SupplyVATOperations.ED;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
-using PDF;
 using BelriVel.eFiscali.Configurations;
 using BelriVel.eFiscali.Elaboration;
 using BelriVel.eFiscali.SharedObjects;
@@ -19,11 +18,6 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Text;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
-using BelriVel.eFiscali.Enumerations;
-using BelriVel.eFiscali.Services;
-using BelriVel.eFiscali.VATAnagCounterpartyManagement.ReferenceObjects;
-using BelriVel.eFiscali.TelematicMessages.SigningWrapper;
-using BelriVel.eFiscali.Identification;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS
 {

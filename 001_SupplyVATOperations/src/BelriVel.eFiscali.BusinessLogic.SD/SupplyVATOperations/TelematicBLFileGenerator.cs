@@ -52,18 +52,18 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
 
         public static string CreateTelematicFileFolder(int supplyNumber, string destinationPath)
         {
-            return CreateTelematicFileFolder(idFileName, supplyNumber, destinationPath);
+            return TelematicFileGenerator.CreateTelematicFileFolder(idFileName, supplyNumber, destinationPath);
         }
 
         public static string CreateCompanyTelematicFileFolder(string companyCode, string destinationPath)
         {
-            return CreateCompanyTelematicFileFolder(idFileName, companyCode, destinationPath);
+            return TelematicFileGenerator.CreateCompanyTelematicFileFolder(idFileName, companyCode, destinationPath);
         }
 
         public static string GetMultiSupplyTelematicFileOutput(int year, int month, int quarter, string destinationFolder)
         {
             string fileName = GetMultiSupplyTelematicFileName(year, month, quarter);
-            string fileFolderWithoutFileName = CreateUniqueTelematicFileFolder(destinationFolder);
+            string fileFolderWithoutFileName = TelematicFileGenerator.CreateUniqueTelematicFileFolder(destinationFolder);
             string fileOut = Path.Combine(fileFolderWithoutFileName, fileName);
             return fileOut;
         }

@@ -22,7 +22,6 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS {
 	using System.IO;
 	using BelriVel.eFiscali.TelematicC3File;
 	using BelriVel.eFiscali.ObjectsLibrary;
-	using TSS.AgyoConnector;
 	using System.Collections.ObjectModel;
 	using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 	using System.Xml.Schema;
@@ -102,11 +101,11 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS {
 			                        repResMgr.Add(succeeded);
 			                    }
 			                }
-			                if (this.aq != null) {
+			                if (this.SupplyCreatedEventHandler != null) {
 			                    SupplyCreatedEventArgs args = new SupplyCreatedEventArgs();
 			                    args.VatYear = vatYear;
 			                    args.SupplyNumber = communicationBS.SupplyProgr;
-			                    this.aq(args);
+			                    this.SupplyCreatedEventHandler(args);
 			                }
 			                this.UpdateElectronicSupply(companyBS, createTelematicFileParams);
 			            }

@@ -12,7 +12,6 @@ using BelriVel.Framework.BaseTypes;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using System.Collections.ObjectModel;
-using BelriVel.eFiscali.SupplyVATOperations.BS.Objects;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
 {

@@ -13,11 +13,6 @@ using BelriVel.eFiscali.SupplyVATOperations.ED;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.eFiscali.TelematicC3File;
-using AgyoConnector.WSTelematicSuppliesFacade;
-using BelriVel.eFiscali.Emails;
-using BelriVel.eFiscali.Jobs;
-using BelriVel.eFiscali.ObjectsLibrary.Utilities;
-using BelriVel.eFiscali.Notifications;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS
 {
@@ -125,8 +120,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
 				if (!string.IsNullOrEmpty(companyRec.BirthSex.Value))
 				{
 					this.BirthSex = SharedObjects.Enumerations.BirthSex.NonAssegnato;
-					if (companyRec.BirthSex.Value == "M") this.BirthSex = BirthSex.Maschile;
-					if (companyRec.BirthSex.Value == "F") this.BirthSex = BirthSex.Femminile;
+					if (companyRec.BirthSex.Value == "M") this.BirthSex = SharedObjects.Enumerations.BirthSex.Maschile;
+					if (companyRec.BirthSex.Value == "F") this.BirthSex = SharedObjects.Enumerations.BirthSex.Femminile;
 				}
 				this.BirthDate = companyRec.BirthDate.Value;
 				this.BirthCity = companyRec.BirthCity.Value;

@@ -13,7 +13,6 @@ using BS = BelriVel.eFiscali.SupplyVATOperations.BS;
 using SO = BelriVel.eFiscali.SharedObjects;
 using DL = BelriVel.eFiscali.SupplyVATOperations.DL;
 using BelriVel.eFiscali.SupplyVATOperations.BS;
-using TSS.AgyoConnector;
 using BelriVel.eFiscali.Messages;
 using BelriVel.eFiscali.ObjectsLibrary;
 using OL = BelriVel.eFiscali.ObjectsLibrary;

@@ -324,7 +324,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
 			calculateBalanceParameters.CompanyCode = vatBalance.CompanyCode;
 			calculateBalanceParameters.CusSupplCodeFrom = vatBalance.CustSupplCode;
 			calculateBalanceParameters.CusSupplCodeTo = vatBalance.CustSupplCode;
-			calculateBalanceParameters.CustSupplType = vatBalance.CustSupplType;
+			calculateBalanceParameters.CustSupplType = (CustSupplTypeAll)vatBalance.CustSupplType;
 			calculateBalanceParameters.LocationCode = vatBalance.LocationCode;
 			calculateBalanceParameters.SourceApplType = vatBalance.SourceApplType;
 			calculateBalanceParameters.OnlyVATRegisterInAttachment = this.checkCustSupplBalanceParams.OnlyRegisterInVATAttachment;

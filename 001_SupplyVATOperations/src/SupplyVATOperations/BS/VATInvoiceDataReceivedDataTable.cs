@@ -121,7 +121,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
         {
             get
             {
-                return (CustSupplType) Enums.EnumManager.GetEnumValueFromValue(this[VATInvoiceDataReceivedTable.CustSupplTypeColumn], typeof(CustSupplType));
+                return (CustSupplType) BelriVel.Framework.Enums.EnumManager.GetEnumValueFromValue(this[VATInvoiceDataReceivedTable.CustSupplTypeColumn], typeof(CustSupplType));
             }
             set
             {
@@ -555,7 +555,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
         {
             get
             {
-                return (SourceApplType) Enums.EnumManager.GetEnumValueFromValue(this[VATInvoiceDataReceivedTable.SourceApplTypeColumn], typeof(SourceApplType));
+                return (SourceApplType) BelriVel.Framework.Enums.EnumManager.GetEnumValueFromValue(this[VATInvoiceDataReceivedTable.SourceApplTypeColumn], typeof(SourceApplType));
             }
             set
             {
@@ -609,7 +609,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
         {
             get
             {
-                return (VATInvoiceDataDocumentType) Enums.EnumManager.GetEnumValueFromValue(this[VATInvoiceDataReceivedTable.DocumentTypeColumn], typeof(VATInvoiceDataDocumentType));
+                return (VATInvoiceDataDocumentType) BelriVel.Framework.Enums.EnumManager.GetEnumValueFromValue(this[VATInvoiceDataReceivedTable.DocumentTypeColumn], typeof(VATInvoiceDataDocumentType));
             }
             set
             {
@@ -875,7 +875,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
                 if (IsNull(VATInvoiceDataReceivedTable.CustomerSupplier_SourceApplTypeColumn))
                     return null;
 
-                return (SourceApplType?) Enums.EnumManager.GetEnumValueFromValue(this[VATInvoiceDataReceivedTable.CustomerSupplier_SourceApplTypeColumn], typeof(SourceApplType?));
+                return (SourceApplType?) BelriVel.Framework.Enums.EnumManager.GetEnumValueFromValue(this[VATInvoiceDataReceivedTable.CustomerSupplier_SourceApplTypeColumn], typeof(SourceApplType?));
             }
             set
             {
@@ -951,7 +951,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
                 if (IsNull(VATInvoiceDataReceivedTable.VATRegister_VATRegisterTypeColumn))
                     return null;
 
-                return (BelriVel.eFiscali.SupplyVATOperations.BS.VATRegisterType?) Enums.EnumManager.GetEnumValueFromValue(this[VATInvoiceDataReceivedTable.VATRegister_VATRegisterTypeColumn], typeof(BelriVel.eFiscali.SupplyVATOperations.BS.VATRegisterType?));
+                return (BelriVel.eFiscali.SupplyVATOperations.BS.VATRegisterType?) BelriVel.Framework.Enums.EnumManager.GetEnumValueFromValue(this[VATInvoiceDataReceivedTable.VATRegister_VATRegisterTypeColumn], typeof(BelriVel.eFiscali.SupplyVATOperations.BS.VATRegisterType?));
             }
             set
             {

@@ -10,8 +10,6 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
     using BelriVel.Framework.AlrilixSystem;
     using BelriVel.eFiscali.Configurations;
     using BelriVel.eFiscali.ObjectsLibrary;
-    using BelriVel.eFiscali.BusinessServices;
-    using BelriVel.eFiscali.Interfaces;
 
     /// <summary>
     /// Strumento di integrazione programmatica con i servizi web di Agyo per l'invio dei file di trasmissione dati fattura.

@@ -10,7 +10,6 @@ using BelriVel.Framework.Utilities;
 using BelriVel.eFiscali.Messages;
 using BelriVel.eFiscali.Exceptions;
 using BelriVel.PdfReport;
-using BelriVel.eFiscali.Logics;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
 {

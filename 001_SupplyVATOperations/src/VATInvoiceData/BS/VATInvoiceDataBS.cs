@@ -22,24 +22,6 @@ using BelriVel.eFiscali.Exceptions;
 using BelriVel.eFiscali.Exceptions;
 using BelriVel.eFiscali.SharedObjects;
 using BelriVel.eFiscali.ObjectsLibrary;
-using BelriVel.eFiscali.AgencyAdaptor.Entratel.EncodedChannel;
-using BelriVel.eFiscali.Encoder;
-using BelriVel.eFiscali.Objects;
-using BelriVel.eFiscali.SupplyVATOperations.Objects.ValueLists;
-using BelriVel.eFiscali.SupplyVATOperations.Utility;
-using BelriVel.eFiscali.Validations;
-using BelriVel.eFiscali.XMLValidations;
-using BelriVel.eFiscali.Encryption;
-using BelriVel.eFiscali.ExceptionsNew;
-using BelriVel.eFiscali.Enumerations;
-using BelriVel.eFiscali.Utility;
-using BelriVel.eFiscali.Signature.X509BouncyCastle;
-using BelriVel.eFiscali.WebServerResponseChecker;
-using BelriVel.eFiscali.ObjectsLibrary.ValueLists;
-using BelriVel.eFiscali.PDFPrinting.Reports.TableReports.ObjectsBS;
-using BelriVel.eFiscali.PDFPrinting.TableReports;
-using BelriVel.eFiscali.SupplyVATOperations.Objects.XML;
-using BelriVel.eFiscali.SupplyVATOperations.ValueLists;
 
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS
@@ -47,6 +29,9 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
 	public partial class VATInvoiceDataBS : BelriVel.Framework.BusinessObjects.BusinessObject<VATInvoiceDataDL, VATInvoiceDataDataSet, VATInvoiceDataED>, ITelematicSupply, IProgressElaborationEvent
 	{
 		#region Eventi pubblici
+		// delegato dell'evento ProgressChanged
+		private ProgressElaborationEventHandler cf;
+
 		public event ProgressElaborationEventHandler ProgressChanged
 		{
 			add
@@ -641,12 +626,12 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                     }
 
                     // Scateniamo l'evento che segnala la creazione di una comunicazione
-                    if (ce != null)
+                    if (this.SupplyCreatedEventHandler != null)
                     {
                         SupplyCreatedEventArgs args = new SupplyCreatedEventArgs();
                         args.VatYear = vatInvoiceDataBSToCreate.VATYear;
                         args.SupplyNumber = vatInvoiceDataBSToCreate.SupplyProgr;
-                        ce(args);
+                        this.SupplyCreatedEventHandler(args);
                     }
                     
                     // Aggiorniamo la data di creazione del supply corrente per l'anno

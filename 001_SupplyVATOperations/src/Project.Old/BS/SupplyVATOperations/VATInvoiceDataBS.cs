@@ -16,11 +16,8 @@ using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.Exceptions;
 using BelriVel.Framework.GenericDataProvider;
-using TSS.Agyo.ConnectorSvc;
 using BelriVel.eFiscali.Exceptions;
 using BelriVel.eFiscali.Messages;
-using BelriVel.eFiscali.Enumerations;
-using BelriVel.eFiscali.ExportTelematics;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS
 {

@@ -24,8 +24,6 @@ using BelriVel.eFiscali.ObjectsLibrary.TelematicSupplies;
 using BelriVel.eFiscali.PKC;
 using System.IO.Compression;
 using BelriVel.PdfReport;
-using BelriVel.eFiscali.ObjectsLibrary.TelematicSupplies.Archive;
-using BelriVel.eFiscali.ObjectsLibrary.TelematicSupplies.Archive.Objects;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS
 { 

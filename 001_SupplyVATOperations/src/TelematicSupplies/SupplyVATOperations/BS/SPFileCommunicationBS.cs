@@ -19,9 +19,6 @@ using BelriVel.eFiscali.SharedObjects.DL;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 using BelriVel.eFiscali.SharedObjects.ED;
 using BelriVel.eFiscali.SharedObjects.Objects;
-using AgyoConnector;
-using TSS.AgyoConnector;
-using TSS.ConnectionManager;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS
 {

@@ -2172,7 +2172,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                     BirthDate = business.BirthDate,
                     FamilyName = business.FamilyName,
                     FirstName = business.FirstName,
-                    Sex = business.BirthSex.Value
+                    Sex = (BelriVel.eFiscali.SharedObjects.PhysicalPersonSex)business.BirthSex.Value
                 },
                 fiscalCode);
 

@@ -24,7 +24,6 @@ using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using T=BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.Framework.Enums;
 using BelriVel.eFiscali.ObjectsLibrary;
-using TSS.AgyoConnector;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS {
 

@@ -26,11 +26,6 @@ using BelriVel.eFiscali.SharedObjects.Objects;
 using BelriVel.eFiscali.Elaboration;
 
 using BelriVel.eFiscali.TelematicC3File;
-using BelriVel.eFiscali.SharedObjects.CommonObjects;
-using BelriVel.eFiscali.ObjectsLibrary.CommonUtilities;
-using BelriVel.eFiscali.SupplyVATOperations.ValidationRules;
-using BelriVel.eFiscali.Instruments.DL;
-using BelriVel.eFiscali.Instruments.ED;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS
 {

@@ -4,8 +4,6 @@ using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BusinessDescriptors;
 using BelriVel.Framework.EncodeWr;
 
-using BS_BusinessMessages = BelriVel.eFiscali.Messages.Messages.Business.BusinessLogic;
-using CS_BusinessMessages = BelriVel.eFiscali.Messages.Messages.Business.ClientServer;
 using AlrilixClasses = BelriVel.Framework.BaseTypes;
 
 using BelriVel.eFiscali.SharedObjects.Enumerations;

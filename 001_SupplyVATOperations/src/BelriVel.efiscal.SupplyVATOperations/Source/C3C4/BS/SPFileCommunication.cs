@@ -21,7 +21,6 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
     using BelriVel.eFiscali.SharedObjects.BS;
     using BelriVel.eFiscali.Elaboration;
 
-    using TSS.Pkc;
     using System.Security.Cryptography.X509Certificates;
     using BelriVel.eFiscali.SupplyVATOperations.Objects;
 

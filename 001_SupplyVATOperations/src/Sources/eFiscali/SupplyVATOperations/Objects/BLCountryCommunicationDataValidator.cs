@@ -686,7 +686,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                                   BirthDate = bLCountryCommunicationBS.SubscriberBirthDate,
                                   FamilyName = bLCountryCommunicationBS.SubscriberFamilyName,
                                   FirstName = bLCountryCommunicationBS.SubscriberFirstName,
-                                  Sex = (BirthSex)bLCountryCommunicationBS.SubscriberBirthSex
+                                  Sex = (BelriVel.eFiscali.SharedObjects.PhysicalPersonSex)bLCountryCommunicationBS.SubscriberBirthSex
                                },
                                fiscalCode);
          return checkSubscriberFiscalCode;

@@ -2,7 +2,6 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
     using System;
     using BelriVel.Framework.Business.ALRILIXDataProvider;
     using BelriVel.Framework.DataProvider;
-    using DLSqlSchema;
     using BelriVel.eFiscali.SupplyVATOperations.ED;
     using System.Data;
     using System.ComponentModel;

@@ -872,7 +872,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Objects
 		public virtual void ValidatedCompanyName(object value)
 		{
 			//if this field has been set to null or to empty then clears the related fields
-			if (value.IsNullOrEmpty())
+			if (string.IsNullOrEmpty(value?.ToString()))
 			{
 				this.FiscalAddress = null;
 				this.FiscalAddressCity = null;
@@ -884,7 +884,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Objects
 		public virtual void ValidatedFamilyName(object value)
 		{
 			//if this field has been set to null or to empty then clears the related fields
-			if (value.IsNullOrEmpty())
+			if (string.IsNullOrEmpty(value?.ToString()))
 			{
 				this.FirstName = null;
 				this.BirthDate = (string)null;
@@ -894,16 +894,16 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Objects
 			}
 		}
 
-		protected virtual FieldStates GetFieldStateByFamilyName() => this.FamilyName.IsNullOrEmpty() ? FieldStates.Hidden :
-											(this.CustSupplCode.IsNullOrEmpty() ? FieldStates.None : FieldStates.Mandatory);
-		protected virtual FieldStates GetFieldStateByCompanyName() => this.CompanyName.IsNullOrEmpty() ? FieldStates.Hidden :
-											(this.CustSupplCode.IsNullOrEmpty() ? FieldStates.None : FieldStates.Mandatory);
+		protected virtual FieldStates GetFieldStateByFamilyName() => string.IsNullOrEmpty(this.FamilyName) ? FieldStates.Hidden :
+											(string.IsNullOrEmpty(this.CustSupplCode) ? FieldStates.None : FieldStates.Mandatory);
+		protected virtual FieldStates GetFieldStateByCompanyName() => string.IsNullOrEmpty(this.CompanyName) ? FieldStates.Hidden :
+											(string.IsNullOrEmpty(this.CustSupplCode) ? FieldStates.None : FieldStates.Mandatory);
 
 		[GetFieldStateAttribute("C3FileDataNFCRows", "CompanyName")]
-		public virtual FieldStates GetFieldStateCompanyName() => this.CustSupplCode.IsNullOrEmpty() ? FieldStates.None : FieldStates.Mandatory;
+		public virtual FieldStates GetFieldStateCompanyName() => string.IsNullOrEmpty(this.CustSupplCode) ? FieldStates.None : FieldStates.Mandatory;
 
 		[GetFieldStateAttribute("C3FileDataNFCRows", "FamilyName")]
-		public virtual FieldStates GetFieldStateFamilyName() => this.CustSupplCode.IsNullOrEmpty() ? FieldStates.None : FieldStates.Mandatory;
+		public virtual FieldStates GetFieldStateFamilyName() => string.IsNullOrEmpty(this.CustSupplCode) ? FieldStates.None : FieldStates.Mandatory;
 
 		[GetFieldStateAttribute("C3FileDataNFCRows", "FirstName")]
 		public virtual FieldStates GetFieldStateFirstName() => this.GetFieldStateByFamilyName();

@@ -12,11 +12,6 @@ using BelriVel.Framework.Enums;
 using BelriVel.eFiscali.Elaboration;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
-using BelriVel.eFiscali.SharedObjects.IdClasses;
-using BelriVel.eFiscali.SupplyVATOperations.XmlObjects;
-using BelriVel.eFiscali.Tracking;
-using BelriVel.eFiscali.SupplyVATOperations.Persistent;
-using BelriVel.eFiscali.Messages.Enumerations;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS
 {

@@ -11,12 +11,10 @@ using BelriVel.Framework.BusinessObjectDataLayers;
 using System.Data;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 using BelriVel.eFiscali.SharedObjects.BS;
-using BelriVel.eFiscali.ObjectsLibrary.Objects.BS;
-using BelriVel.eFiscali.SharedObjects.Objects.ED;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.DL
 {
-    public class VATDataDL : BusinessObjectDataLayer<DataSets.VATDataDataSet, ED.VATDataED >
+    public class VATDataDL : BusinessObjectDataLayer<VATDataDataSet, ED.VATDataED >
     {
 		#region VATDataDL
 

@@ -20,7 +20,6 @@ using BelriVel.eFiscali.Exceptions;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 using BelriVel.eFiscali.SupplyVATOperations.DL;
 using BelriVel.eFiscali.SharedObjects.BS;
-using BelriVel.eFiscali.ObjectsLibrary.BS;
 #endregion
 
 #endregion

@@ -9,7 +9,6 @@ using BelriVel.eFiscali.Elaboration;
 using BelriVel.PdfReport;
 using System.IO;
 using BelriVel.Framework.Factory;
-using BelriVel.eFiscali.PKC.Collections;
 
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports

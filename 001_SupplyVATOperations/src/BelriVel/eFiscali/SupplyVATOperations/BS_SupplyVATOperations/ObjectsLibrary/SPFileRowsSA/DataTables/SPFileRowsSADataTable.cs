@@ -13,7 +13,6 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
 using BelriVel.Framework.BaseTypes;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
-    using TSS.AgyoConnector.SCC.WSSCCDataService;
 
     [Serializable()]
     [XmlSchemaProviderAttribute("GetSPFileRowsSADataTableSchema")]
