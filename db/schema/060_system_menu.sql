@@ -35,92 +35,100 @@ CREATE TABLE FW_META_CLASS (
 );
 
 -- The menu tree (006 MenuRegistry/MenuSerializatorBase.cs): menus, their nodes, the tabs of a node and the leaves of a
--- tab, each identified by a Guid (RAW(16)); descriptions per language; the "Custom" tables mark what a user hid;
+-- tab, each identified by a Guid; descriptions per language; the "Custom" tables mark what a user hid;
 -- FW_UserMenu/FW_CompanyMenu/FW_ApplicationMenu give a menu to a user (or group), a company, an application.
 -- MenuData/NodeData/TabData hold the serialized element.
+-- The Guid codes are BINARY(16) (Guid.ToByteArray, as the framework writes them): the Oracle.DataAccess stand-in has
+-- MariaDB's driver read such a column back as a Guid, as the serializers expect ((AlrilixGuid)reader[...]); a RAW(16)
+-- (VARBINARY) column comes back as byte[]. Their Version is 20 bytes: the framework's Oracle reader (013 GenericDataReader)
+-- takes any 16-byte value for a Guid, and the serializers read Version as byte[].
+-- Flags are TINYINT(1) and numbers INT, which the driver reads as bool and int (the serializers cast to AlrilixBool/AlrilixInt).
 DROP TABLE IF EXISTS FW_Menu;
-CREATE TABLE FW_Menu (MenuCode RAW(16) NOT NULL, Description VARCHAR2(255), Standard NUMBER(1) DEFAULT 0 NOT NULL,
-    MenuData BLOB, Position NUMBER(10), Version RAW(16), CONSTRAINT PK_FW_Menu PRIMARY KEY (MenuCode));
+CREATE TABLE FW_Menu (MenuCode BINARY(16) NOT NULL, Description VARCHAR2(255), Standard TINYINT(1) DEFAULT 0 NOT NULL,
+    MenuData BLOB, Position INT, Version RAW(20), CONSTRAINT PK_FW_Menu PRIMARY KEY (MenuCode));
 DROP TABLE IF EXISTS FW_MenuDescription;
-CREATE TABLE FW_MenuDescription (MenuCode RAW(16) NOT NULL, Language NUMBER(10) NOT NULL, Description VARCHAR2(255),
+CREATE TABLE FW_MenuDescription (MenuCode BINARY(16) NOT NULL, Language INT NOT NULL, Description VARCHAR2(255), Version RAW(20),
     CONSTRAINT PK_FW_MenuDescription PRIMARY KEY (MenuCode, Language));
 DROP TABLE IF EXISTS FW_MenuNodes;
-CREATE TABLE FW_MenuNodes (MenuCode RAW(16) NOT NULL, NodeCode RAW(16) NOT NULL, ParentNodeCode RAW(16),
-    Standard NUMBER(1) DEFAULT 0 NOT NULL, NodeData BLOB, Position NUMBER(10), Version RAW(16),
+CREATE TABLE FW_MenuNodes (MenuCode BINARY(16) NOT NULL, NodeCode BINARY(16) NOT NULL, ParentNodeCode BINARY(16), Description VARCHAR2(255),
+    Standard TINYINT(1) DEFAULT 0 NOT NULL, NodeData BLOB, Position INT, Version RAW(20),
     CONSTRAINT PK_FW_MenuNodes PRIMARY KEY (MenuCode, NodeCode));
 DROP TABLE IF EXISTS FW_MenuNodesDescription;
-CREATE TABLE FW_MenuNodesDescription (MenuCode RAW(16) NOT NULL, NodeCode RAW(16) NOT NULL, Language NUMBER(10) NOT NULL,
-    Description VARCHAR2(255), CONSTRAINT PK_FW_MenuNodesDescription PRIMARY KEY (MenuCode, NodeCode, Language));
+CREATE TABLE FW_MenuNodesDescription (MenuCode BINARY(16) NOT NULL, NodeCode BINARY(16) NOT NULL, Language INT NOT NULL,
+    Description VARCHAR2(255), Version RAW(20), CONSTRAINT PK_FW_MenuNodesDescription PRIMARY KEY (MenuCode, NodeCode, Language));
 DROP TABLE IF EXISTS FW_MenuNodesCustom;
-CREATE TABLE FW_MenuNodesCustom (MenuCode RAW(16) NOT NULL, NodeCode RAW(16) NOT NULL, Hidden NUMBER(1) DEFAULT 0 NOT NULL,
+CREATE TABLE FW_MenuNodesCustom (MenuCode BINARY(16) NOT NULL, NodeCode BINARY(16) NOT NULL, Hidden TINYINT(1) DEFAULT 0 NOT NULL,
     CONSTRAINT PK_FW_MenuNodesCustom PRIMARY KEY (MenuCode, NodeCode));
 DROP TABLE IF EXISTS FW_MenuTab;
-CREATE TABLE FW_MenuTab (MenuCode RAW(16) NOT NULL, NodeCode RAW(16) NOT NULL, TabCode RAW(16) NOT NULL,
-    Standard NUMBER(1) DEFAULT 0 NOT NULL, TabData BLOB, Position NUMBER(10), Version RAW(16),
+CREATE TABLE FW_MenuTab (MenuCode BINARY(16) NOT NULL, NodeCode BINARY(16) NOT NULL, TabCode BINARY(16) NOT NULL, Description VARCHAR2(255),
+    Standard TINYINT(1) DEFAULT 0 NOT NULL, TabData BLOB, Position INT, Version RAW(20),
     CONSTRAINT PK_FW_MenuTab PRIMARY KEY (MenuCode, NodeCode, TabCode));
 DROP TABLE IF EXISTS FW_MenuTabDescription;
-CREATE TABLE FW_MenuTabDescription (MenuCode RAW(16) NOT NULL, NodeCode RAW(16) NOT NULL, TabCode RAW(16) NOT NULL,
-    Language NUMBER(10) NOT NULL, Description VARCHAR2(255),
+CREATE TABLE FW_MenuTabDescription (MenuCode BINARY(16) NOT NULL, NodeCode BINARY(16) NOT NULL, TabCode BINARY(16) NOT NULL,
+    Language INT NOT NULL, Description VARCHAR2(255), Version RAW(20),
     CONSTRAINT PK_FW_MenuTabDescription PRIMARY KEY (MenuCode, NodeCode, TabCode, Language));
 DROP TABLE IF EXISTS FW_MenuTabCustom;
-CREATE TABLE FW_MenuTabCustom (MenuCode RAW(16) NOT NULL, NodeCode RAW(16) NOT NULL, TabCode RAW(16) NOT NULL,
-    Hidden NUMBER(1) DEFAULT 0 NOT NULL, CONSTRAINT PK_FW_MenuTabCustom PRIMARY KEY (MenuCode, NodeCode, TabCode));
+CREATE TABLE FW_MenuTabCustom (MenuCode BINARY(16) NOT NULL, NodeCode BINARY(16) NOT NULL, TabCode BINARY(16) NOT NULL,
+    Hidden TINYINT(1) DEFAULT 0 NOT NULL, CONSTRAINT PK_FW_MenuTabCustom PRIMARY KEY (MenuCode, NodeCode, TabCode));
 DROP TABLE IF EXISTS FW_MenuTabLeaf;
-CREATE TABLE FW_MenuTabLeaf (MenuCode RAW(16) NOT NULL, NodeCode RAW(16) NOT NULL, TabCode RAW(16) NOT NULL,
-    LeafCode RAW(16) NOT NULL, AsLink NUMBER(1) DEFAULT 0 NOT NULL, Position NUMBER(10), Version RAW(16),
+CREATE TABLE FW_MenuTabLeaf (MenuCode BINARY(16) NOT NULL, NodeCode BINARY(16) NOT NULL, TabCode BINARY(16) NOT NULL,
+    LeafCode BINARY(16) NOT NULL, AsLink TINYINT(1) DEFAULT 0 NOT NULL, Position INT, Version RAW(20),
     CONSTRAINT PK_FW_MenuTabLeaf PRIMARY KEY (MenuCode, NodeCode, TabCode, LeafCode));
 DROP TABLE IF EXISTS FW_MenuTabLeafCustom;
-CREATE TABLE FW_MenuTabLeafCustom (MenuCode RAW(16) NOT NULL, NodeCode RAW(16) NOT NULL, TabCode RAW(16) NOT NULL,
-    LeafCode RAW(16) NOT NULL, Hidden NUMBER(1) DEFAULT 0 NOT NULL,
+CREATE TABLE FW_MenuTabLeafCustom (MenuCode BINARY(16) NOT NULL, NodeCode BINARY(16) NOT NULL, TabCode BINARY(16) NOT NULL,
+    LeafCode BINARY(16) NOT NULL, Hidden TINYINT(1) DEFAULT 0 NOT NULL,
     CONSTRAINT PK_FW_MenuTabLeafCustom PRIMARY KEY (MenuCode, NodeCode, TabCode, LeafCode));
 DROP TABLE IF EXISTS FW_UserMenu;
-CREATE TABLE FW_UserMenu (MenuCode RAW(16) NOT NULL, UserCode VARCHAR2(20), GroupCode VARCHAR2(20));
+CREATE TABLE FW_UserMenu (MenuCode BINARY(16) NOT NULL, UserCode VARCHAR2(20), GroupCode VARCHAR2(20));
 DROP TABLE IF EXISTS FW_CompanyMenu;
-CREATE TABLE FW_CompanyMenu (MenuCode RAW(16) NOT NULL, CompanyCode VARCHAR2(50) NOT NULL,
+CREATE TABLE FW_CompanyMenu (MenuCode BINARY(16) NOT NULL, CompanyCode VARCHAR2(50) NOT NULL,
     CONSTRAINT PK_FW_CompanyMenu PRIMARY KEY (MenuCode, CompanyCode));
 DROP TABLE IF EXISTS FW_ApplicationMenu;
-CREATE TABLE FW_ApplicationMenu (MenuCode RAW(16) NOT NULL, ApplicationCode VARCHAR2(25) NOT NULL,
+CREATE TABLE FW_ApplicationMenu (MenuCode BINARY(16) NOT NULL, ApplicationCode VARCHAR2(25) NOT NULL,
     CONSTRAINT PK_FW_ApplicationMenu PRIMARY KEY (MenuCode, ApplicationCode));
 
 -- The leaves (006 Sources/Menu/LeafSerializatorBase.cs): what a leaf opens (Type, BusinessName, serialized Data), per application.
 DROP TABLE IF EXISTS FW_MenuLeaf;
-CREATE TABLE FW_MenuLeaf (LeafCode RAW(16) NOT NULL, ApplicationCode VARCHAR2(25), Type NUMBER(10), BusinessName VARCHAR2(255),
-    Standard NUMBER(1) DEFAULT 0 NOT NULL, Data BLOB, Version RAW(16), CONSTRAINT PK_FW_MenuLeaf PRIMARY KEY (LeafCode));
+CREATE TABLE FW_MenuLeaf (LeafCode BINARY(16) NOT NULL, ApplicationCode VARCHAR2(25), Type INT, BusinessName VARCHAR2(255),
+    Description VARCHAR2(255), Standard TINYINT(1) DEFAULT 0 NOT NULL, Data BLOB, Version RAW(20), CONSTRAINT PK_FW_MenuLeaf PRIMARY KEY (LeafCode));
 DROP TABLE IF EXISTS FW_MenuLeafDescription;
-CREATE TABLE FW_MenuLeafDescription (LeafCode RAW(16) NOT NULL, Language NUMBER(10) NOT NULL, Description VARCHAR2(255),
+CREATE TABLE FW_MenuLeafDescription (LeafCode BINARY(16) NOT NULL, ApplicationCode VARCHAR2(25), Language INT NOT NULL, Description VARCHAR2(255),
     CONSTRAINT PK_FW_MenuLeafDescription PRIMARY KEY (LeafCode, Language));
 
 -- The preferred groups (006 Menu/PreferredSerializatorBase.cs): groups of favourite leaves, per application, given to a
 -- user, a company or an application like the menus.
 DROP TABLE IF EXISTS FW_MenuPreferred;
-CREATE TABLE FW_MenuPreferred (PreferredCode RAW(16) NOT NULL, ApplicationCode VARCHAR2(25), Standard NUMBER(1) DEFAULT 0 NOT NULL,
-    PreferredData BLOB, Version RAW(16), CONSTRAINT PK_FW_MenuPreferred PRIMARY KEY (PreferredCode));
+CREATE TABLE FW_MenuPreferred (PreferredCode BINARY(16) NOT NULL, ApplicationCode VARCHAR2(25), Standard TINYINT(1) DEFAULT 0 NOT NULL,
+    PreferredData BLOB, Version RAW(20), CONSTRAINT PK_FW_MenuPreferred PRIMARY KEY (PreferredCode));
 DROP TABLE IF EXISTS FW_MenuPreferredDescription;
-CREATE TABLE FW_MenuPreferredDescription (PreferredCode RAW(16) NOT NULL, Language NUMBER(10) NOT NULL, Description VARCHAR2(255),
+CREATE TABLE FW_MenuPreferredDescription (PreferredCode BINARY(16) NOT NULL, Language INT NOT NULL, Description VARCHAR2(255),
     CONSTRAINT PK_FW_MenuPreferredDescription PRIMARY KEY (PreferredCode, Language));
 DROP TABLE IF EXISTS FW_MenuPreferredLeaf;
-CREATE TABLE FW_MenuPreferredLeaf (PreferredCode RAW(16) NOT NULL, LeafCode RAW(16) NOT NULL, Standard NUMBER(1) DEFAULT 0 NOT NULL,
-    Version RAW(16), CONSTRAINT PK_FW_MenuPreferredLeaf PRIMARY KEY (PreferredCode, LeafCode));
+CREATE TABLE FW_MenuPreferredLeaf (PreferredCode BINARY(16) NOT NULL, LeafCode BINARY(16) NOT NULL, Standard TINYINT(1) DEFAULT 0 NOT NULL,
+    Version RAW(20), CONSTRAINT PK_FW_MenuPreferredLeaf PRIMARY KEY (PreferredCode, LeafCode));
 DROP TABLE IF EXISTS FW_UserPreferred;
-CREATE TABLE FW_UserPreferred (PreferredCode RAW(16) NOT NULL, UserCode VARCHAR2(20) NOT NULL,
+CREATE TABLE FW_UserPreferred (PreferredCode BINARY(16) NOT NULL, UserCode VARCHAR2(20) NOT NULL,
     CONSTRAINT PK_FW_UserPreferred PRIMARY KEY (PreferredCode, UserCode));
 DROP TABLE IF EXISTS FW_CompanyPreferred;
-CREATE TABLE FW_CompanyPreferred (PreferredCode RAW(16) NOT NULL, CompanyCode VARCHAR2(50) NOT NULL,
+CREATE TABLE FW_CompanyPreferred (PreferredCode BINARY(16) NOT NULL, CompanyCode VARCHAR2(50) NOT NULL,
     CONSTRAINT PK_FW_CompanyPreferred PRIMARY KEY (PreferredCode, CompanyCode));
 DROP TABLE IF EXISTS FW_ApplicationPreferred;
-CREATE TABLE FW_ApplicationPreferred (PreferredCode RAW(16) NOT NULL, ApplicationCode VARCHAR2(25) NOT NULL,
+CREATE TABLE FW_ApplicationPreferred (PreferredCode BINARY(16) NOT NULL, ApplicationCode VARCHAR2(25) NOT NULL,
     CONSTRAINT PK_FW_ApplicationPreferred PRIMARY KEY (PreferredCode, ApplicationCode));
 
 -- Version: see 010_sessions_framework.sql.
-CREATE TRIGGER FW_Menu_VI BEFORE INSERT ON FW_Menu FOR EACH ROW SET NEW.Version = UNHEX(SYS_GUID());
-CREATE TRIGGER FW_Menu_VU BEFORE UPDATE ON FW_Menu FOR EACH ROW SET NEW.Version = UNHEX(SYS_GUID());
-CREATE TRIGGER FW_MenuNodes_VI BEFORE INSERT ON FW_MenuNodes FOR EACH ROW SET NEW.Version = UNHEX(SYS_GUID());
-CREATE TRIGGER FW_MenuNodes_VU BEFORE UPDATE ON FW_MenuNodes FOR EACH ROW SET NEW.Version = UNHEX(SYS_GUID());
-CREATE TRIGGER FW_MenuTab_VI BEFORE INSERT ON FW_MenuTab FOR EACH ROW SET NEW.Version = UNHEX(SYS_GUID());
-CREATE TRIGGER FW_MenuTab_VU BEFORE UPDATE ON FW_MenuTab FOR EACH ROW SET NEW.Version = UNHEX(SYS_GUID());
-CREATE TRIGGER FW_MenuTabLeaf_VI BEFORE INSERT ON FW_MenuTabLeaf FOR EACH ROW SET NEW.Version = UNHEX(SYS_GUID());
-CREATE TRIGGER FW_MenuTabLeaf_VU BEFORE UPDATE ON FW_MenuTabLeaf FOR EACH ROW SET NEW.Version = UNHEX(SYS_GUID());
-CREATE TRIGGER FW_MenuLeaf_VI BEFORE INSERT ON FW_MenuLeaf FOR EACH ROW SET NEW.Version = UNHEX(SYS_GUID());
-CREATE TRIGGER FW_MenuLeaf_VU BEFORE UPDATE ON FW_MenuLeaf FOR EACH ROW SET NEW.Version = UNHEX(SYS_GUID());
-CREATE TRIGGER FW_MenuPreferred_VI BEFORE INSERT ON FW_MenuPreferred FOR EACH ROW SET NEW.Version = UNHEX(SYS_GUID());
-CREATE TRIGGER FW_MenuPreferred_VU BEFORE UPDATE ON FW_MenuPreferred FOR EACH ROW SET NEW.Version = UNHEX(SYS_GUID());
+CREATE TRIGGER FW_Menu_VI BEFORE INSERT ON FW_Menu FOR EACH ROW SET NEW.Version = UNHEX(SYS_GUID() || '00000000');
+CREATE TRIGGER FW_Menu_VU BEFORE UPDATE ON FW_Menu FOR EACH ROW SET NEW.Version = UNHEX(SYS_GUID() || '00000000');
+CREATE TRIGGER FW_MenuDescription_VI BEFORE INSERT ON FW_MenuDescription FOR EACH ROW SET NEW.Version = UNHEX(SYS_GUID() || '00000000');
+CREATE TRIGGER FW_MenuNodesDescription_VI BEFORE INSERT ON FW_MenuNodesDescription FOR EACH ROW SET NEW.Version = UNHEX(SYS_GUID() || '00000000');
+CREATE TRIGGER FW_MenuTabDescription_VI BEFORE INSERT ON FW_MenuTabDescription FOR EACH ROW SET NEW.Version = UNHEX(SYS_GUID() || '00000000');
+CREATE TRIGGER FW_MenuNodes_VI BEFORE INSERT ON FW_MenuNodes FOR EACH ROW SET NEW.Version = UNHEX(SYS_GUID() || '00000000');
+CREATE TRIGGER FW_MenuNodes_VU BEFORE UPDATE ON FW_MenuNodes FOR EACH ROW SET NEW.Version = UNHEX(SYS_GUID() || '00000000');
+CREATE TRIGGER FW_MenuTab_VI BEFORE INSERT ON FW_MenuTab FOR EACH ROW SET NEW.Version = UNHEX(SYS_GUID() || '00000000');
+CREATE TRIGGER FW_MenuTab_VU BEFORE UPDATE ON FW_MenuTab FOR EACH ROW SET NEW.Version = UNHEX(SYS_GUID() || '00000000');
+CREATE TRIGGER FW_MenuTabLeaf_VI BEFORE INSERT ON FW_MenuTabLeaf FOR EACH ROW SET NEW.Version = UNHEX(SYS_GUID() || '00000000');
+CREATE TRIGGER FW_MenuTabLeaf_VU BEFORE UPDATE ON FW_MenuTabLeaf FOR EACH ROW SET NEW.Version = UNHEX(SYS_GUID() || '00000000');
+CREATE TRIGGER FW_MenuLeaf_VI BEFORE INSERT ON FW_MenuLeaf FOR EACH ROW SET NEW.Version = UNHEX(SYS_GUID() || '00000000');
+CREATE TRIGGER FW_MenuLeaf_VU BEFORE UPDATE ON FW_MenuLeaf FOR EACH ROW SET NEW.Version = UNHEX(SYS_GUID() || '00000000');
+CREATE TRIGGER FW_MenuPreferred_VI BEFORE INSERT ON FW_MenuPreferred FOR EACH ROW SET NEW.Version = UNHEX(SYS_GUID() || '00000000');
+CREATE TRIGGER FW_MenuPreferred_VU BEFORE UPDATE ON FW_MenuPreferred FOR EACH ROW SET NEW.Version = UNHEX(SYS_GUID() || '00000000');

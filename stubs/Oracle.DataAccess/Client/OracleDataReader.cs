@@ -43,10 +43,22 @@ namespace Oracle.DataAccess.Client
                             set.TypeNames[i] = inner.GetDataTypeName(i);
                         }
                         set.Schema = inner.FieldCount == 0 ? null : inner.GetSchemaTable();
+                        // A BINARY(16) column holds a Guid (in Guid.ToByteArray order, as the framework writes it) and is
+                        // read back as one; a RAW(16) (VARBINARY) column, like Version, stays byte[].
+                        var guids = new bool[inner.FieldCount];
+                        for (int i = 0; i < guids.Length; i++)
+                        {
+                            guids[i] = Convert.ToInt32(set.Schema.Rows[i]["ProviderType"]) == (int)MySqlDbType.Binary && Convert.ToInt32(set.Schema.Rows[i]["ColumnSize"]) == 16;
+                            if (guids[i])
+                                set.Types[i] = typeof(Guid);
+                        }
                         while (inner.Read())
                         {
                             var values = new object[inner.FieldCount];
                             inner.GetValues(values);
+                            for (int i = 0; i < guids.Length; i++)
+                                if (guids[i] && values[i] is byte[])
+                                    values[i] = new Guid((byte[])values[i]);
                             set.Rows.Add(values);
                         }
                         results.Add(set);
