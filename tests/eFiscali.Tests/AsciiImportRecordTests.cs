@@ -11,7 +11,7 @@ namespace eFiscali.Tests
     public class AsciiImportRecordTests
     {
         // the first line of an ASCII import file, as the import reads it
-        static IRecord ReadLine(string line)
+        internal static IRecord ReadLine(string line)
         {
             string file = Path.GetTempFileName();
             File.WriteAllText(file, line + "\r\n");

@@ -162,7 +162,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 		public void RemoveAll(Connection connection, InfoSystem infoSystem, GenericTransaction transaction, RemoveAllVATAttachmentItemParams removeParams)
 		{
 			EntityDefinition entityDefinition = GetEntityDefinition(infoSystem, connection, transaction, EntityDefinitionStatus.DataBase);
-			DataTableDefinition dataTable = entityDefinition.Tables[0];
+			var dataTable = entityDefinition.Tables[0];
 			AlrilixCommand cmd = new AlrilixCommand();
 
 			try

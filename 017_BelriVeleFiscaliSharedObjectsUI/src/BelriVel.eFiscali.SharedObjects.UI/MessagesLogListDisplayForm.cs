@@ -55,6 +55,16 @@ namespace BelriVel.eFiscali.SharedObjects.UI
 			set { this.txtDetails.Visible = value; }
 		}
 
+		/// <summary>
+		/// Mostra la finestra con i primi maxMessages messaggi (l'elenco completo è nel file di log).
+		/// </summary>
+		public void Show(int maxMessages)
+		{
+			while (this.listMessages.Items.Count > maxMessages)
+				this.listMessages.Items.RemoveAt(maxMessages);
+			this.Show();
+		}
+
 		private void InitializeComponent()
 		{
 			this.Text = "Messaggi";

@@ -1,5 +1,7 @@
 namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
 {
+	public delegate void TelematicVatFileReportCancelEventHandler(TelematicVatFileReportCancelEventArgs args);
+
 	/// <summary>
 	/// Alrilix report cancel event arguments class.
 	/// </summary>

@@ -733,6 +733,77 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
         }
 
         /// <summary>
+        /// Righe IVA dei clienti o dei fornitori dell'azienda nelle date del periodo della comunicazione dati fatture
+        /// (clienti: solo registri in regime 74 ter se vatSystem74), una vista per riga IVA.
+        /// </summary>
+        public System.Collections.Generic.IEnumerable<VATDataRowView> GetAllVATDataRows(AlrilixInt vatYear, string companyCode,
+            VATInvoiceDataPeriod period, CustSupplType custSupplType, bool vatSystem74)
+        {
+            AlrilixDate minDate;
+            AlrilixDate maxDate;
+            VATInvoiceDataBS.DetermineMinMaxDatePeriod(period, out minDate, out maxDate, (int)vatYear);
+
+            AlrilixDataReader reader = BusinessObjectDataLayerInstance.GetAllVATDataRows(ConnectionInstance, InfoSystemInstance, vatYear, companyCode, minDate, maxDate, custSupplType, vatSystem74);
+            try
+            {
+                while (reader.Read())
+                {
+                    yield return new VATDataRowView
+                    {
+                        VATYear = (AlrilixInt)reader["VATYear"],
+                        CompanyCode = (string)reader["CompanyCode"],
+                        DocCumulative = (AlrilixInt)reader["DocCumulative"],
+                        CompanyGroupCode = (string)reader["CompanyGroupCode"],
+                        CustSupplCode = (string)reader["CustSupplCode"],
+                        CustSupplType = (CustSupplType)(int)(AlrilixInt)reader["CustSupplType"],
+                        DocumentDate = (AlrilixDate)reader["DocumentDate"],
+                        DocumentNumber = (string)reader["DocumentNumber"],
+                        LocationCode = (string)reader["LocationCode"],
+                        ProtocolNumber = (string)reader["ProtocolNumber"],
+                        ModelCode = (string)reader["ModelCode"],
+                        ReasonCode = (string)reader["ReasonCode"],
+                        RecordingDate = (AlrilixDate)reader["RecordingDate"],
+                        SourceApplType = (SourceApplType)(int)(AlrilixInt)reader["SourceApplType"],
+                        VATDate = (AlrilixDate)reader["VATDate"],
+                        VATRegisterId = (string)reader["VATRegisterId"],
+                        SummaryDocument = (AlrilixBool)reader["SummaryDocument"],
+                        VATCode = (string)reader["VATCode"],
+                        VATTaxable = (AlrilixDecimal)reader["VATTaxable"],
+                        VATAmount = (AlrilixDecimal)reader["VATAmount"],
+                        CustSupplVATDataExclusion = (AlrilixBool)reader["VATDataExclusion"],
+                        ReverseChargeType = (ReverseChargeType)(int)(AlrilixInt)reader["ReverseChargeType"],
+                        OperationType = (VATDataOperationType)(int)(AlrilixInt)reader["OperationType"],
+                        TotalDoc = (AlrilixDecimal)reader["TotalDoc"],
+                        CrossBorderTransactionsInclusion = (AlrilixBool)reader["CrossBorderTransactionsInclusion"],
+                        CustSupplISOCode = (string)reader["ISOCode"],
+                        VATDocumentType = (VATInvoiceDataDocumentType)JoinedEnumValue(reader["VATDocumentType"]),
+                        VATSelfInvoice = (AlrilixBool)reader["VATSelfInvoice"],
+                        AccountingRsnInVATData = (AlrilixBool)reader["AccountingRsnInVATData"],
+                        VATVariationNote = (AlrilixBool)reader["VATVariationNote"],
+                        VATReverseCharge = (AlrilixBool)reader["VATReverseCharge"],
+                        ChargeabilityTax = (ChargeabilityTaxType)JoinedEnumValue(reader["ChargeabilityTax"]),
+                        TaxRate = (AlrilixDecimal)reader["TaxRate"],
+                        VATNatureType = (VATInvoiceDataNature)JoinedEnumValue(reader["VATNatureType"]),
+                        RegisterInVATData = (AlrilixBool)reader["RegisterInVATData"],
+                        VATSystem74 = (AlrilixBool)reader["VATSystem74"]
+                    };
+                }
+            }
+            finally
+            {
+                reader.Close();
+                reader.Dispose();
+            }
+        }
+
+        // Valore di un enumerato di una tabella in outer join (causale, codice IVA): Non_definito (0) se manca
+        private static int JoinedEnumValue(object value)
+        {
+            AlrilixInt enumValue = (AlrilixInt)value;
+            return enumValue.IsNull ? 0 : (int)enumValue;
+        }
+
+        /// <summary>
         /// Elimina i dati IVA indicati dai parametri.
         /// </summary>
         public void RemoveAll(RemoveAllVATDataBSParams removeParams)

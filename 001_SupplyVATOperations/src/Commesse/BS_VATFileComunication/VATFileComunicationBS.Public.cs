@@ -25,8 +25,6 @@ using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using BelriVel.eFiscali.Exceptions;
 using BelriVel.eFiscali.Messages;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
-using BelriVel.eFiscali.SharedObjects.G1;
-using BelriVel.eFiscali.TransmissionСhannelEI;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS
 {

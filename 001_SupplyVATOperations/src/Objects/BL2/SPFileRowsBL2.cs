@@ -1216,6 +1216,15 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Objects
         } //End of ValidatedCustCode method
 
         #endregion        
+
+        /// <summary>
+        /// Casella "servizi ricevuti da soggetti non residenti" (BL002004): sempre barrata per le righe BL2,
+        /// come le scrive il file telematico.
+        /// </summary>
+        public bool NoResidentServicesFlag
+        {
+            get { return true; }
+        }
     } //End of class SPFileRowsBL2
 
 	#endregion

@@ -126,7 +126,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Enumerations
 	public enum FormatType
 	{
 		Dati_analitici = 0, Analitico = 0, Analitica = 0, Per_fattura = 0, Operazioni = 0, Dati_analitici_elementari = 0, Format20 = 0,
-		Dati_aggregati = 1, Aggregato = 1, S = 1
+		Dati_aggregati = 1, Aggregato = 1, S = 1,
+		XML = 2 // file XML, senza la scelta del formato per fornitura
 	}
 
 	/// <summary>

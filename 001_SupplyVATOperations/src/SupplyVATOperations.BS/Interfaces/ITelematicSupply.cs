@@ -23,6 +23,12 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
 		List<ITelematicSupply> GetTelematicSupplies(AlrilixInt vatYear);
 
 		List<int> CreateTelematicFile(CreateTelematicFileParams createTelematicFileParams, ReportResultManager repResMgr);
+
+		void ExportTelematicFile(ExportTelematicFileParams exportTelematicFileParams, ReportResultManager repResMgr);
+
+		void ImportTelematicFile(ImportTelematicFileParams importTelematicFileParams, ReportResultManager repResMgr);
+
+		void ChangeIntermediary(ChangeIntermediaryParams changeIntermediaryParams, ReportResultManager repResMgr);
 	}
 
 	/// <summary>

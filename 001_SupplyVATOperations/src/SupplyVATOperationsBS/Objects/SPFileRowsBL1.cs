@@ -1879,5 +1879,14 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Objects
 
 
         #endregion
+
+        /// <summary>
+        /// Casella "operazioni con soggetti non residenti" (BL002003): sempre barrata per le righe BL1,
+        /// come le scrive il file telematico.
+        /// </summary>
+        public bool NoResidentOperationFlag
+        {
+            get { return true; }
+        }
     }
 }

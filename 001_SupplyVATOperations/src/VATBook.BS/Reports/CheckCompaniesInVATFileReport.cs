@@ -7,6 +7,8 @@ using System.IO;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
 {
+  public delegate void CheckCompaniesInVATFileCancelEventHandler(CheckCompaniesInVATFileCancelEventArgs args);
+
   #region public class CheckCompaniesInVATFileCancelEventArgs : EventArgs
   /// <summary>
   /// Classe con le informazioni trasmesse dall'evento di cancellazione della stampa

@@ -22,5 +22,10 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
         bool NotGroupingCustSuppl { get; }
 
         bool IsCustomer { get; }
+
+        /// <summary>
+        /// Saldi per codice IVA del soggetto corrente.
+        /// </summary>
+        System.Collections.Generic.IEnumerator<VATCodeBalance> GetEnumerator();
     }
 }

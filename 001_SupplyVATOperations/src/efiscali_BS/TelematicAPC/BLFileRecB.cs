@@ -425,7 +425,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
         /// <summary>
         /// Registrant fiscal code
         /// </summary>
-        public TelematicFileAlfanumericField RegistrantFiscalCode
+        public TelematicFileRegNumber RegistrantFiscalCode
         {
             get
             {

@@ -239,6 +239,8 @@ namespace BelriVel.eFiscali.ObjectsLibrary.TelematicSupplies
             fileName = fileName + (outputFiles.Count + 1).ToString("D3") + ext;
             string tempFileName = Path.Combine(Path.GetDirectoryName(this.outputFile), fileName);
             this.streamWriter = new StreamWriter(tempFileName);
+            // i record terminano con CR LF (anche dove il fine riga del sistema e' il solo LF)
+            this.streamWriter.NewLine = "\r\n";
             this.isOpen = true;
             this.outputFiles.Add(tempFileName);
             this.recordNumber = 0;

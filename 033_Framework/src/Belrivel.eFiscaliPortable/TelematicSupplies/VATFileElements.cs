@@ -29,6 +29,17 @@ namespace BelriVel.eFiscali.ObjectsLibrary.TelematicSupplies
             get { return base.IsEmpty || this.Value.Trim() == "0"; }
         }
 
+        /// <summary>Una casella vale solo "1" (barrata), "0" o niente: ogni altro valore e' rifiutato.</summary>
+        protected override void SetText(string text)
+        {
+            string check = text == null ? string.Empty : text.Trim();
+            if (check.Length > 0 && check != "0" && check != "1")
+            {
+                throw new System.FormatException("Valore '" + text + "' non ammesso per la casella " + this.Id + ": ammessi 1 (barrata) o 0.");
+            }
+            base.SetText(text);
+        }
+
         protected override TelematicFileFieldAlignment DefaultAlignment
         {
             get { return TelematicFileFieldAlignment.Right; }

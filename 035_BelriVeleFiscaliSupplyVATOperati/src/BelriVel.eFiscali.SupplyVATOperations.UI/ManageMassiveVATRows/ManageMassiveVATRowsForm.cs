@@ -280,7 +280,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             if (thresholdAmount.IsNull || totalsItem.TotalAmount < thresholdAmount || (!underThreshold && totalsItem.UnderThresholdAmount < thresholdAmount))
                 return false;
 
-            if ((DocumentSelection)row["VATAttachmentRow_0_ReceiptPaymentType"] == DocumentSelection.Tickets)
+            if ((ReceiptPaymentType)row["VATAttachmentRow_0_ReceiptPaymentType"] == ReceiptPaymentType.NoReceipt) // riga senza scontrino/ricevuta: documento IVA
             {
                 if (!this.ProcessVAT)
                     return false;

@@ -1101,7 +1101,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
 				index++;
 				this.SetProgressValue(index);
 
-				var row = bs.VATDataRowss.Find(p => p.CompanyCode == item.Key.CompanyCode && p.VATYear == item.Key.VATYear && p.DocCumulative == item.Key.DocCumulative && p.DocCumulativeRow == item.Key.DocCumulativeRow);
+				var row = bs.VATDataRowss.FirstOrDefault(p => p.CompanyCode == item.Key.CompanyCode && p.VATYear == item.Key.VATYear && p.DocCumulative == item.Key.DocCumulative && p.DocCumulativeRow == item.Key.DocCumulativeRow);
 				if (row != null)
 				{
 					if (!string.IsNullOrEmpty(item.VATCode) && (row.VATCode != item.VATCode))

@@ -145,14 +145,14 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Services
             CustomerSupplierBS customerSupplierToCopy = (CustomerSupplierBS)BusinessObjectFactory.CreateInstance(typeof(CustomerSupplierBS).FullName, this.connection, this.infoSystem, null);
             AlrilixInt previousYear = copyDataPreviousYearParams.VatYear - 1;
 
-            List<CustomerSupplierBS> customers = customerSupplierToCopy.GetAllCustomers(previousYear, companyCode);
+            List<CustomerSupplierBS> customers = new List<CustomerSupplierBS>(customerSupplierToCopy.GetAllCustomers(previousYear, companyCode));
 
             foreach (CustomerSupplierBS singleCustomer in customers)
             {
                 CopyCustomerSupplier(copyDataPreviousYearParams, singleCustomer);
             }
 
-            List<CustomerSupplierBS> suppliers = customerSupplierToCopy.GetAllSuppliers(previousYear, companyCode);
+            List<CustomerSupplierBS> suppliers = new List<CustomerSupplierBS>(customerSupplierToCopy.GetAllSuppliers(previousYear, companyCode));
             foreach (CustomerSupplierBS singleSupplier in suppliers)
             {
                 CopyCustomerSupplier(copyDataPreviousYearParams, singleSupplier);

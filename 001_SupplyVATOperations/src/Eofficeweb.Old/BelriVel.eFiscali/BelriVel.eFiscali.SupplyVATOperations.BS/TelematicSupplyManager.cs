@@ -10,6 +10,7 @@ using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.eFiscali.Elaboration;
+using ExportFormat = BelriVel.eFiscali.SupplyVATOperations.Enumerations.FormatType;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS
 {

@@ -236,7 +236,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
 		/// Assegna alla testa la company indicata
 		/// </summary>
 		/// <param name="code"></param>
-		public void SetEmptyCompanyCode(string code)
+		public void SetEmptyCompanyCode(string code = null)
 		{
 			// Decodifica della Societa'
 			var companyBS = Framework.Factory.Factory.CreateInstance<CompanyBS>(this.ConnectionInstance, null, new object[] { this.ConnectionInstance, this.InfoSystemInstance });
@@ -290,6 +290,14 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
 			// Calcolo il numero di pagine
 			this.CalcPage(false);
 			base.SaveInternal (ref warningToIgnore, fromSaveAndNew);
+		}
+
+		/// <summary>
+		/// Numero di pagine della comunicazione: la comunicazione 3000 euro si invia solo in via telematica e la testata
+		/// (C3FileDataHead) non ha colonne per pagine o moduli, quindi non c'e' nulla da calcolare ne' da salvare.
+		/// </summary>
+		private void CalcPage(bool recalculate)
+		{
 		}
 
 		/// <summary>

@@ -31,7 +31,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
             {
                 switch (fieldAlias)
                 {
-                    case VATInvoiceData.CompanyCode:
+                    case VATInvoiceDatas.CompanyCode:
                         if (((VATInvoiceData)row).Company_PhysicalPerson == false)
                         {
                             ((VATInvoiceData)row)["Name"] = null;
@@ -41,12 +41,12 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                         {
                             ((VATInvoiceData)row)["CompanyName"] = null;
                         }
-                        SetNormalizedFieldString(row, VATInvoiceData.CompanyName);
-                        SetNormalizedFieldString(row, VATInvoiceData.OfficeAddress);
-                        SetNormalizedFieldString(row, VATInvoiceData.OfficeCity);
-                        SetNormalizedFieldString(row, VATInvoiceData.OfficeProvince, SetFieldValueCondition.Always, false, true);
-                        SetNormalizedFieldString(row, VATInvoiceData.OfficePostalCode);
-                        SetNormalizedFieldString(row, VATInvoiceData.OfficeCountry, SetFieldValueCondition.Always, true, true);
+                        SetNormalizedFieldString(row, VATInvoiceDatas.CompanyName);
+                        SetNormalizedFieldString(row, VATInvoiceDatas.OfficeAddress);
+                        SetNormalizedFieldString(row, VATInvoiceDatas.OfficeCity);
+                        SetNormalizedFieldString(row, VATInvoiceDatas.OfficeProvince, SetFieldValueCondition.Always, false, true);
+                        SetNormalizedFieldString(row, VATInvoiceDatas.OfficePostalCode);
+                        SetNormalizedFieldString(row, VATInvoiceDatas.OfficeCountry, SetFieldValueCondition.Always, true, true);
                         break;
                 }
             }
@@ -54,7 +54,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
             {
                 switch (fieldAlias)
                 {
-                    case VATInvoiceDataIssued.CustSupplCode:
+                    case VATInvoiceDataIssueds.CustSupplCode:
                         if (((VATInvoiceDataIssued)row).CustomerSupplier_PhysicalPerson == false)
                         {
                             ((VATInvoiceDataIssued)row)["Name"] = null;
@@ -65,33 +65,33 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                             ((VATInvoiceDataIssued)row)["CompanyName"] = null;
                         }
                         if (String.IsNullOrEmpty((string)((VATInvoiceDataIssued)row)["VATFiscalCodeId"]))
-                            ApplyForeignFiscalCode(VATInvoiceDataIssued.VATFiscalCodeId, VATInvoiceDataIssued.CustomerSupplier_ForeignFiscalCode, row);
-                        ToUpper(row, VATInvoiceDataIssued.VATFiscalCodeId);
-                        SetNormalizedFieldString(row, VATInvoiceDataIssued.CountryId, SetFieldValueCondition.Always, true, true);
-                        SetFiscalCode(row, VATInvoiceDataIssued.CountryId, VATInvoiceDataIssued.FiscalCode, VATInvoiceDataIssued.VATFiscalCodeId);
-                        if (IsOngOrAlikelyVatFiscalCodeId(row, VATInvoiceDataIssued.CountryId
-                                                            , VATInvoiceDataIssued.FiscalCode
-                                                            , VATInvoiceDataIssued.VATFiscalCodeId))
+                            ApplyForeignFiscalCode(VATInvoiceDataIssueds.VATFiscalCodeId, VATInvoiceDataIssueds.CustomerSupplier_ForeignFiscalCode, row);
+                        ToUpper(row, VATInvoiceDataIssueds.VATFiscalCodeId);
+                        SetNormalizedFieldString(row, VATInvoiceDataIssueds.CountryId, SetFieldValueCondition.Always, true, true);
+                        SetFiscalCode(row, VATInvoiceDataIssueds.CountryId, VATInvoiceDataIssueds.FiscalCode, VATInvoiceDataIssueds.VATFiscalCodeId);
+                        if (IsOngOrAlikelyVatFiscalCodeId(row, VATInvoiceDataIssueds.CountryId
+                                                            , VATInvoiceDataIssueds.FiscalCode
+                                                            , VATInvoiceDataIssueds.VATFiscalCodeId))
                         {
-                            ((VATInvoiceDataIssued)row)[VATInvoiceDataIssued.FiscalCode] = ((VATInvoiceDataIssued)row)[VATInvoiceDataIssued.VATFiscalCodeId];
-                            ((VATInvoiceDataIssued)row)[VATInvoiceDataIssued.VATFiscalCodeId] = null;
+                            ((VATInvoiceDataIssued)row)[VATInvoiceDataIssueds.FiscalCode] = ((VATInvoiceDataIssued)row)[VATInvoiceDataIssueds.VATFiscalCodeId];
+                            ((VATInvoiceDataIssued)row)[VATInvoiceDataIssueds.VATFiscalCodeId] = null;
                         }
-                        SetNormalizedFieldString(row, VATInvoiceDataIssued.OfficeAddress);
-                        SetNormalizedFieldString(row, VATInvoiceDataIssued.OfficeCity);
+                        SetNormalizedFieldString(row, VATInvoiceDataIssueds.OfficeAddress);
+                        SetNormalizedFieldString(row, VATInvoiceDataIssueds.OfficeCity);
                         if (((VATInvoiceData)MasterRow).CrossBorderTransactions == true)
                         {
-                            ((VATInvoiceDataIssued)row)[VATInvoiceDataIssued.OfficeProvince] = null;
+                            ((VATInvoiceDataIssued)row)[VATInvoiceDataIssueds.OfficeProvince] = null;
                         }
-                        else if (IsItalianSubject(row, VATInvoiceDataIssued.CountryId))
+                        else if (IsItalianSubject(row, VATInvoiceDataIssueds.CountryId))
                         {
-                            SetNormalizedFieldString(row, VATInvoiceDataIssued.OfficeProvince, SetFieldValueCondition.Always, false, true);
+                            SetNormalizedFieldString(row, VATInvoiceDataIssueds.OfficeProvince, SetFieldValueCondition.Always, false, true);
                         }
                         else
-                            ((VATInvoiceDataIssued)row)[VATInvoiceDataIssued.OfficeProvince] = null;
-                        SetNormalizedFieldString(row, VATInvoiceDataIssued.OfficePostalCode);
-                        SetNormalizedFieldString(row, VATInvoiceDataIssued.OfficeCountry, SetFieldValueCondition.Always, true, true);
+                            ((VATInvoiceDataIssued)row)[VATInvoiceDataIssueds.OfficeProvince] = null;
+                        SetNormalizedFieldString(row, VATInvoiceDataIssueds.OfficePostalCode);
+                        SetNormalizedFieldString(row, VATInvoiceDataIssueds.OfficeCountry, SetFieldValueCondition.Always, true, true);
                         break;
-                    case VATInvoiceDataIssued.VATRegisterId:
+                    case VATInvoiceDataIssueds.VATRegisterId:
                         if (proposedValue != null)
                         {
                             if (((VATInvoiceDataIssued)row).VATRegisterNumber.IsNull)
@@ -120,7 +120,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
             {
                 switch (fieldAlias)
                 {
-                    case VATInvoiceDataReceived.CustSupplCode:
+                    case VATInvoiceDataReceiveds.CustSupplCode:
                         if (((VATInvoiceDataReceived)row).CustomerSupplier_PhysicalPerson == false)
                         {
                             ((VATInvoiceDataReceived)row).Name = null;
@@ -131,24 +131,24 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                             ((VATInvoiceDataReceived)row).CompanyName = null;
                         }
                         if(((VATInvoiceDataReceived)row).VATFiscalCodeId == null)
-                            ApplyForeignFiscalCode(VATInvoiceDataReceived.VATFiscalCodeId, VATInvoiceDataReceived.CustomerSupplier_ForeignFiscalCode, row);
-                        ToUpper(row, VATInvoiceDataReceived.VATFiscalCodeId);
-                        SetNormalizedFieldString(row, VATInvoiceDataReceived.CountryId, SetFieldValueCondition.Always, true, true);
-                        SetFiscalCode(row, VATInvoiceDataReceived.CountryId, VATInvoiceDataReceived.FiscalCode, VATInvoiceDataReceived.VATFiscalCodeId);
-                        SetNormalizedFieldString(row, VATInvoiceDataReceived.OfficeAddress);
-                        SetNormalizedFieldString(row, VATInvoiceDataReceived.OfficeCity);
+                            ApplyForeignFiscalCode(VATInvoiceDataReceiveds.VATFiscalCodeId, VATInvoiceDataReceiveds.CustomerSupplier_ForeignFiscalCode, row);
+                        ToUpper(row, VATInvoiceDataReceiveds.VATFiscalCodeId);
+                        SetNormalizedFieldString(row, VATInvoiceDataReceiveds.CountryId, SetFieldValueCondition.Always, true, true);
+                        SetFiscalCode(row, VATInvoiceDataReceiveds.CountryId, VATInvoiceDataReceiveds.FiscalCode, VATInvoiceDataReceiveds.VATFiscalCodeId);
+                        SetNormalizedFieldString(row, VATInvoiceDataReceiveds.OfficeAddress);
+                        SetNormalizedFieldString(row, VATInvoiceDataReceiveds.OfficeCity);
                         if (((VATInvoiceData)MasterRow).CrossBorderTransactions == true)
                         {
                             ((VATInvoiceDataReceived)row).OfficeProvince = null;
                         }
-                        else if (IsItalianSubject(row, VATInvoiceDataReceived.CountryId))
+                        else if (IsItalianSubject(row, VATInvoiceDataReceiveds.CountryId))
                         {
-                            SetNormalizedFieldString(row, VATInvoiceDataReceived.OfficeProvince, SetFieldValueCondition.Always, false, true);
+                            SetNormalizedFieldString(row, VATInvoiceDataReceiveds.OfficeProvince, SetFieldValueCondition.Always, false, true);
                         }
                         else
                             ((VATInvoiceDataReceived)row).OfficeProvince = null;
-                        SetNormalizedFieldString(row, VATInvoiceDataReceived.OfficePostalCode);
-                        SetNormalizedFieldString(row, VATInvoiceDataReceived.OfficeCountry, SetFieldValueCondition.Always, true, true);
+                        SetNormalizedFieldString(row, VATInvoiceDataReceiveds.OfficePostalCode);
+                        SetNormalizedFieldString(row, VATInvoiceDataReceiveds.OfficeCountry, SetFieldValueCondition.Always, true, true);
                         break;
                 }
             }
@@ -319,8 +319,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
 
             for (int i = 1; i <= 3; i++)
             {
-                CustSupplType curCustSupplType = (i == 1 ? CustSupplType.CustomerInvoice
-                                                : (i == 2 ? CustSupplType.SupplierInvoice : CustSupplType.SelfInvoice));
+                CustSupplType curCustSupplType = (i <= 2 ? CustSupplType.Customer : CustSupplType.Supplier);
                 bool isPhysicalPerson = (i == 2);
                 foreach (VATDataRowView curVatDataRowView in vatDataBS.GetAllVATDataRows(vatYear, companyCode
                                                             , period, curCustSupplType, isPhysicalPerson))
@@ -354,7 +353,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                         }
                         else
                         {
-                            if (curVatDataRowView.VATDocumentType == VATDocumentType.Non_definito)
+                            if (curVatDataRowView.VATDocumentType == VATInvoiceDataDocumentType.Non_definito)
                             {
                                 throw new Exception(GetDocumentReference(curVatDataRowView) + " - Valore Tipo documento indicato sulla causale non ammesso, il valore non può essere Non_definito. Casuale contabile con codice " + curVatDataRowView.ReasonCode);
                             }

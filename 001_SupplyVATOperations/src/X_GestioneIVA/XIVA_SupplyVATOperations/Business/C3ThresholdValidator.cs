@@ -19,7 +19,7 @@ using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS
 {
-	public class C3ThresholdValidator
+	public partial class C3ThresholdValidator
 	{
 		#region attributes
 		private Connection connection;

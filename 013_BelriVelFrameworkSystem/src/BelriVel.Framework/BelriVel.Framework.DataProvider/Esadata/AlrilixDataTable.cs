@@ -552,7 +552,7 @@ namespace BelriVel.Framework.DataProvider
             return alrilixDbT;
         }
 
-        public void SetPrimaryKeys(string[] keys)
+        public void SetPrimaryKeys(params string[] keys)
         {
             if (!this.DesignMode)
             {

@@ -47,7 +47,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                 ciSubject.Subject.ReadLastOfGroup();
                 foreach (VATCodeBalance vatCodeItem in ciSubject.Items)
                 {
-                    ((IProgressElaborationEvent)this).DoProgressChanged(1, 1);
+                    this.DoProgressChanged(1, 1);
 
                     if (checkAtecoCode)
                     {
@@ -256,7 +256,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
 
                     if (vatCodeItem.VariationNote.IsTrue && vatYear > 2010)
                     {
-                        AlrilixString prevInvoiceNumber;
+                        string prevInvoiceNumber;
                         AlrilixDate prevInvoiceDate;
                         if (FindBalancePreviousYear(vatCodeItem, ciSubject.Subject.GroupingCode, out prevInvoiceNumber, out prevInvoiceDate))
                         {

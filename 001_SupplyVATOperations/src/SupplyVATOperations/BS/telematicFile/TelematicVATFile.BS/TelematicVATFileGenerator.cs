@@ -381,7 +381,7 @@ namespace BelriVel.eFiscali.TelematicVATFile
 			foreach (TelematicFileField field in subjectFields)
 			{
 				if (!field.IsEmpty
-					&& subjectRec.AddField(field))
+					&& !subjectRec.AddField(field))
 				{
 					this.AddBuffer(subjectRec.ToString(), true);
 					subjectRec.Reset();

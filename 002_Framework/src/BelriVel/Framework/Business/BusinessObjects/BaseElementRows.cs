@@ -148,7 +148,28 @@ namespace BelriVel.Framework.BusinessObjects
             }
             foreach (TRow row in rows)
             {
-                this.Add(this.CreateItem(row));
+                TItem item = this.CreateItem(row);
+                this.Add(item);
+                this.FillElements(item);
+            }
+        }
+
+        /// <summary>
+        /// Le collezioni degli elementi figli dell'oggetto riga, dalle righe figlie del documento del business
+        /// (BusinessObject.DataToElements, come nella lettura del documento).
+        /// </summary>
+        private void FillElements(TItem item)
+        {
+            ITableDescriptorView table = this.AssociateTableDescriptor;
+            if (this.associatedBusiness == null || table == null)
+            {
+                return;
+            }
+            System.Reflection.MethodInfo dataToElements = this.associatedBusiness.GetType().GetMethod("DataToElements",
+                System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.FlattenHierarchy);
+            if (dataToElements != null)
+            {
+                dataToElements.Invoke(null, new object[] { item, this.associatedBusiness, this.associatedBusiness.DocumentData, table });
             }
         }
 
@@ -170,6 +191,14 @@ namespace BelriVel.Framework.BusinessObjects
         public virtual TItem NewItem()
         {
             TRow row = (TRow)this.dataTable.NewRow();
+            // the key is not known yet (a new document): its columns, which allow no null, start empty
+            foreach (DataColumn keyColumn in this.dataTable.PrimaryKey)
+            {
+                if (row.IsNull(keyColumn))
+                {
+                    row[keyColumn] = keyColumn.DataType == typeof(string) ? (object)string.Empty : Activator.CreateInstance(keyColumn.DataType);
+                }
+            }
             this.dataTable.Rows.Add(row);
             TItem item = this.CreateItem(row);
             this.Add(item);
@@ -216,6 +245,21 @@ namespace BelriVel.Framework.BusinessObjects
                 }
             }
             return null;
+        }
+
+        /// <summary>
+        /// Il primo oggetto che soddisfa la condizione (null se nessuno).
+        /// </summary>
+        public TItem Find(Predicate<TItem> match)
+        {
+            foreach (TItem item in this)
+            {
+                if (match(item))
+                {
+                    return item;
+                }
+            }
+            return default(TItem);
         }
 
         /// <summary>

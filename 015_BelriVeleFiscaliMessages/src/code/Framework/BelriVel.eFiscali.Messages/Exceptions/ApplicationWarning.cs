@@ -25,6 +25,16 @@ namespace BelriVel.eFiscali.Exceptions
                 return messageManager;
             }
         }
+
+        /// <summary>
+        /// Aggiunge il warning alla lista (creata se non c'e').
+        /// </summary>
+        public void Add(ref WarningMessageLogList warningList)
+        {
+            if (warningList == null)
+                warningList = new WarningMessageLogList();
+            warningList.Add(this);
+        }
     }
 
     public class BalanceSheetModelWarning : ApplicationWarning

@@ -141,7 +141,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
             string customerName = String.Empty;
             this.vatCodeTotal.Clear();
             this.BuildIssuedHeader();
-            ReadOnlyCollection<VATInvoiceDataIssued> data;
+            IList<VATInvoiceDataIssued> data;
             switch (this.reportParams.SortBy)
             {
                 case VATInvoiceDataPrintOrderType.Cognome_denominazione:
@@ -246,7 +246,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
             string customerName = String.Empty;
             this.vatCodeTotal.Clear();
             this.BuildReceivedHeader();
-            ReadOnlyCollection<VATInvoiceDataReceived> sortedData;
+            IList<VATInvoiceDataReceived> sortedData;
             switch (this.reportParams.SortBy)
             {
                 case VATInvoiceDataPrintOrderType.Cognome_denominazione:

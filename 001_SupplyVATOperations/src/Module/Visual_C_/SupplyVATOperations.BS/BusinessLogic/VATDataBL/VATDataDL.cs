@@ -173,6 +173,18 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
             selectStatement.SelectsList.AddField("CustomerSupplier", "CrossBorderTransactionsInclusion");
             selectStatement.SelectsList.AddField("CustomerSupplier", "ISOCode");
 
+            // dati della causale, del codice IVA e del registro che VATDataRowView porta
+            selectStatement.SelectsList.AddField("AccountingRsn", "VATDocumentType");
+            selectStatement.SelectsList.AddField("AccountingRsn", "VATSelfInvoice");
+            selectStatement.SelectsList.AddField("AccountingRsn", "InVATData", "AccountingRsnInVATData");
+            selectStatement.SelectsList.AddField("AccountingRsn", "VATVariationNote");
+            selectStatement.SelectsList.AddField("AccountingRsn", "VATReverseCharge");
+            selectStatement.SelectsList.AddField("AccountingRsn", "ChargeabilityTax");
+            selectStatement.SelectsList.AddField("VATCode", "VATPercentage", "TaxRate");
+            selectStatement.SelectsList.AddField("VATCode", "VATNatureType");
+            selectStatement.SelectsList.AddField("VATRegister", "InVATData", "RegisterInVATData");
+            selectStatement.SelectsList.AddField("VATRegister", "VATSystem74");
+
             selectStatement.FromsList.AddElement(eDef.VATData.Alias);
             selectStatement.FromsList.AddElement(RelationsType.InnerJoin, eDef.VATDataRows.Alias, eDef.VATData.Alias,
                             new string[]
@@ -215,6 +227,36 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
                                 "CompanyCode",
                                 "SourceApplType",
                                 "VATRegisterId",
+                            });
+
+            selectStatement.FromsList.AddJoin(eDef.VATData.Alias, RelationsType.LeftOuterJoin, "AccountingRsn",
+                            new string[]{ 
+                                eDef.VATData_CompanyGroupCode.Alias,
+                                eDef.VATData_ModelCode.Alias,
+                                eDef.VATData_VATYear.Alias,
+                                eDef.VATData_SourceApplType.Alias,
+                                eDef.VATData_ReasonCode.Alias,
+                            },
+                            new string[]{ 
+                                "CompanyGroupCode",
+                                "ModelCode",
+                                "VATYear",
+                                "SourceApplType",
+                                "ReasonCode",
+                            });
+
+            selectStatement.FromsList.AddJoin(eDef.VATDataRows.Alias, RelationsType.LeftOuterJoin, "VATCode",
+                            new string[]{ 
+                                eDef.VATDataRows_CompanyGroupCode.Alias,
+                                eDef.VATDataRows_VATYear.Alias,
+                                eDef.VATDataRows_SourceApplType.Alias,
+                                eDef.VATDataRows_VATCode.Alias,
+                            },
+                            new string[]{ 
+                                "CompanyGroupCode",
+                                "VATYear",
+                                "SourceApplType",
+                                "VATCode",
                             });
 
             ClauseList OrClause = new ClauseList();

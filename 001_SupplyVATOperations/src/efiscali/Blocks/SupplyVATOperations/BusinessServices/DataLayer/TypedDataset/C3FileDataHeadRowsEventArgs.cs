@@ -4,7 +4,6 @@ using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.Exceptions;
 using BelriVel.Framework.BaseTypes;
 using System.Data;
-using BelriVel.Framework.Tools;
 using System.Data.SqlClient;
 using BelriVel.Framework.Enums;
 using System.Xml.Serialization;

@@ -13,6 +13,8 @@ using BelriVel.Framework.Factory;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
 {
+	public delegate void CheckCompaniesInC3FileCancelEventHandler(CheckCompaniesInC3FileCancelEventArgs args);
+
 	#region CheckCompaniesInC3FileCancelEventArgs
 
 	/// <summary>

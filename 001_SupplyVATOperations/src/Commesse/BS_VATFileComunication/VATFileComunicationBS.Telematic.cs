@@ -1,0 +1,171 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+using BelriVel.Framework.BaseTypes;
+using BelriVel.Framework.BusinessObjects;
+using BelriVel.Framework.Connections;
+using BelriVel.eFiscali.Elaboration;
+using BelriVel.eFiscali.Exceptions;
+using BelriVel.eFiscali.Messages;
+using BelriVel.eFiscali.ObjectsLibrary;
+using BelriVel.eFiscali.SharedObjects.Enumerations;
+using BelriVel.eFiscali.SupplyVATOperations.ED;
+using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
+using BelriVel.eFiscali.SupplyVATOperations.Objects;
+
+namespace BelriVel.eFiscali.SupplyVATOperations.BS
+{
+    /// <summary>
+    /// Periodicita' delle liquidazioni della comunicazione: righe per mese o per trimestre.
+    /// </summary>
+    public enum VATComunicationPeriodicityType
+    {
+        Monthly,
+        Quarterly
+    }
+
+    public partial class VATFileComunicationBS
+    {
+        /// <summary>
+        /// Avanzamento dell'elaborazione.
+        /// </summary>
+        public event ProgressElaborationEventHandler ProgressChanged
+        {
+            add { _progressElaborationEvent += value; }
+            remove { _progressElaborationEvent -= value; }
+        }
+
+        /// <summary>
+        /// Crea per ogni azienda dei parametri la comunicazione del trimestre (intestazione e impegno alla presentazione).
+        /// </summary>
+        public List<int> CreateTelematicFile(CreateTelematicFileParams createTelematicFileParams, ReportResultManager repResMgr)
+        {
+            List<int> created = new List<int>();
+            CompanyBS companyBS = (CompanyBS)BusinessObjectFactory.CreateInstance(typeof(CompanyBS).FullName, this.ConnectionInstance, this.InfoSystemInstance, null);
+            CompanyKey companyKey = new CompanyKey();
+            int companyIndex = 0;
+            foreach (string companyCode in createTelematicFileParams.Companies)
+            {
+                if (_progressElaborationEvent != null)
+                {
+                    _progressElaborationEvent(new ProgressElaborationArgs(createTelematicFileParams.Companies.Count, ++companyIndex));
+                }
+                try
+                {
+                    companyKey.CompanyCode = companyCode;
+                    companyKey.VATYear = createTelematicFileParams.VatYear;
+                    companyBS.Read(companyKey);
+                    if (companyBS.CurrentKey == null)
+                    {
+                        continue;
+                    }
+                    this.New();
+                    this.CompanyCode = companyCode;
+                    this.VATYear = createTelematicFileParams.VatYear;
+                    this.Quarter = createTelematicFileParams.Quarter;
+                    this.DecodField("CompanyCode", this.MasterRow);
+                    this.TaxPayerFiscalCode = companyBS.FiscalCode;
+                    this.TaxPayerVATRegNo = companyBS.VATRegNo;
+                    FillCommitmentSubmission();
+                    this.Save();
+                    created.Add((int)this.SupplyProgr);
+                    repResMgr.Add(new CreateVATFileElabSucceededLog(companyCode, this.SupplyProgr.ToString()));
+                }
+                catch (Exception ex)
+                {
+                    repResMgr.Add(new CreateVATFileElabFailedLog(companyCode));
+                    repResMgr.Add(ex);
+                }
+            }
+            return created;
+        }
+
+        void ITelematicSupply.ExportTelematicFile(ExportTelematicFileParams exportTelematicFileParams, ReportResultManager repResMgr)
+        {
+            throw new NotSupportedException("La comunicazione liquidazioni periodiche IVA non si esporta in un file a record: si genera il file XML della comunicazione.");
+        }
+
+        void ITelematicSupply.ImportTelematicFile(ImportTelematicFileParams importTelematicFileParams, ReportResultManager repResMgr)
+        {
+            throw new NotSupportedException("La comunicazione liquidazioni periodiche IVA non si importa da un file telematico.");
+        }
+
+        void ITelematicSupply.ChangeIntermediary(ChangeIntermediaryParams changeIntermediaryParams, ReportResultManager repResMgr)
+        {
+            throw new NotSupportedException("L'intermediario della comunicazione liquidazioni periodiche IVA e' quello della fornitura elettronica.");
+        }
+
+        /// <summary>
+        /// Aggiorna la data di stampa della comunicazione (vedi VATFileComunicationDL.UpdateLastPrintDate).
+        /// </summary>
+        public void UpdateLastPrintDate(VATFileComunicationKey key, DateTime date)
+        {
+            this.BusinessObjectDataLayerInstance.UpdateLastPrintDate(this.ConnectionInstance, this.InfoSystemInstance, this.TransactionInstance, key, date);
+        }
+
+        /// <summary>
+        /// Periodicita' delle righe della comunicazione: mensile se le righe indicano il mese, trimestrale altrimenti.
+        /// </summary>
+        private VATComunicationPeriodicityType DeterminePeriodicityType()
+        {
+            return VATFileComunicationRowss != null && VATFileComunicationRowss.Any(row => row.Month != 0)
+                ? VATComunicationPeriodicityType.Monthly
+                : VATComunicationPeriodicityType.Quarterly;
+        }
+
+        /// <summary>
+        /// Impegno alla presentazione, sua data e codice fiscale dell'intermediario dalla fornitura elettronica
+        /// della comunicazione liquidazioni IVA dell'azienda e dell'anno.
+        /// </summary>
+        private void FillCommitmentSubmission()
+        {
+            ElectronicSupplyBS electronicSupplyBS = (ElectronicSupplyBS)BusinessObjectFactory.CreateInstance(typeof(ElectronicSupplyBS).FullName, this.ConnectionInstance, this.InfoSystemInstance, this.TransactionInstance);
+            ElectronicSupplyKey electronicSupplyKey = new ElectronicSupplyKey();
+            electronicSupplyKey.CompanyCode = CompanyCode;
+            electronicSupplyKey.VATYear = VATYear;
+            electronicSupplyKey.ElectronicSupplyType = ElectronicSupplyType.Comunicazione_Liquidazione_IVA;
+            electronicSupplyKey.InitialPeriodDate = ElectronicSupplyBS.GetDefaultInitialPeriodDate((int)electronicSupplyKey.VATYear);
+            electronicSupplyBS.Read(electronicSupplyKey);
+            if (electronicSupplyBS.CurrentKey == null)
+            {
+                return;
+            }
+            this.CommitmentSubmission = electronicSupplyBS.CommitmentType;
+            this.CommitmentDate = electronicSupplyBS.CommitmentDate;
+            if (string.IsNullOrEmpty(electronicSupplyBS.IntermediaryCode))
+            {
+                return;
+            }
+            IntermediaryBS intermediaryBS = (IntermediaryBS)BusinessObjectFactory.CreateInstance(typeof(IntermediaryBS).FullName, this.ConnectionInstance, this.InfoSystemInstance, this.TransactionInstance);
+            intermediaryBS.Read(new IntermediaryKey() { VATYear = electronicSupplyBS.VATYear, IntermediaryCode = electronicSupplyBS.IntermediaryCode });
+            if (intermediaryBS.CurrentKey != null)
+            {
+                int maxLength = ((VATFileComunicationED)DefinitionEntity).VATFileComunication_RepresentativeFiscalCode.Length;
+                if (intermediaryBS.FiscalCode != null && intermediaryBS.FiscalCode.Length > maxLength)
+                {
+                    throw new Exception("Attenzione! il codice  fiscale intermediario supera il limite massimo di " + maxLength + " caratteri. Verificare e correggere il valore presente nell'anagrafica intermediario");
+                }
+                RepresentativeFiscalCode = intermediaryBS.FiscalCode;
+            }
+        }
+
+        /// <summary>
+        /// Progressivo dei file della comunicazione (sequenza VATFileComunicationProgrNum, in esadecimale di 5 cifre).
+        /// </summary>
+        private class ProgressiveNumbers
+        {
+            private readonly Sequence sequence;
+
+            public ProgressiveNumbers(Connection connection)
+            {
+                sequence = new Sequence("VATFileComunicationProgrNum", connection);
+            }
+
+            public string CalculateNextValue()
+            {
+                return ((int)sequence.NexValue()).ToString("X5");
+            }
+        }
+    }
+}
