@@ -13,7 +13,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
     {
       get
       {
-        return this.Tables["VATInvoiceData"];
+        InternalMakeDefinition(BelriVel.Framework.BaseBusiness.EntityDefinitionStatus.EntityDefinition);
+        return _VATInvoiceData;
       }
     }
     #endregion

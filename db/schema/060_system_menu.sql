@@ -1,36 +1,63 @@
 -- What the main menu reads from the system database once the login is through (006 MenuUIStarter.SetMainForm).
 -- FW_BS_UI_Map: which forms maintain which business object, per application (013 RelationsSerializer).
+-- Its flags (and FW_Image.Standard) are TINYINT(1), read back as bool: the readers cast them to AlrilixBool (below).
 DROP TABLE IF EXISTS FW_BS_UI_Map;
 CREATE TABLE FW_BS_UI_Map (
     ApplicationCode VARCHAR2(25) NOT NULL,
     Business VARCHAR2(255) NOT NULL,
     Presentation VARCHAR2(255) NOT NULL,
-    DefaultMaintenanceForm NUMBER(1) DEFAULT 0 NOT NULL,
+    DefaultMaintenanceForm TINYINT(1) DEFAULT 0 NOT NULL,
     ModuleRequired VARCHAR2(255),
     CONSTRAINT PK_FW_BS_UI_Map PRIMARY KEY (ApplicationCode, Business, Presentation)
 );
 
--- FW_Image: the images of the menu and forms, per application (006 Main/Mod/FW_ImageContainerSerializator.cs).
+-- FW_Image: the images of the menu and forms, per application (006 Main/Mod/FW_ImageContainerSerializator.cs), typed as
+-- it reads them (as the menu tables below): the code a Guid (BINARY(16)), the level an int, the version 20 bytes.
 DROP TABLE IF EXISTS FW_Image;
 CREATE TABLE FW_Image (
-    ImageCode RAW(16) NOT NULL,
-    "Level" NUMBER(10),
+    ImageCode BINARY(16) NOT NULL,
+    "Level" INT,
     ApplicationCode VARCHAR2(25),
     FileName VARCHAR2(255),
     ImageData BLOB,
-    Standard NUMBER(1) DEFAULT 0 NOT NULL,
-    Version RAW(16),
+    Standard TINYINT(1) DEFAULT 0 NOT NULL,
+    Version RAW(20),
     CONSTRAINT PK_FW_Image PRIMARY KEY (ImageCode)
 );
-CREATE TRIGGER FW_Image_VI BEFORE INSERT ON FW_Image FOR EACH ROW SET NEW.Version = UNHEX(SYS_GUID());
-CREATE TRIGGER FW_Image_VU BEFORE UPDATE ON FW_Image FOR EACH ROW SET NEW.Version = UNHEX(SYS_GUID());
+CREATE TRIGGER FW_Image_VI BEFORE INSERT ON FW_Image FOR EACH ROW SET NEW.Version = UNHEX(SYS_GUID() || '00000000');
+CREATE TRIGGER FW_Image_VU BEFORE UPDATE ON FW_Image FOR EACH ROW SET NEW.Version = UNHEX(SYS_GUID() || '00000000');
 
--- FW_META_CLASS: the classes the metadata knows, by kind (006 ElementPropertyInfoDeserializzator, 002 BusinessRelationManager).
+-- FW_ProcessLinkerItem: the processes linked to a form, per application and company, with their parameters (006
+-- ProcessLinkerManager, which the forms read when they open); ProcessId a Guid.
+DROP TABLE IF EXISTS FW_ProcessLinkerItem;
+CREATE TABLE FW_ProcessLinkerItem (ApplicationCode VARCHAR2(25) NOT NULL, CompanyCode VARCHAR2(50) NOT NULL,
+    FormId VARCHAR2(255) NOT NULL, ProcessId BINARY(16) NOT NULL, Parameters CLOB,
+    CONSTRAINT PK_FW_ProcessLinkerItem PRIMARY KEY (ApplicationCode, CompanyCode, FormId, ProcessId));
+
+-- FW_QueryLookUp, FW_LinkedForm: the lookups and linked forms of a business field, standard or per company and user (006
+-- LookUpSerializatorBase, read when a form opens): the serialized element (Data), a flag, the user id an int, the
+-- version 20 bytes (read as byte[]).
+DROP TABLE IF EXISTS FW_QueryLookUp;
+CREATE TABLE FW_QueryLookUp (ApplicationCode VARCHAR2(25), BusinessName VARCHAR2(255), ElementAlias VARCHAR2(100),
+    FieldAlias VARCHAR2(100), Standard TINYINT(1) DEFAULT 0 NOT NULL, FormIdentity VARCHAR2(255), CompanyCode VARCHAR2(50),
+    UserId INT, Data BLOB, Version RAW(20));
+CREATE TRIGGER FW_QueryLookUp_VI BEFORE INSERT ON FW_QueryLookUp FOR EACH ROW SET NEW.Version = UNHEX(SYS_GUID() || '00000000');
+CREATE TRIGGER FW_QueryLookUp_VU BEFORE UPDATE ON FW_QueryLookUp FOR EACH ROW SET NEW.Version = UNHEX(SYS_GUID() || '00000000');
+DROP TABLE IF EXISTS FW_LinkedForm;
+CREATE TABLE FW_LinkedForm (ApplicationCode VARCHAR2(25), BusinessName VARCHAR2(255), ElementAlias VARCHAR2(100),
+    FieldAlias VARCHAR2(100), Standard TINYINT(1) DEFAULT 0 NOT NULL, FormIdentity VARCHAR2(255), CompanyCode VARCHAR2(50),
+    UserId INT, Data BLOB, Version RAW(20));
+CREATE TRIGGER FW_LinkedForm_VI BEFORE INSERT ON FW_LinkedForm FOR EACH ROW SET NEW.Version = UNHEX(SYS_GUID() || '00000000');
+CREATE TRIGGER FW_LinkedForm_VU BEFORE UPDATE ON FW_LinkedForm FOR EACH ROW SET NEW.Version = UNHEX(SYS_GUID() || '00000000');
+
+-- FW_META_CLASS: the classes the metadata knows, by kind (006 ElementPropertyInfoDeserializzator, 002 BusinessRelationManager,
+-- which reads the business objects that are no interface: is_interface, a flag).
 DROP TABLE IF EXISTS FW_META_CLASS;
 CREATE TABLE FW_META_CLASS (
     cod_class VARCHAR2(255) NOT NULL,
     des_class VARCHAR2(255),
     class_type NUMBER(10),
+    is_interface TINYINT(1) DEFAULT 0 NOT NULL,
     CONSTRAINT PK_FW_META_CLASS PRIMARY KEY (cod_class)
 );
 

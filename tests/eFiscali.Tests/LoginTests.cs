@@ -11,9 +11,34 @@ using Xunit;
 namespace eFiscali.Tests
 {
     /// <summary>
+    /// One application domain with the program's configuration (build/eFiscali/App.config), for the tests that run the
+    /// program's businesses. Never unloaded: under Mono, a domain that runs them after another one was unloaded crashes the
+    /// test host (an assertion in BindingList's generic code).
+    /// </summary>
+    internal static class ProgramDomain
+    {
+        private static readonly Lazy<AppDomain> domain = new Lazy<AppDomain>(() =>
+        {
+            // the test assembly's own folder (CodeBase: the runner may run a shadow copy elsewhere)
+            string here = Path.GetDirectoryName(new Uri(typeof(ProgramDomain).Assembly.CodeBase).LocalPath);
+            var setup = new AppDomainSetup { ApplicationBase = here, ConfigurationFile = Path.Combine(here, "eFiscali_3.exe.config") };
+            return AppDomain.CreateDomain("eFiscali", null, setup);
+        });
+
+        public static T Create<T>() where T : MarshalByRefObject
+        {
+            // the connections the program left open and no longer references go back to the pool (MySqlConnector takes
+            // back those it finds collected): without this, the pool runs out after a few tests and a new one waits
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            return (T)domain.Value.CreateInstanceAndUnwrap(typeof(T).Assembly.FullName, typeof(T).FullName);
+        }
+    }
+
+    /// <summary>
     /// The program's login (013 Login, as the login window uses it) and a business object (012 UsersBS) against the database db/create sets up and seeds
     /// (user ADMIN, password "admin", licensor LIC, application EFISCALI, company AZ01). It runs with the program's own
-    /// configuration (build/eFiscali/App.config: the Oracle layer on MariaDB), in an application domain of its own.
+    /// configuration (build/eFiscali/App.config: the Oracle layer on MariaDB), in the program's application domain (ProgramDomain).
     /// </summary>
     public class LoginTests
     {
@@ -61,18 +86,7 @@ namespace eFiscali.Tests
 
         private static T InProgramDomain<T>(Func<ProgramLogin, T> action)
         {
-            // the test assembly's own folder (CodeBase: the runner may run a shadow copy elsewhere)
-            string here = Path.GetDirectoryName(new Uri(typeof(LoginTests).Assembly.CodeBase).LocalPath);
-            var setup = new AppDomainSetup { ApplicationBase = here, ConfigurationFile = Path.Combine(here, "eFiscali_3.exe.config") };
-            AppDomain domain = AppDomain.CreateDomain("eFiscali", null, setup);
-            try
-            {
-                return action((ProgramLogin)domain.CreateInstanceAndUnwrap(typeof(ProgramLogin).Assembly.FullName, typeof(ProgramLogin).FullName));
-            }
-            finally
-            {
-                AppDomain.Unload(domain);
-            }
+            return action(ProgramDomain.Create<ProgramLogin>());
         }
 
         [Fact]

@@ -47,9 +47,20 @@ namespace BelriVel.Framework.Utilities
             }
         }
 
+        /// <summary>
+        /// Il nodo e tutti i suoi discendenti, in profondità (i chiamanti cercano nell'albero anche la radice:
+        /// Query.Copy, Query.FinalizeDeserialization, MenuSerializatorBase.InternalSerializeMenuRic).
+        /// </summary>
         public IEnumerator GetEnumerator()
         {
-            return this.childs.GetEnumerator();
+            yield return this;
+            foreach (T child in this.childs)
+            {
+                foreach (T node in child)
+                {
+                    yield return node;
+                }
+            }
         }
 
         /// <summary>

@@ -5,7 +5,8 @@
 //   SQL: Oracle markers :name -> @name; " COLLATE Latin1_General_CI_AS " dropped (MariaDB compares without case by
 //   itself); ALTER SESSION SET ISOLATION LEVEL x -> SET SESSION TRANSACTION ISOLATION LEVEL x;
 //   ALTER USER name IDENTIFIED BY password -> SET PASSWORD FOR 'name' = PASSWORD('password') (the user at host '%';
-//   a user may change its own password so, as on Oracle).
+//   a user may change its own password so, as on Oracle); the name RowType, a keyword in MariaDB's Oracle mode only,
+//   quoted ("RowType").
 //   Errors: MariaDB's numbers -> the ORA numbers ODP.NET would carry.
 using System;
 using System.Data.Common;
@@ -82,10 +83,21 @@ namespace Oracle.DataAccess.Client
                 {
                     c = '@';
                 }
+                else if (IsNameStart(c) && (i == 0 || !IsNamePart(sql[i - 1]) && sql[i - 1] != '%' && sql[i - 1] != '@' && sql[i - 1] != ':')
+                    && string.Compare(sql, i, RowType, 0, RowType.Length, StringComparison.OrdinalIgnoreCase) == 0
+                    && (i + RowType.Length == sql.Length || !IsNamePart(sql[i + RowType.Length])))
+                {
+                    result.Append('"').Append(sql, i, RowType.Length).Append('"');
+                    i += RowType.Length - 1;
+                    continue;
+                }
                 result.Append(c);
             }
             return result.ToString();
         }
+
+        // a keyword in MariaDB's Oracle mode (not in Oracle's SQL), and a column name of the VAT module's tables
+        private const string RowType = "RowType";
 
         private static readonly Regex AlterUser = new Regex("^\\s*ALTER\\s+USER\\s+(\"?)([^\\s\"]+)\\1\\s+IDENTIFIED\\s+BY\\s+(\"?)(.*?)\\3\\s*$",
             RegexOptions.IgnoreCase | RegexOptions.Singleline);

@@ -100,9 +100,11 @@ namespace Oracle.DataAccess.Client
             return Run(() => inner.ExecuteNonQuery());
         }
 
+        /// <summary>The first value of the first row, as the reader gives it (a BINARY(16) Guid comes back as a Guid).</summary>
         public override object ExecuteScalar()
         {
-            return Run(() => inner.ExecuteScalar());
+            using (OracleDataReader reader = ExecuteReader())
+                return reader.FieldCount > 0 && reader.Read() ? reader.GetValue(0) : null;
         }
 
         public new OracleDataReader ExecuteReader()

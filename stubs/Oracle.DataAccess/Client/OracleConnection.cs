@@ -1,4 +1,5 @@
 // Stand-in for Oracle.DataAccess (ODP.NET): the connection, opened on MariaDB (see MariaDb.cs) in sql_mode ORACLE.
+using System;
 using System.Data;
 using System.Data.Common;
 using MySqlConnector;
@@ -61,7 +62,19 @@ namespace Oracle.DataAccess.Client
         {
             try
             {
-                Inner.Open();
+                try
+                {
+                    Inner.Open();
+                }
+                catch (MySqlException ex) when (ex.Message.Contains("All pooled connections are in use"))
+                {
+                    // As on ODP.NET, a connection left open that nobody holds any more goes back to the pool once the
+                    // garbage collector has reclaimed it (the framework leaves them so: in its default Disconnected mode
+                    // BaseConnection.Close keeps them open): reclaim them, then take one.
+                    GC.Collect();
+                    GC.WaitForPendingFinalizers();
+                    Inner.Open();
+                }
                 using (var command = new MySqlCommand("SET SESSION sql_mode='ORACLE'", Inner))
                     command.ExecuteNonQuery();
             }

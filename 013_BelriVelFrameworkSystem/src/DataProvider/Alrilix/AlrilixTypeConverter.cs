@@ -80,6 +80,10 @@ namespace BelriVel.Framework.DataProvider
 			indexAlrilixType.Add(AlrilixDbTypes.AlrilixQuantity,	29);
 			indexAlrilixType.Add(AlrilixDbTypes.AlrilixUnit,		30);
 			indexAlrilixType.Add(AlrilixDbTypes.AlrilixDivisa,	31);
+			// the descriptors' types of other versions: an enumeration (EnumeratedFieldDescriptor, Numeric) is a whole
+			// number, as its DataSet column (Int32); Float (Double) a double
+			indexAlrilixType.Add(AlrilixDbTypes.Numeric,		10);
+			indexAlrilixType.Add(AlrilixDbTypes.Float,		6);
 		}
 			
 		public static AlrilixTypeConverter Instance 

@@ -168,18 +168,19 @@ namespace Infragistics.Win.UltraWinDock
             {
                 DockableControlPane controlPane = pane as DockableControlPane;
                 if (controlPane != null && controlPane.Control != null && (controlPane.Control.Parent == null || controlPane.Control.Parent is TabPage)) shown.Add(controlPane);
+                // the designer's docking window of the pane: laid on the side like the panel below
+                else if (controlPane != null && controlPane.Control != null && controlPane.Control.Parent is DockableWindow && controlPane.Control.Parent.Parent is WindowDockingArea)
+                {
+                    controlPane.Control.Dock = DockStyle.Fill;
+                    controlPane.Control.Parent.Dock = DockStyle.Fill;
+                    PlaceOnSide(controlPane.Control.Parent.Parent);
+                }
             }
             if (area == null)
             {
                 if (shown.Count == 0) return;
                 area = new WindowDockingArea { Owner = Manager };
-                switch (DockedLocation)
-                {
-                    case DockedLocation.DockedRight: area.Dock = DockStyle.Right; area.Width = Size.Width; break;
-                    case DockedLocation.DockedTop: area.Dock = DockStyle.Top; area.Height = Size.Height; break;
-                    case DockedLocation.DockedBottom: area.Dock = DockStyle.Bottom; area.Height = Size.Height; break;
-                    default: area.Dock = DockStyle.Left; area.Width = Size.Width; break;
-                }
+                PlaceOnSide(area);
                 host.Controls.Add(area);
             }
             TabControl tabs = area.Controls.Count > 0 ? area.Controls[0] as TabControl : null;
@@ -197,6 +198,17 @@ namespace Infragistics.Win.UltraWinDock
                 tabs.TabPages.Add(page);
             }
             area.Visible = shown.Count > 0;
+        }
+
+        private void PlaceOnSide(Control dockingArea)
+        {
+            switch (DockedLocation)
+            {
+                case DockedLocation.DockedRight: dockingArea.Dock = DockStyle.Right; dockingArea.Width = Size.Width; break;
+                case DockedLocation.DockedTop: dockingArea.Dock = DockStyle.Top; dockingArea.Height = Size.Height; break;
+                case DockedLocation.DockedBottom: dockingArea.Dock = DockStyle.Bottom; dockingArea.Height = Size.Height; break;
+                default: dockingArea.Dock = DockStyle.Left; dockingArea.Width = Size.Width; break;
+            }
         }
     }
 
@@ -320,7 +332,19 @@ namespace Infragistics.Win.UltraWinDock
         }
 
         public void BeginInit() { Initializing = true; }
-        public void EndInit() { Initializing = false; RefreshAreas(); }
+        /// <summary>Every pane is shown docked: the designer's areas for unpinned panes and their flyout stay hidden.</summary>
+        public void EndInit()
+        {
+            Initializing = false;
+            if (hostControl != null)
+            {
+                foreach (Control control in hostControl.Controls)
+                {
+                    if ((control is UnpinnedTabArea && ((UnpinnedTabArea)control).Owner == this) || (control is AutoHideControl && ((AutoHideControl)control).Owner == this)) control.Visible = false;
+                }
+            }
+            RefreshAreas();
+        }
     }
 
     /// <summary>The panel on a side of the host that holds docked panes.</summary>

@@ -197,9 +197,22 @@ namespace Infragistics.Win.UltraWinGrid
         public ColumnStyle Style { get; set; }
         public Control EditorComponent { get; set; }
 
+        /// <summary>The cell's accessible object, its bounds on the screen (Mono's DataGridView cells have none).</summary>
         public AccessibleObject AccessibilityObject
         {
-            get { DataGridViewCell cell = GridCell; return cell == null ? null : cell.AccessibilityObject; }
+            get { DataGridViewCell cell = GridCell; return cell == null ? null : new CellAccessibleObject(cell); }
+        }
+
+        private sealed class CellAccessibleObject : AccessibleObject
+        {
+            private readonly DataGridViewCell cell;
+
+            internal CellAccessibleObject(DataGridViewCell cell) { this.cell = cell; }
+
+            public override System.Drawing.Rectangle Bounds
+            {
+                get { return cell.DataGridView.RectangleToScreen(cell.DataGridView.GetCellDisplayRectangle(cell.ColumnIndex, cell.RowIndex, false)); }
+            }
         }
         /// <summary>The cell's own editor, else its column's.</summary>
         public EmbeddableEditorBase Editor

@@ -321,7 +321,7 @@ namespace Infragistics.Win.UltraWinGrid
         protected override void OnCellEnter(DataGridViewCellEventArgs e)
         {
             base.OnCellEnter(e);
-            if (BeforeCellActivate == null || e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            if (BeforeCellActivate == null || binding || e.RowIndex < 0 || e.ColumnIndex < 0) return;
             CancelableCellEventArgs args = new CancelableCellEventArgs(CellAt(e.RowIndex, e.ColumnIndex));
             BeforeCellActivate(this, args);
         }
@@ -362,13 +362,25 @@ namespace Infragistics.Win.UltraWinGrid
             return column == null ? null : GetRow(base.Rows[rowIndex]).Cells[column];
         }
 
+        private bool binding;
+
+        /// <summary>The DataGridView binds again when its handle is made: that binding activates nothing either.</summary>
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            binding = true;
+            try { base.OnHandleCreated(e); }
+            finally { binding = false; }
+        }
+
         public new object DataSource
         {
             get { return base.DataSource; }
             set
             {
                 layoutSource = null; // a data source set again gets its layout initialized again
-                base.DataSource = value;
+                binding = true; // binding makes a current cell: Infragistics' binding activates none, so raises no activation
+                try { base.DataSource = value; }
+                finally { binding = false; }
                 AddSchemaColumns();
             }
         }
@@ -450,6 +462,7 @@ namespace Infragistics.Win.UltraWinGrid
         protected override void OnCurrentCellChanged(EventArgs e)
         {
             base.OnCurrentCellChanged(e);
+            if (binding) return;
             if (CurrentCell != null && AfterCellActivate != null) AfterCellActivate(this, e);
             DataGridViewRow current = CurrentRow;
             if (current != lastActiveRow)

@@ -48,7 +48,7 @@ namespace Infragistics.Win.UltraWinToolbars
         public string ToolTipText { get; set; }
         public string Category { get; set; }
 
-        public string Caption { get { return caption; } set { caption = value; Refresh(); } }
+        public string Caption { get { return caption ?? string.Empty; } set { caption = value; Refresh(); } }
         public bool Enabled { get { return enabled; } set { enabled = value; Refresh(); } }
         public bool Visible { get { return visible; } set { visible = value; Refresh(); } }
         public Shortcut Shortcut { get { return shortcut; } set { shortcut = value; Refresh(); } }
@@ -64,13 +64,14 @@ namespace Infragistics.Win.UltraWinToolbars
             items.RemoveAll(i => i.IsDisposed);
             foreach (ToolStripItem item in items)
             {
-                item.Text = caption;
+                ToolBase tool = item.Tag as ToolBase;
+                item.Image = AppearancesSmall.Appearance.Image as Image;
+                // a tool with neither caption nor image (both come from the forms' resources, missing here) shows its key
+                item.Text = string.IsNullOrEmpty(caption) && item.Image == null && tool != null ? tool.Key : caption;
                 item.Enabled = enabled;
                 item.Available = visible;
                 item.ToolTipText = ToolTipText;
-                item.Image = AppearancesSmall.Appearance.Image as Image;
                 ToolStripMenuItem menuItem = item as ToolStripMenuItem;
-                ToolBase tool = item.Tag as ToolBase;
                 UltraToolbarsManager manager = tool == null ? null : tool.FindManager();
                 if (menuItem != null && shortcut != Shortcut.None && (manager == null || manager.ShortcutAllowed(tool, shortcut)))
                     menuItem.ShortcutKeys = (Keys)shortcut;
@@ -363,6 +364,7 @@ namespace Infragistics.Win.UltraWinToolbars
         internal override ToolStripItem CreateItem(bool inMenu)
         {
             ToolStripDropDownItem item = inMenu ? (ToolStripDropDownItem)new ToolStripMenuItem() : new ToolStripDropDownButton();
+            item.Tag = this;
             SharedPropsInternal.Attach(item);
             FillItems(item.DropDownItems);
             return item;

@@ -15,7 +15,8 @@ namespace BelriVel.Framework.Utilities
 				return true;
 			}
 			INullable nullable = value as INullable;
-			return nullable != null && nullable.IsNull;
+			BelriVel.Framework.BaseTypes.IAlrilixNullable alrilixNullable = value as BelriVel.Framework.BaseTypes.IAlrilixNullable;
+			return (nullable != null && nullable.IsNull) || (alrilixNullable != null && alrilixNullable.IsNull);
 		}
 
 		/// <summary>

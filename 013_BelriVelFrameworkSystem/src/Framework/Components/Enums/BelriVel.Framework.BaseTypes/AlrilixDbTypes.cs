@@ -60,7 +60,8 @@ namespace BelriVel.Framework.BaseTypes {
         AlrilixString = String,
         SqlString = String,
         AlrilixBinary = BLOB,
-        eInt = AlrilixInt, Identity = AlrilixInt, BigInt = AlrilixLong,
+        // BigInt: a whole number of up to 19 digits, held as a decimal (its ED field is numeric, its DataSet column decimal)
+        eInt = AlrilixInt, Identity = AlrilixInt, BigInt = AlrilixDecimal,
         AlrilixInt32 = AlrilixInt,
         BitStatus = AlrilixBool, GuidType = AlrilixGuid, LongInteger = AlrilixLong, ShortInteger = AlrilixShort, VarChar = String,
         // names of the callers of 001

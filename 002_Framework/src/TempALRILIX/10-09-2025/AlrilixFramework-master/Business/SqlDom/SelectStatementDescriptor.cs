@@ -229,7 +229,7 @@ namespace BelriVel.Framework.SqlDom
             {
                 return value;
             }
-            return AlrilixTypeConverter.SystemValueToAlrilixValue(value, AlrilixTypeConverter.GetAlrilixDbTypeFromEnum(element.Descriptor.Type));
+            return AlrilixTypeConverter.SystemValueToAlrilixValue(value, element.Descriptor.Type);
         }
 
         public object CustomTypeConverter(object value, int index)

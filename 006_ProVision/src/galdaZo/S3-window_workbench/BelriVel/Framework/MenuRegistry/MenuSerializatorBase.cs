@@ -777,7 +777,7 @@ namespace BelriVel.Framework.Menu
             selectSt.SelectsList.AddField(TABLE_TAB_CUSTOM_LEAF, HIDDEN);
             selectSt.SelectsList.AddField(TABLE_TAB_LEAF, VERSION, VERSION_MASTER);
             selectSt.FromsList.AddElement(TABLE_TAB_LEAF);
-			selectSt.FromsList.AddElement(RelationsType.RightOuterJoin, 
+			selectSt.FromsList.AddElement(RelationsType.LeftOuterJoin, 
 				TABLE_TAB_CUSTOM_LEAF, TABLE_TAB_LEAF, new String[] { MENU_CODE, NODE_CODE, TAB_CODE, LEAF_CODE }, 
 				new String[] { MENU_CODE, NODE_CODE, TAB_CODE, LEAF_CODE });
             selectSt.OrderByList.AddElement(POSITION, OrderTypes.Asc);
@@ -915,7 +915,7 @@ namespace BelriVel.Framework.Menu
             selectSt.FromsList.AddElement(RelationsType.InnerJoin,
                 TABLE_TAB_DETAIL, TABLE_TAB, new String[] { MENU_CODE, NODE_CODE, TAB_CODE },
                 new String[] { MENU_CODE, NODE_CODE, TAB_CODE });
-            selectSt.FromsList.AddElement(RelationsType.RightOuterJoin,
+            selectSt.FromsList.AddElement(RelationsType.LeftOuterJoin,
                 TABLE_TAB_CUSTOM_DETAIL, TABLE_TAB, new String[] { MENU_CODE, NODE_CODE, TAB_CODE },
                 new String[] { MENU_CODE, NODE_CODE, TAB_CODE });
 
@@ -1151,7 +1151,7 @@ namespace BelriVel.Framework.Menu
             selectSt.FromsList.AddElement(RelationsType.InnerJoin,
                 TABLE_NODE_DETAIL, TABLE_NODE, new String[] { MENU_CODE, NODE_CODE },
                 new String[] { MENU_CODE, NODE_CODE });
-            selectSt.FromsList.AddElement(RelationsType.RightOuterJoin,
+            selectSt.FromsList.AddElement(RelationsType.LeftOuterJoin,
                 TABLE_NODE_CUSTOM_DETAIL, TABLE_NODE, new String[] { MENU_CODE, NODE_CODE },
                 new String[] { MENU_CODE, NODE_CODE });
             return selectSt;
