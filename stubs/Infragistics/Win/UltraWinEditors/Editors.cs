@@ -502,7 +502,7 @@ namespace Infragistics.Win.UltraWinEditors
         /// <summary>The picker always holds a whole date: nothing partial is selected or typed.</summary>
         public int SelectionLength { get; set; }
         public bool IsDateValid { get { return true; } }
-        public string FormatString { get { return CustomFormat; } set { CustomFormat = value; Format = DateTimePickerFormat.Custom; } }
+        public string FormatString { get { return blanked ? shownCustomFormat : CustomFormat; } set { ShowBlank(false); CustomFormat = value; Format = DateTimePickerFormat.Custom; ShowBlank(isNull); } }
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
         public char PromptChar { get; set; }
         public ButtonDisplayStyle DropDownButtonDisplayStyle { get; set; }
@@ -519,6 +519,7 @@ namespace Infragistics.Win.UltraWinEditors
             set
             {
                 maskInput = value;
+                ShowBlank(false);
                 System.Globalization.DateTimeFormatInfo format = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat;
                 if (value != null && value.Contains("{time}"))
                 {
@@ -529,9 +530,23 @@ namespace Infragistics.Win.UltraWinEditors
                 {
                     Format = DateTimePickerFormat.Short;
                 }
+                ShowBlank(isNull);
             }
         }
         private string maskInput;
+
+        // a null value shows blank (as Infragistics shows it), not the picker's date: a format of one space, the own one kept
+        private bool blanked;
+        private DateTimePickerFormat shownFormat;
+        private string shownCustomFormat;
+
+        private void ShowBlank(bool blank)
+        {
+            if (blank == blanked) return;
+            blanked = blank;
+            if (blank) { shownFormat = Format; shownCustomFormat = CustomFormat; CustomFormat = " "; Format = DateTimePickerFormat.Custom; }
+            else { CustomFormat = shownCustomFormat; Format = shownFormat; }
+        }
         public bool IsInEditMode { get { return Focused; } }
 
         public new object Value
@@ -542,10 +557,12 @@ namespace Infragistics.Win.UltraWinEditors
                 if (value == null || value == DBNull.Value)
                 {
                     isNull = true;
+                    ShowBlank(true);
                     OnValueChanged(EventArgs.Empty);
                     return;
                 }
                 isNull = false;
+                ShowBlank(false);
                 base.Value = Convert.ToDateTime(value);
             }
         }
@@ -564,6 +581,7 @@ namespace Infragistics.Win.UltraWinEditors
         protected override void OnCloseUp(EventArgs eventargs)
         {
             isNull = false;
+            ShowBlank(false);
             base.OnCloseUp(eventargs);
         }
 

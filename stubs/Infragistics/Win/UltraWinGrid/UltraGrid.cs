@@ -57,6 +57,13 @@ namespace Infragistics.Win.UltraWinGrid
 
         public void SetDataBinding(object dataSource, string dataMember)
         {
+            ISupportInitializeNotification initializing = dataSource as ISupportInitializeNotification;
+            if (initializing != null && !initializing.IsInitialized)
+            {
+                // a source still in its BeginInit (the form's BindingSource) is bound once it is initialized, as Infragistics does
+                initializing.Initialized += delegate { SetDataBinding(dataSource, dataMember); };
+                return;
+            }
             DataMember = dataMember ?? string.Empty;
             DataSource = dataSource;
         }
@@ -395,8 +402,12 @@ namespace Infragistics.Win.UltraWinGrid
         private void AddSchemaColumns()
         {
             if (base.DataSource == null) return;
+            object list;
+            // a data member the source does not show yet (a BindingSource still in its BeginInit) binds later, as in Infragistics
+            try { list = ListBindingHelper.GetList(base.DataSource, base.DataMember); }
+            catch (ArgumentException) { return; }
             UltraGridBand band = layout.Bands[0];
-            foreach (PropertyDescriptor property in ListBindingHelper.GetListItemProperties(ListBindingHelper.GetList(base.DataSource, base.DataMember)))
+            foreach (PropertyDescriptor property in ListBindingHelper.GetListItemProperties(list))
             {
                 if (!band.Columns.Exists(property.Name)) band.Columns.AddBound(property.Name).DataType = property.PropertyType;
             }

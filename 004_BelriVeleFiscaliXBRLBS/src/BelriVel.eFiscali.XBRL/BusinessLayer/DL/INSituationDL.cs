@@ -243,7 +243,7 @@ namespace BelriVel.eFiscali.XBRL.DL
             {
                 cmd = new AlrilixCommand();
                 cmd.SetStatement(selectStatement, connectionInstance);
-                situationProgr = (int)cmd.ExecuteScalar();
+                situationProgr = Convert.ToInt32(cmd.ExecuteScalar());
             }
             catch (Exception)
             {

@@ -368,7 +368,7 @@ namespace BelriVel.eFiscali.XBRL.UI
 
         private void treeNodesFacade_NodeCreated(object sender, NodeCreatedEventArgs e)
         {
-            if (!((INSituationBS.INSituationNode)e.UltraTreeNode.Tag).IsRoot())
+            if (e.UltraTreeNode.Tag is INSituationBS.INSituationNode && !((INSituationBS.INSituationNode)e.UltraTreeNode.Tag).IsRoot()) // the root is a BusinessKeyRootNode
             {
                 INSituationBS.INSituationNode currElement = (INSituationBS.INSituationNode)e.UltraTreeNode.Tag;
 

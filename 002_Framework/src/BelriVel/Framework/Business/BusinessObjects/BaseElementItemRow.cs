@@ -239,6 +239,12 @@ namespace BelriVel.Framework.BusinessObjects
                 return EnumManager.GetEnumValueFromValue(value, propertyType);
             }
             Type type = Nullable.GetUnderlyingType(propertyType) ?? propertyType;
+            // an Alrilix base type (AlrilixInt, ...) is made from the column's plain value by its constructor
+            System.Reflection.ConstructorInfo constructor = type.GetConstructor(new[] { value.GetType() });
+            if (constructor != null)
+            {
+                return constructor.Invoke(new[] { value });
+            }
             if (value is IConvertible && typeof(IConvertible).IsAssignableFrom(type))
             {
                 return Convert.ChangeType(value, type);

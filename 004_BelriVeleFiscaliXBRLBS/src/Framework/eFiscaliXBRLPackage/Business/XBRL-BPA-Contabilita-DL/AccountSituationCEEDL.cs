@@ -335,7 +335,7 @@ namespace BelriVel.eFiscali.XBRL.DL
 				command = new AlrilixCommand();
 				command.SetStatement(statement, connection);
 
-				count = (int)command.ExecuteScalar();
+				count = Convert.ToInt32(command.ExecuteScalar());
 			}
 			catch (Exception)
 			{

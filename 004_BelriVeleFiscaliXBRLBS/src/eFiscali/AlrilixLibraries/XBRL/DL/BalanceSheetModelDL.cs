@@ -142,7 +142,7 @@ namespace BelriVel.eFiscali.XBRL.DL
             try
             {
                 command.SetStatement(comando, connection);
-                conteggio = (int)command.ExecuteScalar();
+                conteggio = Convert.ToInt32(command.ExecuteScalar());
                 command.Dispose();
             }
             catch (Exception)

@@ -613,7 +613,10 @@ namespace BelriVel.Framework.BaseControls
                         {
                             newBinding.DataSourceUpdateMode = DataSourceUpdateMode.OnPropertyChanged;
                         }
-                        managedControl.DataBindings.Add(newBinding);
+                        // Mono binds at once; .NET waits for a BindingSource still in its BeginInit, as here
+                        ISupportInitializeNotification source = masterBindingSource;
+                        if (!source.IsInitialized) source.Initialized += delegate { managedControl.DataBindings.Add(newBinding); };
+                        else managedControl.DataBindings.Add(newBinding);
 
                     }
                     else
