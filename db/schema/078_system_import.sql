@@ -1,6 +1,6 @@
 -- The ASCII import's configuration (032 AsciiSourceConfigurationDL, read by the import forms, e.g. 037's XBRL import):
 -- the ASCII formats (an enumeration ASCIIFormatType; separators and first record as ints, read as AlrilixInt) and the
--- documents each format and application module can import (in ImportOrder), with the class that imports them. Empty: no import is set up.
+-- documents each format and application module can import (in ImportOrder), with the class that imports them. Seeded by 095_system_xbrl_seed.sql.
 DROP TABLE IF EXISTS ImpASCIIFormat;
 CREATE TABLE ImpASCIIFormat (ASCIIFormat INT NOT NULL, FieldSeparator INT, TextQualifier INT, FirstDataRecord INT,
     DefaultFileASCIIPath VARCHAR2(255), CONSTRAINT PK_ImpASCIIFormat PRIMARY KEY (ASCIIFormat));

@@ -1,6 +1,6 @@
 -- Seed of the company's data (075_system_eFiscali.sql): one row in each master table the menu's leaves read, for the
 -- company AZ01 of the group GRP01: keys, required fields and descriptions, enumerations at their first value.
--- Generated once from the business objects' entity definitions by /work/notes/menu-seed/seed.cs.
+-- Generated once from the business objects' entity definitions.
 INSERT INTO Nation (InternalCode, NationName, CountryArea, BlackListCounty, NationCode) VALUES ('IT', 'Italia', 0, 0, 'IT');
 INSERT INTO CompanyGroup (CompanyGroupCode, CompanyGroupName) VALUES ('GRP01', 'Gruppo di prova');
 INSERT INTO CompanyMaster (CompanyCode, CompanyGroupCode, CompanyName, FamilyName, FirstName, LargeDistribution, PhysicalPerson, SourceApplName, SourceApplType, SourceId, ValidStartDate, VATSettlementType, ModelCode, LegalSortDescription, GroupAffiliationFlag, GroupLeaderCompanyName, GroupLeaderCompanyStateDescription, CorporationStock, CorporationStockPaid, LiquidationCompanyFlag, SingleShareholderCompanyFlag, OtherDirCoordCompanyFlag) VALUES ('AZ01', 'GRP01', 'Azienda di prova', 'Cognome di prova', 'Nome di prova', 0, 0, 'Nome applicazione di', 0, 0, DATE '2024-12-31', 0, '01', 'Descrizione forma giuridica di prova', 0, 'Soc. capogruppo di prova', 'Descrizione paese della capogruppo di prova', 0, 0, 0, 0, 0);

@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Reflection;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using BelriVel.Framework.AlrilixSystem;
@@ -20,7 +19,9 @@ namespace eFiscali.Tests
 {
     /// <summary>
     /// The framework's tools (parts 044-047) converting what is in the database (db/create's; tables of
-    /// db/schema/065_system_tools.sql), run with the program's configuration in an application domain of their own. The rows belong to the applications TESTCONV and TESTREL, apart from the program's EFISCALI.
+    /// db/schema/065_system_tools.sql): each tool runs as built (beside the tests), with its own .exe.config, and its exit
+    /// code is checked; the rows are put and read back through the program's classes. The rows belong to the applications
+    /// TESTCONV and TESTREL, apart from the program's EFISCALI.
     /// </summary>
     public class ConvertersTests
     {
@@ -38,15 +39,6 @@ namespace eFiscali.Tests
             {
                 var elabSystem = new BatchProcessInfoSystem();
                 LoginFactory.CreateILoginInstance().ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ01", ref connection, ref infoSystem, ref elabSystem);
-            }
-
-            /// <summary>Runs the tool's Main; returns the exit code it sets.</summary>
-            public int Run(string tool, params string[] args)
-            {
-                Assembly.Load(tool).EntryPoint.Invoke(null, new object[] { args });
-                int exitCode = Environment.ExitCode;
-                Environment.ExitCode = 0;
-                return exitCode;
             }
 
             private static byte[] Serialized(object value)
@@ -167,15 +159,31 @@ namespace eFiscali.Tests
         private static readonly string Here = Path.GetDirectoryName(new Uri(typeof(ConvertersTests).Assembly.CodeBase).LocalPath);
 
         /// <summary>
-        /// The tools' own application domain, with the program's configuration: their Main leaves its statics behind (the
-        /// language, the caches), which are kept apart from the program's domain (ProgramDomain); never unloaded (see there).
+        /// The window ObjectsRelationsConverter's application domain, with its own configuration (ObjectsRelationsConverter.exe.config);
+        /// never unloaded (see ProgramDomain).
         /// </summary>
-        private static readonly Lazy<AppDomain> ToolsDomain = new Lazy<AppDomain>(() => AppDomain.CreateDomain("tools", null,
-            new AppDomainSetup { ApplicationBase = Here, ConfigurationFile = Path.Combine(Here, "eFiscali_3.exe.config") }));
+        private static readonly Lazy<AppDomain> RelationsDomain = new Lazy<AppDomain>(() => AppDomain.CreateDomain("ObjectsRelationsConverter", null,
+            new AppDomainSetup { ApplicationBase = Here, ConfigurationFile = Path.Combine(Here, "ObjectsRelationsConverter.exe.config") }));
 
         private static T InProgramDomain<T>(Func<Tools, T> action)
         {
-            return action((Tools)ToolsDomain.Value.CreateInstanceAndUnwrap(typeof(Tools).Assembly.FullName, typeof(Tools).FullName));
+            return action(ProgramDomain.Create<Tools>());
+        }
+
+        /// <summary>Runs the tool as built, in its folder (where StartConverter finds the programs it starts); its exit code.</summary>
+        private static int Run(string tool, params string[] args)
+        {
+            string arguments = "\"" + string.Join("\" \"", args) + "\"";
+            var start = Environment.OSVersion.Platform == PlatformID.Unix
+                ? new ProcessStartInfo("mono", "\"" + Path.Combine(Here, tool + ".exe") + "\" " + arguments)
+                : new ProcessStartInfo(Path.Combine(Here, tool + ".exe"), arguments);
+            start.UseShellExecute = false;
+            start.WorkingDirectory = Here;
+            using (Process process = Process.Start(start))
+            {
+                process.WaitForExit();
+                return process.ExitCode;
+            }
         }
 
         private static string Log()
@@ -189,7 +197,7 @@ namespace eFiscali.Tests
             Assert.Equal("0 Menu 2.8 | " + OldBusiness, InProgramDomain(tools =>
             {
                 tools.PutOldMenu();
-                int exitCode = tools.Run("MenuConverter", Server, "efiscali", "efiscali", "efiscali", "TESTCONV", Log());
+                int exitCode = Run("MenuConverter", Server, "efiscali", "efiscali", "efiscali", "TESTCONV", Log());
                 return exitCode + " " + tools.ReadConvertedMenu();
             }));
         }
@@ -203,14 +211,15 @@ namespace eFiscali.Tests
             Assert.Equal("0 " + NewBusiness, InProgramDomain(tools =>
             {
                 Guid leaf = tools.PutLeaf();
-                int exitCode = tools.Run("QueryAliasConverter", Server, "efiscali", "efiscali", "efiscali", aliases, Log());
+                int exitCode = Run("QueryAliasConverter", Server, "efiscali", "efiscali", "efiscali", aliases, Log());
                 return exitCode + " " + tools.ReadLeafBusiness(leaf);
             }));
         }
 
         /// <summary>
         /// StartConverter starts MenuConverter, then QueryAliasConverter, on the system database of each licensor of the
-        /// session database. They are found as on Windows, beside it (under Mono: on the PATH, executable), configured as the program.
+        /// session database: they are built beside it, executable, and Mono finds them in the current folder. It first starts
+        /// UserIDApply.exe, which is not in the sources: it logs the error and goes on, so its exit code is 1.
         /// </summary>
         [Fact]
         public void StartConverterConvertsTheMenusOfEachLicensorDatabase()
@@ -219,26 +228,20 @@ namespace eFiscali.Tests
             File.WriteAllText(aliases, "<AliasConverter AliasConverterVersion=\"1\" ApplicationCode=\"TESTCONV\"><BusinessName Alias=\""
                 + OldBusiness + "\" NewAlias=\"" + NewBusiness + "\" /></AliasConverter>");
             File.WriteAllText(parameters, "<StartConverter><QueryAliasConverter FileName=\"" + aliases + "\" /></StartConverter>");
-            foreach (string tool in new[] { "MenuConverter", "QueryAliasConverter" })
-            {
-                File.Copy(Path.Combine(Here, "eFiscali_3.exe.config"), Path.Combine(Here, tool + ".exe.config"), true);
-                if (Environment.OSVersion.Platform == PlatformID.Unix)
-                    Process.Start("chmod", "+x " + Path.Combine(Here, tool + ".exe")).WaitForExit();
-            }
-            Environment.SetEnvironmentVariable("PATH", Here + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
-            Assert.Equal("Menu 2.8 | " + NewBusiness, InProgramDomain(tools =>
+            Assert.Equal("1 Menu 2.8 | " + NewBusiness, InProgramDomain(tools =>
             {
                 tools.PutOldMenu();
-                tools.Run("StartConverter", "127.0.0.1/efiscali_sessions", "efiscali_sessions", "efiscali", "efiscali", "TESTCONV",
+                int exitCode = Run("StartConverter", "127.0.0.1/efiscali_sessions", "efiscali_sessions", "efiscali", "efiscali", "TESTCONV",
                     "parameterXml:" + parameters, Log());
-                return tools.ReadConvertedMenu();
+                return exitCode + " " + tools.ReadConvertedMenu();
             }));
         }
 
         [Fact]
         public void ObjectsRelationsConverterTurnsTheOldRelationsIntoTheBusinessFormsMap()
         {
-            Assert.Equal(NewBusiness + " -> BelriVel.eFiscali.SharedObjects.UI.NationForm", InProgramDomain(tools => tools.ConvertRelations()));
+            var tools = (Tools)RelationsDomain.Value.CreateInstanceAndUnwrap(typeof(Tools).Assembly.FullName, typeof(Tools).FullName);
+            Assert.Equal(NewBusiness + " -> BelriVel.eFiscali.SharedObjects.UI.NationForm", tools.ConvertRelations());
         }
     }
 }

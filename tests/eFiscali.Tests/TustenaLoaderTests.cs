@@ -131,6 +131,9 @@ namespace eFiscali.Tests
 
             Assert.True(log.Results.All(r => r.IsLoadedWithSuccess), log.GetSummary());
             Assert.Equal(6, log.Results.Count);
+            // the log shows the codes and numbers that were saved
+            Assert.Equal("INSERITO Anagrafica/Cliente cod:000002 piva:09876543210", log.Results[0].ToString());
+            Assert.StartsWith("INSERITO ORDINE_TU tipo:OCL num:1 del:", log.Results[5].ToString());
             DataSet db = lo.Connection.Database;
             Assert.Equal("C|000002", db.Tables["GT02_CLIENTIFORNITORI"].Select("GT02_ID = 10")[0]["GT02_CODICEGE"]);
             Assert.Empty(db.Tables["GT02_CLIENTIFORNITORI"].Select("GT02_SYNCGE = 1"));

@@ -111,7 +111,14 @@ namespace BelriVel.Framework.Desktop
                 {
                     return;
                 }
-                LoginFactory.CreateInstance().JoinSession(actualAccount.UserName, actualAccount.Password, ref connection, ref infoSystem, ref elabSystem);
+                // gli oggetti di sistema che JoinSession riempie con la sessione master dell'utente
+                Connection newConnection = new Connection();
+                InfoSystem newInfoSystem = new InfoSystem();
+                BatchProcessInfoSystem newElabSystem = new BatchProcessInfoSystem();
+                LoginFactory.CreateInstance().JoinSession(actualAccount.UserName, actualAccount.Password, ref newConnection, ref newInfoSystem, ref newElabSystem);
+                connection = newConnection;
+                infoSystem = newInfoSystem;
+                elabSystem = newElabSystem;
                 InternalInitialize();
             }
         }

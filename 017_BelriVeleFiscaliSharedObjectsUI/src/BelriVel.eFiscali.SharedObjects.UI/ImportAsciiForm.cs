@@ -293,6 +293,8 @@ namespace BelriVel.eFiscali.SharedObjects.UI
 				return;
 
 			DataGridViewRow row = dgwImportType.Rows[typeRowIndex];
+			if (row.Cells["typeName"].Value == null || row.Cells["overwrite"].Value == null)
+				return;
 			DataTypeParams param = companyParams.GetDataType((string)row.Cells["typeName"].Value);
 			if (param == null)
 				return;
@@ -383,7 +385,7 @@ namespace BelriVel.eFiscali.SharedObjects.UI
 		{
 			DataGridViewRow companyRow = dgwImportCompanies.CurrentRow;
 			CompanyImportParams companyParams;
-			if (companyRow == null || !companiesParams.TryGetValue((string)companyRow.Cells["SourceCompany"].Value, out companyParams))
+			if (companyRow == null || companyRow.Cells["SourceCompany"].Value == null || !companiesParams.TryGetValue((string)companyRow.Cells["SourceCompany"].Value, out companyParams))
 				return;
 
 			foreach (DataGridViewRow row in dgwImportType.Rows)

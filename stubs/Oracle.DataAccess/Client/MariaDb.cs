@@ -3,7 +3,8 @@
 //   Connection string: Data Source=host[:port][/database]; User Id=...; Password=...; Connection Timeout=n
 //   -> Server=host; Port=port; Database=database (or, without one, the user's name: on Oracle the user is the schema).
 //   SQL: Oracle markers :name -> @name; " COLLATE Latin1_General_CI_AS " dropped (MariaDB compares without case by
-//   itself); ALTER SESSION SET ISOLATION LEVEL x -> SET SESSION TRANSACTION ISOLATION LEVEL x;
+//   itself); the server's list of databases, master.dbo.sysdatabases (name), that 031's login checks ->
+//   information_schema.SCHEMATA (SCHEMA_NAME); ALTER SESSION SET ISOLATION LEVEL x -> SET SESSION TRANSACTION ISOLATION LEVEL x;
 //   ALTER USER name IDENTIFIED BY password -> SET PASSWORD FOR 'name' = PASSWORD('password') (the user at host '%';
 //   a user may change its own password so, as on Oracle); the name RowType, a keyword in MariaDB's Oracle mode only,
 //   quoted ("RowType").
@@ -58,6 +59,7 @@ namespace Oracle.DataAccess.Client
             if (string.IsNullOrEmpty(sql))
                 return sql;
             sql = sql.Replace(" COLLATE Latin1_General_CI_AS ", " ");
+            sql = sql.Replace(" master.dbo.sysdatabases ", " (SELECT SCHEMA_NAME AS name FROM information_schema.SCHEMATA) sysdatabases ");
             const string alterSession = "ALTER SESSION SET ISOLATION LEVEL ";
             if (sql.TrimStart().StartsWith(alterSession, StringComparison.OrdinalIgnoreCase))
                 sql = "SET SESSION TRANSACTION ISOLATION LEVEL " + sql.TrimStart().Substring(alterSession.Length);

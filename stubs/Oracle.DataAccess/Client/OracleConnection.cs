@@ -75,7 +75,8 @@ namespace Oracle.DataAccess.Client
                     GC.WaitForPendingFinalizers();
                     Inner.Open();
                 }
-                using (var command = new MySqlCommand("SET SESSION sql_mode='ORACLE'", Inner))
+                // strict, as Oracle: a value the column cannot take (NULL in a NOT NULL column, also on update) is refused, not coerced
+                using (var command = new MySqlCommand("SET SESSION sql_mode='ORACLE,STRICT_ALL_TABLES'", Inner))
                     command.ExecuteNonQuery();
             }
             catch (MySqlException ex)

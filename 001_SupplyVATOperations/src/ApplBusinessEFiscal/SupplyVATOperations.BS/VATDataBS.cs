@@ -721,7 +721,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
             {
                 if (reader.Read() && !reader.IsDBNull(0))
                 {
-                    rowsCount = (AlrilixInt)reader["RowsCount"];
+                    rowsCount = reader.GetInt32(reader.GetOrdinal("RowsCount"));
                 }
             }
             finally
@@ -756,15 +756,15 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                         CompanyGroupCode = (string)reader["CompanyGroupCode"],
                         CustSupplCode = (string)reader["CustSupplCode"],
                         CustSupplType = (CustSupplType)(int)(AlrilixInt)reader["CustSupplType"],
-                        DocumentDate = (AlrilixDate)reader["DocumentDate"],
+                        DocumentDate = (AlrilixDate)(AlrilixDateTime)reader["DocumentDate"],
                         DocumentNumber = (string)reader["DocumentNumber"],
                         LocationCode = (string)reader["LocationCode"],
                         ProtocolNumber = (string)reader["ProtocolNumber"],
                         ModelCode = (string)reader["ModelCode"],
                         ReasonCode = (string)reader["ReasonCode"],
-                        RecordingDate = (AlrilixDate)reader["RecordingDate"],
+                        RecordingDate = (AlrilixDate)(AlrilixDateTime)reader["RecordingDate"],
                         SourceApplType = (SourceApplType)(int)(AlrilixInt)reader["SourceApplType"],
-                        VATDate = (AlrilixDate)reader["VATDate"],
+                        VATDate = (AlrilixDate)(AlrilixDateTime)reader["VATDate"],
                         VATRegisterId = (string)reader["VATRegisterId"],
                         SummaryDocument = (AlrilixBool)reader["SummaryDocument"],
                         VATCode = (string)reader["VATCode"],

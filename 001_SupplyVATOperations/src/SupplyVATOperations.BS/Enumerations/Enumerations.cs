@@ -531,7 +531,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Enumerations
 		NotAssigned = 0,
 		CurrentPeriod = 1,
 		PreviousPeriod = 2,
-		CurrentYear = 3,
+		CurrentYear = CurrentPeriod, // the year is the period of the yearly balances (VATCodeItem adds the current period's)
 		PreviousYear = 4
 	}
 

@@ -110,7 +110,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
             vatCode.ExternalBinds.Add("CompanyGroupCode", GetExternalField(vatCode, "CompanyGroupCode"));
             vatCode.ExternalBinds.Add("VATYear", GetExternalField(vatCode, "VATYear"));
             vatCode.ExternalBinds.Add("SourceApplType", GetExternalField(vatCode, "SourceApplType"));
-            vatCode.ExternalBinds.Add("VATCode", GetExternalField(vatCode, "VATCode"));
+            vatCode.ExternalBinds.Add("VATCode", GetExternalField(vatCode, "VATCodeCode"));
             vatCode.AddField(CreateExternalField(vatCode, "VATName"));
         }
 

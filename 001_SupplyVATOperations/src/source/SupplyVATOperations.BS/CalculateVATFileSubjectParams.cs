@@ -49,9 +49,9 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
         {
             ClauseList clauses = new ClauseList();
             clauses.AddCompareToValue(BinaryLogicalOperators.None, "CustomerSupplier", "InVATAttachment", CompareOperators.Equal, true);
-            clauses.AddCompareToValue(BinaryLogicalOperators.And, "BLBalanceCustSuppl", "VATYear", CompareOperators.Equal, VATYear);
-            clauses.AddCompareToValue(BinaryLogicalOperators.And, "BLBalanceCustSuppl", "CompanyCode", CompareOperators.Equal, CompanyCode);
-            clauses.AddCompareToValue(BinaryLogicalOperators.And, "BLBalanceCustSuppl", "CustSupplType", CompareOperators.Equal, CustSupplType);
+            clauses.AddCompareToValue(BinaryLogicalOperators.And, "VATAttachmentBalanceCustSuppl", "VATYear", CompareOperators.Equal, VATYear);
+            clauses.AddCompareToValue(BinaryLogicalOperators.And, "VATAttachmentBalanceCustSuppl", "CompanyCode", CompareOperators.Equal, CompanyCode);
+            clauses.AddCompareToValue(BinaryLogicalOperators.And, "VATAttachmentBalanceCustSuppl", "CustSupplType", CompareOperators.Equal, CustSupplType);
             return clauses;
         }
     }

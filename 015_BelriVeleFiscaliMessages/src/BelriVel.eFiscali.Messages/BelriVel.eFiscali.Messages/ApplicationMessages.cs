@@ -100,8 +100,10 @@ namespace BelriVel.eFiscali.Messages
         /// </summary>
         CompanyBLPeriodicityNotCongruent = 4463,
 
-        // the name some callers give to 4401
-        CompaniesNotSelected = Elaborations_NoCompaniesSelected,
+        /// <summary>
+        /// Nessuna azienda selezionata.
+        /// </summary>
+        CompaniesNotSelected = 4464,
         // mese e trimestre non indicati (Black list prima del 2015)
         BlackListMonthQuarterZero = NoPeriodForElaboration, EmptyResult = NoPeriodForElaboration,
         #endregion

@@ -264,6 +264,8 @@ namespace BelriVel.eFiscali.SharedObjects.UI
         protected void RemoveTabParameters()
         {
             tabParameters.TabPages.RemoveAt(0);
+            // Mono's TabControl shows no page after the selected one is removed: select the remaining one again
+            tabParameters.SelectedIndex = -1; tabParameters.SelectedIndex = 0;
         }
         #endregion
         #region Business Classes

@@ -120,7 +120,7 @@ namespace BelriVel.ELoaders.Elements
 
         public override string Description
         {
-            get { return String.Format("{0} tipo:{1} num:{2} del:{3}", ExtendedName, HeadElement.GetFieldStringValue("cod_tipoord"), HeadElement.GetFieldStringValue("des_num_doc"), HeadElement.GetFieldStringValue("dat_doc")); }
+            get { return String.Format("{0} tipo:{1} num:{2} del:{3}", ExtendedName, HeadElement.GetFieldStringValue("cod_tipoord"), HeadElement.GetFieldStringValue("num_doc"), HeadElement.GetFieldStringValue("dat_doc")); }
         }
     }
 }

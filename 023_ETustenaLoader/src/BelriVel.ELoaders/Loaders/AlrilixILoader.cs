@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Text;
 using BelriVel.ELoaders.DataSetFillers;
@@ -58,8 +59,8 @@ namespace BelriVel.ELoaders.Loaders
                     try
                     {
                         ext.CompleteEntityValues(_lObjects, transaction, reader, entity);
-                        res.Description = entity.Description;
                         res.State = LoadEntity(entity, descFactory.GetDescriptor(entity.Name), bizFactory, transaction);
+                        res.Description = entity.Description;
                         res.IsTest = _prms.InputParams.IsTest;
                         res.IsLoadedWithSuccess = true;
                     }
@@ -108,7 +109,13 @@ namespace BelriVel.ELoaders.Loaders
             filler.FillDataSet(entity, data, info, descriptor);
 
             if (!_prms.InputParams.IsTest)
+            {
                 biz.Save(_lObjects, transaction, data, ref warnings);
+                // the entity as saved (the codes and numbers E/net gave its main row), for the log's description
+                DataRow saved = data.EntityDataSet.Tables[info.Tables[0]].Rows[0];
+                foreach (DataColumn column in saved.Table.Columns)
+                    entity.RootTable.SetFieldValue(column.ColumnName, saved[column]);
+            }
             return state;
         }
 

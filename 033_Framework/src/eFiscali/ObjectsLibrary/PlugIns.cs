@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 
@@ -42,12 +43,38 @@ namespace BelriVel.eFiscali.ObjectsLibrary
             if (assembly == null)
                 return null;
 
-            foreach (Type type in assembly.GetTypes())
+            foreach (Type type in GetTypes(assembly))
             {
                 if (type.IsClass && !type.IsAbstract && (type.Name == className || type.FullName == className))
                     return Activator.CreateInstance(type, constructorArgs);
             }
             return null;
+        }
+
+        /// <summary>
+        /// Le classi dell'assembly e quelle che inoltra a un altro (TypeForwardedTo: le cerca negli assembly a cui fa riferimento).
+        /// </summary>
+        private static IEnumerable<Type> GetTypes(Assembly assembly)
+        {
+            foreach (Type type in assembly.GetTypes())
+                yield return type;
+            foreach (AssemblyName reference in assembly.GetReferencedAssemblies())
+            {
+                Type[] types;
+                try
+                {
+                    types = Assembly.Load(reference).GetTypes();
+                }
+                catch (ReflectionTypeLoadException e)
+                {
+                    types = e.Types;
+                }
+                foreach (Type type in types)
+                {
+                    if (type != null && type.IsPublic && assembly.GetType(type.FullName) == type)
+                        yield return type;
+                }
+            }
         }
 
         private static Assembly LoadAssembly(string assemblyFile)

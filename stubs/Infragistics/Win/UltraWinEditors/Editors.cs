@@ -179,7 +179,8 @@ namespace Infragistics.Win.UltraWinEditors
         public new ValueListItem SelectedItem
         {
             get { return DataSource == null ? base.SelectedItem as ValueListItem : ItemOfList(base.SelectedItem); }
-            set { if (DataSource == null) base.SelectedItem = value; else Value = value == null ? null : value.DataValue; }
+            // data bound: the row of the item's value (not through Value, which a derived editor may set through SelectedItem)
+            set { if (DataSource == null) base.SelectedItem = value; else if (value == null) SelectedIndex = -1; else SelectedValue = value.DataValue; }
         }
 
         /// <summary>The selected item's data value (the value member of the selected row when data bound).</summary>

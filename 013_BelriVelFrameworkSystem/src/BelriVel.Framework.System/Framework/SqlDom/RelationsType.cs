@@ -11,8 +11,10 @@ namespace BelriVel.Framework.SqlDom
 		None,
 		// name of the same join in the callers of other versions
 		Inner = InnerJoin,
-		INNER = InnerJoin, Child = InnerJoin, ManyToOne = InnerJoin,
-		Left = LeftOuterJoin, ChildZeroOrMore = LeftOuterJoin, OneToMany = LeftOuterJoin,
+		INNER = InnerJoin, ManyToOne = InnerJoin,
+		Left = LeftOuterJoin, ChildZeroOrMore = LeftOuterJoin,
+		// the entity definitions' decoding of an optional foreign key (e.g. 004 AccountSituationCEEED's activity, previous situation, location): the master row stays when it is empty
+		Child = LeftOuterJoin, OneToMany = LeftOuterJoin,
 		JoinLeftOuterTable = LeftOuterJoin, JoinLeftOuterRecursive = LeftOuterJoin,
 		// names of the callers of 001: a relation to one row that is always there is an inner join; optional ones, and plain relations/lookups, the left outer join the framework's own definitions use
 		IN = InnerJoin, Joined = InnerJoin, OneToOne = InnerJoin, One2One = InnerJoin, ToOne = InnerJoin,

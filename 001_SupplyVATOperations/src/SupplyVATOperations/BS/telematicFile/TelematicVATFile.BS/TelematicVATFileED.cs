@@ -213,6 +213,13 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
             table.AddField(updateDate);
             table.UpdateDate = updateDate;
             table.UpdateUser = AddInteger(table, "UpdateUser", "Utente di modifica", false);
+            TimeStampFieldDescriptor version = table.CreateTimeStampField();
+            version.Alias = "Version";
+            version.DBName = "Version";
+            version.Nullable = true;
+            version.KeyField = false;
+            table.AddField(version);
+            table.TimeStampField = version;
         }
 
         private static void SetNames(GenericFieldDescriptor field, string name, string label, bool key)

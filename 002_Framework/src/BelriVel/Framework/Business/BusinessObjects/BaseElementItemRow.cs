@@ -18,7 +18,7 @@ namespace BelriVel.Framework.BusinessObjects
     /// altrimenti il proprio campo.
     /// </summary>
     [Serializable]
-    public abstract class BaseElementItemRow<TRow> : IBaseElementItemRow, IProvidesValidate, IEditableObject, ISerializable
+    public abstract class BaseElementItemRow<TRow> : IBaseElementItemRow, IProvidesValidate, IEditableObject, ISerializable, IInternalCustomValidate
         where TRow : AlrilixDataRow
     {
         [NonSerialized]
@@ -274,6 +274,14 @@ namespace BelriVel.Framework.BusinessObjects
         }
 
         /// <summary>
+        /// Validazione della riga da parte del business (BusinessObject.ValidateRow): le regole dell'oggetto.
+        /// </summary>
+        void IInternalCustomValidate.InternalCustomValidate()
+        {
+            this.CustomValidate();
+        }
+
+        /// <summary>
         /// Regole di validazione della riga: le specializzano gli oggetti riga.
         /// </summary>
         protected virtual void CustomValidate()
@@ -368,6 +376,16 @@ namespace BelriVel.Framework.BusinessObjects
 
         public void SetValue(string alias, object value)
         {
+            // a decoded external field comes as its column's integer: an enumerated property takes the member
+            if (value is int || value is short || value is long)
+            {
+                PropertyCache property = this.PropertiesCacheInstance.GetPropertyInfo(alias);
+                System.Type type = property == null ? null : (System.Nullable.GetUnderlyingType(property.Info.PropertyType) ?? property.Info.PropertyType);
+                if (type != null && type.IsEnum)
+                {
+                    value = System.Enum.ToObject(type, value);
+                }
+            }
             this.PropertiesCacheInstance.SetValue(alias, value);
         }
 

@@ -20,7 +20,7 @@ namespace BelriVel.Framework.BusinessObjects
     /// legati uno a uno alle righe (<typeparamref name="TRow"/>) della tabella dati associata.
     /// </summary>
     [Serializable]
-    public abstract class BaseElementRows<TItem, TDataTable, TRow> : BindingList<TItem>, IBaseElementRows, ISerializable
+    public abstract class BaseElementRows<TItem, TDataTable, TRow> : BindingList<TItem>, IBaseElementRows, ISerializable, IInternalCustomValidate
         where TItem : BaseElementItemRow<TRow>
         where TDataTable : AlrilixDataTable
         where TRow : AlrilixDataRow
@@ -199,10 +199,35 @@ namespace BelriVel.Framework.BusinessObjects
                     row[keyColumn] = keyColumn.DataType == typeof(string) ? (object)string.Empty : Activator.CreateInstance(keyColumn.DataType);
                 }
             }
+            // a child row belongs to its parent's row: the relation's columns take the parent's key
+            if (this.parent != null && this.parent.AssociatedRow != null)
+            {
+                foreach (DataRelation relation in this.dataTable.ParentRelations)
+                {
+                    if (relation.ParentTable == this.parent.AssociatedRow.Table)
+                    {
+                        row.SetParentRow(this.parent.AssociatedRow, relation);
+                    }
+                }
+            }
             this.dataTable.Rows.Add(row);
             TItem item = this.CreateItem(row);
             this.Add(item);
+            this.FillElements(item);
             return item;
+        }
+
+        /// <summary>
+        /// Add dell'oggetto appena creato da <see cref="NewItem"/> (i chiamanti lo aggiungono dopo averlo valorizzato):
+        /// l'oggetto e' gia' nella collezione.
+        /// </summary>
+        protected override void InsertItem(int index, TItem item)
+        {
+            if (this.Count > 0 && object.ReferenceEquals(this[this.Count - 1], item))
+            {
+                return;
+            }
+            base.InsertItem(index, item);
         }
 
         /// <summary>
@@ -424,6 +449,25 @@ namespace BelriVel.Framework.BusinessObjects
                 IBusinessStateFullProperties business = this.associatedBusiness as IBusinessStateFullProperties;
                 return business != null && business.StateManager != null ? business.StateManager.CurrentBusinessState : null;
             }
+        }
+
+        #endregion
+
+        #region IInternalCustomValidate
+
+        /// <summary>
+        /// Validazione della collezione (BusinessObject.ValidateElement, dopo la validazione delle righe).
+        /// </summary>
+        void IInternalCustomValidate.InternalCustomValidate()
+        {
+            this.CustomValidate();
+        }
+
+        /// <summary>
+        /// Regole di validazione della collezione: le specializzano le collezioni.
+        /// </summary>
+        protected virtual void CustomValidate()
+        {
         }
 
         #endregion

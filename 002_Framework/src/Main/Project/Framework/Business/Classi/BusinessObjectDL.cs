@@ -825,7 +825,7 @@ namespace BelriVel.Framework.BusinessObjectDataLayers
             }
             IEntityView entityView = (IEntityView)this.GetEntityDefinition(infoSystem, connection, transaction, EntityDefinitionStatus.FullDefined);
             bool requery = (saveActions & SaveActions.Requery) == SaveActions.Requery;
-            bool requery4RowUpdated = requery && requeryMode == RequeryMode.RowUpdatedEvent;
+            bool requery4RowUpdated = requery && (requeryMode == RequeryMode.RowUpdatedEvent || requeryMode == RequeryMode.MergeTimestamp); // a new document's rows take their timestamp too
             bool requery4Read = requery && requeryMode == RequeryMode.Requery;
 
             DataTable masterTable = documentDataSet.Tables[entityView.MasterTable.Alias];

@@ -609,6 +609,7 @@ namespace BelriVel.Framework.BaseControls
                     if (!string.IsNullOrEmpty(masterDataMember))
                     {
                         Binding newBinding = new Binding(propertyName, masterBindingSource, masterDataMember);
+                        newBinding.DataSourceNullValue = null; // an empty control pushes null, as .NET does (Mono's default pushes DBNull)
                         if (managedControl is AlrilixCheckEdit || managedControl is AlrilixComboBox)
                         {
                             newBinding.DataSourceUpdateMode = DataSourceUpdateMode.OnPropertyChanged;

@@ -309,7 +309,7 @@ namespace BelriVel.eFiscali.SharedObjects.BS
 
             foreach (GenericFieldDescriptor field in fields)
             {
-                if (!(field is TimeStampFieldDescriptor))
+                if (!(field is TimeStampFieldDescriptor) && !field.UnboundField)
                 {
                     sdd.SelectListDescriptor.AddFieldDescriptor(elementName, field, elementName + CharSepFieldName + field.Alias);
                 }
@@ -470,6 +470,12 @@ namespace BelriVel.eFiscali.SharedObjects.BS
             foreach (GenericFieldDescriptor field in tableDes.KeyFieldList)
             {
                 keys[index++] = alrilixDataReaderIt[tableDes.Alias + CharSepFieldName + field.Alias];
+            }
+
+            // the outer join gives a row without details as null keys: no detail row to add
+            if (Array.TrueForAll(keys, key => key == null || key is DBNull || (key is BelriVel.Framework.BaseTypes.IAlrilixNullable && ((BelriVel.Framework.BaseTypes.IAlrilixNullable)key).IsNull)))
+            {
+                return;
             }
 
             if (rows.AssociatedDataTable.Rows.Find(keys) == null)

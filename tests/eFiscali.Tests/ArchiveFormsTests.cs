@@ -1,0 +1,120 @@
+using System;
+using System.Diagnostics;
+using System.Windows.Forms;
+using BelriVel.eFiscali.SharedObjects.BS;
+using BelriVel.eFiscali.SharedObjects.Objects;
+using BelriVel.Framework.AlrilixSystem;
+using BelriVel.Framework.Authentication;
+using BelriVel.Framework.BaseControls;
+using BelriVel.Framework.Connections;
+using Xunit;
+
+namespace eFiscali.Tests
+{
+    /// <summary>
+    /// The archive forms' New / edit / Save (issue 18), through the pieces the forms join: a text editor bound as the
+    /// forms bind it (006 AlrilixCommonEventHandlers), and a company group (CompanyGroupBS) saved as the form saves it, in
+    /// the seeded database (db/schema/075: Version kept by the data layer, required columns NOT NULL).
+    /// </summary>
+    public class ArchiveFormsTests
+    {
+        public class Item
+        {
+            public string Name { get; set; }
+        }
+
+        public class ProgramArchive : MarshalByRefObject
+        {
+            /// <summary>An editor left empty writes its value back to the bound row: returns the row's value.</summary>
+            public string EmptyEditorWritesBack()
+            {
+                var item = new Item { Name = "Italia" };
+                var source = new BindingSource { DataSource = new[] { item } };
+                var editor = new AlrilixTextEdit { MasterBindingSource = source, MasterDataMember = "Name" };
+                ((System.ComponentModel.ISupportInitialize)editor).BeginInit();
+                ((System.ComponentModel.ISupportInitialize)editor).EndInit();
+                editor.BindingContext = new BindingContext();
+                editor.CreateControl();
+                editor.Value = null;
+                editor.DataBindings["Value"].WriteValue();
+                return item.Name ?? "(null)";
+            }
+
+            private static CompanyGroupBS NewGroup(string code, string name)
+            {
+                ILogin login = LoginFactory.CreateILoginInstance();
+                var connection = new Connection();
+                var infoSystem = new InfoSystem();
+                var elabSystem = new BatchProcessInfoSystem();
+                login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ01", ref connection, ref infoSystem, ref elabSystem);
+                var group = new CompanyGroupBS(connection, infoSystem);
+                group.New();
+                group.CompanyGroupCode = code;
+                group.CompanyGroupName = name;
+                return group;
+            }
+
+            /// <summary>A new group saved, its name changed and saved again: returns the name read back.</summary>
+            public string SaveNewTwice(string code)
+            {
+                CompanyGroupBS group = NewGroup(code, "Gruppo");
+                group.Save();
+                group.CompanyGroupName = "Gruppo A";
+                group.Save();
+                group.Read(new CompanyGroupKey(code));
+                return group.CompanyGroupName;
+            }
+
+            /// <summary>A new group without its required name, then an existing one whose name is cleared: the errors.</summary>
+            public string SaveWithoutName(string code)
+            {
+                string errors = "";
+                CompanyGroupBS group = NewGroup(code, null);
+                try { group.Save(); } catch (Exception e) { errors += e.Message.Contains("non-null") ? "new refused;" : e.Message; }
+                group = NewGroup(code, "Gruppo");
+                group.Save();
+                group.CompanyGroupName = null;
+                try { group.Save(); } catch (Exception e) { errors += e.Message.Contains("non-null") ? " edit refused" : e.Message; }
+                return errors;
+            }
+        }
+
+        [Fact]
+        public void AnEmptyEditorWritesNullBackToItsRow()
+        {
+            Display.Ensure();
+            Assert.Equal("(null)", ProgramDomain.Create<ProgramArchive>().EmptyEditorWritesBack());
+        }
+
+        [Fact]
+        public void ANewRowSavesAgainAfterAnEdit()
+        {
+            string code = "T" + DateTime.Now.Ticks % 1000000;
+            Assert.Equal("Gruppo A", ProgramDomain.Create<ProgramArchive>().SaveNewTwice(code));
+        }
+
+        [Fact]
+        public void ARequiredValueLeftEmptyIsRefused()
+        {
+            string code = "R" + DateTime.Now.Ticks % 1000000;
+            Assert.Equal("new refused; edit refused", ProgramDomain.Create<ProgramArchive>().SaveWithoutName(code));
+        }
+    }
+
+    /// <summary>A display for the WinForms controls under test: Xvfb on a display of its own when none is set.</summary>
+    internal static class Display
+    {
+        private static Process xvfb;
+
+        public static void Ensure()
+        {
+            if (!string.IsNullOrEmpty(Environment.GetEnvironmentVariable("DISPLAY")) || xvfb != null)
+                return;
+            string display = ":" + (90 + Process.GetCurrentProcess().Id % 9);
+            xvfb = Process.Start(new ProcessStartInfo("Xvfb", display + " -screen 0 1024x768x24") { UseShellExecute = false });
+            AppDomain.CurrentDomain.ProcessExit += delegate { xvfb.Kill(); };
+            System.Threading.Thread.Sleep(2000);
+            Environment.SetEnvironmentVariable("DISPLAY", display);
+        }
+    }
+}
