@@ -114,17 +114,17 @@ CREATE TRIGGER AccountSituationCEEFootnote_VI BEFORE INSERT ON AccountSituationC
 CREATE TRIGGER AccountSituationCEEFootnote_VU BEFORE UPDATE ON AccountSituationCEEFootnote FOR EACH ROW SET NEW.Version = UNHEX(SYS_GUID());
 -- INSituationBS
 DROP TABLE IF EXISTS INSituation;
-CREATE TABLE INSituation (INSituationProgr DOUBLE NOT NULL, MadeDate DATE, UpdateDate DATE, UpdateUser DOUBLE, MadeUser DOUBLE, CompanyCode VARCHAR2(10) NOT NULL, INSituationDescription VARCHAR2(80) NOT NULL, CompanyGroupCode VARCHAR2(80) NOT NULL, StructureCode VARCHAR2(10) NOT NULL, INSituationNotes VARCHAR2(255), AccountSituationCode VARCHAR2(10), BalanceSheetModelCode VARCHAR2(6), INSituationProgrOrig DOUBLE, Version RAW(16),
+CREATE TABLE INSituation (INSituationProgr INT NOT NULL, MadeDate DATE, UpdateDate DATE, UpdateUser DOUBLE, MadeUser DOUBLE, CompanyCode VARCHAR2(10) NOT NULL, INSituationDescription VARCHAR2(80) NOT NULL, CompanyGroupCode VARCHAR2(80) NOT NULL, StructureCode VARCHAR2(10) NOT NULL, INSituationNotes VARCHAR2(255), AccountSituationCode VARCHAR2(10), BalanceSheetModelCode VARCHAR2(6), INSituationProgrOrig DOUBLE, Version RAW(16),
     CONSTRAINT PK_INSituation PRIMARY KEY (INSituationProgr));
 CREATE TRIGGER INSituation_VI BEFORE INSERT ON INSituation FOR EACH ROW SET NEW.Version = UNHEX(SYS_GUID());
 CREATE TRIGGER INSituation_VU BEFORE UPDATE ON INSituation FOR EACH ROW SET NEW.Version = UNHEX(SYS_GUID());
 DROP TABLE IF EXISTS INSituationRows;
-CREATE TABLE INSituationRows (InXbrl TINYINT(1) NOT NULL, TagName VARCHAR2(255) NOT NULL, TagValue CLOB, ParentTagName VARCHAR2(255), TaxonomyCode VARCHAR2(50) NOT NULL, MadeDate DATE, MadeUser DOUBLE, UpdateDate DATE, UpdateUser DOUBLE, OrderNumber DOUBLE NOT NULL, INRowProgr DOUBLE NOT NULL, INSituationProgr DOUBLE NOT NULL, LinkedChartId VARCHAR2(5), ChartId VARCHAR2(5), DictionaryCode VARCHAR2(50), DictionaryType VARCHAR2(2), TagContext INT NOT NULL, TagValueNoHtml CLOB, ForcedValue TINYINT(1) NOT NULL, FormulaType INT NOT NULL, TagDescription VARCHAR2(1000) NOT NULL, Version RAW(16),
+CREATE TABLE INSituationRows (InXbrl TINYINT(1) NOT NULL, TagName VARCHAR2(255) NOT NULL, TagValue CLOB, ParentTagName VARCHAR2(255), TaxonomyCode VARCHAR2(50) NOT NULL, MadeDate DATE, MadeUser DOUBLE, UpdateDate DATE, UpdateUser DOUBLE, OrderNumber DOUBLE NOT NULL, INRowProgr INT NOT NULL, INSituationProgr INT NOT NULL, LinkedChartId VARCHAR2(5), ChartId VARCHAR2(5), DictionaryCode VARCHAR2(50), DictionaryType VARCHAR2(2), TagContext INT NOT NULL, TagValueNoHtml CLOB, ForcedValue TINYINT(1) NOT NULL, FormulaType INT NOT NULL, TagDescription VARCHAR2(1000) NOT NULL, Version RAW(16),
     CONSTRAINT PK_INSituationRows PRIMARY KEY (INRowProgr, INSituationProgr));
 CREATE TRIGGER INSituationRows_VI BEFORE INSERT ON INSituationRows FOR EACH ROW SET NEW.Version = UNHEX(SYS_GUID());
 CREATE TRIGGER INSituationRows_VU BEFORE UPDATE ON INSituationRows FOR EACH ROW SET NEW.Version = UNHEX(SYS_GUID());
 DROP TABLE IF EXISTS INSituationRowDetails;
-CREATE TABLE INSituationRowDetails (INSituationProgr DOUBLE NOT NULL, INRowProgr DOUBLE NOT NULL, INRowDetailProgr DOUBLE NOT NULL, MadeDate DATE, MadeUser DOUBLE, UpdateDate DATE, UpdateUser DOUBLE, TagValue CLOB, Version RAW(16),
+CREATE TABLE INSituationRowDetails (INSituationProgr INT NOT NULL, INRowProgr INT NOT NULL, INRowDetailProgr INT NOT NULL, MadeDate DATE, MadeUser DOUBLE, UpdateDate DATE, UpdateUser DOUBLE, TagValue CLOB, Version RAW(16),
     CONSTRAINT PK_INSituationRowDetails PRIMARY KEY (INSituationProgr, INRowProgr, INRowDetailProgr));
 CREATE TRIGGER INSituationRowDetails_VI BEFORE INSERT ON INSituationRowDetails FOR EACH ROW SET NEW.Version = UNHEX(SYS_GUID());
 CREATE TRIGGER INSituationRowDetails_VU BEFORE UPDATE ON INSituationRowDetails FOR EACH ROW SET NEW.Version = UNHEX(SYS_GUID());

@@ -21,23 +21,30 @@ namespace eFiscali.Tests
         public class Item
         {
             public string Name { get; set; }
+            public string Code { get; set; }
         }
 
         public class ProgramArchive : MarshalByRefObject
         {
-            /// <summary>An editor left empty writes its value back to the bound row: returns the row's value.</summary>
-            public string EmptyEditorWritesBack()
+            /// <summary>Editors left empty, bound as the designer binds them and by MasterDataMember, write their
+            /// value back to the bound row: returns the row's values.</summary>
+            public string EmptyEditorsWriteBack()
             {
-                var item = new Item { Name = "Italia" };
+                var item = new Item { Name = "Italia", Code = "IT" };
                 var source = new BindingSource { DataSource = new[] { item } };
-                var editor = new AlrilixTextEdit { MasterBindingSource = source, MasterDataMember = "Name" };
-                ((System.ComponentModel.ISupportInitialize)editor).BeginInit();
-                ((System.ComponentModel.ISupportInitialize)editor).EndInit();
-                editor.BindingContext = new BindingContext();
-                editor.CreateControl();
-                editor.Value = null;
-                editor.DataBindings["Value"].WriteValue();
-                return item.Name ?? "(null)";
+                var designer = new AlrilixTextEdit();
+                designer.DataBindings.Add(new Binding("Value", source, "Name", true));
+                var master = new AlrilixTextEdit { MasterBindingSource = source, MasterDataMember = "Code" };
+                foreach (AlrilixTextEdit editor in new[] { designer, master })
+                {
+                    ((System.ComponentModel.ISupportInitialize)editor).BeginInit();
+                    ((System.ComponentModel.ISupportInitialize)editor).EndInit();
+                    editor.BindingContext = new BindingContext();
+                    editor.CreateControl();
+                    editor.Value = null;
+                    editor.DataBindings["Value"].WriteValue();
+                }
+                return (item.Name ?? "(null)") + " " + (item.Code ?? "(null)");
             }
 
             private static CompanyGroupBS NewGroup(string code, string name)
@@ -80,10 +87,10 @@ namespace eFiscali.Tests
         }
 
         [Fact]
-        public void AnEmptyEditorWritesNullBackToItsRow()
+        public void EmptyEditorsWriteNullBackToTheirRow()
         {
             Display.Ensure();
-            Assert.Equal("(null)", ProgramDomain.Create<ProgramArchive>().EmptyEditorWritesBack());
+            Assert.Equal("(null) (null)", ProgramDomain.Create<ProgramArchive>().EmptyEditorsWriteBack());
         }
 
         [Fact]

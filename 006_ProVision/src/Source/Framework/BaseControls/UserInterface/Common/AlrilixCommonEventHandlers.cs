@@ -501,6 +501,8 @@ namespace BelriVel.Framework.BaseControls
         {
             if (!IsDesignMode)
             {
+                foreach (Binding binding in managedControl.DataBindings)
+                    binding.DataSourceNullValue = null; // the designer's bindings too (see SetBindToMasterDataMember)
                 if (ParentUI != null)
                 {
                     if (ParentUI.BusinessStateFullInstance != null)
