@@ -108,7 +108,7 @@ namespace eFiscali.Tests
         }
     }
 
-    /// <summary>A display for the WinForms controls under test: Xvfb on a display of its own when none is set.</summary>
+    /// <summary>A display for the WinForms controls under test: Xvfb on a display of its own when none is set, stopped with the tests.</summary>
     internal static class Display
     {
         private static Process xvfb;
@@ -119,7 +119,9 @@ namespace eFiscali.Tests
                 return;
             string display = ":" + (90 + Process.GetCurrentProcess().Id % 9);
             xvfb = Process.Start(new ProcessStartInfo("Xvfb", display + " -screen 0 1024x768x24") { UseShellExecute = false });
-            AppDomain.CurrentDomain.ProcessExit += delegate { xvfb.Kill(); };
+            EventHandler stop = delegate { if (!xvfb.HasExited) xvfb.Kill(); };
+            AppDomain.CurrentDomain.DomainUnload += stop;
+            AppDomain.CurrentDomain.ProcessExit += stop;
             System.Threading.Thread.Sleep(2000);
             Environment.SetEnvironmentVariable("DISPLAY", display);
         }

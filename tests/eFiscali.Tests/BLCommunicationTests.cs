@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using BelriVel.eFiscali.Environment;
 using BelriVel.eFiscali.Messages;
 using BelriVel.eFiscali.SupplyVATOperations.BS;
 using BelriVel.Framework.AlrilixSystem;
@@ -12,41 +13,40 @@ using Xunit;
 namespace eFiscali.Tests
 {
     /// <summary>
-    /// Operazioni IVA > Elaborazioni: the black-list countries communication (BLCountryCommunicationBS, whose entity
-    /// definition lacked its row tables BLFileDataRows/SPFileRowsBL and their relations) is built by the factory against the
-    /// database and runs its creation for AZ01/2024, which stops at the program's own check: no VAT code linked to its items.
+    /// Operazioni IVA > Elaborazioni: the black-list countries communication (BLCountryCommunicationBS.CreateTelematicFile)
+    /// for AZ01/2024 passes the check of its VAT code links (097's item BL-1 linked to the code 22); asked for the whole
+    /// year of a company that communicates by quarter (097), it refuses with the program's message and creates nothing.
     /// </summary>
     public class BLCommunicationTests
     {
         public class ProgramBLCommunication : MarshalByRefObject
         {
-            public string Create(string businessName)
+            public string Create()
             {
                 ILogin login = LoginFactory.CreateILoginInstance();
                 var connection = new Connection();
                 var infoSystem = new InfoSystem();
                 var elabSystem = new BatchProcessInfoSystem();
                 login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ01", ref connection, ref infoSystem, ref elabSystem);
+                GlobalParam.Instance.CurrentYear = 2024; // the year the main window selects
                 connection.Open();
-                var communication = (ITelematicSupply)BusinessObjectFactory.CreateInstance(businessName, connection, infoSystem);
+                var communication = (ITelematicSupply)BusinessObjectFactory.CreateInstance(typeof(BLCountryCommunicationBS).FullName, connection, infoSystem);
                 var parameters = new CreateTelematicFileParams { VatYear = new AlrilixInt(2024) };
                 parameters.AddCompanies(new List<string> { "AZ01" });
-                try
-                {
-                    return string.Join(",", communication.CreateTelematicFile(parameters, new ReportResultManager()));
-                }
-                catch (Exception ex)
-                {
-                    return ex.Message;
-                }
+                var log = new ReportResultManager();
+                var messages = new List<string> { communication.CreateTelematicFile(parameters, log).Count.ToString() };
+                foreach (ReportResultElement element in log)
+                    messages.Add(element.Message);
+                return string.Join("\n", messages);
             }
         }
 
         [Fact]
-        public void TheBlackListCommunicationIsBuiltAndStopsAtTheMissingVATCodeLinks()
+        public void AYearOfAQuarterlyCompanyIsRefused()
         {
-            Assert.Contains("Tutti i codici IVA non risultano collegati ad alcuna voce",
-                ProgramDomain.Create<ProgramBLCommunication>().Create(typeof(BLCountryCommunicationBS).FullName));
+            string result = ProgramDomain.Create<ProgramBLCommunication>().Create();
+            Assert.StartsWith("0\n", result);
+            Assert.Contains("I dati di Comunicazione Dati IVA e Esterometro non sono coerenti: AZ01", result);
         }
     }
 }

@@ -15,7 +15,8 @@ namespace eFiscali.Tests
         {
             string dir = Path.Combine(Path.GetTempPath(), "configadmin-" + Path.GetRandomFileName());
             Directory.CreateDirectory(dir);
-            // the installer writes the program's folder in the registry
+            // the installer writes the program's folder in the registry (put back as it was afterwards: the program reads it)
+            object installed = Registry.GetValue(Registry.LocalMachine + @"\SOFTWARE\BelriVel\e/fiscali_3", "Path", null);
             Registry.SetValue(Registry.LocalMachine + @"\SOFTWARE\BelriVel\e/fiscali_3", "Path", dir);
             File.WriteAllText(Path.Combine(dir, "eFiscali_3.exe.config"),
                 "<configuration><appSettings>" +
@@ -31,6 +32,8 @@ namespace eFiscali.Tests
             finally
             {
                 Directory.SetCurrentDirectory(previous);
+                using (RegistryKey key = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\BelriVel\e/fiscali_3", true))
+                    if (installed != null) key.SetValue("Path", installed); else key.DeleteValue("Path");
             }
 
             var doc = new XmlDocument();

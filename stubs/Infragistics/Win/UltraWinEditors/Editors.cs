@@ -80,7 +80,7 @@ namespace Infragistics.Win.UltraWinEditors
         {
             if (value != null && Text != Convert.ToString(value)) value = null;
             base.OnTextChanged(e);
-            OnValueChanged(EventArgs.Empty);
+            if (!initializing) OnValueChanged(EventArgs.Empty); // the designer's text is no edit: no ValueChanged between BeginInit and EndInit
         }
 
         public event EventHandler ValueChanged;
@@ -111,8 +111,9 @@ namespace Infragistics.Win.UltraWinEditors
             OnAfterExitEditMode(EventArgs.Empty);
         }
 
-        void ISupportInitialize.BeginInit() { OnBeginInit(); }
-        void ISupportInitialize.EndInit() { OnEndInit(); }
+        private bool initializing;
+        void ISupportInitialize.BeginInit() { initializing = true; OnBeginInit(); }
+        void ISupportInitialize.EndInit() { initializing = false; OnEndInit(); }
     }
 
     /// <summary>A combo that shows the display texts of its items (or of its data source) and returns the selected data value.</summary>

@@ -407,7 +407,15 @@ namespace Infragistics.Win.UltraWinGrid
             try { list = ListBindingHelper.GetList(base.DataSource, base.DataMember); }
             catch (ArgumentException) { return; }
             UltraGridBand band = layout.Bands[0];
-            foreach (PropertyDescriptor property in ListBindingHelper.GetListItemProperties(list))
+            PropertyDescriptorCollection properties = ListBindingHelper.GetListItemProperties(list);
+            if (list == null && !string.IsNullOrEmpty(base.DataMember))
+            {
+                // no rows yet (a business with no document read): the fields of the member's items, from its type, as Infragistics reads the schema
+                PropertyDescriptor member = ListBindingHelper.GetListItemProperties(base.DataSource).Find(base.DataMember, true);
+                System.Reflection.PropertyInfo indexer = member == null ? null : member.PropertyType.GetProperty("Item", new[] { typeof(int) });
+                if (indexer != null) properties = TypeDescriptor.GetProperties(indexer.PropertyType);
+            }
+            foreach (PropertyDescriptor property in properties)
             {
                 if (!band.Columns.Exists(property.Name)) band.Columns.AddBound(property.Name).DataType = property.PropertyType;
             }

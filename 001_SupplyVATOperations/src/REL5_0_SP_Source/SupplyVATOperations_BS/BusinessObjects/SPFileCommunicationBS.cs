@@ -88,7 +88,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
 				{
 					cmd.SetStatement(Sld, this.ConnectionInstance);
 					cmd.Transaction = this.TransactionInstance;
-					TotalNumRow = (int)cmd.ExecuteScalar();
+					TotalNumRow = Convert.ToInt32(cmd.ExecuteScalar());
 				}
 
 				PartialNumRow = 0;

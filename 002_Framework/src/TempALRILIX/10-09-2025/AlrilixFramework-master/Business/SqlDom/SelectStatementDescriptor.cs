@@ -74,15 +74,23 @@ namespace BelriVel.Framework.SqlDom
     {
         public void AddElementDescriptor(IBaseElementDescriptor table)
         {
+            IExternalTableDescriptorView external = table as IExternalTableDescriptorView;
+            if (external != null)
+            {
+                // tabella esterna: in join (outer) con la tabella di cui decodifica i campi, sui campi del legame
+                this.AddElement(RelationsType.LeftOuterJoin, external.DBName, external.Alias, external.ForeignTableAlias,
+                    System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(external.ExternalBinds.Values, field => field.DBName)),
+                    System.Linq.Enumerable.ToArray(external.ExternalBinds.Keys));
+                return;
+            }
             this.AddElement(SqlDomUtilitiesBase.GetElementName(table));
         }
 
         /// <summary>
-        /// Aggiunge la tabella e quella in join secondo la relazione tra le due definita nell'entità.
+        /// Aggiunge la tabella in join con quella già aggiunta, secondo la relazione tra le due definita nell'entità.
         /// </summary>
         public void AddElementDescriptor(ITableDescriptorView table, ITableDescriptorView tableToJoin)
         {
-            this.AddElementDescriptor(table);
             foreach (IRelationDescriptorView relation in table.ChildRelations.Values)
             {
                 if (relation.ChildTable.Alias == tableToJoin.Alias)
