@@ -438,6 +438,18 @@ namespace BelriVel.Framework.BasePresentations
             base.OnClosing(e);
         }
 
+        /// <summary>Validates the active control, as .NET Framework's ContainerControl.Validate does (Mono's validates nothing).</summary>
+        public new bool Validate(bool checkAutoValidate)
+        {
+            Control active = ActiveControl;
+            while (active is ContainerControl && ((ContainerControl)active).ActiveControl != null) active = ((ContainerControl)active).ActiveControl;
+            if (Type.GetType("Mono.Runtime") == null || active == null) return base.Validate(checkAutoValidate);
+            var e = new CancelEventArgs();
+            typeof(Control).GetMethod("OnValidating", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(active, new object[] { e });
+            if (!e.Cancel) typeof(Control).GetMethod("OnValidated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(active, new object[] { EventArgs.Empty });
+            return !e.Cancel;
+        }
+
         protected bool UserConfirmSave()
         {
             Validate(false);
