@@ -47,6 +47,20 @@ namespace eFiscali.Tests
                 return (item.Name ?? "(null)") + " " + (item.Code ?? "(null)");
             }
 
+            /// <summary>An archive form as the menu makes it (its designer's texts set in BeginInit/EndInit): its state.</summary>
+            public string FormStates()
+            {
+                ILogin login = LoginFactory.CreateILoginInstance();
+                var connection = new Connection();
+                var infoSystem = new InfoSystem();
+                var elabSystem = new BatchProcessInfoSystem();
+                login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ01", ref connection, ref infoSystem, ref elabSystem);
+                var form = new BelriVel.eFiscali.SharedObjects.UI.Ateco2007CodeForm(connection, infoSystem);
+                string states = form.StateFormManager.CurrentState.StatusCode();
+                form.Dispose();
+                return states;
+            }
+
             private static CompanyGroupBS NewGroup(string code, string name)
             {
                 ILogin login = LoginFactory.CreateILoginInstance();
@@ -91,6 +105,13 @@ namespace eFiscali.Tests
         {
             Display.Ensure();
             Assert.Equal("(null) (null)", ProgramDomain.Create<ProgramArchive>().EmptyEditorsWriteBack());
+        }
+
+        [Fact]
+        public void AFormOpensUnchanged()
+        {
+            Display.Ensure();
+            Assert.Equal("visualization", ProgramDomain.Create<ProgramArchive>().FormStates());
         }
 
         [Fact]

@@ -54,6 +54,11 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.InitializeComponent();
         }
 
+        public ChangeIntermediaryOfVATAttachmentForm(Connection connection, BelriVel.Framework.AlrilixSystem.InfoSystem infoSystem) : base(connection, infoSystem)
+        {
+            this.InitializeComponent();
+        }
+
         protected override void OnLoad(EventArgs e)
         {
             // Recupero delle configurazioni

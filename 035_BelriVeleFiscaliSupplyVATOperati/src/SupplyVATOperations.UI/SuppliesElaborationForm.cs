@@ -10,6 +10,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
     using BelriVel.Framework.BaseTypes;
     using BelriVel.eFiscali.Exceptions; 
     using BelriVel.Framework.Exceptions;
+    using BelriVel.Framework.Connections;
+    using BelriVel.Framework.AlrilixSystem;
 
     /// <summary>
     /// Form di elaborazione delle forniture IVA telematiche
@@ -86,6 +88,11 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
         {
             InitializeComponent();
         } 
+
+        public SuppliesElaborationForm(Connection connection, InfoSystem infoSystem) : base(connection, infoSystem)
+        {
+            InitializeComponent();
+        }
         #region OnLoad
 
         protected override void OnLoad(EventArgs e)

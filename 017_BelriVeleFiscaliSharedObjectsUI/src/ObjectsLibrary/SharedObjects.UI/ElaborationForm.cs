@@ -55,6 +55,9 @@ namespace BelriVel.eFiscali.SharedObjects.UI
         }
         #endregion
 
+        /// <summary>Closing validates the active control, as .NET Framework's does (Mono's WM_CLOSE validates every control, even one never edited).</summary>
+        public override bool ValidateChildren() { return Validate(); }
+
         #region Protected Methods
         protected virtual object CreateDoWorkArgument()
         {

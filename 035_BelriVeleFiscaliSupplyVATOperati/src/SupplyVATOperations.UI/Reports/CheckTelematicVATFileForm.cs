@@ -39,6 +39,11 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI.Reports
         {
             this.InitializeComponent();
         }
+
+        public CheckTelematicVATFileForm(Connection connection, InfoSystem infoSystem) : base(connection, infoSystem)
+        {
+            this.InitializeComponent();
+        }
         protected override void OnLoad(System.EventArgs e)
         {
             try

@@ -62,6 +62,11 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             InitializeComponent();
         }
 
+        public ExportVATFileForm(Connection connection, InfoSystem infoSystem) : base(connection, infoSystem)
+        {
+            InitializeComponent();
+        }
+
         protected override void OnLoad(EventArgs e)
         {
             if (!DesignMode)

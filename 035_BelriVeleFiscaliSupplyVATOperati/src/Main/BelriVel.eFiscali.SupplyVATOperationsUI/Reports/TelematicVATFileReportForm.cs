@@ -54,6 +54,11 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI.Reports
             // Needed by the windows forms designer
             InitializeComponent();
         }
+
+        public TelematicVATFileReportForm(Connection connection, InfoSystem infoSystem) : base(connection, infoSystem)
+        {
+            InitializeComponent();
+        }
         #endregion
 
         #region Events

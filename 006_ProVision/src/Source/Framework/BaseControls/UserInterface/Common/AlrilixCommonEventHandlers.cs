@@ -258,7 +258,7 @@ namespace BelriVel.Framework.BaseControls
         {
             if (ParentUI != null && ParentUI.StateFormManager != null && ParentUI.StateFormManager.CanEdit)
             {
-                ParentUI.StateFormManager.Editing(); System.Console.WriteLine("H8TRACE Editing " + managedControl.Name + " " + System.Environment.StackTrace);
+                ParentUI.StateFormManager.Editing();
             }
         }
 
@@ -272,7 +272,7 @@ namespace BelriVel.Framework.BaseControls
         {
             if (ParentUI != null && ParentUI.StateFormManager != null && ParentUI.StateFormManager.CanValidate)
             {
-                ParentUI.StateFormManager.Validated(); System.Console.WriteLine("H8TRACE Validated " + managedControl.Name + " orig=" + originalValue + " now=" + GetControlValue() + " valid=" + isValid + " " + System.Environment.StackTrace);
+                ParentUI.StateFormManager.Validated();
             }
         }
 
