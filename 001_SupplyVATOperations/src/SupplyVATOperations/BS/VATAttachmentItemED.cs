@@ -64,13 +64,13 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
         protected override void MasterEntitiesDefinition()
         {
             _VATAttachmentItem = NewTable("VATAttachmentItem", "Voci elenco clienti/fornitori");
-            _VATAttachmentItem_VATYear = AddInteger(_VATAttachmentItem, "VATYear", "Anno", true);
+            _VATAttachmentItem_VATYear = EntityFields.AddInteger(_VATAttachmentItem, "VATYear", "Anno", true);
             _VATAttachmentItem_ItemCode = AddString(_VATAttachmentItem, "ItemCode", "Codice voce", 20, true);
             AddString(_VATAttachmentItem, "ItemName", "Descrizione voce", 50, false);
             AddEnumerated(_VATAttachmentItem, "ItemType", "Tipo voce", typeof(ItemType), ItemType.Importo, false);
-            AddInteger(_VATAttachmentItem, "PresentationOrder", "Ordine di presentazione", false);
+            EntityFields.AddInteger(_VATAttachmentItem, "PresentationOrder", "Ordine di presentazione", false);
             _VATAttachmentItem_ElectronicSupplyType = AddEnumerated(_VATAttachmentItem, "ElectronicSupplyType", "Tipo fornitura", typeof(ElectronicSupplyType), null, false);
-            AddAuditFields(_VATAttachmentItem);
+            EntityFields.AddAuditFields(_VATAttachmentItem);
         }
 
         protected override void PrimaryEntitiesDefinition()
@@ -79,20 +79,20 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
             _VATCodeVATAttachmentLink_CompanyGroupCode = AddString(_VATCodeVATAttachmentLink, "CompanyGroupCode", "Gruppo aziende", 80, true);
             _VATCodeVATAttachmentLink_ItemCode = AddString(_VATCodeVATAttachmentLink, "ItemCode", "Codice voce", 20, true);
             _VATCodeVATAttachmentLink_VATCode = AddString(_VATCodeVATAttachmentLink, "VATCode", "Codice IVA", 5, true);
-            _VATCodeVATAttachmentLink_VATYear = AddInteger(_VATCodeVATAttachmentLink, "VATYear", "Anno", true);
+            _VATCodeVATAttachmentLink_VATYear = EntityFields.AddInteger(_VATCodeVATAttachmentLink, "VATYear", "Anno", true);
             _VATCodeVATAttachmentLink_SourceApplType = AddEnumerated(_VATCodeVATAttachmentLink, "SourceApplType", "Applicazione sorgente", typeof(SourceApplType), SourceApplType.Gestito, true);
             AddBool(_VATCodeVATAttachmentLink, "UpdateVATTaxable", "Aggiorna imponibile");
             AddBool(_VATCodeVATAttachmentLink, "UpdateVATAmount", "Aggiorna imposta");
-            AddAuditFields(_VATCodeVATAttachmentLink);
+            EntityFields.AddAuditFields(_VATCodeVATAttachmentLink);
 
             ITableDescriptorView accountingRsnLink = NewTable("AccountingRsnVATAttachmentLink", "Collegamento causali contabili - voci elenco clienti/fornitori");
             AddString(accountingRsnLink, "ItemCode", "Codice voce", 20, true);
             AddString(accountingRsnLink, "ModelCode", "Modello", 10, true);
             AddString(accountingRsnLink, "ReasonCode", "Causale contabile", 5, true);
-            AddInteger(accountingRsnLink, "VATYear", "Anno", true);
+            EntityFields.AddInteger(accountingRsnLink, "VATYear", "Anno", true);
             AddEnumerated(accountingRsnLink, "SourceApplType", "Applicazione sorgente", typeof(SourceApplType), SourceApplType.Gestito, true);
             AddString(accountingRsnLink, "CompanyGroupCode", "Gruppo aziende", 80, true);
-            AddAuditFields(accountingRsnLink);
+            EntityFields.AddAuditFields(accountingRsnLink);
         }
 
         protected override void ExternalEntitiesDefinition()
@@ -143,7 +143,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
         private static StringFieldDescriptor AddString(ITableDescriptorView table, string name, string label, int length, bool key)
         {
             StringFieldDescriptor field = table.CreateStringField();
-            SetNames(field, name, label, key);
+            EntityFields.SetNames(field, name, label, key);
             field.Length = length;
             field.AllowedChars = AllowedChars.Alphanumeric;
             field.ZeroFilled = false;
@@ -151,23 +151,10 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
             return field;
         }
 
-        private static NumericFieldDescriptor AddInteger(ITableDescriptorView table, string name, string label, bool key)
-        {
-            NumericFieldDescriptor field = table.CreateNumericField();
-            SetNames(field, name, label, key);
-            field.Type = AlrilixDbTypes.Integer;
-            field.AllowedSigns = AllowedSigns.Positive;
-            field.Rounding = Roundings.Round;
-            field.PrecisionDigits = 10;
-            field.DecimalDigits = 0;
-            table.AddField(field);
-            return field;
-        }
-
         private static EnumeratedFieldDescriptor AddEnumerated(ITableDescriptorView table, string name, string label, Type enumType, object defaultValue, bool key)
         {
             EnumeratedFieldDescriptor field = table.CreateEnumeratedField();
-            SetNames(field, name, label, key);
+            EntityFields.SetNames(field, name, label, key);
             field.EnumeratedType = enumType;
             if (defaultValue != null)
                 field.DefaultValue = defaultValue;
@@ -178,40 +165,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
         private static void AddBool(ITableDescriptorView table, string name, string label)
         {
             BoolFieldDescriptor field = table.CreateBoolField();
-            SetNames(field, name, label, false);
+            EntityFields.SetNames(field, name, label, false);
             table.AddField(field);
-        }
-
-        private static void AddAuditFields(ITableDescriptorView table)
-        {
-            DatetimeFieldDescriptor madeDate = table.CreateDatetimeField();
-            SetNames(madeDate, "MadeDate", "Data di creazione", false);
-            table.AddField(madeDate);
-            table.MadeDate = madeDate;
-            table.MadeUser = AddInteger(table, "MadeUser", "Utente di creazione", false);
-            DatetimeFieldDescriptor updateDate = table.CreateDatetimeField();
-            SetNames(updateDate, "UpdateDate", "Data di modifica", false);
-            table.AddField(updateDate);
-            table.UpdateDate = updateDate;
-            table.UpdateUser = AddInteger(table, "UpdateUser", "Utente di modifica", false);
-            TimeStampFieldDescriptor version = table.CreateTimeStampField();
-            version.Alias = "Version";
-            version.DBName = "Version";
-            version.Nullable = true;
-            version.KeyField = false;
-            table.AddField(version);
-            table.TimeStampField = version;
-        }
-
-        private static void SetNames(GenericFieldDescriptor field, string name, string label, bool key)
-        {
-            field.Alias = name;
-            field.DBName = name;
-            field.LabelDescription = label;
-            field.StatusBarDescription = label;
-            field.ToolTipDescription = label;
-            field.Nullable = !key;
-            field.KeyField = key;
         }
 
         #endregion

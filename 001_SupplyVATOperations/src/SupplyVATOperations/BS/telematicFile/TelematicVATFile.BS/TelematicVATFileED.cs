@@ -65,10 +65,10 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
         protected override void MasterEntitiesDefinition()
         {
             ITableDescriptorView head = _VATFileDataHead = NewTable("VATFileDataHead", "Testata forniture elenchi clienti e fornitori");
-            _VATFileDataHead_SupplyProgr = AddInteger(head, "SupplyProgr", "Numero fornitura", true);
+            _VATFileDataHead_SupplyProgr = EntityFields.AddInteger(head, "SupplyProgr", "Numero fornitura", true);
             _VATFileDataHead_CompanyCode = AddString(head, "CompanyCode", "Azienda", 80);
-            _VATFileDataHead_SupplyYear = AddInteger(head, "SupplyYear", "Anno fornitura", false);
-            AddInteger(head, "VATYear", "Anno", false);
+            _VATFileDataHead_SupplyYear = EntityFields.AddInteger(head, "SupplyYear", "Anno fornitura", false);
+            EntityFields.AddInteger(head, "VATYear", "Anno", false);
             _VATFileDataHead_FiscalCode = AddString(head, "FiscalCode", "Codice fiscale", 16);
             _VATFileDataHead_VATRegNo = AddString(head, "VATRegNo", "Partita IVA", 11);
             AddBool(head, "PhysicalPerson", "Persona fisica");
@@ -83,14 +83,14 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
             AddString(head, "BirthProvince", "Provincia di nascita", 2);
             AddString(head, "ObligatedSubjectFiscalCode", "Codice fiscale soggetto obbligato", 16);
             AddString(head, "IntermediaryFiscalCode", "Codice fiscale intermediario", 16);
-            AddInteger(head, "CAFNumber", "Numero iscrizione albo CAF", false);
+            EntityFields.AddInteger(head, "CAFNumber", "Numero iscrizione albo CAF", false);
             AddEnumerated(head, "CommitmentType", "Impegno alla presentazione", typeof(CommitmentType));
             AddDate(head, "CommitmentDate", "Data dell'impegno");
             _VATFileDataHead_CreationType = AddEnumerated(head, "CreationType", "Tipo creazione", typeof(VATFileCreationType));
             _VATFileDataHead_PreserveFile = AddBool(head, "PreserveFile", "Mantieni fornitura");
             AddDate(head, "ReportGenerationDate", "Data stampa");
             AddDate(head, "FileGenerationDate", "Data generazione file");
-            AddAuditFields(head);
+            EntityFields.AddAuditFields(head);
         }
 
         protected override void PrimaryEntitiesDefinition()
@@ -118,20 +118,20 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
         private ITableDescriptorView NewSubjectTable(string name, string description, string progrField, string[] amounts)
         {
             ITableDescriptorView table = NewTable(name, description);
-            AddInteger(table, "SupplyProgr", "Numero fornitura", true);
-            AddInteger(table, progrField, "Progressivo", true);
+            EntityFields.AddInteger(table, "SupplyProgr", "Numero fornitura", true);
+            EntityFields.AddInteger(table, progrField, "Progressivo", true);
             AddString(table, "FiscalCode", "Codice fiscale", 16);
             AddString(table, "VATRegNo", "Partita IVA", 11);
             AddString(table, "Denomination", "Denominazione", 70);
             AddString(table, "CompanyCode", "Azienda", 80);
-            AddInteger(table, "VATYear", "Anno", false);
+            EntityFields.AddInteger(table, "VATYear", "Anno", false);
             AddString(table, "CustSupplCode", "Codice anagrafica", 20);
             AddEnumerated(table, "CustSupplType", "Tipo anagrafica", typeof(CustSupplType));
             AddEnumerated(table, "SourceApplType", "Applicazione sorgente", typeof(SourceApplType));
             foreach (string amount in amounts)
             {
                 NumericFieldDescriptor field = table.CreateNumericField();
-                SetNames(field, amount, amount, false);
+                EntityFields.SetNames(field, amount, amount, false);
                 field.Type = AlrilixDbTypes.AlrilixDecimal;
                 field.AllowedSigns = AllowedSigns.Both;
                 field.Rounding = Roundings.alrilixRoundNone;
@@ -139,7 +139,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
                 field.DecimalDigits = 2;
                 table.AddField(field);
             }
-            AddAuditFields(table);
+            EntityFields.AddAuditFields(table);
             return table;
         }
 
@@ -156,7 +156,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
         private static StringFieldDescriptor AddString(ITableDescriptorView table, string name, string label, int length)
         {
             StringFieldDescriptor field = table.CreateStringField();
-            SetNames(field, name, label, false);
+            EntityFields.SetNames(field, name, label, false);
             field.Length = length;
             field.AllowedChars = AllowedChars.Alphanumeric;
             field.ZeroFilled = false;
@@ -164,23 +164,10 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
             return field;
         }
 
-        private static NumericFieldDescriptor AddInteger(ITableDescriptorView table, string name, string label, bool key)
-        {
-            NumericFieldDescriptor field = table.CreateNumericField();
-            SetNames(field, name, label, key);
-            field.Type = AlrilixDbTypes.Integer;
-            field.AllowedSigns = AllowedSigns.Positive;
-            field.Rounding = Roundings.Round;
-            field.PrecisionDigits = 10;
-            field.DecimalDigits = 0;
-            table.AddField(field);
-            return field;
-        }
-
         private static EnumeratedFieldDescriptor AddEnumerated(ITableDescriptorView table, string name, string label, Type enumType)
         {
             EnumeratedFieldDescriptor field = table.CreateEnumeratedField();
-            SetNames(field, name, label, false);
+            EntityFields.SetNames(field, name, label, false);
             field.EnumeratedType = enumType;
             table.AddField(field);
             return field;
@@ -189,7 +176,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
         private static BoolFieldDescriptor AddBool(ITableDescriptorView table, string name, string label)
         {
             BoolFieldDescriptor field = table.CreateBoolField();
-            SetNames(field, name, label, false);
+            EntityFields.SetNames(field, name, label, false);
             table.AddField(field);
             return field;
         }
@@ -197,40 +184,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
         private static void AddDate(ITableDescriptorView table, string name, string label)
         {
             DateFieldDescriptor field = table.CreateDateField();
-            SetNames(field, name, label, false);
+            EntityFields.SetNames(field, name, label, false);
             table.AddField(field);
-        }
-
-        private static void AddAuditFields(ITableDescriptorView table)
-        {
-            DatetimeFieldDescriptor madeDate = table.CreateDatetimeField();
-            SetNames(madeDate, "MadeDate", "Data di creazione", false);
-            table.AddField(madeDate);
-            table.MadeDate = madeDate;
-            table.MadeUser = AddInteger(table, "MadeUser", "Utente di creazione", false);
-            DatetimeFieldDescriptor updateDate = table.CreateDatetimeField();
-            SetNames(updateDate, "UpdateDate", "Data di modifica", false);
-            table.AddField(updateDate);
-            table.UpdateDate = updateDate;
-            table.UpdateUser = AddInteger(table, "UpdateUser", "Utente di modifica", false);
-            TimeStampFieldDescriptor version = table.CreateTimeStampField();
-            version.Alias = "Version";
-            version.DBName = "Version";
-            version.Nullable = true;
-            version.KeyField = false;
-            table.AddField(version);
-            table.TimeStampField = version;
-        }
-
-        private static void SetNames(GenericFieldDescriptor field, string name, string label, bool key)
-        {
-            field.Alias = name;
-            field.DBName = name;
-            field.LabelDescription = label;
-            field.StatusBarDescription = label;
-            field.ToolTipDescription = label;
-            field.Nullable = !key;
-            field.KeyField = key;
         }
 
         #endregion
