@@ -15,12 +15,12 @@ namespace MSDN.Html.Editor
         public HtmlEditorControl()
         {
             this.htmlDocument = new HtmlDocumentStandIn();
-            this.editorWebBrowser = new WebBrowser();
+            this.editorWebBrowser = new EditorBrowser();
             this.editorWebBrowser.Dock = DockStyle.Fill;
             this.editorWebBrowser.DocumentText = this.GetHtmlContents();
             this.editorWebBrowser.DocumentCompleted += (sender, e) =>
             {
-                if (this.editorWebBrowser.Document != null && this.editorWebBrowser.Document.Body != null)
+                if (this.editorWebBrowser.Document.Body != null)
                 {
                     this.editorWebBrowser.Document.Body.KeyDown += this.DocumentKeyDown;
                 }
@@ -29,7 +29,37 @@ namespace MSDN.Html.Editor
         }
 
         /// <summary>The browser that shows the document being edited.</summary>
-        public WebBrowser editorWebBrowser;
+        public EditorBrowser editorWebBrowser;
+
+        /// <summary>The editor's browser: its document takes event handlers also where no browser engine shows one (Mono).</summary>
+        public class EditorBrowser : WebBrowser
+        {
+            public new EditorDocument Document
+            {
+                get { return new EditorDocument(base.Document); }
+            }
+        }
+
+        /// <summary>The browser's document, or none where no browser engine is (its events are then never raised).</summary>
+        public class EditorDocument
+        {
+            private readonly HtmlDocument document;
+
+            internal EditorDocument(HtmlDocument document)
+            {
+                this.document = document;
+            }
+
+            public HtmlElement Body
+            {
+                get { return this.document == null ? null : this.document.Body; }
+            }
+
+            public void AttachEventHandler(string eventName, EventHandler eventHandler)
+            {
+                if (this.document != null) this.document.AttachEventHandler(eventName, eventHandler);
+            }
+        }
 
         /// <summary>The document being edited, as mshtml exposes it (its window holds the last key event).</summary>
         public mshtml.IHTMLDocument2 document

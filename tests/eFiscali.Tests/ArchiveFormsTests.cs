@@ -22,6 +22,14 @@ namespace eFiscali.Tests
         {
             public string Name { get; set; }
             public string Code { get; set; }
+            public BelriVel.Framework.BaseTypes.AlrilixInt Number { get; set; }
+        }
+
+        /// <summary>A row whose required column refuses null, as a business object's new row does.</summary>
+        public class RequiredItem
+        {
+            private string companyCode;
+            public string CompanyCode { get { return companyCode; } set { if (value == null) throw new System.Data.NoNullAllowedException(); companyCode = value; } }
         }
 
         public class ProgramArchive : MarshalByRefObject
@@ -30,12 +38,13 @@ namespace eFiscali.Tests
             /// value back to the bound row: returns the row's values.</summary>
             public string EmptyEditorsWriteBack()
             {
-                var item = new Item { Name = "Italia", Code = "IT" };
+                var item = new Item { Name = "Italia", Code = "IT", Number = 5 };
                 var source = new BindingSource { DataSource = new[] { item } };
                 var designer = new AlrilixTextEdit();
                 designer.DataBindings.Add(new Binding("Value", source, "Name", true));
                 var master = new AlrilixTextEdit { MasterBindingSource = source, MasterDataMember = "Code" };
-                foreach (AlrilixTextEdit editor in new[] { designer, master })
+                var number = new AlrilixTextEdit { MasterBindingSource = source, MasterDataMember = "Number" };
+                foreach (AlrilixTextEdit editor in new[] { designer, master, number })
                 {
                     ((System.ComponentModel.ISupportInitialize)editor).BeginInit();
                     ((System.ComponentModel.ISupportInitialize)editor).EndInit();
@@ -44,10 +53,24 @@ namespace eFiscali.Tests
                     editor.Value = null;
                     editor.DataBindings["Value"].WriteValue();
                 }
-                return (item.Name ?? "(null)") + " " + (item.Code ?? "(null)");
+                return (item.Name ?? "(null)") + " " + (item.Code ?? "(null)") + " " + (item.Number.IsNull ? "(null)" : "5");
             }
 
-            /// <summary>An archive form as the menu makes it (its designer's texts set in BeginInit/EndInit): its state.</summary>
+            /// <summary>An editor left untouched on a new row whose column is required, validated as leaving it: the error, if any.</summary>
+            public string UntouchedEditorValidated()
+            {
+                var source = new BindingSource { DataSource = new[] { new RequiredItem() } };
+                var editor = new AlrilixTextEdit { MasterBindingSource = source, MasterDataMember = "CompanyCode" };
+                ((System.ComponentModel.ISupportInitialize)editor).BeginInit();
+                ((System.ComponentModel.ISupportInitialize)editor).EndInit();
+                editor.BindingContext = new BindingContext();
+                editor.CreateControl();
+                var e = new System.ComponentModel.CancelEventArgs();
+                typeof(Control).GetMethod("OnValidating", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(editor, new object[] { e });
+                return e.Cancel ? "refused" : "none";
+            }
+
+            /// <summary>Archive forms as the menu makes them (designer's texts set in BeginInit/EndInit, combos filled): their states.</summary>
             public string FormStates()
             {
                 ILogin login = LoginFactory.CreateILoginInstance();
@@ -58,6 +81,9 @@ namespace eFiscali.Tests
                 var form = new BelriVel.eFiscali.SharedObjects.UI.Ateco2007CodeForm(connection, infoSystem);
                 string states = form.StateFormManager.CurrentState.StatusCode();
                 form.Dispose();
+                var vatCodeForm = new BelriVel.eFiscali.SupplyVATOperations.UI.VATCodeForm(connection, infoSystem); // its combos filled from their enumerations
+                states += " " + vatCodeForm.StateFormManager.CurrentState.StatusCode();
+                vatCodeForm.Dispose();
                 return states;
             }
 
@@ -104,14 +130,21 @@ namespace eFiscali.Tests
         public void EmptyEditorsWriteNullBackToTheirRow()
         {
             Display.Ensure();
-            Assert.Equal("(null) (null)", ProgramDomain.Create<ProgramArchive>().EmptyEditorsWriteBack());
+            Assert.Equal("(null) (null) (null)", ProgramDomain.Create<ProgramArchive>().EmptyEditorsWriteBack());
+        }
+
+        [Fact]
+        public void AnUntouchedEmptyFieldIsNotWrittenBack()
+        {
+            Display.Ensure();
+            Assert.Equal("none", ProgramDomain.Create<ProgramArchive>().UntouchedEditorValidated());
         }
 
         [Fact]
         public void AFormOpensUnchanged()
         {
             Display.Ensure();
-            Assert.Equal("visualization", ProgramDomain.Create<ProgramArchive>().FormStates());
+            Assert.Equal("visualization visualization", ProgramDomain.Create<ProgramArchive>().FormStates());
         }
 
         [Fact]

@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 using BelriVel.eFiscali.Environment;
 using BelriVel.eFiscali.Messages;
 using BelriVel.eFiscali.SupplyVATOperations.BS;
@@ -19,25 +21,78 @@ namespace eFiscali.Tests
     /// Operazioni IVA > Elaborazioni: the C3 communication (C3FileCommunicationBS.CreateTelematicFile, as
     /// C3ExportTelematicFileForm's creation calls it for the year the main window selects) for AZ01/2024, on 097's items
     /// linked to the VAT code 22 and C3 balances of 096's two invoices: one communication with a row per invoice of a VAT
-    /// subject (C3FileDataVCRows).
+    /// subject (C3FileDataVCRows). Then, as the C3 and spesometro export forms run it after their activation check, the
+    /// telematic file; and the spesometro (SPFileCommunicationBS, 098's balance of AZ02's sale to a customer of C3 type 1).
     /// </summary>
     public class VATCommunicationsTests
     {
         public class ProgramC3Communication : MarshalByRefObject
         {
-            public int[] Create()
+            private Connection connection;
+            private InfoSystem infoSystem;
+
+            private T Business<T>(string company)
             {
                 ILogin login = LoginFactory.CreateILoginInstance();
-                var connection = new Connection();
-                var infoSystem = new InfoSystem();
+                connection = new Connection();
+                infoSystem = new InfoSystem();
                 var elabSystem = new BatchProcessInfoSystem();
-                login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ01", ref connection, ref infoSystem, ref elabSystem);
+                login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", company, ref connection, ref infoSystem, ref elabSystem);
                 GlobalParam.Instance.CurrentYear = 2024; // the year the main window selects
                 connection.Open();
-                var communication = (C3FileCommunicationBS)BusinessObjectFactory.CreateInstance(typeof(C3FileCommunicationBS).FullName, connection, infoSystem);
+                return (T)(object)BusinessObjectFactory.CreateInstance(typeof(T).FullName, connection, infoSystem);
+            }
+
+            private static List<int> CreateFor(ITelematicSupply communication, string company)
+            {
                 var parameters = new CreateTelematicFileParams { VatYear = new AlrilixInt(2024) };
-                parameters.AddCompanies(new List<string> { "AZ01" });
-                List<int> created = communication.CreateTelematicFile(parameters, new ReportResultManager());
+                parameters.AddCompanies(new List<string> { company });
+                return communication.CreateTelematicFile(parameters, new ReportResultManager());
+            }
+
+            // the export form's work: the communications created, written to the chosen folder; the files written
+            private static string[] ExportTo(ITelematicSupply communication, List<int> created, string folder)
+            {
+                var export = new ExportTelematicFileParams { VatYear = new AlrilixInt(2024), DestinationPath = folder, MaxRecordsNumber = 15000, PreserveSupply = new AlrilixBool(true) };
+                export.AddTelematicSupplies(created);
+                communication.ExportTelematicFile(export, new ReportResultManager());
+                return Directory.GetFiles(folder, "*", SearchOption.AllDirectories);
+            }
+
+            public string[] ExportC3(string folder)
+            {
+                var communication = Business<C3FileCommunicationBS>("AZ01");
+                return ExportTo(communication, CreateFor(communication, "AZ01"), folder);
+            }
+
+            public int[] CreateSP()
+            {
+                var communication = Business<SPFileCommunicationBS>("AZ02");
+                List<int> created = CreateFor(communication, "AZ02");
+                if (created.Count != 1)
+                    return created.ToArray();
+                SPFileCommunicationED definition = communication.Definition;
+                var rows = new SelectStatementDescriptor();
+                rows.FromListDescriptor.AddElementDescriptor(definition.SPFileRowsFE);
+                rows.SelectListDescriptor.AddCount();
+                rows.ClauseListDescriptor.AddInDescriptor(BinaryLogicalOperators.AndClause, definition.SPFileRowsFE, definition.SPFileRowsFE_SupplyProgr, new object[] { created[0] });
+                using (var command = new AlrilixCommand())
+                {
+                    command.SetStatement(rows, connection);
+                    return new[] { created[0], Convert.ToInt32(command.ExecuteScalar()) };
+                }
+            }
+
+            public string[] ExportSP(string folder)
+            {
+                var communication = Business<SPFileCommunicationBS>("AZ02");
+                return ExportTo(communication, CreateFor(communication, "AZ02"), folder);
+            }
+
+            public int[] Create()
+            {
+                var communication = Business<C3FileCommunicationBS>("AZ01");
+                List<int> created = CreateFor(communication, "AZ01");
                 if (created.Count != 1)
                     return created.ToArray();
 
@@ -60,6 +115,48 @@ namespace eFiscali.Tests
             int[] createdAndRows = ProgramDomain.Create<ProgramC3Communication>().Create();
             Assert.Equal(2, createdAndRows.Length);
             Assert.Equal(2, createdAndRows[1]);
+        }
+
+        private static string[] ExportedRecords(Func<ProgramC3Communication, string, string[]> export, int recordLength)
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "communication-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            try
+            {
+                string file = export(ProgramDomain.Create<ProgramC3Communication>(), folder).Single();
+                string[] records = File.ReadAllLines(file);
+                // records of the layout's length, CR LF included
+                Assert.Equal(records.Length * recordLength, new FileInfo(file).Length);
+                return records;
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
+        public void TheC3CommunicationIsExportedWithARecordPerInvoice()
+        {
+            string[] records = ExportedRecords((program, folder) => program.ExportC3(folder), 1800);
+            Assert.Equal("0229", string.Concat(records.Select(r => r[0])));
+            Assert.Contains(records, record => record[0] == '2' && record.Contains("03456789012"));
+        }
+
+        [Fact]
+        public void TheSpesometroIsCreatedWithTheIssuedInvoiceOfTheCustomer()
+        {
+            int[] createdAndRows = ProgramDomain.Create<ProgramC3Communication>().CreateSP();
+            Assert.Equal(2, createdAndRows.Length);
+            Assert.Equal(1, createdAndRows[1]);
+        }
+
+        [Fact]
+        public void TheSpesometroIsExportedAsRecordsOfTheLayout()
+        {
+            string[] records = ExportedRecords((program, folder) => program.ExportSP(folder), 1900);
+            Assert.Equal("ABDEZ", string.Concat(records.Select(r => r[0])));
+            Assert.Contains("FE001001" + "03456789012", records[2]);
         }
     }
 }

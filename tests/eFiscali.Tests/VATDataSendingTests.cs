@@ -1,8 +1,16 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using BelriVel.eFiscali.Configurations;
+using BelriVel.eFiscali.Environment;
+using BelriVel.eFiscali.Messages;
+using BelriVel.eFiscali.SharedObjects.Enumerations;
 using BelriVel.eFiscali.SupplyVATOperations.BS;
+using BelriVel.eFiscali.SupplyVATOperations.Objects;
+using BelriVel.Framework.BaseTypes;
+using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Authentication;
 using BelriVel.Framework.Connections;
@@ -12,10 +20,12 @@ using Xunit;
 namespace eFiscali.Tests
 {
     /// <summary>
-    /// Sending (001 AgyoConnector, as VATInvoiceDataBS sends the invoice data) through the TSS.Hub stand-in, a client of the
-    /// local hub stand-in (stubs/FiscalHub): the program's settings name the hub (AgyoDigitalCommServiceAddress, here the
-    /// test's own hub on 127.0.0.1) and AZ01's hub account (097 seed); the file is sent, its state read back by hub id, and a
-    /// file of a company with a malformed fiscal code comes back refused with the hub's message.
+    /// Sending (001 AgyoConnector) of a VAT data communication the program created (VATFileComunicationBS.CreateTelematicFile,
+    /// its modules from the quarter's monthly settlements of 101) and read back as the archive reads it, through the TSS.Hub
+    /// stand-in, a client of the local hub stand-in (stubs/FiscalHub): the program's settings name the hub
+    /// (AgyoDigitalCommServiceAddress, here the test's own hub on 127.0.0.1) and AZ01's hub account (097 seed); the file is
+    /// sent, its state read back by hub id, and a file of a company with a malformed fiscal code comes back refused with the
+    /// hub's message.
     /// </summary>
     public class VATDataSendingTests
     {
@@ -31,17 +41,31 @@ namespace eFiscali.Tests
                 var settings = new ApplicationConfigurations(connection, infoSystem);
                 string address = settings.GetAgyoDigitalCommServiceAddress();
                 settings.SetAgyoDigitalCommServiceAddress(hubAddress);
+                int currentYear = GlobalParam.Instance.CurrentYear;
+                GlobalParam.Instance.CurrentYear = 2024; // the year the main window selects
                 try
                 {
+                    // the communication of AZ01's first quarter as Creazione comunicazione dati IVA creates it (101: January's and
+                    // February's settlements), read back as the archive's form reads it, generated and sent as its "invio" button does
+                    var creator = (VATFileComunicationBS)BusinessObjectFactory.CreateInstance(typeof(VATFileComunicationBS).FullName, connection, infoSystem);
+                    var create = new CreateTelematicFileParams { VatYear = new AlrilixInt(2024), Quarter = GenericQuarter.First };
+                    create.AddCompanies(new List<string> { "AZ01" });
+                    var log = new ReportResultManager();
+                    int supplyProgr = creator.CreateTelematicFile(create, log).Single();
+                    var communication = (VATFileComunicationBS)BusinessObjectFactory.CreateInstance(typeof(VATFileComunicationBS).FullName, connection, infoSystem);
+                    communication.Read(new VATFileComunicationKey(supplyProgr));
+                    string modules = string.Join(",", communication.VATFileComunicationRowss.Select(r => (int)r.Month + ":" + (int)(decimal)r.PayableVATAmount + "/" + (int)(decimal)r.FinalCreditVATAmount));
+                    communication.SendTelematicFile(out string[] controls, out string info, out bool errors, out bool duplicate);
+                    communication.Save();
+                    communication.Read(new VATFileComunicationKey(supplyProgr));
                     var connector = new AgyoConnector(connection, infoSystem);
-                    SendTelematicFileResult sent = connector.SendTelematicFile("IT01234567890_DF_00001.xml",
-                        "<DatiFattura><DTE><CedentePrestatoreDTE/></DTE><Anno>2024</Anno></DatiFattura>", "01234567890", null);
-                    string state = sent.IsOK ? connector.GetTelematicFileState("01234567890", sent.HubId).GetVATInvoiceDataFileStatus().ToString() : sent.Description;
-                    SendTelematicFileResult refused = connector.SendTelematicFile("IT0123_DF_00002.xml", "<DatiFattura/>", "0123", null);
-                    return state + " | " + refused.IsOK + " " + refused.Description;
+                    string state = connector.GetTelematicFileState(communication.TaxPayerFiscalCode, communication.HubId).GetVATInvoiceDataFileStatus().ToString();
+                    SendTelematicFileResult refused = connector.SendTelematicFile("IT0123_LI_00002.xml", "<Fornitura/>", "0123", null);
+                    return modules + " | " + communication.FileName.StartsWith("IT01234567890_LI_") + " " + state + " | " + refused.IsOK + " " + refused.Description;
                 }
                 finally
                 {
+                    GlobalParam.Instance.CurrentYear = currentYear;
                     settings.SetAgyoDigitalCommServiceAddress(address);
                 }
             }
@@ -57,12 +81,12 @@ namespace eFiscali.Tests
         }
 
         [Fact]
-        public void AFileIsSentToTheHubAndItsStateReadBackAndABadOneRefused()
+        public void ACreatedCommunicationIsSentToTheHubAndItsStateReadBackAndABadOneRefused()
         {
             using (var hub = new HubServer(FreePort()))
             {
                 string answer = ProgramDomain.Create<ProgramSending>().SendAndReadState(hub.BaseUrl + "v2");
-                Assert.Equal("In_attesa_di_esito_da_SdR | False Richiesta di caricamento non valida; codiceFiscale: codice fiscale di lunghezza non valida", answer);
+                Assert.Equal("1:110/0,2:0/44 | True In_attesa_di_esito_da_SdR | False Richiesta di caricamento non valida; codiceFiscale: codice fiscale di lunghezza non valida", answer);
             }
         }
     }

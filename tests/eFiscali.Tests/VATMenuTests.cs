@@ -1,6 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Linq;
+using System.Windows.Forms;
+using BelriVel.eFiscali.SupplyVATOperations.BS;
+using BelriVel.eFiscali.SupplyVATOperations.Objects;
+using BelriVel.eFiscali.SupplyVATOperations.UI;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Authentication;
 using BelriVel.Framework.Connections;
@@ -51,12 +56,77 @@ namespace eFiscali.Tests
                 }
                 return string.Join(", ", tabs) + "; " + string.Join(" ", missing);
             }
+
+            /// <summary>Dati IVA's form (the leaf's DefaultForm): the members its editors bind that VATDataBS lacks, then the
+            /// descriptions they show for AZ01's first VAT document of 2024 (db/schema/096).</summary>
+            public string ReadVATDataForm()
+            {
+                Display.Ensure();
+                ILogin login = LoginFactory.CreateILoginInstance();
+                var connection = new Connection();
+                var infoSystem = new InfoSystem();
+                var elabSystem = new BatchProcessInfoSystem();
+                login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ01", ref connection, ref infoSystem, ref elabSystem);
+                var form = new VATDataForm(connection, infoSystem);
+                var controls = new Stack<Control>(new[] { (Control)form });
+                var missing = new List<string>();
+                var bs = new VATDataBS(connection, infoSystem);
+                bs.Read(new VATDataKey("AZ01", 2024, 1));
+                var shown = new List<string>();
+                while (controls.Count > 0)
+                {
+                    Control control = controls.Pop();
+                    foreach (Control child in control.Controls) controls.Push(child);
+                    foreach (Binding binding in control.DataBindings)
+                    {
+                        PropertyDescriptor member = TypeDescriptor.GetProperties(bs).Find(binding.BindingMemberInfo.BindingField, false);
+                        if (member == null) missing.Add(binding.BindingMemberInfo.BindingField);
+                        else if (binding.BindingMemberInfo.BindingField.Contains("_")) shown.Add((string)member.GetValue(bs));
+                    }
+                }
+                form.Dispose();
+                shown.Sort();
+                return string.Join(" ", missing) + "; " + string.Join(", ", shown);
+            }
+
+            /// <summary>Comunicazioni spesometro's form opening 098's row as the archive's SingleRead does (ShowRead of the row's key):
+            /// its grids' layout (the form's InitializeLayout formats the amount columns' editors) while the row is read.</summary>
+            public string OpenSPRow()
+            {
+                Display.Ensure();
+                ILogin login = LoginFactory.CreateILoginInstance();
+                var connection = new Connection();
+                var infoSystem = new InfoSystem();
+                var elabSystem = new BatchProcessInfoSystem();
+                login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ01", ref connection, ref infoSystem, ref elabSystem);
+                var form = new SPFileCommunicationForm(connection, infoSystem);
+                var closer = new Timer { Interval = 3000 }; // a read that fails shows the framework's error dialog: closed, so the test fails rather than waits
+                closer.Tick += delegate { foreach (Form open in Application.OpenForms.Cast<Form>().Where(open => open.Modal).ToList()) open.Close(); };
+                closer.Start();
+                form.ShowRead(new SPFileHeadKey(90));
+                closer.Dispose();
+                string read = form.BusinessStateFullTyped.SPFileHeads[0].CompanyCode + " " + form.BusinessStateFullTyped.SPFileHeads[0].VATYear.ToString();
+                form.Dispose();
+                return read;
+            }
         }
 
         [Fact]
         public void TheVATNodeHoldsItsArchivesElaborationsAndReportsEachOpeningAFormOfTheProgram()
         {
-            Assert.Equal("Archivi 12, Elaborazioni 40, Stampe 9; ", ProgramDomain.Create<ProgramMenu>().ReadVATNode());
+            Assert.Equal("Archivi 12, Elaborazioni 41, Stampe 9; ", ProgramDomain.Create<ProgramMenu>().ReadVATNode());
+        }
+
+        [Fact]
+        public void AnSPRowOpensInItsForm()
+        {
+            Assert.Equal("AZ02 2024", ProgramDomain.Create<ProgramMenu>().OpenSPRow());
+        }
+
+        [Fact]
+        public void DatiIVAsFormBindsMembersOfItsBusinessWithTheirDescriptions()
+        {
+            Assert.Equal("; Azienda di prova, Cliente di prova, Fattura di vendita, Sede di AZ01", ProgramDomain.Create<ProgramMenu>().ReadVATDataForm());
         }
     }
 }

@@ -1,12 +1,15 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Authentication;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.Menu;
 using BelriVel.Framework.QueryBuilder;
+using BelriVel.eFiscali.SupplyVATOperations.BS.Reports;
 using Xunit;
 
 namespace eFiscali.Tests
@@ -21,10 +24,14 @@ namespace eFiscali.Tests
     {
         public class ProgramLeaves : MarshalByRefObject
         {
-            /// <summary>The supplies' forms (SuppliesElaborationForm) and the UI.Reports namespace, which the factory did not make; some other
-            /// leaves' forms still fail at construction on missing report paths or in their designer code (not yet mended).</summary>
+            /// <summary>The supplies' forms (SuppliesElaborationForm) and the UI.Reports namespace, which the factory did not make; the
+            /// prints and checks that read their report folder from the application configurations (db/schema/100) and the two forms
+            /// whose designer code sets the index of the tab control's shared page.</summary>
             private static readonly string[] Mended = { "UI.ExportVATFileForm", "UI.Reports.CheckTelematicVATFileForm", "UI.Reports.TelematicVATFileReportForm",
-                "UI.ChangeIntermediaryOfVATAttachmentForm", "UI.Reports.CheckC3CommunicationDataForm", "UI.Reports.CheckVATAttachDataForm" };
+                "UI.ChangeIntermediaryOfVATAttachmentForm", "UI.Reports.CheckC3CommunicationDataForm", "UI.Reports.CheckVATAttachDataForm",
+                "UI.Reports.CheckSPCommunicationDataForm", "UI.Reports.CheckBLCountryCommunicationDataForm", "UI.Reports.VATFileComunicationReportForm",
+                "UI.Reports.SPFileCommunicationReportForm", "UI.Reports.BLCountryCommunicationReportForm", "UI.Reports.VATInvoiceDataReportForm",
+                "UI.ManageVATRowsForm", "UI.ManageVATInvoiceRowsForm" };
 
             /// <summary>The process leaves whose form the factory does not make, with the reason.</summary>
             public string CreateProcessForms()
@@ -57,6 +64,44 @@ namespace eFiscali.Tests
                 }
                 return string.Join("; ", failed);
             }
+
+            /// <summary>Stampa dati fattura and Stampa fornitura telematica IVA (the latter behind its key and year checks) as their
+            /// forms run them on AZ02's seeded supply 90 of 2024: the sizes of the PDFs they write.</summary>
+            public string PrintSupply90(string folder)
+            {
+                ILogin login = LoginFactory.CreateILoginInstance();
+                var connection = new Connection();
+                var infoSystem = new InfoSystem();
+                var elabSystem = new BatchProcessInfoSystem();
+                login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ02", ref connection, ref infoSystem, ref elabSystem);
+                connection.Open();
+                var invoiceData = new VATInvoiceDataPrintParams { VatYear = 2024, OutputFile = Path.Combine(folder, "DatiFattura"), IssuedsIncludedOption = true, ReceivedsIncludedOption = true };
+                invoiceData.AddTelematicSupply(90, true);
+                new VATInvoiceDataPrint(connection, infoSystem).BuildPdfReport(invoiceData);
+                var vatFile = new TelematicVATFileReportParams { VatYear = 2024, PrintCustomersSection = true, PrintSuppliersSection = true };
+                vatFile.AddTelematicSupplyParams(new TelematicSupplyParams { SupplyNumber = 90, OutputFile = Path.Combine(folder, "90_Fornitura.pdf") });
+                new TelematicVATFileReport(connection, infoSystem).BuildPdfReport(vatFile);
+                return string.Join(" ", Directory.GetFiles(folder).OrderBy(file => file).Select(file => Path.GetFileName(file) + (new FileInfo(file).Length > 1000 ? " written" : " empty")));
+            }
+
+            /// <summary>Cambio intermediario opened as the menu opens it, in the year 2024: the supplies its grid lists.</summary>
+            public string ListChangeIntermediarySupplies()
+            {
+                Display.Ensure();
+                ILogin login = LoginFactory.CreateILoginInstance();
+                var connection = new Connection();
+                var infoSystem = new InfoSystem();
+                var elabSystem = new BatchProcessInfoSystem();
+                login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ01", ref connection, ref infoSystem, ref elabSystem);
+                connection.Open();
+                BelriVel.eFiscali.Environment.GlobalParam.Instance.CurrentYear = 2024;
+                var form = (Form)BelriVel.Framework.Factory.Factory.CreateInstance("BelriVel.eFiscali.SupplyVATOperations.UI.ChangeIntermediaryOfVATAttachmentForm", connection, null, connection, infoSystem);
+                form.Show();
+                var supplies = (DataTable)form.GetType().GetProperty("DtSupplies", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form, null);
+                string listed = string.Join(", ", supplies.Rows.Cast<DataRow>().Select(row => row[1] + " " + row[2]));
+                form.Dispose();
+                return listed;
+            }
         }
 
         private static readonly Lazy<AppDomain> domain = new Lazy<AppDomain>(() =>
@@ -75,6 +120,23 @@ namespace eFiscali.Tests
             var leaves = (ProgramLeaves)domain.Value.CreateInstanceAndUnwrap(typeof(ProgramLeaves).Assembly.FullName, typeof(ProgramLeaves).FullName);
             string failed = leaves.CreateProcessForms();
             Assert.True(failed == "", failed);
+        }
+
+        [Fact]
+        public void TheVATPrintsWriteTheirPdfOfASeededSupply()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            var leaves = (ProgramLeaves)domain.Value.CreateInstanceAndUnwrap(typeof(ProgramLeaves).Assembly.FullName, typeof(ProgramLeaves).FullName);
+            Assert.Equal("90_Fornitura.pdf written DatiFattura.pdf written", leaves.PrintSupply90(folder));
+            Directory.Delete(folder, true);
+        }
+
+        [Fact]
+        public void ChangeIntermediaryListsTheYearsSupplies()
+        {
+            var leaves = (ProgramLeaves)domain.Value.CreateInstanceAndUnwrap(typeof(ProgramLeaves).Assembly.FullName, typeof(ProgramLeaves).FullName);
+            Assert.Contains("90 Seconda azienda di prova", leaves.ListChangeIntermediarySupplies());
         }
     }
 }

@@ -354,7 +354,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
             // esecuzione della query
             AlrilixCommand alrilixCommand = new AlrilixCommand();
 			alrilixCommand.SetStatement(selectStatement, connection, infoSystem, transaction);
-            alrilixCommand.CommandText = alrilixCommand.CommandText.Replace("C3BalanceCustSuppl.{0}", "ISNULL(" + aliasMaxCustomerSupplier + "." + edC3BalanceCustSupp.C3BalanceCustSuppl_CustSupplCode.DBName + "," + aliasCustomerSupplierOrig + "." + edCustomerSupplier.CustomerSupplier_CustSupplCode.DBName + ")");
+            alrilixCommand.CommandText = alrilixCommand.CommandText.Replace("C3BalanceCustSuppl.{0}", "COALESCE(" + aliasMaxCustomerSupplier + "." + edC3BalanceCustSupp.C3BalanceCustSuppl_CustSupplCode.DBName + "," + aliasCustomerSupplierOrig + "." + edCustomerSupplier.CustomerSupplier_CustSupplCode.DBName + ")");
 			using (AlrilixDataReader alrilixReader = alrilixCommand.ExecuteReader())
 			{
                 int custSupplBalanceNumber = 0;

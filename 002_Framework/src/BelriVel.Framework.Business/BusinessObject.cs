@@ -154,6 +154,7 @@ namespace BelriVel.Framework.BusinessObjects
                 StateManager.New();
             }
 
+            TDataSet oldValue = this.DocumentAlrilixDataSet;
             try
             {
                 StateManager.Suspend();
@@ -178,6 +179,8 @@ namespace BelriVel.Framework.BusinessObjects
                 {
                     StateManager.New();
                 }
+                this.OnChangingDocument(oldValue, this.DocumentAlrilixDataSet); // the form shows the values NewInternal set after its new data set
+                this.OnChangedDocument(oldValue, this.DocumentAlrilixDataSet);
             }
         }
 

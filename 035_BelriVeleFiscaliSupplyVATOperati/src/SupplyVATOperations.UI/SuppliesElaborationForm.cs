@@ -102,6 +102,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             if (!this.DesignMode)
             {
                 //impostazione anno elaborazione
+                this.alrilixNEditYear.NumericFormat = new BelriVel.Framework.BaseControls.AlrilixNumericFormat(AlrilixNumericTypes.Order, 4, 0, Roundings.None);
                 this.alrilixNEditYear.MaskInput = "nnnn";
                 this.alrilixNEditYear.Value = GlobalParam.Instance.CurrentYear; 
                
@@ -283,7 +284,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
                 //può essere a null
                 if (vatFile.ReportGenerationDate != AlrilixDate.Null)
                 {
-                    dataRow[(int)SuppliesColumns.PrintDate] = vatFile.ReportGenerationDate;
+                    dataRow[(int)SuppliesColumns.PrintDate] = (AlrilixDate)vatFile.ReportGenerationDate;
                 }  
                 dtSupplies.Rows.Add(dataRow);
                 return dataRow;

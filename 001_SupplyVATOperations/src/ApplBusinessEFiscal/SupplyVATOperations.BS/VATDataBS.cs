@@ -606,6 +606,70 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
             }
         }
 
+        [MappingField("VATData", "Company_CompanyName")]
+        public string Company_CompanyName
+        {
+            get
+            {
+                if (VATData_MasterRow != null)
+                {
+                    return VATData_MasterRow.Company_CompanyName;
+                }
+                else
+                {
+                    throw new AlrilixException(SystemErrors.MissingMasterRow, "VATDataBS");
+                }
+            }
+        }
+
+        [MappingField("VATData", "CustomerSupplier_CompanyName")]
+        public string CustomerSupplier_CompanyName
+        {
+            get
+            {
+                if (VATData_MasterRow != null)
+                {
+                    return VATData_MasterRow.CustomerSupplier_CompanyName;
+                }
+                else
+                {
+                    throw new AlrilixException(SystemErrors.MissingMasterRow, "VATDataBS");
+                }
+            }
+        }
+
+        [MappingField("VATData", "Location_LocationName")]
+        public string Location_LocationName
+        {
+            get
+            {
+                if (VATData_MasterRow != null)
+                {
+                    return VATData_MasterRow.Location_LocationName;
+                }
+                else
+                {
+                    throw new AlrilixException(SystemErrors.MissingMasterRow, "VATDataBS");
+                }
+            }
+        }
+
+        [MappingField("VATData", "AccountingRsn_ReasonName")]
+        public string AccountingRsn_ReasonName
+        {
+            get
+            {
+                if (VATData_MasterRow != null)
+                {
+                    return VATData_MasterRow.AccountingRsn_ReasonName;
+                }
+                else
+                {
+                    throw new AlrilixException(SystemErrors.MissingMasterRow, "VATDataBS");
+                }
+            }
+        }
+
         /// <summary>
         /// Vero se non c'e' alcun documento IVA caricato.
         /// </summary>

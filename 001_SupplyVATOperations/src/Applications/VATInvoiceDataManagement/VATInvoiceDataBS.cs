@@ -67,21 +67,25 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
         private void InsertVATInvoiceDataIssued(VATInvoiceDataIssued vatInvoiceDataIssued, Connection connection, InfoSystem infoSystem, GenericTransaction transaction)
         {
             BusinessObjectDataLayerInstance.InsertVATInvoiceDataIssued(vatInvoiceDataIssued, connection, infoSystem, transaction);
+            vatInvoiceDataIssued.Row.AcceptChanges(); // stored: the document's save leaves it (fast mode)
         }
 
         private void InsertVATInvoiceDataIssuedRow(VATInvoiceDataIssuedRows vatInvoiceDataIssuedRow, Connection connection, InfoSystem infoSystem, GenericTransaction transaction)
         {
             BusinessObjectDataLayerInstance.InsertVATInvoiceDataIssuedRow(vatInvoiceDataIssuedRow, connection, infoSystem, transaction);
+            vatInvoiceDataIssuedRow.Row.AcceptChanges();
         }
 
         private void InsertVATInvoiceDataReceived(VATInvoiceDataReceived vatInvoiceDataReceived, Connection connection, InfoSystem infoSystem, GenericTransaction transaction)
         {
             BusinessObjectDataLayerInstance.InsertVATInvoiceDataReceived(vatInvoiceDataReceived, connection, infoSystem, TransactionInstance);
+            vatInvoiceDataReceived.Row.AcceptChanges();
         }
 
         private void InsertVATInvoiceDataReceivedRow(VATInvoiceDataReceivedRows vatInvoiceDataReceivedRow, Connection connection, InfoSystem infoSystem, GenericTransaction transaction)
         {
             BusinessObjectDataLayerInstance.InsertVATInvoiceDataReceivedRow(vatInvoiceDataReceivedRow, connection, infoSystem, TransactionInstance);
+            vatInvoiceDataReceivedRow.Row.AcceptChanges();
         }
 
         private List<DatiFatturaType> CreateDatiFattura(VATInvoiceDataType dataType)

@@ -295,6 +295,11 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                                                              , vatKey);
         }
 
+        public System.Collections.Generic.List<VATSettlementKey> GetVatSettlementsPeriodKeys(AlrilixInt vatYear, string companyCode, GenericQuarter quarter)
+        {
+            return this.BusinessObjectDataLayerInstance.GetVatSettlementsPeriodKeys(this.ConnectionInstance, this.InfoSystemInstance, this.TransactionInstance, vatYear, companyCode, quarter);
+        }
+
         public VATSettlementBS GetVatSettlementSamePeriod(VATSettlementKey vatKey)
         {
             VATSettlementBS vatBS = null;

@@ -68,6 +68,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                     this.TaxPayerFiscalCode = companyBS.FiscalCode;
                     this.TaxPayerVATRegNo = companyBS.VATRegNo;
                     FillCommitmentSubmission();
+                    FillSettlementRows();
                     this.Save();
                     created.Add((int)this.SupplyProgr);
                     repResMgr.Add(new CreateVATFileElabSucceededLog(companyCode, this.SupplyProgr.ToString()));
@@ -147,6 +148,52 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                     throw new Exception("Attenzione! il codice  fiscale intermediario supera il limite massimo di " + maxLength + " caratteri. Verificare e correggere il valore presente nell'anagrafica intermediario");
                 }
                 RepresentativeFiscalCode = intermediaryBS.FiscalCode;
+            }
+        }
+
+        /// <summary>
+        /// Righe VP (moduli) della comunicazione: una per liquidazione IVA del trimestre dell'azienda (la trimestrale
+        /// o le mensili dei suoi mesi); IVA dovuta o a credito (VP6) e da versare o a credito (VP14) come li controlla ValidateVPRow.
+        /// </summary>
+        private void FillSettlementRows()
+        {
+            VATSettlementBS settlements = (VATSettlementBS)BusinessObjectFactory.CreateInstance(typeof(VATSettlementBS).FullName, this.ConnectionInstance, this.InfoSystemInstance, this.TransactionInstance);
+            vatSettlementBSs = new List<VATSettlementBS>();
+            foreach (VATSettlementKey key in settlements.GetVatSettlementsPeriodKeys(this.VATYear, this.CompanyCode, this.Quarter))
+            {
+                VATSettlementBS settlement = (VATSettlementBS)BusinessObjectFactory.CreateInstance(typeof(VATSettlementBS).FullName, this.ConnectionInstance, this.InfoSystemInstance, this.TransactionInstance);
+                settlement.Read(key);
+                vatSettlementBSs.Add(settlement);
+                decimal vatDifference = (decimal)settlement.ChargeableVATAmount - (decimal)settlement.DeductedVATAmount;
+                decimal previousCredit = Math.Max(-(decimal)settlement.PreviousDebitCreditAmount, 0m);
+                decimal debitCredit = vatDifference + (decimal)settlement.PreviousPeriodDebitAmount + (decimal)settlement.QuarterlyDueInterestAmount
+                    - (decimal)settlement.TaxCreditsAmount - previousCredit - (decimal)settlement.PrevYearCRDeductedPeriod
+                    - (decimal)settlement.PaymentCarUEAmount - (decimal)settlement.DueDownPaymentAmount;
+                VATFileComunicationRows row = this.VATFileComunicationRowss.NewItem();
+                row.BeginEdit();
+                row.SupplyProgr = this.SupplyProgr;
+                row.SupplyRowProgr = row.RowNumber = row.FormNumber = vatSettlementBSs.Count;
+                row.Month = (VATMonth)(int)settlement.ReferenceMonth;
+                row.Quarter = (VATQuarter)(int)settlement.ReferenceQuarter;
+                row.Subcontracting = settlement.Subcontracting;
+                row.ExtraordinaryOperation = false;
+                row.TotalActiveOperationsAmount = settlement.TotalActiveOperationsAmount;
+                row.TotalPassiveOperationsAmount = settlement.TotalPassiveOperationsAmount;
+                row.ChargeableVATAmount = settlement.ChargeableVATAmount;
+                row.DeductedVATAmount = settlement.DeductedVATAmount;
+                row.DueVATAmount = Math.Max(vatDifference, 0m);
+                row.CreditVATAmount = Math.Max(-vatDifference, 0m);
+                row.PreviousPeriodDebitAmount = settlement.PreviousPeriodDebitAmount;
+                row.PreviousPeriodCreditAmount = previousCredit;
+                row.PreviousYearCreditAmount = settlement.PrevYearCRDeductedPeriod;
+                row.PaymentCarUEAmount = settlement.PaymentCarUEAmount;
+                row.TaxCreditsAmount = settlement.TaxCreditsAmount;
+                row.QuarterlyDueInterestAmount = settlement.QuarterlyDueInterestAmount;
+                row.DueDownPaymentAmount = settlement.DueDownPaymentAmount;
+                row.PayableVATAmount = Math.Max(debitCredit, 0m);
+                row.FinalCreditVATAmount = Math.Max(-debitCredit, 0m);
+                row.EndEdit();
+                this.VATFileComunicationRowss.Add(row);
             }
         }
 

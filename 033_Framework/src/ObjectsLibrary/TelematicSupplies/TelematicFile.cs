@@ -72,6 +72,7 @@ namespace BelriVel.eFiscali.ObjectsLibrary.TelematicSupplies
         {
             using (StreamWriter streamWriter = new StreamWriter(file))
             {
+                streamWriter.NewLine = "\r\n"; // i record terminano con CR LF
                 foreach (TelematicFileFields record in heads)
                 {
                     streamWriter.WriteLine(record.ToString());

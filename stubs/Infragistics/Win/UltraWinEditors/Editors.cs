@@ -9,6 +9,27 @@ using Infragistics.Win;
 
 namespace Infragistics.Win.UltraWinEditors
 {
+    /// <summary>An editor's bindings write its value back when it is validated only if it differs from their data (.NET writes
+    /// back only a value changed since the binding set it; Mono's Binding writes every one, an untouched empty field too).</summary>
+    internal static class UnchangedValues
+    {
+        public static void Validating(Control editor, Action validating)
+        {
+            System.Collections.Generic.List<Binding> held = new System.Collections.Generic.List<Binding>();
+            foreach (Binding binding in editor.DataBindings)
+            {
+                if (binding.DataSourceUpdateMode != DataSourceUpdateMode.OnValidation || !binding.IsBinding || binding.BindingManagerBase.Position < 0) continue;
+                PropertyDescriptor data = binding.BindingManagerBase.GetItemProperties().Find(binding.BindingMemberInfo.BindingField, true);
+                PropertyDescriptor shown = TypeDescriptor.GetProperties(editor).Find(binding.PropertyName, true);
+                if (data == null || shown == null || Convert.ToString(data.GetValue(binding.BindingManagerBase.Current)) != Convert.ToString(shown.GetValue(editor))) continue;
+                binding.DataSourceUpdateMode = DataSourceUpdateMode.Never;
+                held.Add(binding);
+            }
+            try { validating(); }
+            finally { foreach (Binding binding in held) binding.DataSourceUpdateMode = DataSourceUpdateMode.OnValidation; }
+        }
+    }
+
     /// <summary>The base of the text editors.</summary>
     public abstract class TextEditorControlBase : TextBox
     {
@@ -44,7 +65,7 @@ namespace Infragistics.Win.UltraWinEditors
             BeforeExitEditModeEventArgs args = new BeforeExitEditModeEventArgs(false, true);
             if (BeforeExitEditMode != null) BeforeExitEditMode(this, args);
             if (args.Cancel) e.Cancel = true;
-            base.OnValidating(e);
+            UnchangedValues.Validating(this, () => base.OnValidating(e));
         }
 
         public event BeforeExitEditModeEventHandler BeforeExitEditMode;
@@ -249,8 +270,17 @@ namespace Infragistics.Win.UltraWinEditors
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             base.OnSelectedIndexChanged(e);
+            if (settingDataSource) return; // the first row ComboBox selects for a new data source is no value change
             OnValueChanged(EventArgs.Empty);
             OnSelectionChanged(EventArgs.Empty);
+        }
+
+        private bool settingDataSource;
+
+        protected override void OnDataSourceChanged(EventArgs e)
+        {
+            settingDataSource = true;
+            try { base.OnDataSourceChanged(e); } finally { settingDataSource = false; }
         }
 
         public event EventHandler ValueChanged;
@@ -344,6 +374,8 @@ namespace Infragistics.Win.UltraWinEditors
     /// <summary>The base of the editors that take an input mask.</summary>
     public abstract class UltraWinEditorMaskedControlBase : TextBox
     {
+        /// <summary>The selected length; the text typed may be shorter than the mask it is measured on (no negative length).</summary>
+        public new int SelectionLength { get { return base.SelectionLength; } set { base.SelectionLength = Math.Max(0, value); } }
     }
 
     /// <summary>A text box that accepts a number (integer, double or decimal) and returns it as Value.</summary>
@@ -413,6 +445,11 @@ namespace Infragistics.Win.UltraWinEditors
         {
             base.OnTextChanged(e);
             OnValueChanged(EventArgs.Empty);
+        }
+
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            UnchangedValues.Validating(this, () => base.OnValidating(e));
         }
 
         protected override void OnKeyPress(KeyPressEventArgs e)
@@ -578,6 +615,11 @@ namespace Infragistics.Win.UltraWinEditors
         protected override void OnValueChanged(EventArgs args)
         {
             base.OnValueChanged(args);
+        }
+
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            UnchangedValues.Validating(this, () => base.OnValidating(e));
         }
 
         protected override void OnCloseUp(EventArgs eventargs)

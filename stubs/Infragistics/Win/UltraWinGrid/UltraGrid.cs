@@ -12,7 +12,7 @@ using Infragistics.Win;
 namespace Infragistics.Win.UltraWinGrid
 {
     /// <summary>The grid shared by UltraGrid and UltraDropDown.</summary>
-    public abstract class UltraGridBase : DataGridView
+    public abstract class UltraGridBase : DataGridView, ISupportInitialize
     {
         private readonly UltraGridLayout layout;
         private readonly Dictionary<DataGridViewRow, UltraGridRow> rowMap = new Dictionary<DataGridViewRow, UltraGridRow>();
@@ -55,6 +55,10 @@ namespace Infragistics.Win.UltraWinGrid
             set { CurrentCell = value == null ? null : value.GridCell; }
         }
 
+        /// <summary>The designer's initialization of the control (Mono's DataGridView does nothing in its own).</summary>
+        public virtual void BeginInit() { }
+        public virtual void EndInit() { }
+
         public void SetDataBinding(object dataSource, string dataMember)
         {
             ISupportInitializeNotification initializing = dataSource as ISupportInitializeNotification;
@@ -64,8 +68,72 @@ namespace Infragistics.Win.UltraWinGrid
                 initializing.Initialized += delegate { SetDataBinding(dataSource, dataMember); };
                 return;
             }
+            memberSource = dataSource as BindingSource;
+            memberPath = dataMember;
+            if (memberSource != null && !string.IsNullOrEmpty(dataMember))
+            {
+                // Mono's manager of a BindingSource's member describes the member's collection instead of its items
+                // (and follows no path of two members): the grid binds to the member's list of the current item
+                memberSource.ListChanged -= MemberSourceChanged;
+                memberSource.ListChanged += MemberSourceChanged;
+                memberSource.CurrentChanged -= MemberSourceChanged;
+                memberSource.CurrentChanged += MemberSourceChanged;
+                BindMember();
+                return;
+            }
+            memberSource = null;
             DataMember = dataMember ?? string.Empty;
             DataSource = dataSource;
+        }
+
+        private BindingSource memberSource;
+        private string memberPath;
+        private readonly List<BindingManagerBase> memberManagers = new List<BindingManagerBase>();
+
+        private void MemberSourceChanged(object sender, EventArgs e)
+        {
+            if (memberSource != null) BindMember();
+        }
+
+        protected override void OnBindingContextChanged(EventArgs e)
+        {
+            base.OnBindingContextChanged(e);
+            if (memberSource != null) BindMember();
+        }
+
+        /// <summary>Binds the grid to the list the member path gives from the source's current item (the current item of each list on the way).</summary>
+        private void BindMember()
+        {
+            foreach (BindingManagerBase manager in memberManagers) manager.CurrentChanged -= MemberSourceChanged;
+            memberManagers.Clear();
+            object item = CurrentOf(memberSource.CurrencyManager);
+            object list = null;
+            string[] path = memberPath.Split('.');
+            for (int i = 0; i < path.Length && item != null; i++)
+            {
+                PropertyDescriptor property = TypeDescriptor.GetProperties(item).Find(path[i], true);
+                list = property == null ? null : property.GetValue(item);
+                item = null;
+                if (i == path.Length - 1 || list == null || BindingContext == null) continue;
+                BindingManagerBase manager = BindingContext[list];
+                manager.CurrentChanged += MemberSourceChanged;
+                memberManagers.Add(manager);
+                item = CurrentOf(manager);
+                list = null;
+            }
+            if (ReferenceEquals(list, base.DataSource)) return;
+            base.DataMember = string.Empty;
+            bindingMember = true;
+            try { DataSource = list; }
+            finally { bindingMember = false; }
+        }
+
+        private bool bindingMember;
+
+        /// <summary>The manager's current item, none while it has no position (Mono's Current throws there).</summary>
+        private static object CurrentOf(BindingManagerBase manager)
+        {
+            return manager.Position >= 0 && manager.Position < manager.Count ? manager.Current : null;
         }
 
         public void SetDataBinding(object dataSource, string dataMember, bool hideNewColumns)
@@ -381,9 +449,10 @@ namespace Infragistics.Win.UltraWinGrid
 
         public new object DataSource
         {
-            get { return base.DataSource; }
+            get { return memberSource ?? base.DataSource; }
             set
             {
+                if (!bindingMember) memberSource = null; // a source set by the program replaces a member binding
                 layoutSource = null; // a data source set again gets its layout initialized again
                 binding = true; // binding makes a current cell: Infragistics' binding activates none, so raises no activation
                 try { base.DataSource = value; }
@@ -394,7 +463,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         public new string DataMember
         {
-            get { return base.DataMember; }
+            get { return memberSource != null ? memberPath : base.DataMember; }
             set { base.DataMember = value; AddSchemaColumns(); }
         }
 

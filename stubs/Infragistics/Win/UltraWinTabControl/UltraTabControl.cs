@@ -247,6 +247,20 @@ namespace Infragistics.Win.UltraWinTabControl
             if (TabPages.Contains((TabPage)page)) TabPages.Remove((TabPage)page);
         }
 
+        protected override Control.ControlCollection CreateControlsInstance() { return new PagesCollection(this); }
+
+        /// <summary>The shared page, kept out of the tab pages, takes no place among them (designer code sets its index).</summary>
+        private class PagesCollection : TabControl.ControlCollection
+        {
+            public PagesCollection(UltraTabControl owner) : base(owner) { }
+
+            public override void SetChildIndex(Control child, int newIndex)
+            {
+                if (child is UltraTabSharedControlsPage && !Contains(child)) return;
+                base.SetChildIndex(child, newIndex);
+            }
+        }
+
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             base.OnSelectedIndexChanged(e);

@@ -6,6 +6,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
     using BelriVel.Framework.BaseBusiness;
     using BelriVel.Framework.BusinessDescriptors;
 
+    [System.Serializable]
     public partial class BLCountryCommunicationED : EntityDefinition
     {
         public BLCountryCommunicationED(Connection connection, InfoSystem infoSystem) : base(connection, infoSystem)

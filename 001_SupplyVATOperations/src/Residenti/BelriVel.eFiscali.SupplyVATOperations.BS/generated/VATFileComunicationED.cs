@@ -1774,7 +1774,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED {
             t.LocalAlias = "Position";
             t.ExternalBusinessName = "BelriVel.eFiscali.SharedObjects.BS.PositionBS";
             t.ForeignTableAlias = "VATFileComunication";
-            t.RelationType = BelriVel.Framework.SqlDom.RelationsType.ToOne;
+            t.RelationType = BelriVel.Framework.SqlDom.RelationsType.LeftOuterJoin; // the position (codice carica) is optional: the communication is read without it
             t.DBName = this.GetExternalTableDBName(t);
             t.SubstituteStatement = this.GetExternalTableSubstituteStatement(t);
             d.AddExternalTable(t);

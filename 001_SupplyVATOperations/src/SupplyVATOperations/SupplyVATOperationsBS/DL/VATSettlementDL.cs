@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Runtime.Remoting;
 
 using BelriVel.Framework.BaseTypes;
@@ -287,6 +288,53 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
       }     
 
       return key;
+    }
+
+    /// <summary>
+    /// Restituisce le chiavi delle liquidazioni IVA del trimestre: la trimestrale del trimestre o le mensili dei suoi mesi
+    /// </summary>
+    /// <param name="connection">Connessione</param>
+    /// <param name="infoSystem">infoSystem</param>
+    /// <param name="transaction">Eventuale transazione</param>
+    /// <param name="vatYear">Anno di riferimento</param>
+    /// <param name="companyCode">Codice azienda</param>
+    /// <param name="quarter">Trimestre</param>
+    /// <returns>Chiavi delle liquidazioni in ordine di periodo</returns>
+    public List<VATSettlementKey> GetVatSettlementsPeriodKeys(Connection connection, InfoSystem infoSystem,
+      GenericTransaction transaction, AlrilixInt vatYear, string companyCode, GenericQuarter quarter)
+    {
+      List<VATSettlementKey> keys = new List<VATSettlementKey>();
+      VATSettlementED vatED = GetEntityDefinition(infoSystem, connection, transaction, EntityDefinitionStatus.Original);
+      SelectStatement select = new SelectStatement();
+      foreach (string field in new string[] { vatED.VATSettlement_VATSettlementGroup.DBName, vatED.VATSettlement_VATPeriodicity.DBName,
+        vatED.VATSettlement_ReferenceMonth.DBName, vatED.VATSettlement_ReferenceQuarter.DBName, vatED.VATSettlement_VATActivityCode.DBName })
+        select.SelectsList.AddField(vatED.VATSettlement.DBName, field, field);
+      select.FromsList.AddElement(vatED.VATSettlement.DBName);
+      select.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, vatED.VATSettlement_VATYear.DBName, CompareOperators.Equal, vatYear);
+      select.ClausesList.AddCompareToValue(BinaryLogicalOperators.And, vatED.VATSettlement_CompanyCode.DBName, CompareOperators.Equal, companyCode);
+      ClauseList quarterClause = new ClauseList();
+      quarterClause.AddCompareToValue(BinaryLogicalOperators.None, vatED.VATSettlement_ReferenceQuarter.DBName, CompareOperators.Equal, quarter);
+      ClauseList monthClause = new ClauseList();
+      monthClause.AddCompareToValue(BinaryLogicalOperators.None, vatED.VATSettlement_ReferenceMonth.DBName, CompareOperators.MajorOrEqual, (GenericMonth)((int)quarter * 3 - 2));
+      monthClause.AddCompareToValue(BinaryLogicalOperators.And, vatED.VATSettlement_ReferenceMonth.DBName, CompareOperators.MinorEqual, (GenericMonth)((int)quarter * 3));
+      select.ClausesList.AddCompositionClause(BinaryLogicalOperators.And, quarterClause, BinaryLogicalOperators.Or, monthClause);
+      select.OrderByList.AddElement(vatED.VATSettlement_ReferenceMonth.DBName, OrderTypes.Asc);
+      select.OrderByList.AddElement(vatED.VATSettlement_VATActivityCode.DBName, OrderTypes.Asc);
+
+      AlrilixCommand command = new AlrilixCommand();
+      command.SetStatement(select, connection, infoSystem, transaction);
+      using (AlrilixDataReader reader = command.ExecuteReader())
+      {
+        while (reader.Read())
+        {
+          keys.Add(new VATSettlementKey(companyCode, vatYear, (AlrilixBool)reader[vatED.VATSettlement_VATSettlementGroup.DBName],
+            (VATPeriodicity)(int)(AlrilixInt)reader[vatED.VATSettlement_VATPeriodicity.DBName],
+            (GenericMonth)(int)(AlrilixInt)reader[vatED.VATSettlement_ReferenceMonth.DBName],
+            (GenericQuarter)(int)(AlrilixInt)reader[vatED.VATSettlement_ReferenceQuarter.DBName],
+            (string)reader[vatED.VATSettlement_VATActivityCode.DBName]));
+        }
+      }
+      return keys;
     }
 
     /// <summary>

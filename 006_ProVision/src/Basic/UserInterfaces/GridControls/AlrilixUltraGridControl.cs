@@ -6,6 +6,7 @@ using BelriVel.Framework.BaseControls;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.Behaviors;
 using BelriVel.Framework.BusinessDescriptors;
+using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.ListControls;
 using BelriVel.Framework.Navigator;
 using BelriVel.Framework.CommonControls;
@@ -363,6 +364,7 @@ namespace BelriVel.Framework.GridControls
 
         protected override void OnInitializeLayout(InitializeLayoutEventArgs e)
         {
+            SetColumnEditors(e.Layout.Bands[0]); // before the form's InitializeLayout, which formats its columns' editors
             base.OnInitializeLayout(e);
             if (SaveLayout && layout == null && !DesignMode)
                 layout = new GridLayout(this, StorageMedia.Registry);
@@ -395,6 +397,31 @@ namespace BelriVel.Framework.GridControls
                 layout = null;
             }
             base.Dispose(disposing);
+        }
+
+        public override void EndInit()
+        {
+            base.EndInit();
+            SetColumnEditors(DisplayLayout.Bands[0]);
+        }
+
+        /// <summary>Le colonne legate ai campi del membro master senza editor prendono quello del campo (GetControlFromField), e la sua descrizione se non hanno intestazione.</summary>
+        private void SetColumnEditors(UltraGridBand band)
+        {
+            IUserInterface form = FindForm() as IUserInterface;
+            if (form == null || masterBindingSource == null || string.IsNullOrEmpty(masterDataMember))
+                return;
+            BindingElementInfo element = form.GetBindingElementInfo(masterBindingSource, masterDataMember);
+            foreach (UltraGridColumn column in band.Columns)
+            {
+                BindingFieldInfo fieldInfo = element[column.Key];
+                GenericFieldDescriptor field = column.EditorComponent != null || fieldInfo == BindingFieldInfo.Empty ? null : form.GetFieldDescriptor(fieldInfo);
+                if (field == null)
+                    continue;
+                column.EditorComponent = GetControlFromField(field);
+                if (column.Header.Caption == column.Key)
+                    column.Header.Caption = field.LabelDescription;
+            }
         }
 
         private IProvidesConnectionInfosystem FindConnectionInfosystem()

@@ -6,6 +6,7 @@ using BelriVel.Framework.AlrilixSystem;
 namespace BelriVel.eFiscali.SupplyVATOperations.ED
 {
     // Descrittori e proprieta' delle tabelle dell'entita' che le altre parti della classe usano
+    [System.Serializable]
     public partial class C3FileCommunicationED
     {
         public C3FileCommunicationED(Connection connection, InfoSystem infoSystem) : base(connection, infoSystem)

@@ -60,6 +60,7 @@ namespace BelriVel.Framework.BusinessObjects
 
         [SoapIgnore]
         [XmlIgnore]
+        [Browsable(false)]
         public IBaseElementRows Parent
         {
             get { return this.parent; }
@@ -68,6 +69,7 @@ namespace BelriVel.Framework.BusinessObjects
 
         [SoapIgnore]
         [XmlIgnore]
+        [Browsable(false)]
         public TRow Row
         {
             get { return this.row; }
@@ -75,6 +77,7 @@ namespace BelriVel.Framework.BusinessObjects
         }
 
         [SoapIgnore]
+        [Browsable(false)]
         public AlrilixDataRow AssociatedRow
         {
             get { return this.row; }
@@ -84,6 +87,7 @@ namespace BelriVel.Framework.BusinessObjects
         /// La riga non è (più) legata a una tabella dati.
         /// </summary>
         [SoapIgnore]
+        [Browsable(false)]
         public bool Detached
         {
             get { return this.row == null || this.row.RowState == DataRowState.Detached; }
@@ -93,6 +97,7 @@ namespace BelriVel.Framework.BusinessObjects
         /// Chiave della riga: i campi della chiave primaria della tabella con i valori correnti.
         /// </summary>
         [SoapIgnore]
+        [Browsable(false)]
         public BaseBusinessKey CurrentKey
         {
             get
@@ -386,7 +391,8 @@ namespace BelriVel.Framework.BusinessObjects
                     value = System.Enum.ToObject(type, value);
                 }
             }
-            this.PropertiesCacheInstance.SetValue(alias, value);
+            // and its empty column as DBNull: the property takes null
+            this.PropertiesCacheInstance.SetValue(alias, value == System.DBNull.Value ? null : value);
         }
 
         #endregion

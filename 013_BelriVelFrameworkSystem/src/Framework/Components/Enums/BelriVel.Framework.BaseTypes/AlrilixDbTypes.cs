@@ -65,7 +65,9 @@ namespace BelriVel.Framework.BaseTypes {
         AlrilixInt32 = AlrilixInt,
         BitStatus = AlrilixBool, GuidType = AlrilixGuid, LongInteger = AlrilixLong, ShortInteger = AlrilixShort, VarChar = String,
         // names of the callers of 001
-        alrilixDecimal = AlrilixDecimal, AlrilixDecimalType = AlrilixDecimal, AlrilixNumeric = AlrilixDecimal,
+        alrilixDecimal = AlrilixDecimal, AlrilixDecimalType = AlrilixDecimal,
+        // AlrilixNumeric: the whole numbers of 001's SPFileHead (10 digits, no decimals; AlrilixInt properties, int columns)
+        AlrilixNumeric = AlrilixInt,
         alrilixInt = AlrilixInt, esadbtInt = AlrilixInt, AlrilixIntegerType = AlrilixInt
     }
 }

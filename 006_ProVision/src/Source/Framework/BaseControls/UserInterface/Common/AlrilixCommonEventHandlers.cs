@@ -370,7 +370,15 @@ namespace BelriVel.Framework.BaseControls
                 binding.FormattingEnabled = true;
                 binding.BindingComplete -= binding_BindingComplete;
                 binding.BindingComplete += binding_BindingComplete;
+                binding.Parse -= binding_ParseNull;
+                binding.Parse += binding_ParseNull;
             }
+        }
+
+        // an empty control's null for a value-type member: its default, as .NET sets it (Mono's Binding pushes DBNull)
+        private static void binding_ParseNull(object sender, ConvertEventArgs e)
+        {
+            if (e.Value == null && e.DesiredType != null && e.DesiredType.IsValueType) e.Value = Activator.CreateInstance(e.DesiredType);
         }
 
         private void binding_BindingComplete(object sender, BindingCompleteEventArgs e)

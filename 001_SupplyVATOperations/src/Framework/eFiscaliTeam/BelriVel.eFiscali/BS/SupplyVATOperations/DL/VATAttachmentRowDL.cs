@@ -418,7 +418,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
                 select.ClausesList.AddGenericClause(BinaryLogicalOperators.And, subjectTypeClause);
             }
 
-            select.ClausesList.AddUnChecked(BinaryLogicalOperators.And, "ISNULL(" + c3BalanceCustSuppldDefinition.C3BalanceCustSupplRows.Alias + "." + c3BalanceCustSuppldDefinition.C3BalanceCustSupplRows_DocumentNumber.Alias + ",0) = ISNULL(" + c3BalanceCustSuppldDefinition.C3BalanceCustSupplRows.Alias + "." + c3BalanceCustSuppldDefinition.C3BalanceCustSupplRows_DocumentNumber.Alias + ",0)");
+            select.ClausesList.AddUnChecked(BinaryLogicalOperators.And, "COALESCE(" + c3BalanceCustSuppldDefinition.C3BalanceCustSupplRows.Alias + "." + c3BalanceCustSuppldDefinition.C3BalanceCustSupplRows_DocumentNumber.Alias + ",0) = COALESCE(" + c3BalanceCustSuppldDefinition.C3BalanceCustSupplRows.Alias + "." + c3BalanceCustSuppldDefinition.C3BalanceCustSupplRows_DocumentNumber.Alias + ",0)");
             select.ClausesList.AddUnChecked(BinaryLogicalOperators.And, "(" + c3BalanceCustSuppldDefinition.C3BalanceCustSupplRows.Alias + "." + c3BalanceCustSuppldDefinition.C3BalanceCustSupplRows_DocumentDate.Alias + " = " + c3BalanceCustSuppldDefinition.C3BalanceCustSupplRows.Alias + "." + c3BalanceCustSuppldDefinition.C3BalanceCustSupplRows_DocumentDate.Alias + " OR " + c3BalanceCustSuppldDefinition.C3BalanceCustSupplRows.Alias + "." + c3BalanceCustSuppldDefinition.C3BalanceCustSupplRows_DocumentDate.Alias + " IS NULL)");
 
 

@@ -1,0 +1,7 @@
+-- The spesometro (SP) communication of AZ02's year 2024 (001 SPFileCommunicationBS.CreateTelematicFile): it reads the
+-- C3 / SP balances of the VAT codes linked to 097's item C3-1, as the C3 communication does, and writes a row of the
+-- invoices issued (SPFileRowsFE) for a customer whose C3 type is 1 (CustomerItalian, as 096's C0001 of AZ02): 096's
+-- sales invoice 1 of AZ02 to C0001 (2000, VAT 440); '<alrilix>' is the program's empty grouping code.
+INSERT INTO C3BalanceCustSuppl (VATYear, CompanyCode, LocationCode, SourceApplType, CustSupplType, CustSupplCode) VALUES (2024, 'AZ02', '01', 0, 0, 'C0001');
+INSERT INTO C3BalanceCustSupplRows (VATYear, CompanyCode, LocationCode, SourceApplType, CustSupplType, CustSupplCode, DocCumulative, CompanyGroupCode, VATCode, VATRegisterId, OperationDate, DocumentNumber, DocumentDate, C3UsageType, OperationType, ReceiptPaymentType, VATSubjectType, PaymentType, ImportedVATTaxable, ImportedVATAmount, ManualVATTaxable, ManualVATAmount, FinalImportedVATTaxable, FinalImportedVATAmount, FinalManualVATTaxable, FinalManualVATAmount, VariationNote, GroupingCode, SummaryDoc, TourismDoc, ReverseCharge, SelfInvoice, SummaryDocNumber, RentType, SPSelected)
+    VALUES (2024, 'AZ02', '01', 0, 0, 'C0001', 1, 'GRP01', '22', 'V1', DATE '2024-01-16', '1', DATE '2024-01-16', 2, 1, 0, 1, 1, 2000, 440, 0, 0, 2000, 440, 0, 0, 0, '<alrilix>', 0, 0, 0, 0, 0, 0, 0);
