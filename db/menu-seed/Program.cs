@@ -31,6 +31,7 @@ namespace BelriVel.eFiscali.MenuSeed
     class Leaf
     {
         public string Code, Description, Business, Form, Process;
+        public string[] Fields = new string[0]; // fields a process leaf's form reads from the query besides the codes and names
     }
 
     /// <summary>A tab of a node and its leaves.</summary>
@@ -60,9 +61,9 @@ namespace BelriVel.eFiscali.MenuSeed
             return new Leaf { Code = code, Description = description, Business = business, Form = form };
         }
 
-        static Leaf Process(string code, string description, string business, string form)
+        static Leaf Process(string code, string description, string business, string form, params string[] fields)
         {
-            return new Leaf { Code = code, Description = description, Business = business, Process = form };
+            return new Leaf { Code = code, Description = description, Business = business, Process = form, Fields = fields };
         }
 
         static Tab NewTab(string code, string description, params Leaf[] leaves)
@@ -168,7 +169,10 @@ namespace BelriVel.eFiscali.MenuSeed
                         Process("24690E75112C4B1183698F70B5E45B45", "Stampa comunicazione black list", IVA + "BS.BLCountryCommunicationBS", IVA + "UI.Reports.BLCountryCommunicationReportForm"),
                         Process("AA61BB8FFED147B994073707CC65A940", "Stampa ricevuta fornitura", IVA + "BS.CompanyBS", IVA + "UI.Reports.ObligationFileReturnReportForm"),
                         Process("1B323057808E4E2C902B5CA7D2FF8395", "Stampa operazioni escluse", IVA + "BS.CompanyBS", IVA + "UI.Reports.ExcludedOperationForm"),
-                        Process("16604E648A4D45D3A6B9F90D9025DBA0", "Stampa note di variazione", IVA + "BS.CompanyBS", IVA + "UI.Reports.VariationNoteReportForm"))
+                        Process("16604E648A4D45D3A6B9F90D9025DBA0", "Stampa note di variazione", IVA + "BS.VATAttachmentRowBS", IVA + "UI.Reports.VariationNoteReportForm",
+                            // the VAT rows' fields its print (001 VariationNoteData.SetDataColumn) requires of the query
+                            "CustSupplType", "C3UsageType", "CustSupplCode", "RecordingDate", "DocumentDate", "DocumentNumber", "ProtocolNumber", "VariationNoteRefDate",
+                            "ReasonCode", "VATRegisterId", "VATTaxable", "VATAmount", "GroupingCode", "VATCode", "ReceiptPaymentType", "DocCumulative"))
                 } },
             };
         }
@@ -301,7 +305,7 @@ namespace BelriVel.eFiscali.MenuSeed
             foreach (BusinessElement element in ispector.GetElements(root))
             {
                 // the key and the codes, names and descriptions
-                if (element.Type == BusinessElementType.ELEMENT_TYPE_FIELD && (keys.Contains(element.Alias)
+                if (element.Type == BusinessElementType.ELEMENT_TYPE_FIELD && (keys.Contains(element.Alias) || leaf.Fields.Contains(element.Alias)
                     || element.FieldType == AlrilixDbTypes.AlrilixString && Regex.IsMatch(element.Alias, "(Code|Name|Description|Id)$")))
                 {
                     query.AddSelectElement(new SelectBusinessElement(element));

@@ -112,6 +112,42 @@ namespace eFiscali.Tests
                 return group.CompanyGroupName;
             }
 
+            /// <summary>A new local unit as Unità locali's New makes it (its company field disabled), saved and read back: its company.</summary>
+            public string NewLocalUnitSaved(string code)
+            {
+                ILogin login = LoginFactory.CreateILoginInstance();
+                var connection = new Connection();
+                var infoSystem = new InfoSystem();
+                var elabSystem = new BatchProcessInfoSystem();
+                login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ01", ref connection, ref infoSystem, ref elabSystem);
+                var unit = new LocationMasterBS(connection, infoSystem);
+                unit.New();
+                unit.LocationCode = code;
+                unit.LocationName = "Sede di prova";
+                unit.Save();
+                unit.Read(new LocationMasterKey { CompanyCode = "AZ01", LocationCode = code });
+                return unit.CompanyCode;
+            }
+
+            /// <summary>The Aziende form on AZ01 as Read opens it, its looked-up group description then left (validated): the texts shown.</summary>
+            public string CompanyFormRead()
+            {
+                ILogin login = LoginFactory.CreateILoginInstance();
+                var connection = new Connection();
+                var infoSystem = new InfoSystem();
+                var elabSystem = new BatchProcessInfoSystem();
+                login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ01", ref connection, ref infoSystem, ref elabSystem);
+                var form = new BelriVel.eFiscali.SharedObjects.UI.CompanyMasterForm(connection, infoSystem);
+                form.ShowRead(new CompanyMasterKey("AZ01"));
+                System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+                var code = (AlrilixTextEdit)typeof(BelriVel.eFiscali.SharedObjects.UI.CompanyMasterForm).GetField("alrilixTextEditCompanyCode", flags).GetValue(form);
+                var group = (AlrilixTextEdit)typeof(BelriVel.eFiscali.SharedObjects.UI.CompanyMasterForm).GetField("alrilixTextEditCompanyGroupName", flags).GetValue(form);
+                typeof(Control).GetMethod("OnValidating", flags).Invoke(group, new object[] { new System.ComponentModel.CancelEventArgs() });
+                string shown = code.Text + " " + group.Text + " " + form.StateFormManager.CurrentState.StatusCode();
+                form.Dispose();
+                return shown;
+            }
+
             /// <summary>A new group without its required name, then an existing one whose name is cleared: the errors.</summary>
             public string SaveWithoutName(string code)
             {
@@ -159,6 +195,25 @@ namespace eFiscali.Tests
         {
             string code = "R" + DateTime.Now.Ticks % 1000000;
             Assert.Equal("new refused; edit refused", ProgramDomain.Create<ProgramArchive>().SaveWithoutName(code));
+        }
+    }
+
+    /// <summary>Anagrafiche: a local unit's company (020 LocationMasterBS.NewInternal), the Aziende form's layout (017) and a read-only
+    /// editor keeping what the program set (006 AlrilixTextEdit.OnValidating).</summary>
+    public class AnagraficheFormsTests
+    {
+        [Fact]
+        public void ANewLocalUnitBelongsToTheCompanyLoggedIn()
+        {
+            string code = "L" + DateTime.Now.Ticks % 1000000;
+            Assert.Equal("AZ01", ProgramDomain.Create<ArchiveFormsTests.ProgramArchive>().NewLocalUnitSaved(code));
+        }
+
+        [Fact]
+        public void TheCompanyFormShowsItsRowAndKeepsALookedUpDescription()
+        {
+            Display.Ensure();
+            Assert.Equal("AZ01 Gruppo di prova visualization", ProgramDomain.Create<ArchiveFormsTests.ProgramArchive>().CompanyFormRead());
         }
     }
 

@@ -8,6 +8,8 @@ using BelriVel.eFiscali.Environment;
 using BelriVel.eFiscali.Messages;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 using BelriVel.eFiscali.SupplyVATOperations.BS;
+using BelriVel.eFiscali.SupplyVATOperations.BS.Reports;
+using BelriVel.eFiscali.SupplyVATOperations.UI;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BusinessObjects;
@@ -71,6 +73,49 @@ namespace eFiscali.Tests
             }
         }
 
+        public class ProgramCommunicationForm : MarshalByRefObject
+        {
+            /// <summary>A created communication opened in its form as the archive's SingleRead opens it (ShowRead of the key), its
+            /// "Dati comunicazione" page's empty date editors made (their bindings push the row's null dates), then printed as
+            /// Stampe > Stampa comunicazione dati IVA prints it with quarter I: the form's state, the modules grid's column the
+            /// form's OnLoad lays out, and the draft print written.</summary>
+            public string OpenAndPrint()
+            {
+                Display.Ensure();
+                ILogin login = LoginFactory.CreateILoginInstance();
+                var connection = new Connection();
+                var infoSystem = new InfoSystem();
+                var elabSystem = new BatchProcessInfoSystem();
+                login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ01", ref connection, ref infoSystem, ref elabSystem);
+                int currentYear = GlobalParam.Instance.CurrentYear;
+                GlobalParam.Instance.CurrentYear = 2024;
+                try
+                {
+                    var creator = (VATFileComunicationBS)BusinessObjectFactory.CreateInstance(typeof(VATFileComunicationBS).FullName, connection, infoSystem);
+                    var create = new CreateTelematicFileParams { VatYear = new AlrilixInt(2024), Quarter = GenericQuarter.First };
+                    create.AddCompanies(new List<string> { "AZ01" });
+                    int supplyProgr = creator.CreateTelematicFile(create, new ReportResultManager()).Single();
+                    var form = new VATFileComunicationForm(connection, infoSystem);
+                    form.ShowRead(new VATFileComunicationKey(supplyProgr));
+                    foreach (string editor in new[] { "alrilixDTGenerationDate", "alrilixDTTransmissionDate" })
+                    {
+                        IntPtr handle = form.Controls.Find(editor, true).Single().Handle;
+                    }
+                    var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)form.Controls.Find("alrilixUltraGridChartVP", true).Single();
+                    string opened = form.StateFormManager.CurrentState.GetType().Name + " " + grid.DisplayLayout.Bands[0].Columns["ExtraordinaryOperation"].Header.VisiblePosition;
+                    form.Dispose();
+                    var print = new VATFileComunicationPrintParams { VatYear = 2024, Quarter = VATQuarter.I_trimestre, OutputFile = System.IO.Path.GetTempFileName() };
+                    print.AddTelematicSupply(supplyProgr, true);
+                    bool printed = new VATFileComunicationPrint(connection, infoSystem).BuildPdfReport(print);
+                    return opened + " " + (printed && new System.IO.FileInfo(print.OutputFile).Length > 0);
+                }
+                finally
+                {
+                    GlobalParam.Instance.CurrentYear = currentYear;
+                }
+            }
+        }
+
         private static int FreePort()
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
@@ -88,6 +133,12 @@ namespace eFiscali.Tests
                 string answer = ProgramDomain.Create<ProgramSending>().SendAndReadState(hub.BaseUrl + "v2");
                 Assert.Equal("1:110/0,2:0/44 | True In_attesa_di_esito_da_SdR | False Richiesta di caricamento non valida; codiceFiscale: codice fiscale di lunghezza non valida", answer);
             }
+        }
+
+        [Fact]
+        public void ACreatedCommunicationOpensUnchangedInItsFormAndPrints()
+        {
+            Assert.Equal("FormStateVisualization 6 True", ProgramDomain.Create<ProgramCommunicationForm>().OpenAndPrint());
         }
     }
 }

@@ -109,6 +109,94 @@ namespace eFiscali.Tests
                 form.Dispose();
                 return read;
             }
+
+            /// <summary>Forniture telematiche IVA's form opening 096's supply 90 as SingleRead does: its head and, in its customers grid
+            /// (a designer grid bound by DataSource and DataMember), 105's customer.</summary>
+            public string OpenTelematicVATFileRow()
+            {
+                Display.Ensure();
+                ILogin login = LoginFactory.CreateILoginInstance();
+                var connection = new Connection();
+                var infoSystem = new InfoSystem();
+                var elabSystem = new BatchProcessInfoSystem();
+                login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ01", ref connection, ref infoSystem, ref elabSystem);
+                var form = new TelematicVATFileForm(connection, infoSystem);
+                var closer = new Timer { Interval = 3000 }; // a read that fails shows the framework's error dialog: closed, so the test fails rather than waits
+                closer.Tick += delegate { foreach (Form open in Application.OpenForms.Cast<Form>().Where(open => open.Modal).ToList()) open.Close(); };
+                closer.Start();
+                form.ShowRead(new VATFileDataHeadKey(90));
+                closer.Dispose();
+                var customers = (Infragistics.Win.UltraWinGrid.UltraGrid)form.Controls.Find("alrilixUGCustomersSection", true).Single();
+                string read = form.BusinessStateFullTyped.CompanyCode + " " + form.BusinessStateFullTyped.VATYear.ToString() + " " + customers.Rows[0].Cells["Denomination"].Value;
+                form.Dispose();
+                return read;
+            }
+
+            /// <summary>Comunicazioni paesi black list's form (its designer grids bound by DataSource and DataMember) behind its module check, which
+            /// refuses from the menu: 096's communication 90 read into it as its ShowRead reads past the check, then shown.</summary>
+            public string OpenBLRow()
+            {
+                Display.Ensure();
+                ILogin login = LoginFactory.CreateILoginInstance();
+                var connection = new Connection();
+                var infoSystem = new InfoSystem();
+                var elabSystem = new BatchProcessInfoSystem();
+                login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ01", ref connection, ref infoSystem, ref elabSystem);
+                var form = new BLFormBehindCheck(connection, infoSystem);
+                var closer = new Timer { Interval = 3000 }; // an error shows the framework's dialog: closed, so the test fails rather than waits
+                closer.Tick += delegate { foreach (Form open in Application.OpenForms.Cast<Form>().Where(open => open.Modal).ToList()) open.Close(); };
+                closer.Start();
+                bool read = form.ReadRow(new BLFileDataHeadKey(90));
+                form.Show();
+                closer.Dispose();
+                string shown = read + " " + form.BusinessStateFullTyped.CompanyCode + " " + form.BusinessStateFullTyped.VATYear.ToString();
+                form.Dispose();
+                return shown;
+            }
+
+            /// <summary>Comunicazioni C3's form opening 096's communication 90 as SingleRead does; its check editor bound by
+            /// MasterDataMember ("Comunicazione riferita anche ad altra società incorporata") ticked: the business' value after it.</summary>
+            public string TickC3Check()
+            {
+                Display.Ensure();
+                ILogin login = LoginFactory.CreateILoginInstance();
+                var connection = new Connection();
+                var infoSystem = new InfoSystem();
+                var elabSystem = new BatchProcessInfoSystem();
+                login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ01", ref connection, ref infoSystem, ref elabSystem);
+                var form = new C3FileCommunicationForm(connection, infoSystem);
+                form.ShowRead(new C3FileDataHeadKey(90));
+                var check = (CheckBox)form.Controls.Find("alrilixCECorrectiveCommunication", true).Single();
+                typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(check, new object[] { EventArgs.Empty }); // the user's click
+                string read = form.BusinessStateFullTyped.CompanyCode + " " + form.BusinessStateFullTyped.CorporateCommunication.ToString();
+                form.Dispose();
+                return read;
+            }
+        }
+
+        public class BLFormBehindCheck : BLCountryCommunicationForm
+        {
+            public BLFormBehindCheck(Connection connection, InfoSystem infoSystem) : base(connection, infoSystem) { }
+
+            public bool ReadRow(BelriVel.Framework.BusinessObjects.BaseBusinessKey key) { return Read(key); }
+        }
+
+        [Fact]
+        public void ABLCommunicationRowOpensInItsFormBehindItsModuleCheck()
+        {
+            Assert.Equal("True AZ02 2024", ProgramDomain.Create<ProgramMenu>().OpenBLRow());
+        }
+
+        [Fact]
+        public void AC3RowsCheckEditorWritesItsTickToTheBusiness()
+        {
+            Assert.Equal("AZ02 True", ProgramDomain.Create<ProgramMenu>().TickC3Check());
+        }
+
+        [Fact]
+        public void ATelematicVATFileRowOpensInItsFormWithItsCustomers()
+        {
+            Assert.Equal("AZ02 2024 Cliente di prova", ProgramDomain.Create<ProgramMenu>().OpenTelematicVATFileRow());
         }
 
         [Fact]

@@ -65,8 +65,8 @@ namespace eFiscali.Tests
                 return string.Join("; ", failed);
             }
 
-            /// <summary>Stampa dati fattura and Stampa fornitura telematica IVA (the latter behind its key and year checks) as their
-            /// forms run them on AZ02's seeded supply 90 of 2024: the sizes of the PDFs they write.</summary>
+            /// <summary>Stampa dati fattura, Stampa ricevuta fornitura and Stampa fornitura telematica IVA (the latter behind its key and year
+            /// checks) as their forms run them on AZ02's seeded supply 90 of 2024: the sizes of the PDFs they write.</summary>
             public string PrintSupply90(string folder)
             {
                 ILogin login = LoginFactory.CreateILoginInstance();
@@ -81,7 +81,48 @@ namespace eFiscali.Tests
                 var vatFile = new TelematicVATFileReportParams { VatYear = 2024, PrintCustomersSection = true, PrintSuppliersSection = true };
                 vatFile.AddTelematicSupplyParams(new TelematicSupplyParams { SupplyNumber = 90, OutputFile = Path.Combine(folder, "90_Fornitura.pdf") });
                 new TelematicVATFileReport(connection, infoSystem).BuildPdfReport(vatFile);
+                var receipt = new ObligationFileReturnReportParams { VatYear = 2024, ElectronicSupplyType = BelriVel.eFiscali.SupplyVATOperations.Enumerations.ElectronicSupplyType.Annual, OutputFile = Path.Combine(folder, "Ricevuta.pdf") };
+                receipt.Companies.Add("AZ02"); // Stampa ricevuta fornitura: the commitment of 106's intermediary for the black list's supply 90
+                new ObligationFileReturnReport(connection, infoSystem).BuildPdfReport(receipt);
                 return string.Join(" ", Directory.GetFiles(folder).OrderBy(file => file).Select(file => Path.GetFileName(file) + (new FileInfo(file).Length > 1000 ? " written" : " empty")));
+            }
+
+            /// <summary>Stampa operazioni escluse as its form runs it with its boxes' defaults (1-3 ticked: the query's
+            /// EntityNonCommercialToWhom, FarmerCommonSystem, FarmerSpecialSystem) on AZ02's 2024 rows (subjects of type 1).</summary>
+            public bool PrintExcludedOperations(string file)
+            {
+                ILogin login = LoginFactory.CreateILoginInstance();
+                var connection = new Connection();
+                var infoSystem = new InfoSystem();
+                var elabSystem = new BatchProcessInfoSystem();
+                login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ02", ref connection, ref infoSystem, ref elabSystem);
+                connection.Open();
+                var excluded = new ExcludedOperationParams { VatYear = 2024, C3UsageType1 = true, C3UsageType2 = true, C3UsageType3 = true, OutputFile = file,
+                    SubjectType = (BelriVel.eFiscali.SharedObjects.Enumerations.CustSupplTypeAll)3 }; // the form's "Entrambi" (index 2) + 1
+                excluded.Companies.Add("AZ02");
+                return new ExcludedOperation(connection, infoSystem).BuildPdfReport(excluded) && File.Exists(file);
+            }
+
+            /// <summary>Stampa note di variazione as the menu runs it: its leaf's query (the VAT rows) read as the form's OK reads it,
+            /// then printed in the year 2024 as the form's default type: whether the PDF is written (the print refuses a query without its fields).</summary>
+            public bool PrintVariationNotes(string file)
+            {
+                ILogin login = LoginFactory.CreateILoginInstance();
+                var connection = new Connection();
+                var infoSystem = new InfoSystem();
+                var elabSystem = new BatchProcessInfoSystem();
+                login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ01", ref connection, ref infoSystem, ref elabSystem);
+                connection.Open();
+                BelriVel.eFiscali.Environment.GlobalParam.Instance.CurrentYear = 2024;
+                var serializer = new MenuSerializatorBase();
+                MenuTree tree = serializer.DeserializeMenuRic(connection, infoSystem, serializer.GetAssociatedMenuToApplication(connection, infoSystem, "EFISCALI").Single());
+                MenuLeafDictionaryElement leaf = tree.Root.Childs.Single(node => node.Description == "Operazioni IVA").Tabs.Cast<MenuLeafDictionary>()
+                    .SelectMany(tab => tab.Values.Cast<MenuLeafDictionaryElement>()).Single(element => ((Query)element.Leaf).Description == "Stampa note di variazione");
+                var executor = new QueryExecutor(new ExecutableQuery((Query)leaf.Leaf).GetSimpleInstance(), connection, infoSystem);
+                var notes = new VariationNoteDataParams { VATYear = 2024, OutputFile = file, Data = executor.ReadDataTable(),
+                    VariationNoteReportType = BelriVel.eFiscali.SupplyVATOperations.Enumerations.VariationNoteReportType.NoteAggregateResident };
+                new VariationNoteData(connection, infoSystem).BuildPdfReport(notes);
+                return File.Exists(file);
             }
 
             /// <summary>Cambio intermediario opened as the menu opens it, in the year 2024: the supplies its grid lists.</summary>
@@ -101,6 +142,49 @@ namespace eFiscali.Tests
                 string listed = string.Join(", ", supplies.Rows.Cast<DataRow>().Select(row => row[1] + " " + row[2]));
                 form.Dispose();
                 return listed;
+            }
+
+            /// <summary>Stampa dati fattura's form as the menu makes it, shown: whether "Esegui" lies in the window (Mono scaled the base
+            /// forms' layout once per InitializeComponent) and the supplies grid's first headers (the data table's captions).</summary>
+            public string ShowInvoiceDataPrint()
+            {
+                Display.Ensure();
+                ILogin login = LoginFactory.CreateILoginInstance();
+                var connection = new Connection();
+                var infoSystem = new InfoSystem();
+                var elabSystem = new BatchProcessInfoSystem();
+                login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ02", ref connection, ref infoSystem, ref elabSystem);
+                connection.Open();
+                BelriVel.eFiscali.Environment.GlobalParam.Instance.CurrentYear = 2024;
+                var form = (Form)BelriVel.Framework.Factory.Factory.CreateInstance("BelriVel.eFiscali.SupplyVATOperations.UI.Reports.VATInvoiceDataReportForm", connection, null, connection, infoSystem);
+                form.Show();
+                var grid = (Infragistics.Win.UltraWinGrid.UltraGridBase)form.Controls.Find("gridSupplies", true)[0];
+                string shown = form.ClientRectangle.Contains(form.Controls.Find("btExecute", true)[0].Bounds) + " "
+                    + string.Join(", ", grid.DisplayLayout.Bands[0].Columns.Take(3).Select(column => column.Header.Caption));
+                form.Dispose();
+                return shown;
+            }
+
+            /// <summary>Dati fattura's form opening AZ02's supply 90 (no invoices) as the archive's SingleRead does: whether its fields
+            /// validate, as closing the form validates them.</summary>
+            public bool OpenAndValidateInvoiceData()
+            {
+                Display.Ensure();
+                ILogin login = LoginFactory.CreateILoginInstance();
+                var connection = new Connection();
+                var infoSystem = new InfoSystem();
+                var elabSystem = new BatchProcessInfoSystem();
+                login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ02", ref connection, ref infoSystem, ref elabSystem);
+                BelriVel.eFiscali.Environment.GlobalParam.Instance.CurrentYear = 2024;
+                var form = (BelriVel.Framework.CommonControls.IUserInterface)BelriVel.Framework.Factory.Factory.CreateInstance("BelriVel.eFiscali.SupplyVATOperations.UI.VATInvoiceDataForm", connection, null, connection, infoSystem);
+                var closer = new Timer { Interval = 3000 }; // an error dialog is closed, so the test fails rather than waits
+                closer.Tick += delegate { foreach (Form open in Application.OpenForms.Cast<Form>().Where(open => open.Modal).ToList()) open.Close(); };
+                closer.Start();
+                form.ShowRead(new BelriVel.eFiscali.SupplyVATOperations.Objects.VATInvoiceDataKey(new BelriVel.Framework.BaseTypes.AlrilixInt(90)));
+                bool valid = ((Form)form).ValidateChildren();
+                closer.Dispose();
+                form.Dispose();
+                return valid;
             }
         }
 
@@ -128,8 +212,40 @@ namespace eFiscali.Tests
             string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             var leaves = (ProgramLeaves)domain.Value.CreateInstanceAndUnwrap(typeof(ProgramLeaves).Assembly.FullName, typeof(ProgramLeaves).FullName);
-            Assert.Equal("90_Fornitura.pdf written DatiFattura.pdf written", leaves.PrintSupply90(folder));
+            Assert.Equal("90_Fornitura.pdf written DatiFattura.pdf written Ricevuta.pdf written", leaves.PrintSupply90(folder));
             Directory.Delete(folder, true);
+        }
+
+        [Fact]
+        public void StampaOperazioniEscluseWritesItsPdfForTheTickedSubjectTypes()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".pdf");
+            var leaves = (ProgramLeaves)domain.Value.CreateInstanceAndUnwrap(typeof(ProgramLeaves).Assembly.FullName, typeof(ProgramLeaves).FullName);
+            Assert.True(leaves.PrintExcludedOperations(file));
+            File.Delete(file);
+        }
+
+        [Fact]
+        public void StampaNoteDiVariazionePrintsTheRowsOfItsLeafsQuery()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".pdf");
+            var leaves = (ProgramLeaves)domain.Value.CreateInstanceAndUnwrap(typeof(ProgramLeaves).Assembly.FullName, typeof(ProgramLeaves).FullName);
+            Assert.True(leaves.PrintVariationNotes(file));
+            File.Delete(file);
+        }
+
+        [Fact]
+        public void StampaDatiFatturaShowsEseguiAndTheSuppliesCaptions()
+        {
+            var leaves = (ProgramLeaves)domain.Value.CreateInstanceAndUnwrap(typeof(ProgramLeaves).Assembly.FullName, typeof(ProgramLeaves).FullName);
+            Assert.Equal("True Selezione, Fornitura, Contribuente", leaves.ShowInvoiceDataPrint());
+        }
+
+        [Fact]
+        public void DatiFatturasFormOpensARowWithoutInvoicesAndValidates()
+        {
+            var leaves = (ProgramLeaves)domain.Value.CreateInstanceAndUnwrap(typeof(ProgramLeaves).Assembly.FullName, typeof(ProgramLeaves).FullName);
+            Assert.True(leaves.OpenAndValidateInvoiceData());
         }
 
         [Fact]

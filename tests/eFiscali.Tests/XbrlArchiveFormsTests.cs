@@ -79,6 +79,100 @@ namespace eFiscali.Tests
                 note.Read(key);
                 return note.INSituationDescription;
             }
+
+            /// <summary>The notes' form shows a seeded note, its description focused; its "Ripresa dati" tab hidden (as New does) and
+            /// shown again (as a structure code entered does): the header's tab counts.</summary>
+            public string NotesCopyTabHiddenAndShown()
+            {
+                Connection connection;
+                InfoSystem infoSystem;
+                Connect(out connection, out infoSystem);
+                var form = new INSituationForm(connection, infoSystem);
+                var key = new INSituationKey();
+                key["INSituationProgr"] = 1;
+                key["CompanyCode"] = "AZ01";
+                form.Show();
+                form.ShowRead(key);
+                Application.DoEvents();
+                Func<string, object> field = name => typeof(INSituationForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                ((Control)field("alrilixTextINSituationDescription")).Focus();
+                MethodInfo copyTab = typeof(INSituationForm).GetMethod("EnableDisableTabCopyData", BindingFlags.Instance | BindingFlags.NonPublic);
+                var header = (TabControl)field("ultraTabControlHeader");
+                copyTab.Invoke(form, new object[] { false });
+                string counts = header.TabCount + " ";
+                copyTab.Invoke(form, new object[] { true });
+                counts += header.TabCount;
+                form.Dispose();
+                return counts;
+            }
+
+            /// <summary>The balance sheet models' form made as the menu makes it (its check editors' designer states): its state.</summary>
+            public string ModelFormState()
+            {
+                Connection connection;
+                InfoSystem infoSystem;
+                Connect(out connection, out infoSystem);
+                var form = new BalanceSheetModelForm(connection, infoSystem);
+                string state = form.StateFormManager.CurrentState.StatusCode();
+                form.Dispose();
+                return state;
+            }
+
+            /// <summary>The balance sheet models' form laid out from its resources: its window's size, whether its code and description editors lie apart and its details below its model's fields.</summary>
+            public string ModelFormLayout()
+            {
+                Connection connection;
+                InfoSystem infoSystem;
+                Connect(out connection, out infoSystem);
+                var form = new BalanceSheetModelForm(connection, infoSystem);
+                Func<string, Control> control = name => (Control)typeof(BalanceSheetModelForm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                string layout = form.ClientSize.Width + "x" + form.ClientSize.Height
+                    + (control("alrilixTextEditBalanceSheetModelCode").Bounds.IntersectsWith(control("alrilixTextEditBalanceSheetModelDescription").Bounds) ? ";stacked" : ";apart")
+                    + (control("gbDetails").Top >= control("ultraGroupBoxBalanceSheetModel").Bottom ? ";details below" : ";details over");
+                form.Dispose();
+                return layout;
+            }
+
+            /// <summary>A new note made by its business: how many times it tells its form the document changed.</summary>
+            public int NewNoteDocumentChanges()
+            {
+                Connection connection;
+                InfoSystem infoSystem;
+                Connect(out connection, out infoSystem);
+                var note = new INSituationBS(connection, infoSystem);
+                int changes = 0;
+                note.ChangedDocument += (sender, e) => changes++;
+                note.New();
+                return changes;
+            }
+
+            /// <summary>
+            /// The CEE situation's form made as the menu makes it (its footnote editor binds a path through the rows' list) and a row
+            /// read behind its protection key check (made on show), a footnote on its second row, that row made current: the
+            /// description and footnote editors' texts.
+            /// </summary>
+            public string SituationFormShowsARowsFootnote()
+            {
+                Connection connection;
+                InfoSystem infoSystem;
+                Connect(out connection, out infoSystem);
+                var form = new AccountSituationCEEForm(connection, infoSystem);
+                Type formType = typeof(BelriVel.Framework.BasePresentations.TypedDocumentForm<AccountSituationCEEBS>);
+                formType.GetMethod("DoCustomInitialize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+                formType.GetMethod("Read", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(BelriVel.Framework.BusinessObjects.BaseBusinessKey) }, null)
+                    .Invoke(form, new object[] { new AccountSituationCEEKey { CompanyCode = "AZ01", CompanyGroupCode = "GRP01", BalanceSheetModelCode = "CEE16", AccountSituationCode = "00001" } });
+                var situation = (AccountSituationCEEBS)form.BusinessStateFullInstance;
+                situation.AccountSituationCEERowss[1].AccountSituationCEEFootnotes.AddNew().CurrentText = "Nota della voce B01";
+                form.BindingContext[situation.AccountSituationCEERowss].Position = 1;
+                string shown = (Text(form, "alrilixTextEditAccountSituationDescription") == situation.AccountSituationDescription ? "description" : "no description") + ";" + Text(form, "alrilixTextEditCurrentText");
+                form.Dispose();
+                return shown;
+            }
+
+            private static string Text(Form form, string editor)
+            {
+                return ((Control)form.GetType().GetField(editor, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Text;
+            }
         }
 
         [Fact]
@@ -101,6 +195,40 @@ namespace eFiscali.Tests
         {
             string description = "Nota " + DateTime.Now.Ticks % 100000;
             Assert.Equal(description, ProgramDomain.Create<ProgramXbrlForms>().SaveSeededNote(description));
+        }
+
+        [Fact]
+        public void TheSituationFormShowsARowsFootnote()
+        {
+            Display.Ensure();
+            Assert.Equal("description;Nota della voce B01", ProgramDomain.Create<ProgramXbrlForms>().SituationFormShowsARowsFootnote());
+        }
+
+        [Fact]
+        public void TheNotesCopyTabHidesAndShowsAgain()
+        {
+            Display.Ensure();
+            Assert.Equal("2 3", ProgramDomain.Create<ProgramXbrlForms>().NotesCopyTabHiddenAndShown());
+        }
+
+        [Fact]
+        public void TheModelFormOpensUnchanged()
+        {
+            Display.Ensure();
+            Assert.Equal("visualization", ProgramDomain.Create<ProgramXbrlForms>().ModelFormState());
+        }
+
+        [Fact]
+        public void TheModelFormIsLaidOutFromItsResources()
+        {
+            Display.Ensure();
+            Assert.Equal("780x620;apart;details below", ProgramDomain.Create<ProgramXbrlForms>().ModelFormLayout());
+        }
+
+        [Fact]
+        public void ANewNoteChangesItsDocumentOnce()
+        {
+            Assert.Equal(1, ProgramDomain.Create<ProgramXbrlForms>().NewNoteDocumentChanges());
         }
     }
 }

@@ -195,7 +195,7 @@ namespace BelriVel.Framework.BusinessObjects
             this.addMasterNewRowHandler = AddMasterNewRow;
             try
             {
-                this.DocumentAlrilixDataSet = dataSet;
+                this.DocumentAlrilixDataSetWOChangeDoc = dataSet; // PreNewInternal raises the document change once, after the business' NewInternal
             }
             finally
             {

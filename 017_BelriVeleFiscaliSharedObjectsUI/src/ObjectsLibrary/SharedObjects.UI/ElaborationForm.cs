@@ -58,6 +58,17 @@ namespace BelriVel.eFiscali.SharedObjects.UI
         /// <summary>Closing validates the active control, as .NET Framework's does (Mono's WM_CLOSE validates every control, even one never edited).</summary>
         public override bool ValidateChildren() { return Validate(); }
 
+        /// <summary>Mono scales every child again at each derived form's InitializeComponent (.NET only the ones it has just laid out, so
+        /// once): under Mono the children are scaled once, when the form is loaded, by the factor the form was scaled by.</summary>
+        protected override bool ScaleChildren { get { return Type.GetType("Mono.Runtime") == null && base.ScaleChildren; } }
+        private System.Drawing.SizeF childrenScale = new System.Drawing.SizeF(1, 1);
+        protected override void ScaleControl(System.Drawing.SizeF factor, BoundsSpecified specified) { childrenScale = factor; base.ScaleControl(factor, specified); }
+        protected override void OnLoad(EventArgs e)
+        {
+            if (!ScaleChildren) foreach (Control child in Controls) child.Scale(childrenScale);
+            base.OnLoad(e);
+        }
+
         #region Protected Methods
         protected virtual object CreateDoWorkArgument()
         {

@@ -21,11 +21,10 @@ namespace BelriVel.eFiscali.SharedObjects.UI
             Field(head, alrilixLabelCompanyCode = new AlrilixLabel(), "Azienda", alrilixTextEditCompanyCode = new AlrilixTextEdit(), "CompanyCode", 10, 10, 80);
             Field(head, alrilixLabelCompanyName = new AlrilixLabel(), "Ragione sociale", alrilixTextEditCompanyName = new AlrilixTextEdit(), "CompanyName", 10, 35, 360);
             Field(head, alrilixLabelCompanyGroupCode = new AlrilixLabel(), "Gruppo", alrilixTextEditCompanyGroupCode = new AlrilixTextEdit(), "CompanyGroupCode", 10, 60, 80);
-            Field(head, null, null, alrilixTextEditCompanyGroupName = new AlrilixTextEdit(), "CompanyGroup_CompanyGroupName", 220, 60, 250);
+            Field(head, null, null, alrilixTextEditCompanyGroupName = new AlrilixTextEdit(), "CompanyGroup_CompanyGroupName", 250, 60, 250);
             Field(head, alrilixLabelModelCode = new AlrilixLabel(), "Modello piano dei conti", alrilixTextEditModelCode = new AlrilixTextEdit(), "ModelCode", 10, 85, 80);
-            Field(head, alrilixLabelSlash = new AlrilixLabel(), "/", alrilixTextEditModelName = new AlrilixTextEdit(), "AccountsChartModel_ModelName", 200, 85, 250);
-            alrilixLabelSlash.Width = 15;
-            alrilixTextEditModelName.Left = 220;
+            Field(head, alrilixLabelSlash = new AlrilixLabel(), "/", alrilixTextEditModelName = new AlrilixTextEdit(), "AccountsChartModel_ModelName", 100, 85, 250);
+            alrilixLabelSlash.Visible = false; // the name's own label: the descriptor's text would cover the code
             Field(head, alrilixLabelValidStartDate = new AlrilixLabel(), "Inizio validità", alrilixDateTimeEditValidStartDate = new AlrilixDateTimeEdit(), "ValidStartDate", 10, 110, 100);
             alrilixTextEditCompanyGroupName.Enabled = alrilixTextEditModelName.Enabled = false;
 
@@ -48,7 +47,7 @@ namespace BelriVel.eFiscali.SharedObjects.UI
             Field(groupBox2, alrilixLabelZIPCode = new AlrilixLabel(), "CAP", alrilixTextEditZIPCode = new AlrilixTextEdit(), "ZIPCode", 10, 43, 60);
             Field(groupBox2, alrilixLabelCity = new AlrilixLabel(), "Comune", alrilixTextEditCity = new AlrilixTextEdit(), "City", 200, 43, 200);
             Field(groupBox2, alrilixLabelProvince = new AlrilixLabel(), "Provincia", alrilixTextEditProvince = new AlrilixTextEdit(), "Province", 410, 43, 40);
-            alrilixLabelCity.Left = 200; alrilixTextEditCity.Left = 260; alrilixLabelProvince.Left = 470; alrilixTextEditProvince.Left = 540;
+            alrilixLabelCity.Left = 240; alrilixLabelCity.Width = 55; alrilixTextEditCity.Left = 300; alrilixTextEditCity.Width = 160; alrilixLabelProvince.Left = 470; alrilixLabelProvince.Width = 60; alrilixTextEditProvince.Left = 540;
             Field(page, alrilixLabelSupplierFiscalCode = new AlrilixLabel(), "C.F. fornitore", alrilixTextEditSupplierFiscalCode = new AlrilixTextEdit(), null, 10, 145, 160);
             Field(page, alrilixLabelSourceCompanyCode = new AlrilixLabel(), "Azienda di origine", alrilixTextEditSourceCompanyCode = new AlrilixTextEdit(), "SourceCompanyCode", 10, 170, 80);
             Field(page, alrilixLabelSourceApplType = new AlrilixLabel(), "Applicazione di origine", alrilixComboBoxSourceApplType = new AlrilixComboBox(), "SourceApplType", 10, 195, 200);
@@ -100,6 +99,10 @@ namespace BelriVel.eFiscali.SharedObjects.UI
             this.gridCompanyHistorical.InitializeRow += new Infragistics.Win.UltraWinGrid.InitializeRowEventHandler(this.gridCompanyHistorical_InitializeRow);
             this.tabPageCompanyMasterHistorical.Controls.Add(this.gridCompanyHistorical);
 
+            this.BaseForm_Fill_Panel.Location = new Point(0, 44);
+            this.BaseForm_Fill_Panel.Size = new Size(670, 473);
+            this.documentStatusBar.Location = new Point(0, 517);
+            this.documentStatusBar.Size = new Size(670, 23);
             this.ClientSize = new Size(670, 540);
             this.Name = "CompanyMasterForm";
             this.Text = "Anagrafica aziende";
@@ -146,6 +149,9 @@ namespace BelriVel.eFiscali.SharedObjects.UI
                 ((IProvidesMasterBinding)edit).MasterBindingSource = this.businessBindingSource;
                 ((IProvidesMasterBinding)edit).MasterDataMember = dataMember;
             }
+            // the editors bind to their MasterDataMember at EndInit, as the designer's BeginInit/EndInit pair does
+            ((System.ComponentModel.ISupportInitialize)edit).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)edit).EndInit();
         }
     }
 }

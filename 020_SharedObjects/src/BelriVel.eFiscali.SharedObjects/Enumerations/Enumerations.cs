@@ -289,8 +289,8 @@ namespace BelriVel.eFiscali.SharedObjects.Enumerations
 		PhysicalPerson = 6, Persona_Fisica = 6, Persona_Fisica_non_comunitaria = 7, LegalEntity = 8,
 		Cedente_prestatore = 9, Cessionario_committente = 10,
 		ConvenzioneDoganale = 11, EstraUENonAssimilatoDotazioneInformativa = 12, LavorazioneAdOpera = 13,
-		NonScambioBeni = 14, NonScambioServiziECessioni = 15, EntityNonCommercialToWhom = 16,
-		FarmerCommonSystem = 17, FarmerSpecialSystem = 18, RegularTradersSpecialSystem = 19,
+		NonScambioBeni = 14, NonScambioServiziECessioni = 15, EntityNonCommercialToWhom = 1,
+		FarmerCommonSystem = 2, FarmerSpecialSystem = 3, RegularTradersSpecialSystem = 4, // the excluded operations' boxes 1-4, in order
 		Subject_executed = 20, Subject_executed_and_resident_abroad = 21, Subject_Older_Month_Executed = 22, Subject_Newer_Month_Executed = 23
 	}
 

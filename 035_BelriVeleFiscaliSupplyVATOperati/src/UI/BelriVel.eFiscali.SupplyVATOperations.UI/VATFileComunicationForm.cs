@@ -380,7 +380,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
                   
 
 
-                    if (this.Save())
+                    if (this.Save() && this.StateFormManager.CurrentState == BelriVel.Framework.StateManager.FormState.MODIFYING)
                     {
                         this.StateFormManager.Validated();
                         this.StateFormManager.Saved();

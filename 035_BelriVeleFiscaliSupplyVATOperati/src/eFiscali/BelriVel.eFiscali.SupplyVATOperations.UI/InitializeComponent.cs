@@ -491,6 +491,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             // 
             this.alrilixUGCustomersSection.AutoResize = false;
             this.alrilixUGCustomersSection.DataMember = "VATFileDataCustomers";
+            this.alrilixUGCustomersSection.DataSource = this.businessBindingSource;
             this.alrilixUGCustomersSection.DisableBehavior = false;
             this.alrilixUGCustomersSection.DisableContextMenu = false;
             ultraGridColumn1.CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;

@@ -363,12 +363,13 @@ namespace Infragistics.Win.UltraWinEditors
         protected override void OnCheckStateChanged(EventArgs e)
         {
             base.OnCheckStateChanged(e);
-            OnCheckedValueChanged();
+            if (!initializing) OnCheckedValueChanged(); // the designer's check state is no edit: no CheckedValueChanged between BeginInit and EndInit
             if (AfterCheckStateChanged != null) AfterCheckStateChanged(this, e);
         }
 
-        void ISupportInitialize.BeginInit() { OnBeginInit(); }
-        void ISupportInitialize.EndInit() { OnEndInit(); }
+        private bool initializing;
+        void ISupportInitialize.BeginInit() { initializing = true; OnBeginInit(); }
+        void ISupportInitialize.EndInit() { initializing = false; OnEndInit(); }
     }
 
     /// <summary>The base of the editors that take an input mask.</summary>
@@ -595,9 +596,10 @@ namespace Infragistics.Win.UltraWinEditors
             {
                 if (value == null || value == DBNull.Value)
                 {
+                    bool changed = !isNull; // an empty editor set empty again (a binding pushing its null row value) is no change
                     isNull = true;
                     ShowBlank(true);
-                    OnValueChanged(EventArgs.Empty);
+                    if (changed) OnValueChanged(EventArgs.Empty);
                     return;
                 }
                 isNull = false;

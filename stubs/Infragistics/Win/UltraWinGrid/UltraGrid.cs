@@ -121,6 +121,7 @@ namespace Infragistics.Win.UltraWinGrid
                 item = CurrentOf(manager);
                 list = null;
             }
+            if (list == null) AddMemberSchemaColumns();
             if (ReferenceEquals(list, base.DataSource)) return;
             base.DataMember = string.Empty;
             bindingMember = true;
@@ -129,6 +130,19 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         private bool bindingMember;
+
+        /// <summary>No list at the member path (no current row): the columns of its items' type, as Infragistics reads the schema.</summary>
+        private void AddMemberSchemaColumns()
+        {
+            PropertyDescriptorCollection properties = ListBindingHelper.GetListItemProperties(memberSource);
+            foreach (string name in memberPath.Split('.'))
+            {
+                PropertyDescriptor member = properties == null ? null : properties.Find(name, true);
+                System.Reflection.PropertyInfo indexer = member == null ? null : member.PropertyType.GetProperty("Item", new[] { typeof(int) });
+                properties = indexer == null ? null : TypeDescriptor.GetProperties(indexer.PropertyType);
+            }
+            if (properties != null) AddBoundColumns(properties, null);
+        }
 
         /// <summary>The manager's current item, none while it has no position (Mono's Current throws there).</summary>
         private static object CurrentOf(BindingManagerBase manager)
@@ -452,6 +466,8 @@ namespace Infragistics.Win.UltraWinGrid
             get { return memberSource ?? base.DataSource; }
             set
             {
+                // a form's BindingSource set after the grid's DataMember (the designer's order; the source may be in its BeginInit): bound to the member as SetDataBinding binds it
+                if (!bindingMember && value is BindingSource && !string.IsNullOrEmpty(base.DataMember)) { SetDataBinding(value, base.DataMember); return; }
                 if (!bindingMember) memberSource = null; // a source set by the program replaces a member binding
                 layoutSource = null; // a data source set again gets its layout initialized again
                 binding = true; // binding makes a current cell: Infragistics' binding activates none, so raises no activation
@@ -475,7 +491,6 @@ namespace Infragistics.Win.UltraWinGrid
             // a data member the source does not show yet (a BindingSource still in its BeginInit) binds later, as in Infragistics
             try { list = ListBindingHelper.GetList(base.DataSource, base.DataMember); }
             catch (ArgumentException) { return; }
-            UltraGridBand band = layout.Bands[0];
             PropertyDescriptorCollection properties = ListBindingHelper.GetListItemProperties(list);
             if (list == null && !string.IsNullOrEmpty(base.DataMember))
             {
@@ -484,9 +499,18 @@ namespace Infragistics.Win.UltraWinGrid
                 System.Reflection.PropertyInfo indexer = member == null ? null : member.PropertyType.GetProperty("Item", new[] { typeof(int) });
                 if (indexer != null) properties = TypeDescriptor.GetProperties(indexer.PropertyType);
             }
+            AddBoundColumns(properties, list as System.Data.DataView);
+        }
+
+        /// <summary>Band columns for the fields; a table's column is headed by its caption, as in Infragistics.</summary>
+        private void AddBoundColumns(PropertyDescriptorCollection properties, System.Data.DataView view)
+        {
+            UltraGridBand band = layout.Bands[0];
             foreach (PropertyDescriptor property in properties)
             {
                 if (!band.Columns.Exists(property.Name)) band.Columns.AddBound(property.Name).DataType = property.PropertyType;
+                UltraGridColumn column = band.Columns[property.Name];
+                if (view != null && column.Header.Caption == property.Name && view.Table.Columns.Contains(property.Name)) column.Header.Caption = view.Table.Columns[property.Name].Caption;
             }
         }
 

@@ -89,13 +89,13 @@ namespace Infragistics.Win.UltraWinTabControl
         {
             get
             {
-                UltraTab tab = tabs.Find(t => t.Key == key);
+                UltraTab tab = tabs.Find(t => string.Equals(t.Key, key, StringComparison.OrdinalIgnoreCase)); // Infragistics' keys ignore case
                 if (tab == null) throw new KeyNotFoundException("Tab not found: " + key);
                 return tab;
             }
         }
 
-        public bool Exists(string key) { return tabs.Exists(t => t.Key == key); }
+        public bool Exists(string key) { return tabs.Exists(t => string.Equals(t.Key, key, StringComparison.OrdinalIgnoreCase)); }
         public int IndexOf(UltraTab tab) { return tabs.IndexOf(tab); }
         public bool Contains(UltraTab tab) { return tabs.Contains(tab); }
         public bool Contains(string key) { return Exists(key); }
@@ -167,13 +167,13 @@ namespace Infragistics.Win.UltraWinTabControl
 
         public UltraTabsCollection Tabs { get { return tabs; } }
 
-        /// <summary>The tabs shown (Visible), in the tabs' order.</summary>
+        /// <summary>The tabs in the order they show, hidden ones too (the notes' form hides its third tab through it and shows it again).</summary>
         public IList<UltraTab> VisibleTabs
         {
             get
             {
                 List<UltraTab> visible = new List<UltraTab>();
-                foreach (UltraTab tab in tabs) if (tab.Visible) visible.Add(tab);
+                foreach (UltraTab tab in tabs) visible.Add(tab);
                 return visible.AsReadOnly();
             }
         }
@@ -259,6 +259,13 @@ namespace Infragistics.Win.UltraWinTabControl
                 if (child is UltraTabSharedControlsPage && !Contains(child)) return;
                 base.SetChildIndex(child, newIndex);
             }
+        }
+
+        /// <summary>Mono's TabControl asks for its selected page on Enter before it mends the selected index of a page just taken
+        /// out (ArrangePages taking out the page of the focused control moves the focus here): no page then, no Enter.</summary>
+        protected override void OnEnter(EventArgs e)
+        {
+            if (SelectedIndex < TabCount) base.OnEnter(e);
         }
 
         protected override void OnSelectedIndexChanged(EventArgs e)

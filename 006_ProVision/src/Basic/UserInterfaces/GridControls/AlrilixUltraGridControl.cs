@@ -409,9 +409,11 @@ namespace BelriVel.Framework.GridControls
         private void SetColumnEditors(UltraGridBand band)
         {
             IUserInterface form = FindForm() as IUserInterface;
-            if (form == null || masterBindingSource == null || string.IsNullOrEmpty(masterDataMember))
+            BindingSource source = masterBindingSource ?? DataSource as BindingSource; // a grid bound by its DataSource and DataMember (the designer's) as one bound to its master
+            string member = masterBindingSource != null ? masterDataMember : DataMember;
+            if (form == null || source == null || string.IsNullOrEmpty(member))
                 return;
-            BindingElementInfo element = form.GetBindingElementInfo(masterBindingSource, masterDataMember);
+            BindingElementInfo element = form.GetBindingElementInfo(source, member);
             foreach (UltraGridColumn column in band.Columns)
             {
                 BindingFieldInfo fieldInfo = element[column.Key];

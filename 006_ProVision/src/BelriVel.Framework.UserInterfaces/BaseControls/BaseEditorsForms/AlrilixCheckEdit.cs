@@ -373,6 +373,13 @@ namespace BelriVel.Framework.BaseControls
             this.eventHandlers.ControlEndInit();
          }
       }
+
+      /// <summary>The editor's ISupportInitialize (the designer's EndInit) ends here: binds to the master as EndInit does.</summary>
+      protected override void OnEndInit()
+      {
+         base.OnEndInit();
+         this.EndInit();
+      }
       #endregion
 
       /// <summary>

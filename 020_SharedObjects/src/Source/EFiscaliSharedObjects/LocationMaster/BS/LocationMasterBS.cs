@@ -42,6 +42,15 @@ namespace BelriVel.eFiscali.SharedObjects.BS
         {
             return BusinessObjectDataLayerInstance.HasMultipleLocation(ConnectionInstance, companyCode);
         }
+
+        /// <summary>
+        /// A new location belongs to the company logged in (the form shows its company code disabled)
+        /// </summary>
+        public override void NewInternal(ref WarningMessageLogList warningToIgnore)
+        {
+            base.NewInternal(ref warningToIgnore);
+            this.CompanyCode = this.InfoSystemInstance.CompanyName;
+        }
         
         //********** Elements **********//
       	#region Elements

@@ -613,11 +613,13 @@ namespace BelriVel.Framework.BaseControls
                         Binding oldBinding = managedControl.DataBindings[propertyName];
                         if (oldBinding != null)
                         {
+                            oldBinding.DataSourceUpdateMode = DataSourceUpdateMode.Never; // Mono leaves a removed binding on the control's Validating
                             managedControl.DataBindings.Remove(oldBinding);
                         }
                     }
                     if (!string.IsNullOrEmpty(masterDataMember))
                     {
+                        AddListPathManager(masterBindingSource, masterDataMember);
                         Binding newBinding = new Binding(propertyName, masterBindingSource, masterDataMember);
                         newBinding.DataSourceNullValue = null; // an empty control pushes null, as .NET does (Mono's default pushes DBNull)
                         if (managedControl is AlrilixCheckEdit || managedControl is AlrilixComboBox)
@@ -638,6 +640,48 @@ namespace BelriVel.Framework.BaseControls
                     }
                 }
             }
+        }
+
+        /// <summary>
+        /// A path through a list member ("Rows.Footnotes.CurrentText"): .NET's BindingContext makes its manager over the current
+        /// row of the list, Mono's BindingSource gives none (Binding.Check fails). Under Mono such a manager is made here where
+        /// its BindingContext asks the master for it; it follows the master's current item and the list's current row.
+        /// </summary>
+        private void AddListPathManager(BindingSource masterBindingSource, string masterDataMember)
+        {
+            string[] path = masterDataMember.Split('.');
+            System.Reflection.FieldInfo related = typeof(BindingSource).GetField("related_currency_managers", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            if (path.Length < 3 || related == null) return;
+            System.Collections.IDictionary managers = (System.Collections.IDictionary)related.GetValue(masterBindingSource);
+            string listPath = masterDataMember.Substring(0, masterDataMember.LastIndexOf('.'));
+            if (managers.Contains(listPath)) return;
+            BindingSource source = new BindingSource();
+            System.Collections.Generic.List<BindingManagerBase> followed = new System.Collections.Generic.List<BindingManagerBase>();
+            EventHandler follow = null;
+            follow = delegate
+            {
+                foreach (BindingManagerBase manager in followed) manager.CurrentChanged -= follow;
+                followed.Clear();
+                object item = masterBindingSource.Position >= 0 && masterBindingSource.Position < masterBindingSource.Count ? masterBindingSource.Current : null;
+                object list = null;
+                for (int i = 0; i < path.Length - 1 && item != null; i++)
+                {
+                    PropertyDescriptor property = TypeDescriptor.GetProperties(item).Find(path[i], true);
+                    list = property == null ? null : property.GetValue(item);
+                    item = null;
+                    if (i == path.Length - 2 || list == null || managedControl.BindingContext == null) continue;
+                    BindingManagerBase manager = managedControl.BindingContext[list];
+                    manager.CurrentChanged += follow;
+                    followed.Add(manager);
+                    item = manager.Position >= 0 && manager.Position < manager.Count ? manager.Current : null;
+                    list = null;
+                }
+                if (!ReferenceEquals(source.DataSource, list)) source.DataSource = list;
+            };
+            masterBindingSource.CurrentChanged += follow;
+            masterBindingSource.ListChanged += delegate { follow(null, EventArgs.Empty); };
+            managedControl.BindingContextChanged += follow;
+            managers[listPath] = source.CurrencyManager;
         }
 
         public void SetFieldProperties(GenericFieldDescriptor descriptor)

@@ -371,7 +371,7 @@ namespace BelriVel.Framework.BaseControls
 
         protected override void OnValidating(CancelEventArgs e)
         {
-            if (!this.IsDesignMode)
+            if (!this.IsDesignMode && !this.ReadOnly) // a read-only field shows what the program set (a looked-up description), nothing typed
             {
                 string textCorrected;
                 if (!this.IsValid(this.Text, out textCorrected))

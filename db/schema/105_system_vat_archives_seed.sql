@@ -1,0 +1,2 @@
+-- Operazioni IVA > Archivi > Forniture telematiche IVA: a customer of 096's supply 90 (AZ02, 2024), shown in its form's customers grid
+INSERT INTO VATFileDataCustomer (SupplyProgr, CustomerProgr, FiscalCode, VATRegNo, Denomination, CompanyCode, VATYear, CustSupplCode, CustSupplType, SourceApplType, CL004001, CL004002) VALUES (90, 1, '03456789012', '03456789012', 'Cliente di prova', 'AZ02', 2024, 'C0001', 0, 0, 1000, 220);
