@@ -11,19 +11,28 @@ using Xunit;
 namespace eFiscali.Tests
 {
     /// <summary>
-    /// One application domain with the program's configuration (build/eFiscali/App.config), for the tests that run the
+    /// Application domains with the program's configuration (build/eFiscali/App.config), for the tests that run the
     /// program's businesses. Never unloaded: under Mono, a domain that runs them after another one was unloaded crashes the
     /// test host (an assertion in BindingList's generic code).
     /// </summary>
     internal static class ProgramDomain
     {
-        private static readonly Lazy<AppDomain> domain = new Lazy<AppDomain>(() =>
+        // a domain for each driver type: the connections its forms keep open stay in its own pool (one pool for all ran out late in the suite)
+        private static readonly System.Collections.Generic.Dictionary<Type, AppDomain> domains = new System.Collections.Generic.Dictionary<Type, AppDomain>();
+
+        private static AppDomain Domain(Type driver)
         {
-            // the test assembly's own folder (CodeBase: the runner may run a shadow copy elsewhere)
-            string here = Path.GetDirectoryName(new Uri(typeof(ProgramDomain).Assembly.CodeBase).LocalPath);
-            var setup = new AppDomainSetup { ApplicationBase = here, ConfigurationFile = Path.Combine(here, "eFiscali_3.exe.config") };
-            return AppDomain.CreateDomain("eFiscali", null, setup);
-        });
+            lock (domains)
+            {
+                AppDomain domain;
+                if (domains.TryGetValue(driver, out domain))
+                    return domain;
+                // the test assembly's own folder (CodeBase: the runner may run a shadow copy elsewhere)
+                string here = Path.GetDirectoryName(new Uri(typeof(ProgramDomain).Assembly.CodeBase).LocalPath);
+                var setup = new AppDomainSetup { ApplicationBase = here, ConfigurationFile = Path.Combine(here, "eFiscali_3.exe.config") };
+                return domains[driver] = AppDomain.CreateDomain("eFiscali " + driver.Name, null, setup);
+            }
+        }
 
         public static T Create<T>() where T : MarshalByRefObject
         {
@@ -31,7 +40,7 @@ namespace eFiscali.Tests
             // back those it finds collected): without this, the pool runs out after a few tests and a new one waits
             GC.Collect();
             GC.WaitForPendingFinalizers();
-            return (T)domain.Value.CreateInstanceAndUnwrap(typeof(T).Assembly.FullName, typeof(T).FullName);
+            return (T)Domain(typeof(T)).CreateInstanceAndUnwrap(typeof(T).Assembly.FullName, typeof(T).FullName);
         }
     }
 

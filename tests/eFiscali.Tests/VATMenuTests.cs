@@ -172,6 +172,61 @@ namespace eFiscali.Tests
                 form.Dispose();
                 return read;
             }
+
+            /// <summary>Clienti e fornitori's form (its empty date editors emptied again at their EndInit) opening 096's customer as SingleRead does: its state.</summary>
+            public string OpenCustomerRow()
+            {
+                Display.Ensure();
+                ILogin login = LoginFactory.CreateILoginInstance();
+                var connection = new Connection();
+                var infoSystem = new InfoSystem();
+                var elabSystem = new BatchProcessInfoSystem();
+                login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ01", ref connection, ref infoSystem, ref elabSystem);
+                var form = new CustomerSupplierForm(connection, infoSystem);
+                form.ShowRead(new CustomerSupplierKey("AZ01", "C0001", 2024, BelriVel.eFiscali.SharedObjects.Enumerations.CustSupplType.Customer, BelriVel.eFiscali.SharedObjects.Enumerations.SourceApplType.Unknown));
+                string state = form.StateFormManager.CurrentState.StatusCode();
+                form.Dispose();
+                return state;
+            }
+
+            /// <summary>Forniture telematiche IVA's form on 096's supply 90, shown, then validated as Mono's closing validates (Form.ValidateChildren): its state.</summary>
+            public string CloseTelematicVATFileRow()
+            {
+                Display.Ensure();
+                ILogin login = LoginFactory.CreateILoginInstance();
+                var connection = new Connection();
+                var infoSystem = new InfoSystem();
+                var elabSystem = new BatchProcessInfoSystem();
+                login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ01", ref connection, ref infoSystem, ref elabSystem);
+                var form = new TelematicVATFileForm(connection, infoSystem);
+                form.ShowRead(new VATFileDataHeadKey(90));
+                form.Show();
+                form.ValidateChildren();
+                string state = form.StateFormManager.CurrentState.StatusCode();
+                form.Dispose();
+                return state;
+            }
+        }
+
+        public class EnumeratedCombo : MarshalByRefObject
+        {
+            /// <summary>Comunicazioni C3's form opening 096's communication 90 as SingleRead does: its "Impegno a presentazione
+            /// telematica" combo (an enumeration with several names per value) shows the row's CommitmentType 1, and lists each value once.</summary>
+            public string ShowC3CommitmentType()
+            {
+                Display.Ensure();
+                ILogin login = LoginFactory.CreateILoginInstance();
+                var connection = new Connection();
+                var infoSystem = new InfoSystem();
+                var elabSystem = new BatchProcessInfoSystem();
+                login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ01", ref connection, ref infoSystem, ref elabSystem);
+                var form = new C3FileCommunicationForm(connection, infoSystem);
+                form.ShowRead(new C3FileDataHeadKey(90));
+                var combo = (ComboBox)form.Controls.Find("alrilixCBCommitmentType", true).Single();
+                string shown = combo.Text + " " + combo.Items.Count;
+                form.Dispose();
+                return shown;
+            }
         }
 
         public class BLFormBehindCheck : BLCountryCommunicationForm
@@ -203,6 +258,24 @@ namespace eFiscali.Tests
         public void TheVATNodeHoldsItsArchivesElaborationsAndReportsEachOpeningAFormOfTheProgram()
         {
             Assert.Equal("Archivi 12, Elaborazioni 41, Stampe 9; ", ProgramDomain.Create<ProgramMenu>().ReadVATNode());
+        }
+
+        [Fact]
+        public void ACustomerRowOpensUnchanged()
+        {
+            Assert.Equal("visualization", ProgramDomain.Create<ProgramMenu>().OpenCustomerRow());
+        }
+
+        [Fact]
+        public void AnEnumeratedComboShowsTheRowsValueAndEachValueOnce()
+        {
+            Assert.Equal("Comunicazione_predisposta_dal_contribuente 3", ProgramDomain.Create<EnumeratedCombo>().ShowC3CommitmentType());
+        }
+
+        [Fact]
+        public void ATelematicVATFileRowClosesUnchanged()
+        {
+            Assert.Equal("visualization", ProgramDomain.Create<ProgramMenu>().CloseTelematicVATFileRow());
         }
 
         [Fact]

@@ -87,6 +87,27 @@ namespace eFiscali.Tests
                 return string.Join(" ", Directory.GetFiles(folder).OrderBy(file => file).Select(file => Path.GetFileName(file) + (new FileInfo(file).Length > 1000 ? " written" : " empty")));
             }
 
+            /// <summary>Stampa comunicazione black list's "Stampa modello" as its form runs it on AZ02's supply 90 of 2024: the ministry's
+            /// model pages (Reports/Blacklist, shipped beside the program) filled and merged into one PDF, read back by pdftotext.</summary>
+            public string PrintBlackListModel(string file)
+            {
+                ILogin login = LoginFactory.CreateILoginInstance();
+                var connection = new Connection();
+                var infoSystem = new InfoSystem();
+                var elabSystem = new BatchProcessInfoSystem();
+                login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ02", ref connection, ref infoSystem, ref elabSystem);
+                connection.Open();
+                string models = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, BelriVel.eFiscali.Environment.GlobalParam.Instance.BlackListReportPath);
+                var model = new BLCountryCommunicationReportParams { VatYear = 2024, OutputFile = file,
+                    ReportFileName_Page1 = Path.Combine(models, "comunicazione_fiscalità_privilegiata_pag1.pdf"),
+                    ReportFileName_Page2 = Path.Combine(models, "comunicazione_fiscalità_privilegiata_pag2.pdf"),
+                    ReportFileName_Page3 = Path.Combine(models, "comunicazione_fiscalità_privilegiata_pag3.pdf") };
+                model.AddTelematicSupply(90, true);
+                new BLCountryCommunicationReport(connection, infoSystem).BuildPdfReport(model, new BelriVel.eFiscali.Messages.ReportResultManager());
+                var pdftotext = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", "\"" + file + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
+                return pdftotext.StandardOutput.ReadToEnd();
+            }
+
             /// <summary>Stampa operazioni escluse as its form runs it with its boxes' defaults (1-3 ticked: the query's
             /// EntityNonCommercialToWhom, FarmerCommonSystem, FarmerSpecialSystem) on AZ02's 2024 rows (subjects of type 1).</summary>
             public bool PrintExcludedOperations(string file)
@@ -214,6 +235,15 @@ namespace eFiscali.Tests
             var leaves = (ProgramLeaves)domain.Value.CreateInstanceAndUnwrap(typeof(ProgramLeaves).Assembly.FullName, typeof(ProgramLeaves).FullName);
             Assert.Equal("90_Fornitura.pdf written DatiFattura.pdf written Ricevuta.pdf written", leaves.PrintSupply90(folder));
             Directory.Delete(folder, true);
+        }
+
+        [Fact]
+        public void StampaComunicazioneBlackListFillsTheModelWithTheSupply()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".pdf");
+            var leaves = (ProgramLeaves)domain.Value.CreateInstanceAndUnwrap(typeof(ProgramLeaves).Assembly.FullName, typeof(ProgramLeaves).FullName);
+            Assert.Contains("Seconda azienda di prova", leaves.PrintBlackListModel(file));
+            File.Delete(file);
         }
 
         [Fact]

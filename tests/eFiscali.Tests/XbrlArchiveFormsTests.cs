@@ -146,6 +146,19 @@ namespace eFiscali.Tests
                 return changes;
             }
 
+            /// <summary>A new CEE situation given its period's dates, as its date editors set them: the description its business composes.</summary>
+            public string NewSituationDescription()
+            {
+                Connection connection;
+                InfoSystem infoSystem;
+                Connect(out connection, out infoSystem);
+                var situation = new AccountSituationCEEBS(connection, infoSystem);
+                situation.New();
+                situation.StartDate = new BelriVel.Framework.BaseTypes.AlrilixDate(new DateTime(2024, 1, 1));
+                situation.FinalDate = new BelriVel.Framework.BaseTypes.AlrilixDate(new DateTime(2024, 6, 30));
+                return situation.AccountSituationDescription;
+            }
+
             /// <summary>
             /// The CEE situation's form made as the menu makes it (its footnote editor binds a path through the rows' list) and a row
             /// read behind its protection key check (made on show), a footnote on its second row, that row made current: the
@@ -229,6 +242,12 @@ namespace eFiscali.Tests
         public void ANewNoteChangesItsDocumentOnce()
         {
             Assert.Equal(1, ProgramDomain.Create<ProgramXbrlForms>().NewNoteDocumentChanges());
+        }
+
+        [Fact]
+        public void ANewSituationsDescriptionFollowsItsDates()
+        {
+            Assert.Equal("Periodo dal 01/01/2024\r\nal 30/06/2024", ProgramDomain.Create<ProgramXbrlForms>().NewSituationDescription());
         }
     }
 }

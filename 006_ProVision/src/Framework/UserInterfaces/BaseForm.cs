@@ -450,6 +450,9 @@ namespace BelriVel.Framework.BasePresentations
             return !e.Cancel;
         }
 
+        /// <summary>Closing validates the active control, as .NET Framework's does (Mono's WM_CLOSE validates every control, even one never edited).</summary>
+        public override bool ValidateChildren() { return Validate(true); }
+
         protected bool UserConfirmSave()
         {
             Validate(false);

@@ -76,6 +76,7 @@ namespace BelriVel.Framework.Enums
 
             for (int i = 0; i < totalNames; i++)
             {
+                if (i > 0 && arrayListForValues[i].Equals(arrayListForValues[i - 1])) continue; // altro nome dello stesso valore: una voce per valore
                 //aggiunge gli oggetti alla collection
                 EnumItem item = new EnumItem();
                 item.Description = arrayListForNames[i].ToString();

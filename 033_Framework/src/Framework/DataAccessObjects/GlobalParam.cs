@@ -128,7 +128,7 @@ namespace BelriVel.eFiscali.Environment
 
         public string BlackListReportPath
         {
-            get { return Path.Combine(this.InstallationPath, @"Reports\Blacklist"); }
+            get { return Path.Combine(this.InstallationPath, "Reports", "Blacklist"); }
         }
 
         public string VATFileReportPath

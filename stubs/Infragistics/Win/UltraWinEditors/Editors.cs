@@ -177,7 +177,17 @@ namespace Infragistics.Win.UltraWinEditors
         public new Infragistics.Win.AutoCompleteMode AutoCompleteMode { get; set; }
         public bool IsInEditMode { get { return Focused; } }
 
-        public new ValueListItemsCollection Items { get { return valueList.ValueListItems; } }
+        /// <summary>The items; data bound, an item for each row of the data source (its value member's value, its display text).</summary>
+        public new ValueListItemsCollection Items
+        {
+            get
+            {
+                if (DataSource == null) return valueList.ValueListItems;
+                ValueListItemsCollection rows = new ValueListItemsCollection();
+                foreach (object row in base.Items) rows.Add(new ValueListItem(FilterItemOnProperty(row, ValueMember), GetItemText(row)) { ListObject = row });
+                return rows;
+            }
+        }
 
         public ValueListSortStyle SortStyle
         {
@@ -596,7 +606,7 @@ namespace Infragistics.Win.UltraWinEditors
             {
                 if (value == null || value == DBNull.Value)
                 {
-                    bool changed = !isNull; // an empty editor set empty again (a binding pushing its null row value) is no change
+                    bool changed = !isNull && !initializing; // an empty editor set empty again (a binding pushing its null row value), or emptied by its EndInit, is no change
                     isNull = true;
                     ShowBlank(true);
                     if (changed) OnValueChanged(EventArgs.Empty);
@@ -655,8 +665,9 @@ namespace Infragistics.Win.UltraWinEditors
             OnAfterExitEditMode(EventArgs.Empty);
         }
 
-        void ISupportInitialize.BeginInit() { OnBeginInit(); }
-        void ISupportInitialize.EndInit() { OnEndInit(); }
+        private bool initializing;
+        void ISupportInitialize.BeginInit() { initializing = true; OnBeginInit(); }
+        void ISupportInitialize.EndInit() { OnEndInit(); initializing = false; }
     }
 
     public class UltraPictureBox : PictureBox

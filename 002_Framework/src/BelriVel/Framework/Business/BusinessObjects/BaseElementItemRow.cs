@@ -217,6 +217,12 @@ namespace BelriVel.Framework.BusinessObjects
                 {
                     this.row[fieldAlias] = rowValue;
                 }
+                // the business's rules on the changed field (the element row of framework 2.1 tells it the same way)
+                BaseBusinessStateFull.IBusinessStateFullEvents business = this.parent == null ? null : this.parent.AssociatedBusiness as BaseBusinessStateFull.IBusinessStateFullEvents;
+                if (business != null)
+                {
+                    business.DoMappingFieldChanged(this, fieldAlias, value);
+                }
             }
             this.OnPropertyChanged(fieldAlias);
         }
