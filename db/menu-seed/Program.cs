@@ -172,7 +172,8 @@ namespace BelriVel.eFiscali.MenuSeed
                         Process("16604E648A4D45D3A6B9F90D9025DBA0", "Stampa note di variazione", IVA + "BS.VATAttachmentRowBS", IVA + "UI.Reports.VariationNoteReportForm",
                             // the VAT rows' fields its print (001 VariationNoteData.SetDataColumn) requires of the query
                             "CustSupplType", "C3UsageType", "CustSupplCode", "RecordingDate", "DocumentDate", "DocumentNumber", "ProtocolNumber", "VariationNoteRefDate",
-                            "ReasonCode", "VATRegisterId", "VATTaxable", "VATAmount", "GroupingCode", "VATCode", "ReceiptPaymentType", "DocCumulative"))
+                            "ReasonCode", "VATRegisterId", "VATTaxable", "VATAmount", "GroupingCode", "VATCode", "ReceiptPaymentType", "DocCumulative",
+                            "CustomerSupplier.CompanyName", "AccountingRsn.ReasonName", "VATCodeCode.VATName"))
                 } },
             };
         }
@@ -309,6 +310,14 @@ namespace BelriVel.eFiscali.MenuSeed
                     || element.FieldType == AlrilixDbTypes.AlrilixString && Regex.IsMatch(element.Alias, "(Code|Name|Description|Id)$")))
                 {
                     query.AddSelectElement(new SelectBusinessElement(element));
+                }
+                // a field of a joined business, named "LocalAlias.Field" (the query builder's external elements)
+                if (element.Type == BusinessElementType.ELEMENT_TYPE_EXTERNAL && leaf.Fields.Any(field => field.StartsWith(element.LocalAlias + ".")))
+                {
+                    foreach (BusinessElement field in ispector.GetElements(element).Where(field => leaf.Fields.Contains(element.LocalAlias + "." + field.Alias)))
+                    {
+                        query.AddSelectElement(new SelectBusinessElement(field));
+                    }
                 }
             }
             query.DefaultForm = leaf.Form;

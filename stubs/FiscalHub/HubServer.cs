@@ -1,6 +1,7 @@
 // Stand-in for the fiscal hub's REST API as the FiscalLink plug-in uses it (LorbeZo.FiscalLink.Plugins.ApiREST):
 //   POST <base>/flussoCompletoAdempimenti  a fiscal communication file upload -> its hub id
 //   POST <base>/files/invioFileData        the state of an uploaded file, by hub id
+//   GET  <base>/files/<hub id>             the uploaded file's link (the upload's Url): its state
 // Uploads are kept in memory. A refused request gets a 4xx answer with the error body the plug-in's DTO.Error reads.
 using System;
 using System.Collections.Generic;
@@ -66,6 +67,11 @@ namespace FiscalHub
         private void Answer(HttpListenerContext context)
         {
             string path = context.Request.Url.AbsolutePath.TrimEnd('/');
+            if (context.Request.HttpMethod == "GET" && path.LastIndexOf("/files/") >= 0)
+            {
+                Link(path.Substring(path.LastIndexOf("/files/") + "/files/".Length), context.Response);
+                return;
+            }
             if (context.Request.HttpMethod != "POST" || !(path.EndsWith(UploadPath) || path.EndsWith(StatePath)))
             {
                 Reply(context.Response, 404, NewError("NOT_FOUND", "Risorsa non trovata: " + context.Request.HttpMethod + " " + path, null));
@@ -160,15 +166,19 @@ namespace FiscalHub
                 Reply(response, 400, NewError("VALIDATION_ERROR", "Richiesta di stato non valida", subErrors));
                 return;
             }
+            Link(request.hubId, response);
+        }
 
+        private void Link(string hubId, HttpListenerResponse response)
+        {
             StateResponse state;
             lock (uploads)
             {
-                uploads.TryGetValue(request.hubId, out state);
+                uploads.TryGetValue(hubId, out state);
             }
             if (state == null)
             {
-                Reply(response, 404, NewError("NOT_FOUND", "Nessun file caricato con hubId " + request.hubId, null));
+                Reply(response, 404, NewError("NOT_FOUND", "Nessun file caricato con hubId " + hubId, null));
                 return;
             }
             Reply(response, 200, state);

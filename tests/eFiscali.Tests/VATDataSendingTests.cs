@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
+using System.Windows.Forms;
 using BelriVel.eFiscali.Configurations;
 using BelriVel.eFiscali.Environment;
 using BelriVel.eFiscali.Messages;
@@ -116,6 +118,45 @@ namespace eFiscali.Tests
             }
         }
 
+        public class ProgramUpload : MarshalByRefObject
+        {
+            /// <summary>Archivi > Comunicazioni dati IVA from the program's start: 110's communication (db/schema/110) opened in its
+            /// form as SingleRead opens it, "Upload su LorbeZo" clicked (its message closed): the hub id the form shows as saved, the
+            /// file's generation date, and the state read back from the hub when the communication is read again.</summary>
+            public string Upload(string hubAddress)
+            {
+                Display.Ensure();
+                ILogin login = LoginFactory.CreateILoginInstance();
+                var connection = new Connection();
+                var infoSystem = new InfoSystem();
+                var elabSystem = new BatchProcessInfoSystem();
+                login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ01", ref connection, ref infoSystem, ref elabSystem);
+                var settings = new ApplicationConfigurations(connection, infoSystem);
+                string address = settings.GetAgyoDigitalCommServiceAddress();
+                settings.SetAgyoDigitalCommServiceAddress(hubAddress);
+                try
+                {
+                    var form = new VATFileComunicationForm(connection, infoSystem);
+                    form.Show();
+                    form.ShowRead(new VATFileComunicationKey(110));
+                    var closer = new Timer { Interval = 500 };
+                    closer.Tick += delegate { foreach (Form open in Application.OpenForms.Cast<Form>().Where(open => open.Modal).ToList()) open.Close(); };
+                    closer.Start();
+                    form.GetType().GetMethod("btUploadToAgyo_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+                    closer.Dispose();
+                    string shown = form.Controls.Find("alrilixTEHubId", true).Single().Text + " " + form.StateFormManager.CurrentState.GetType().Name;
+                    form.Dispose();
+                    var saved = (VATFileComunicationBS)BusinessObjectFactory.CreateInstance(typeof(VATFileComunicationBS).FullName, connection, infoSystem);
+                    saved.Read(new VATFileComunicationKey(110));
+                    return (shown == saved.HubId + " FormStateVisualization") + " " + !saved.FileGenerationDate.IsNull + " " + saved.CommunicationState;
+                }
+                finally
+                {
+                    settings.SetAgyoDigitalCommServiceAddress(address);
+                }
+            }
+        }
+
         private static int FreePort()
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
@@ -132,6 +173,15 @@ namespace eFiscali.Tests
             {
                 string answer = ProgramDomain.Create<ProgramSending>().SendAndReadState(hub.BaseUrl + "v2");
                 Assert.Equal("1:110/0,2:0/44 | True In_attesa_di_esito_da_SdR | False Richiesta di caricamento non valida; codiceFiscale: codice fiscale di lunghezza non valida", answer);
+            }
+        }
+
+        [Fact]
+        public void TheSeededCommunicationIsUploadedFromItsFormAndItsStateReadBack()
+        {
+            using (var hub = new HubServer(FreePort()))
+            {
+                Assert.Equal("True True In_attesa_di_esito_da_SdR", ProgramDomain.Create<ProgramUpload>().Upload(hub.BaseUrl + "v2"));
             }
         }
 

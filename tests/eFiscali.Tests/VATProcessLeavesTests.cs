@@ -125,14 +125,14 @@ namespace eFiscali.Tests
             }
 
             /// <summary>Stampa note di variazione as the menu runs it: its leaf's query (the VAT rows) read as the form's OK reads it,
-            /// then printed in the year 2024 as the form's default type: whether the PDF is written (the print refuses a query without its fields).</summary>
-            public bool PrintVariationNotes(string file)
+            /// then printed in the year 2024 in the type chosen: the PDF's text (the print refuses a query without its fields).</summary>
+            public string PrintVariationNotes(string file, string company, BelriVel.eFiscali.SupplyVATOperations.Enumerations.VariationNoteReportType type)
             {
                 ILogin login = LoginFactory.CreateILoginInstance();
                 var connection = new Connection();
                 var infoSystem = new InfoSystem();
                 var elabSystem = new BatchProcessInfoSystem();
-                login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ01", ref connection, ref infoSystem, ref elabSystem);
+                login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", company, ref connection, ref infoSystem, ref elabSystem);
                 connection.Open();
                 BelriVel.eFiscali.Environment.GlobalParam.Instance.CurrentYear = 2024;
                 var serializer = new MenuSerializatorBase();
@@ -140,10 +140,10 @@ namespace eFiscali.Tests
                 MenuLeafDictionaryElement leaf = tree.Root.Childs.Single(node => node.Description == "Operazioni IVA").Tabs.Cast<MenuLeafDictionary>()
                     .SelectMany(tab => tab.Values.Cast<MenuLeafDictionaryElement>()).Single(element => ((Query)element.Leaf).Description == "Stampa note di variazione");
                 var executor = new QueryExecutor(new ExecutableQuery((Query)leaf.Leaf).GetSimpleInstance(), connection, infoSystem);
-                var notes = new VariationNoteDataParams { VATYear = 2024, OutputFile = file, Data = executor.ReadDataTable(),
-                    VariationNoteReportType = BelriVel.eFiscali.SupplyVATOperations.Enumerations.VariationNoteReportType.NoteAggregateResident };
+                var notes = new VariationNoteDataParams { VATYear = 2024, OutputFile = file, Data = executor.ReadDataTable(), VariationNoteReportType = type };
                 new VariationNoteData(connection, infoSystem).BuildPdfReport(notes);
-                return File.Exists(file);
+                var pdftotext = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", "-layout \"" + file + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
+                return pdftotext.StandardOutput.ReadToEnd();
             }
 
             /// <summary>Cambio intermediario opened as the menu opens it, in the year 2024: the supplies its grid lists.</summary>
@@ -260,8 +260,23 @@ namespace eFiscali.Tests
         {
             string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".pdf");
             var leaves = (ProgramLeaves)domain.Value.CreateInstanceAndUnwrap(typeof(ProgramLeaves).Assembly.FullName, typeof(ProgramLeaves).FullName);
-            Assert.True(leaves.PrintVariationNotes(file));
+            string text = leaves.PrintVariationNotes(file, "AZ02", BelriVel.eFiscali.SupplyVATOperations.Enumerations.VariationNoteReportType.NoteAggregateResident);
             File.Delete(file);
+            Assert.Contains("NC-2", text); // the form's default type: 107's note linked to its invoice FT-30 ...
+            Assert.Contains("Righe collegate", text); // ... with its linked rows
+            Assert.DoesNotContain("NC-1", text);
+        }
+
+        [Fact]
+        public void StampaNoteDiVariazionePrintsAnUnlinkedNoteWithItsCustomer()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".pdf");
+            var leaves = (ProgramLeaves)domain.Value.CreateInstanceAndUnwrap(typeof(ProgramLeaves).Assembly.FullName, typeof(ProgramLeaves).FullName);
+            string text = leaves.PrintVariationNotes(file, "AZ02", BelriVel.eFiscali.SupplyVATOperations.Enumerations.VariationNoteReportType.Solo_note_variazione_non_collegate);
+            File.Delete(file);
+            Assert.Contains("NC-1", text); // 107's note with no grouping code ...
+            Assert.Contains("Cliente di prova", text); // ... under its customer's name
+            Assert.DoesNotContain("NC-2", text);
         }
 
         [Fact]

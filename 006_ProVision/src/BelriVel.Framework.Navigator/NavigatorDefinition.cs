@@ -275,6 +275,8 @@ namespace BelriVel.Framework.Navigator
 				ui.ShowRead(this);
 			else
 				ui.ShowRead(currentKey);
+			if (ui.IsDisposed) // closed before shown (e.g. refused by its activation check): no FormClosed came
+				formController_FormClosed(ui, null);
 		}
 
 		private void formController_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)

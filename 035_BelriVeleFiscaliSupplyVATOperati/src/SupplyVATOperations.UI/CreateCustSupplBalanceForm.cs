@@ -76,7 +76,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
 			alrilixComboBoxElectronicSupplyType.DataSource = enumMgr;
 			alrilixComboBoxElectronicSupplyType.DisplayMember = "Description";
 			alrilixComboBoxElectronicSupplyType.ValueMember = "Value";
-			alrilixComboBoxElectronicSupplyType.SelectedIndex = 1;
+			alrilixComboBoxElectronicSupplyType.SelectedIndex = 0;
 		
 			// Inizializzo combo Mesi
 			enumMgr = new EnumManager(typeof(GenericMonth), this.InfoSystemIstance.WorkingCulture);

@@ -8,6 +8,7 @@ using System.Xml;
 
 using BelriVel.Framework.BaseTypes;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
+using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 
 namespace BelriVel.eFiscali.SupplyVATOperations.BS
@@ -40,6 +41,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
 
             this.FileName = "IT" + (this.TaxPayerFiscalCode ?? string.Empty).ToUpper() + "_LI_" + this.progressiveNumbers.CalculateNextValue() + ".xml";
             this.FileContent = this.BuildFileContent();
+            this.FileGenerationDate = DateTime.Now;
             this.FileValidated = this.xmlValidationMessages.Count == 0;
             listOfFileControllsFound = this.xmlValidationMessages.ToArray();
         }
@@ -86,6 +88,35 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
             thereAreErrors = !result.IsOK;
             fileAlreadySentToAgy = result.IsDuplicateFile;
             return result.IsOK;
+        }
+
+        /// <summary>
+        /// Alla lettura aggiorna lo stato dell'invio dall'hub (come i dati fattura) finche' non e' definitivo.
+        /// </summary>
+        protected override void ReadInternal(BelriVel.Framework.BusinessObjects.BaseBusinessKey key, bool readOnlyValidDate, ref BelriVel.Framework.Exceptions.WarningMessageLogList warningToIgnore)
+        {
+            base.ReadInternal(key, readOnlyValidDate, ref warningToIgnore);
+            this.AgyoConnectorMessage = null;
+            if (string.IsNullOrEmpty(this.HubId) || this.CommunicationState == VATInvoiceDataFileStatus.Scartato_da_SdR ||
+                this.CommunicationState == VATInvoiceDataFileStatus.Validato_con_segnalazioni_da_SdR ||
+                this.CommunicationState == VATInvoiceDataFileStatus.Validato_da_SdR)
+            {
+                return;
+            }
+            try
+            {
+                VATInvoiceDataFileStatus? status = new AgyoConnector(this.ConnectionInstance, this.InfoSystemInstance)
+                    .GetTelematicFileState(this.TaxPayerFiscalCode, this.HubId).GetVATInvoiceDataFileStatus();
+                if (status != this.CommunicationState)
+                {
+                    this.CommunicationState = status;
+                    this.Save();
+                }
+            }
+            catch (Exception ex)
+            {
+                this.AgyoConnectorMessage = "Si sono verificati errori in fase di aggiornamento stato invio su LorbeZo: " + ex.Message;
+            }
         }
 
         private string BuildFileContent()

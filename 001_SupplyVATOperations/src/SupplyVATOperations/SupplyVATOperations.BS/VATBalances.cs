@@ -43,7 +43,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
         // Business di nazioni per comunicazione black list
         private BLCountryCommunicationBS blCountryCommunicationBS;
         // Tipo di comunicazione elettronica per calcolo dei saldi
-        private ElectronicSupplyType electronicSupplyType;
+        private ElectronicSupplyType electronicSupplyType = ElectronicSupplyType.Elenchi_clienti_fornitori;
         // Query che legge le righe iva
         private CooperativeQuery coopQuery;
         // Indica se inserire la riga iva in cache 

@@ -38,8 +38,8 @@ namespace BelriVel.Framework.BusinessDescriptors
 		Numbers_and_Letters = Alphanumeric,
 		LettersAndDigits = Alphanumeric,
 		LettersAndNumbers = Alphanumeric,
-		AlphaNumericUppercase = Alphanumeric,
-		AlphaNumericUpper = Alphanumeric,
+		AlphaNumericUppercase = AlphaNumericBlanks, // the first commit gives it to descriptions too (causali, XBRL headings): blanks allowed
+		AlphaNumericUpper = AlphaNumericBlanks,
 		CharsNumbers = Alphanumeric,
 		// other names callers give to Alphabetical
 		Letter = Alphabetical,

@@ -318,8 +318,8 @@ namespace BelriVel.eFiscali.SharedObjects.Enumerations
 		BusinessesLibrary = 0,
 		SupplyVATOperations = 1, SuppliesOrSVOp = 1, eFiscaliCalcoliIVA = 1,
 		FCVArchiving = 2, eFiscaliDistinta = 2,
-		SuppliersReport = 3,
-		VATRegistries = 4,
+		SuppliersReport = 1,
+		VATRegistries = 0,
 		Xbrl = 5, XBRLValuation = 5, eFiscaliBilancioXBRL = 5,
 		eFiscaliAmbientali = 6, eFiscaliAmbientaliExB = 6
 	}

@@ -123,7 +123,7 @@ namespace BelriVel.eFiscali.Environment
 
         public string Com3000ReportPath
         {
-            get { return Path.Combine(this.InstallationPath, @"Reports\Com3000"); }
+            get { return Path.Combine(this.InstallationPath, "Reports", "Com3000"); }
         }
 
         public string BlackListReportPath
@@ -133,12 +133,12 @@ namespace BelriVel.eFiscali.Environment
 
         public string VATFileReportPath
         {
-            get { return Path.Combine(this.InstallationPath, @"Reports\Liqiva"); }
+            get { return Path.Combine(this.InstallationPath, "Reports", "Liqiva"); }
         }
 
         public string VATDataFileReportPath
         {
-            get { return Path.Combine(this.InstallationPath, @"Reports\DatiFatture"); }
+            get { return Path.Combine(this.InstallationPath, "Reports", "DatiFatture"); }
         }
 
         public string FileAsciiImportPath

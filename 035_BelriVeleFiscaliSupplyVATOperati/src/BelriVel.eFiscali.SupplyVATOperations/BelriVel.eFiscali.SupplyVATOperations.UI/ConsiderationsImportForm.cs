@@ -24,8 +24,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
 	public partial class ConsiderationsImportForm : ImportAsciiForm
 	{
 		#region Constants
-		private string PeriodBeginDateColumnName;
-		private string PeriodEndDateColumnName;
+		private string PeriodBeginDateColumnName = "PeriodBeginDate";
+		private string PeriodEndDateColumnName = "PeriodEndDate";
 		#endregion
 
 		/// <summary>

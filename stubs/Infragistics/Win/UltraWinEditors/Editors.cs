@@ -155,6 +155,7 @@ namespace Infragistics.Win.UltraWinEditors
             items = valueList.ValueListItems;
             items.Changed += delegate { FillItems(); };
             ButtonsRight = new EditorButtonsCollection(this, DockStyle.Right, b => OnEditorButtonClick(new EditorButtonEventArgs(b, this)));
+            if (DropDownStyle == Infragistics.Win.DropDownStyle.DropDownList) base.DropDownStyle = ComboBoxStyle.DropDownList; // a derived editor's fixed style (a list: no text box, whose keys would clear the selection)
         }
 
         public AppearanceBase Appearance { get; set; }
@@ -347,7 +348,7 @@ namespace Infragistics.Win.UltraWinEditors
             set
             {
                 if (value == null || value == DBNull.Value) CheckState = Nullable ? CheckState.Indeterminate : CheckState.Unchecked;
-                else Checked = Convert.ToBoolean(value);
+                else CheckState = Convert.ToBoolean(value) ? CheckState.Checked : CheckState.Unchecked; // as .NET's Checked: Mono's raises no CheckStateChanged
             }
         }
 

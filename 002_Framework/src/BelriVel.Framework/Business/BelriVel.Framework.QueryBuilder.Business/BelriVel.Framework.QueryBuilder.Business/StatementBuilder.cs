@@ -108,7 +108,8 @@ namespace BelriVel.Framework.QueryBuilder
             }
             else
             {
-                statement.SelectsTypedList.AddField(info.GetIdentifier(element.Parent), elementName, columnName, AlrilixTypeConverter.GetAlrilixDbTypeFromEnum(element.FieldType));
+                // an enumerated field (EnumeratedFieldDescriptor's Numeric, typed object) is read as a whole number, as the query's readers cast it (001 VariationNoteData)
+                statement.SelectsTypedList.AddField(info.GetIdentifier(element.Parent), elementName, columnName, element.FieldType == BelriVel.Framework.BaseTypes.AlrilixDbTypes.Numeric ? typeof(BelriVel.Framework.BaseTypes.AlrilixInt) : AlrilixTypeConverter.GetAlrilixDbTypeFromEnum(element.FieldType));
             }
 
             QueryResultInfoField queryResultInfo = new QueryResultInfoField(columnName, element, isHidden);

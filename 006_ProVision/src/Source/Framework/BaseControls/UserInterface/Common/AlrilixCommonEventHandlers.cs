@@ -614,6 +614,7 @@ namespace BelriVel.Framework.BaseControls
                         if (oldBinding != null)
                         {
                             oldBinding.DataSourceUpdateMode = DataSourceUpdateMode.Never; // Mono leaves a removed binding on the control's Validating
+                            oldBinding.ControlUpdateMode = ControlUpdateMode.Never; // and on its data source's changes, which it still pushes into the control
                             managedControl.DataBindings.Remove(oldBinding);
                         }
                     }
