@@ -15,14 +15,14 @@ using Xunit;
 
 namespace eFiscali.Tests
 {
-    /// <summary>Elaborazioni > Importazione ASCII allegati IVA / corrispettivi: the form lists the company of a file in its folder
+    /// <summary>Elaborazioni > Importazione ASCII allegati IVA / corrispettivi / black list: the form lists the company of a file in its folder
     /// once a source type is chosen; Esegui's steps (its import parameters, the VAT rows' check, the import) stop at the
     /// activation check, which the import's log gives.</summary>
     public class VATAsciiImportFormTests
     {
         public class ProgramImport : MarshalByRefObject
         {
-            public string ListAndImport(bool considerations, string folder)
+            public string ListAndImport(int leaf, string folder)
             {
                 Display.Ensure();
                 System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("it-IT"); // the program's (status bar)
@@ -33,7 +33,7 @@ namespace eFiscali.Tests
                 login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ01", ref connection, ref infoSystem, ref elabSystem);
                 connection.Open();
                 File.WriteAllText(Path.Combine(folder, "_AZ01_" + GlobalParam.Instance.CurrentYear + "_REGISTRI"), "");
-                ImportAsciiForm form = considerations ? (ImportAsciiForm)new ConsiderationsImportForm(connection, infoSystem) : new VATAttachmentImportForm(connection, infoSystem);
+                ImportAsciiForm form = leaf == 0 ? new VATAttachmentImportForm(connection, infoSystem) : leaf == 1 ? (ImportAsciiForm)new ConsiderationsImportForm(connection, infoSystem) : new BLImportAsciiForm(connection, infoSystem);
                 form.Show();
                 var flags = BindingFlags.NonPublic | BindingFlags.Instance;
                 Func<string, object> field = name => typeof(ImportAsciiForm).GetField(name, flags).GetValue(form);
@@ -41,7 +41,7 @@ namespace eFiscali.Tests
                 ((BelriVel.Framework.ListControls.AlrilixComboBox)field("cmbSourceApplType")).Value = SourceApplType.EAndCo;
                 DataGridViewRow row = ((DataGridView)field("dgwImportCompanies")).Rows[0];
                 string listed = row.Cells["SourceCompany"].Value + " " + row.Cells[row.Cells.Count - 1].Value;
-                if (considerations)
+                if (leaf > 0)
                     return listed;
 
                 var importParams = (ImportParams)form.GetType().GetMethod("CreateImportParams", flags).Invoke(form, null);
@@ -59,10 +59,11 @@ namespace eFiscali.Tests
             Directory.CreateDirectory(folder);
             try
             {
-                string imported = ProgramDomain.Create<ProgramImport>().ListAndImport(false, folder);
+                string imported = ProgramDomain.Create<ProgramImport>().ListAndImport(0, folder);
                 Assert.StartsWith("AZ01 AZ01 ", imported);
                 Assert.Contains("Error                Attenzione, chiave attivazione prodotto non inserita.", imported);
-                Assert.StartsWith("AZ01 31/12/", ProgramDomain.Create<ProgramImport>().ListAndImport(true, folder));
+                Assert.StartsWith("AZ01 31/12/", ProgramDomain.Create<ProgramImport>().ListAndImport(1, folder));
+                Assert.Equal("AZ01 False", ProgramDomain.Create<ProgramImport>().ListAndImport(2, folder));
             }
             finally
             {

@@ -188,8 +188,8 @@ namespace BelriVel.eFiscali.SharedObjects.UI
 			{
 				int index = dgwImportType.Rows.Add();
 				DataGridViewRow row = dgwImportType.Rows[index];
-				row.Cells["select"].Value = true;
 				row.Cells["typeName"].Value = definition.Name;
+				row.Cells["select"].Value = true;
 				row.Cells["typeDescription"].Value = definition.Description;
 				row.Cells["overwrite"].Value = false;
 				row.Cells["importingClass"].Value = definition.ImportingClass;
