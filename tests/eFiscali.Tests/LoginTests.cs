@@ -17,14 +17,15 @@ namespace eFiscali.Tests
     /// </summary>
     internal static class ProgramDomain
     {
-        // the archive forms' drivers have a domain each, the VAT module's drivers share one: the connections their forms keep open stay in its own pool (one pool
+        // the archive forms' drivers have a domain each, the VAT module's form drivers share one and its jobs' drivers another: the connections their forms keep open stay in its own pool (one pool
         // for all ran out late in the suite; a domain per driver type gave the server too many connections)
         private static readonly System.Collections.Generic.Dictionary<Type, AppDomain> domains = new System.Collections.Generic.Dictionary<Type, AppDomain>();
 
         private static AppDomain Domain(Type driver)
         {
             if (driver != typeof(ArchiveFormsTests.ProgramArchive) && driver != typeof(XbrlArchiveFormsTests.ProgramXbrlForms))
-                driver = driver.DeclaringType != null && driver.DeclaringType.Name.StartsWith("VAT") ? typeof(VATMenuTests) : typeof(ProgramDomain);
+                driver = driver.DeclaringType == null || !driver.DeclaringType.Name.StartsWith("VAT") ? typeof(ProgramDomain)
+                    : driver.DeclaringType.Name.Contains("Form") || driver.DeclaringType.Name.Contains("Archive") || driver.DeclaringType == typeof(VATMenuTests) ? typeof(VATMenuTests) : typeof(VATCommunicationsTests);
             lock (domains)
             {
                 AppDomain domain;
