@@ -3,7 +3,9 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Windows.Forms;
+using BelriVel.Framework.BusinessObjectDataLayers;
 using BelriVel.Framework.Connections;
+using BelriVel.Framework.GenericDataProvider;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Enums;
 using BelriVel.Framework.ListControls;
@@ -13,6 +15,7 @@ using BelriVel.eFiscali.DataImport.AsciiConfigurations;
 using BelriVel.eFiscali.DataImport.Configurations;
 using BelriVel.eFiscali.Environment;
 using BelriVel.eFiscali.ObjectsLibrary.Diagnostics;
+using BelriVel.eFiscali.SharedObjects.DL;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 
 namespace BelriVel.eFiscali.SharedObjects.UI
@@ -354,6 +357,7 @@ namespace BelriVel.eFiscali.SharedObjects.UI
 				return;
 
 			SourceApplType sourceApplType = GetSourceApplType();
+			CompanyMasterDL companyMasterDl = (CompanyMasterDL)BusinessObjectDataLayerFactory.CreateInstance(typeof(CompanyMasterDL).FullName, this.ConnectionIstance, this.InfoSystemInstance, (GenericTransaction)null);
 			foreach (string fileName in Directory.GetFiles(txtImportPath.Text))
 			{
 				string companyCode = AsciiSourceConfiguration.ExtractCompanyCodeFromFile(fileName, sourceApplType, this.applModule);
@@ -371,8 +375,8 @@ namespace BelriVel.eFiscali.SharedObjects.UI
 				row.Cells["Select"].Value = true;
 				row.Cells["SourceCompany"].Value = companyCode;
 				row.Cells["DestinationCompany"].Value = companyCode;
-				row.Cells["CompanyGroup"].Value = companyCode;
-				row.Cells["Model"].Value = companyCode;
+				row.Cells["CompanyGroup"].Value = companyMasterDl.GetCompanyGroupCodeByCompanyCode(this.ConnectionIstance, companyCode, null);
+				row.Cells["Model"].Value = companyMasterDl.GetModelCodeByCompanyCode(this.ConnectionIstance, companyCode, null);
 				InitializeCheckCells(row);
 				OnCompanyGridRowAdded(row);
 			}

@@ -75,8 +75,9 @@ namespace Oracle.DataAccess.Client
                     GC.WaitForPendingFinalizers();
                     Inner.Open();
                 }
-                // strict, as Oracle: a value the column cannot take (NULL in a NOT NULL column, also on update) is refused, not coerced
-                using (var command = new MySqlCommand("SET SESSION sql_mode='ORACLE,STRICT_ALL_TABLES'", Inner))
+                // strict, as Oracle: a value the column cannot take (NULL in a NOT NULL column, also on update) is refused, not coerced;
+                // an empty string is NULL, as Oracle stores it
+                using (var command = new MySqlCommand("SET SESSION sql_mode='ORACLE,STRICT_ALL_TABLES,EMPTY_STRING_IS_NULL'", Inner))
                     command.ExecuteNonQuery();
             }
             catch (MySqlException ex)

@@ -988,6 +988,8 @@ namespace BelriVel.Framework.BasePresentations
         protected void IntenalShowNew(bool useNavigator)
         {
             Show();
+            if (IsDisposed) // closed while shown (e.g. refused by its activation check)
+                return;
             SetStateViewMenu(useNavigator);
             ManageCurrentStateForm(RequestedOperation.New);
         }

@@ -530,8 +530,9 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI.Reports
             #endregion
 
             this.checkCustSupplBalanceParams.VATYear = (AlrilixInt)this.alrilixIntEditYear.Value;
+            // Clienti, Fornitori, Entrambi: Customers (0), Suppliers (1), CustomersAndSuppliers (2)
             this.checkCustSupplBalanceParams.CustSupplType =
-                (CustSupplTypeAll)(this.cmbSubjectType.SelectedIndex + 1);
+                (CustSupplTypeAll)this.cmbSubjectType.SelectedIndex;
             this.checkCustSupplBalanceParams.CustomerCodeFrom = this.txtCustomerFrom.Text;
             this.checkCustSupplBalanceParams.CustomerCodeTo = this.txtCustomerTo.Text;
             this.checkCustSupplBalanceParams.SupplierCodeFrom = this.txtSupplierFrom.Text;
