@@ -62,6 +62,18 @@ namespace eFiscali.Tests
                 form.Dispose();
                 return edited;
             }
+
+            /// <summary>Registri IVA, New saved with the register's code empty, as the form writes it (''): the error.</summary>
+            public string SaveNewRegisterWithEmptyCode()
+            {
+                InfoSystem infoSystem;
+                var register = new BelriVel.eFiscali.SupplyVATOperations.BS.VATRegisterBS(Login(out infoSystem), infoSystem);
+                BelriVel.eFiscali.Environment.GlobalParam.Instance.CurrentYear = 2024; // the seed's VAT year
+                register.New();
+                register.VATRegisterId = "";
+                try { register.Save(); } catch (Exception e) { return e.Message.Contains("non-null") ? "refused" : e.Message; }
+                return "saved";
+            }
         }
 
         [Fact]
@@ -74,6 +86,13 @@ namespace eFiscali.Tests
         public void AReasonsDescriptionKeepsItsBlanksAndNoOtherFieldChanges()
         {
             Assert.Equal("Fattura di acquisto 2, False", ProgramDomain.Create<ProgramArchiveEdit>().EditReasonName());
+        }
+
+        [Fact]
+        public void ANewRegisterWithAnEmptyCodeIsRefused()
+        {
+            // Oracle stores '' as NULL: the register's NOT NULL code refuses it (the Oracle stand-in's EMPTY_STRING_IS_NULL)
+            Assert.Equal("refused", ProgramDomain.Create<ProgramArchiveEdit>().SaveNewRegisterWithEmptyCode());
         }
     }
 }

@@ -49,6 +49,35 @@ namespace eFiscali.Tests
                 closer.Dispose();
                 return seen + " " + refusals;
             }
+
+            /// <summary>Bilancio XBRL > Situazioni contabili CEE, New (its form refuses at its protection key check when shown) twice:
+            /// the refusals seen after each.</summary>
+            public string RefusedNewTwice()
+            {
+                Display.Ensure();
+                ILogin login = LoginFactory.CreateILoginInstance();
+                var connection = new Connection();
+                var infoSystem = new InfoSystem();
+                var elabSystem = new BatchProcessInfoSystem();
+                login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ01", ref connection, ref infoSystem, ref elabSystem);
+                var serializer = new MenuSerializatorBase();
+                MenuTree tree = serializer.DeserializeMenuRic(connection, infoSystem, serializer.GetAssociatedMenuToApplication(connection, infoSystem, "EFISCALI").Single());
+                var query = (Query)tree.Root.Childs.Single(node => node.Description == "Bilancio XBRL").Tabs.Cast<MenuLeafDictionary>()
+                    .SelectMany(tab => tab.Values).Select(leaf => leaf.Leaf).Single(leaf => leaf.Description == "Situazioni contabili CEE");
+                var mediator = new GenericMediator();
+                var controller = new ExecutorController(connection, infoSystem, "h7", query.BusinessName, new UIInstancer(connection, infoSystem, mediator));
+                mediator.AddColleague(controller);
+                controller.Inizialize(query);
+                int refusals = 0;
+                var closer = new Timer { Interval = 1000 };
+                closer.Tick += delegate { foreach (Form open in Application.OpenForms.Cast<Form>().Where(open => open.Modal).ToList()) { refusals++; open.Close(); } };
+                closer.Start();
+                controller.ReceiveRequestedAction(this, new RequestedActionEventArgs(NavigatorAction.CreateNavigatorMark, new CreateNavigatorMarkParameter(CreateNavigatorMarkMode.New)));
+                string seen = refusals.ToString();
+                controller.ReceiveRequestedAction(this, new RequestedActionEventArgs(NavigatorAction.CreateNavigatorMark, new CreateNavigatorMarkParameter(CreateNavigatorMarkMode.New)));
+                closer.Dispose();
+                return seen + " " + refusals;
+            }
         }
 
         [Fact]
@@ -62,6 +91,18 @@ namespace eFiscali.Tests
             AppDomain domain = AppDomain.CreateDomain("eFiscali navigator", null, new AppDomainSetup { ApplicationBase = here, ConfigurationFile = config });
             var result = (ProgramResult)domain.CreateInstanceAndUnwrap(typeof(ProgramResult).Assembly.FullName, typeof(ProgramResult).FullName);
             Assert.Equal("1 1", result.RefusedReadThenRowChange());
+        }
+
+        [Fact]
+        public void ANewRefusedAtItsProtectionKeyCheckLeavesTheResultWorking()
+        {
+            string here = Path.GetDirectoryName(new Uri(typeof(VATArchiveNavigatorTests).Assembly.CodeBase).LocalPath);
+            string config = Path.Combine(here, "eFiscali_3.navigator.config");
+            File.WriteAllText(config, File.ReadAllText(Path.Combine(here, "eFiscali_3.exe.config"))
+                .Replace("value=\"factory.xml\"", "value=\"" + Path.Combine(here, "eFiscali_3.factory.xml") + "\""));
+            AppDomain domain = AppDomain.CreateDomain("eFiscali navigator new", null, new AppDomainSetup { ApplicationBase = here, ConfigurationFile = config });
+            var result = (ProgramResult)domain.CreateInstanceAndUnwrap(typeof(ProgramResult).Assembly.FullName, typeof(ProgramResult).FullName);
+            Assert.Equal("1 2", result.RefusedNewTwice());
         }
     }
 }

@@ -133,6 +133,20 @@ namespace eFiscali.Tests
                 return layout;
             }
 
+            /// <summary>A new note of AZ01 with its description and structure, saved: its number (the notes' sequence, after the seeded 1 and 2).</summary>
+            public int SaveNewNote()
+            {
+                Connection connection;
+                InfoSystem infoSystem;
+                Connect(out connection, out infoSystem);
+                var note = new INSituationBS(connection, infoSystem);
+                note.New();
+                note.INSituationDescription = "Nota nuova";
+                note.StructureCode = "01";
+                note.Save();
+                return (int)note.INSituationProgr;
+            }
+
             /// <summary>A new note made by its business: how many times it tells its form the document changed.</summary>
             public int NewNoteDocumentChanges()
             {
@@ -208,6 +222,12 @@ namespace eFiscali.Tests
         {
             string description = "Nota " + DateTime.Now.Ticks % 100000;
             Assert.Equal(description, ProgramDomain.Create<ProgramXbrlForms>().SaveSeededNote(description));
+        }
+
+        [Fact]
+        public void ANewNoteSavesPastTheSeededOnes()
+        {
+            Assert.True(ProgramDomain.Create<ProgramXbrlForms>().SaveNewNote() > 2);
         }
 
         [Fact]

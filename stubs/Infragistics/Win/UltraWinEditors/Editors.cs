@@ -600,15 +600,23 @@ namespace Infragistics.Win.UltraWinEditors
         }
         public bool IsInEditMode { get { return Focused; } }
 
+        // the picker's date when emptied: a date the user sets (from the calendar, or typed) differs from it, and the editor is no longer empty
+        private DateTime emptiedAt;
+
         public new object Value
         {
-            get { return isNull ? null : (object)base.Value; }
+            get
+            {
+                if (isNull && base.Value != emptiedAt) { isNull = false; ShowBlank(false); }
+                return isNull ? null : (object)base.Value;
+            }
             set
             {
                 if (value == null || value == DBNull.Value)
                 {
                     bool changed = !isNull && !initializing; // an empty editor set empty again (a binding pushing its null row value), or emptied by its EndInit, is no change
                     isNull = true;
+                    emptiedAt = base.Value;
                     ShowBlank(true);
                     if (changed) OnValueChanged(EventArgs.Empty);
                     return;
@@ -633,6 +641,13 @@ namespace Infragistics.Win.UltraWinEditors
         protected override void OnValidating(CancelEventArgs e)
         {
             UnchangedValues.Validating(this, () => base.OnValidating(e));
+        }
+
+        // an empty editor shows no date parts to type into: a digit shows the picker's date, whose selected part takes it
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            if (blanked && char.IsDigit(e.KeyChar)) { isNull = false; ShowBlank(false); }
+            base.OnKeyPress(e);
         }
 
         protected override void OnCloseUp(EventArgs eventargs)
