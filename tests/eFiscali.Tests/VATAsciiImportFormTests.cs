@@ -60,7 +60,7 @@ namespace eFiscali.Tests
             try
             {
                 string imported = ProgramDomain.Create<ProgramImport>().ListAndImport(0, folder);
-                Assert.StartsWith("AZ01 AZ01 ", imported);
+                Assert.StartsWith("AZ01 01 ", imported); // the company and its model (CompanyMaster.ModelCode)
                 Assert.Contains("Error                Attenzione, chiave attivazione prodotto non inserita.", imported);
                 Assert.StartsWith("AZ01 31/12/", ProgramDomain.Create<ProgramImport>().ListAndImport(1, folder));
                 Assert.Equal("AZ01 False", ProgramDomain.Create<ProgramImport>().ListAndImport(2, folder));

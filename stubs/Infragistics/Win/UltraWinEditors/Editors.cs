@@ -596,6 +596,8 @@ namespace Infragistics.Win.UltraWinEditors
             if (blank == blanked) return;
             blanked = blank;
             if (blank) { shownFormat = Format; shownCustomFormat = CustomFormat; CustomFormat = " "; Format = DateTimePickerFormat.Custom; }
+            // being typed into: the short date as a custom format, as Mono recreates the picker's handle (losing the focus) when its Format changes
+            else if (Focused && shownFormat == DateTimePickerFormat.Short) CustomFormat = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern;
             else { CustomFormat = shownCustomFormat; Format = shownFormat; }
         }
         public bool IsInEditMode { get { return Focused; } }
@@ -635,6 +637,7 @@ namespace Infragistics.Win.UltraWinEditors
 
         protected override void OnValueChanged(EventArgs args)
         {
+            if (isNull && base.Value != emptiedAt) { isNull = false; ShowBlank(false); } // a date picked from the calendar shows
             base.OnValueChanged(args);
         }
 
@@ -643,11 +646,22 @@ namespace Infragistics.Win.UltraWinEditors
             UnchangedValues.Validating(this, () => base.OnValidating(e));
         }
 
-        // an empty editor shows no date parts to type into: a digit shows the picker's date, whose selected part takes it
+        // an empty editor shows no date parts to type into: a digit shows the picker's date with its first part selected, which takes
+        // it; the digits typed then go on into the next parts as the {date} mask takes them (day and month of two, the year of four)
+        private int typedPart = -1, typedDigits;
+
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
-            if (blanked && char.IsDigit(e.KeyChar)) { isNull = false; ShowBlank(false); }
+            if (!char.IsDigit(e.KeyChar)) { typedPart = -1; base.OnKeyPress(e); return; }
+            if (blanked) { isNull = false; ShowBlank(false); base.OnKeyDown(new KeyEventArgs(Keys.Right)); typedPart = 0; typedDigits = 0; }
             base.OnKeyPress(e);
+            if (typedPart >= 0 && typedPart < 2 && ++typedDigits == 2) { base.OnKeyDown(new KeyEventArgs(Keys.Right)); typedPart++; typedDigits = 0; }
+        }
+
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            typedPart = -1;
+            base.OnMouseDown(e);
         }
 
         protected override void OnCloseUp(EventArgs eventargs)
