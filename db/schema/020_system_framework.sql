@@ -1,7 +1,7 @@
 -- A licensor's system database (FW_Licensors.DBSystemName), in Oracle's types (run in sql_mode ORACLE).
 -- Tables and columns from part 012's entity definitions and typed DataTables (FW_Users, FW_UsersCompanies:
 -- Generated/ED/UsersED.cs; FW_Companies: Components/Generated/GEN_CompaniesED.cs; FW_Applications,
--- FW_UsersApplications, FW_ApplicationsCompanies: FW_Framework_Componentes/EDs/ApplicationED.cs), plus FW_Users.UserID
+-- FW_UsersApplications, FW_ApplicationsCompanies: FW_Framework_Componentes/EDs/ApplicationED.cs), plus FW_Users.UserID (an INT: 006 reads it as AlrilixInt)
 -- and FW_Companies.DBName that part 006 and 013's login read,
 -- FW_Applications.ApplicationType that 013's Licensor (GalvoNix) finds the eFiscali application by. Version: see 010_sessions_framework.sql.
 
@@ -13,7 +13,7 @@ CREATE TABLE FW_Users (
     DBUser VARCHAR2(20),
     DBPassword VARCHAR2(80),
     EMail VARCHAR2(255),
-    UserID NUMBER(10),
+    UserID INT,
     Version RAW(16),
     CONSTRAINT PK_FW_Users PRIMARY KEY (Code)
 );
