@@ -79,6 +79,8 @@ namespace BelriVel.Framework.Menu
             updating = true;
             currentNode = node;
             currentLeaf = null;
+            if (tabControl.Contains(ActiveControl))
+                ActiveControl = tabControl; // under Mono the active leaf list taken out with its page enters the tab control, which asks for that page
             tabControl.TabPages.Clear();
             images.Images.Clear();
             if (node != null && node.Tabs != null)
