@@ -16,7 +16,7 @@ namespace eFiscali.Tests
     {
         public class ProgramProperties : MarshalByRefObject
         {
-            /// <summary>Logs ADMIN in, makes a new node's properties as CreateNode does; returns its users.</summary>
+            /// <summary>Logs ADMIN in, makes a new node's properties as CreateNode does; returns its users and the user type (ADMIN, a local user, is an administrator).</summary>
             public string NewNodeProperties()
             {
                 ILogin login = LoginFactory.CreateILoginInstance();
@@ -26,14 +26,14 @@ namespace eFiscali.Tests
                 login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ01", ref connection, ref infoSystem, ref elabSystem);
                 connection.Open(); // as 006 MenuUIStarter.SetMainForm before the main window makes its MenuController
                 ElementPropertyInfo info = new ElementPropertyInfoFactory(connection, infoSystem).CreateInstance(new MenuManager().CreateNode("New Node"));
-                return string.Join(",", info.UserList.OrderBy(u => u.Key).Select(u => u.Key + "=" + u.Value));
+                return string.Join(",", info.UserList.OrderBy(u => u.Key).Select(u => u.Key + "=" + u.Value)) + " " + info.UserType;
             }
         }
 
         [Fact]
-        public void ANewNodesPropertiesListTheUsers()
+        public void ANewNodesPropertiesListTheUsersToAnAdministrator()
         {
-            Assert.Equal("1=ADMIN,2=TESTBS", ProgramDomain.Create<ProgramProperties>().NewNodeProperties());
+            Assert.Equal("1=ADMIN,2=TESTBS Administrator", ProgramDomain.Create<ProgramProperties>().NewNodeProperties());
         }
     }
 }

@@ -468,6 +468,7 @@ namespace BelriVel.Framework.Authentication
             var user = GetLocalUser(userName, password);
             userName = user.UserName;
             password = user.Password;
+            infoSystem.CurrentUserType = user.IsAdministrator() ? UserType.Administrator : UserType.Standard; // the user's type, which the session's InfoSystem carries
 
             //Controllo se l'utente esiste in FW_UserLicensor
             if (ExistUserInSession(userName, password, serverSession, databaseSessionName, anonymousUser, anonymousPassword))
