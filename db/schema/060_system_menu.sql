@@ -126,7 +126,7 @@ CREATE TABLE FW_MenuLeafDescription (LeafCode BINARY(16) NOT NULL, ApplicationCo
 -- user, a company or an application like the menus.
 DROP TABLE IF EXISTS FW_MenuPreferred;
 CREATE TABLE FW_MenuPreferred (PreferredCode BINARY(16) NOT NULL, ApplicationCode VARCHAR2(25), Standard TINYINT(1) DEFAULT 0 NOT NULL,
-    PreferredData BLOB, Version RAW(20), CONSTRAINT PK_FW_MenuPreferred PRIMARY KEY (PreferredCode));
+    PreferredData BLOB, Description VARCHAR2(255), Version RAW(20), CONSTRAINT PK_FW_MenuPreferred PRIMARY KEY (PreferredCode));
 DROP TABLE IF EXISTS FW_MenuPreferredDescription;
 CREATE TABLE FW_MenuPreferredDescription (PreferredCode BINARY(16) NOT NULL, Language INT NOT NULL, Description VARCHAR2(255),
     CONSTRAINT PK_FW_MenuPreferredDescription PRIMARY KEY (PreferredCode, Language));
