@@ -691,5 +691,13 @@ namespace Infragistics.Win.UltraWinEditors
             get { return base.Image; }
             set { base.Image = value as Image; }
         }
+
+        /// <summary>Draws the appearance's background image (e.g. a message box's icon) under the image.</summary>
+        protected override void OnPaint(PaintEventArgs pe)
+        {
+            Image background = Appearance.ImageBackground as Image;
+            if (background != null) pe.Graphics.DrawImage(background, 0, 0, background.Width, background.Height);
+            base.OnPaint(pe);
+        }
     }
 }
