@@ -86,7 +86,10 @@ namespace BelriVel.eFiscali.MenuSeed
                         Query("E63576CF33D1594C9AB609F2CC183A44", "Aziende", SO + "BS.CompanyMasterBS", SO + "UI.CompanyMasterForm"),
                         Query("0D08F9F73E4ACC469F714BA265290531", "Unità locali", SO + "BS.LocationMasterBS", SO + "UI.LocationMasterForm"),
                         Query("89C2D6BB4834164785ABC52FBCEF7F41", "Codici Ateco 2007", SO + "BS.Ateco2007CodeBS", SO + "UI.Ateco2007CodeForm"),
-                        Query("A47AB833A308CC48AA49AF1A74625F9D", "Modelli di piano dei conti", SO + "BS.AccountsChartModelBS", SO + "UI.AccountsChartModelForm"))
+                        Query("A47AB833A308CC48AA49AF1A74625F9D", "Modelli di piano dei conti", SO + "BS.AccountsChartModelBS", SO + "UI.AccountsChartModelForm"),
+                        Process("1AF9C4A0F0334750AB72C82FF3C89096", "Utenti", SO + "BS.CompanyMasterBS", SO + "UI.UserForm"),
+                        Process("E8D6723023514D0C863056C567A10CA6", "Chiave di attivazione", SO + "BS.CompanyMasterBS", SO + "UI.ActKeyForm"),
+                        Process("DC0366477687421EAA5124F57106463B", "Bilancio in PDF/A", SO + "BS.CompanyMasterBS", SO + "UI.BalancePdfAForm"))
                 } },
                 new Node { Code = "D6A40AB73309EB4D9B92D0E32EADD617", Description = "Bilancio XBRL", Tabs =
                 {
@@ -101,7 +104,9 @@ namespace BelriVel.eFiscali.MenuSeed
                         Process("925E87B2C5273D4B94672C2B7899F8CB", "Importazione file XBRL", XB + "BS.INSituationBS", XB + "UI.EXbrlImportForm"),
                         Process("AF77FAA06088E0459A9C1FCEFF67E207", "Stampa bilancio CEE", XB + "BS.AccountSituationCEEBS", XB + "UI.BalanceCEEReportForm"),
                         Process("54AB0B4E09464A4BA0FCFFBBB0AD3B30", "Copia dati del gruppo di aziende", SO + "BS.CompanyGroupBS", XB + "UI.CopyCompanyGroupDataForm"),
-                        Process("E35E79E3096E5F479967B62D4B338FEB", "Cancellazione dati XBRL delle aziende", SO + "BS.CompanyMasterBS", XB + "UI.RemoveAllXbrlCompanyDataForm"))
+                        Process("E35E79E3096E5F479967B62D4B338FEB", "Cancellazione dati XBRL delle aziende", SO + "BS.CompanyMasterBS", XB + "UI.RemoveAllXbrlCompanyDataForm"),
+                        Process("BB912FBC41664C4896B1E71EF68F1DCF", "Cancellazione dati XBRL del gruppo di aziende", SO + "BS.CompanyGroupBS", XB + "UI.RemoveAllXbrlCompanyGroupDataForm"),
+                        Process("D8743F7EFA354C75A469B3DB85B074C6", "Parametri XBRL", SO + "BS.CompanyMasterBS", XB + "UI.ParametersForm"))
                 } },
                 new Node { Code = "79F5669498C6114F99BA992FBC7FFE6A", Description = "Operazioni IVA", Tabs =
                 {
@@ -117,7 +122,17 @@ namespace BelriVel.eFiscali.MenuSeed
                         Query("E8AC0410E6E14AA8BB75B64E6720672B", "Comunicazioni spesometro", IVA + "BS.SPFileCommunicationBS", IVA + "UI.SPFileCommunicationForm"),
                         Query("15F97338DBF14ECB9C9508F44D482D69", "Dati fattura", IVA + "BS.VATInvoiceDataBS", IVA + "UI.VATInvoiceDataForm"),
                         Query("6AAD441E634F4246A67CD7504C6A4E90", "Comunicazioni paesi black list", IVA + "BS.BLCountryCommunicationBS", IVA + "UI.BLCountryCommunicationForm"),
-                        Query("E4CF7F7157124FC69FCFD3C83BBB37E8", "Forniture elettroniche", IVA + "BS.ElectronicSupplyBS", IVA + "UI.ElectronicSupplyForm")),
+                        Query("E4CF7F7157124FC69FCFD3C83BBB37E8", "Forniture elettroniche", IVA + "BS.ElectronicSupplyBS", IVA + "UI.ElectronicSupplyForm"),
+                        Query("93771A9C909D4C37A1F15DAEB9D64D41", "Dati IVA delle aziende", IVA + "BS.CompanyBS", IVA + "UI.CompanyForm"),
+                        Query("2FDA57B6F99C4F358C921E3EA65EB2C1", "Intermediari", IVA + "BS.IntermediaryBS", IVA + "UI.IntermediaryForm"),
+                        Query("258779A441874389ABFEA904FF1DE9B3", "Punti vendita", IVA + "BS.SalePointBS", IVA + "UI.SalePointForm"),
+                        Query("D2EEE380215E4E00922E5E0C456A0762", "Liquidazioni IVA", IVA + "BS.VATSettlementBS", IVA + "UI.VATSettlementForm"),
+                        Query("9B45E1562E864ECDA16910009A4E864B", "Voci allegati IVA", IVA + "BS.VATAttachmentItemBS", IVA + "UI.VATAttachmentItemForm"),
+                        Query("FB8C625D769F4AD989A9FC82C4C96283", "Saldi clienti e fornitori", IVA + "BS.VATBalanceCustSupplBS", IVA + "UI.VATBalanceCustSupplForm"),
+                        Query("54FA81ED0C3A4EAC9DD523D104DA665C", "Scontrini", IVA + "BS.VATAttachmentRowBS", IVA + "UI.VATAttachmentRowTicketForm"),
+                        Query("082F456A710C469EBAE925D1C9C8336C", "Forniture elettroniche C3", IVA + "BS.ElectronicSupplyBS", IVA + "UI.C3ElectronicSupplyForm"),
+                        Query("044E73E0FC4B4D6F97DD5CFAA754DBE0", "Forniture elettroniche comunicazione liquidazioni IVA", IVA + "BS.ElectronicSupplyBS", IVA + "UI.VATElectronicSupplyForm"),
+                        Query("4911B8AB7AE34607AC59AC046940DF50", "Forniture elettroniche dati fattura", IVA + "BS.ElectronicSupplyBS", IVA + "UI.VATInvoiceDataElectronicSupplyForm")),
                     NewTab("6C14DB707A08410EB89B68EE8AF486AC", "Elaborazioni",
                         Process("7787E94A46234CCDB2C68AEED8CCDBC3", "Creazione fornitura IVA", IVA + "BS.TelematicVATFileBS", IVA + "UI.CreateVATFileForm"),
                         Process("C61A411C7CCA4C52B99F2533E0E9F612", "Creazione comunicazione dati IVA", IVA + "BS.VATFileComunicationBS", IVA + "UI.CreateVATFileComunicationForm"),
@@ -159,7 +174,16 @@ namespace BelriVel.eFiscali.MenuSeed
                         Process("45259F53F73A4064922286D032EE4970", "Cancellazione dati del gruppo di aziende", IVA + "BS.CompanyBS", IVA + "UI.RemoveAllCompanyGroupDataForm"),
                         Process("43255B0DE21547139E08809BA6C15111", "Cancellazione dati IVA", IVA + "BS.CompanyBS", IVA + "UI.RemoveAllVATDatasForm"),
                         Process("E18616BC59CD4BA6A1B7C472A4A87D87", "Cancellazione righe IVA", IVA + "BS.CompanyBS", IVA + "UI.RemoveAllVatRowsForm"),
-                        Process("87187C5CEBBB4D07B2552FC472904707", "Cancellazione liquidazioni IVA", IVA + "BS.CompanyBS", IVA + "UI.RemoveAllVatSettlementsForm")),
+                        Process("87187C5CEBBB4D07B2552FC472904707", "Cancellazione liquidazioni IVA", IVA + "BS.CompanyBS", IVA + "UI.RemoveAllVatSettlementsForm"),
+                        Process("CCB0B2E483D447768940AF5496085F7C", "Parametri IVA", IVA + "BS.CompanyBS", IVA + "UI.VATParametersForm"),
+                        Process("B1D0EFA4F7F24F458722F04EEA5A9C6B", "Parametri C3 / spesometro", IVA + "BS.CompanyBS", IVA + "UI.C3ParametersForm"),
+                        Process("A3AF0902C00147A6A333F7B047E8AAFC", "Parametri black list", IVA + "BS.CompanyBS", IVA + "UI.BLParametersForm"),
+                        Process("5214353B8DDF4AE598909711E6A3821B", "Creazione comunicazioni black list", IVA + "BS.BLCountryCommunicationBS", IVA + "UI.ExportVatFileBatchForm"),
+                        Process("317C3F3F3CE443D0B6E5CCCAD370FB90", "Creazione forniture elettroniche (3000 euro)", IVA + "BS.ElectronicSupplyBS", IVA + "UI.CreateElectronicSupplies3000Form"),
+                        Process("D73A2A0A4CF14442BDEF9EFB3F881451", "Controllo legami voci e codici IVA (3000 euro)", IVA + "BS.VATCodeBS", IVA + "UI.Reports.CheckLinkItemsVATCodes3000Form"),
+                        Process("9B75FE2AEEB643E0ABC5B49A786635FE", "Creazione legami voci e codici IVA (3000 euro)", IVA + "BS.VATCodeBS", IVA + "UI.CreateLinkItemsVATCodes3000Form"),
+                        Process("B4ABE2A3F1CD4AF4923862900BF64EE2", "Importazione diretta da E/ allegati IVA", IVA + "BS.CompanyBS", IVA + "UI.EImportAsciiCompaniesForm"),
+                        Process("FFEC58FADA9F4DAE9262F3D9300DE8C2", "Importazione diretta da E/ black list", IVA + "BS.CompanyBS", IVA + "UI.BLEImportAsciiForm")),
                     NewTab("586E164537EF4D6592A46038A434CBBA", "Stampe",
                         Process("7D92D34378384390868E58063EADFC66", "Stampa fornitura telematica IVA", IVA + "BS.TelematicVATFileBS", IVA + "UI.Reports.TelematicVATFileReportForm"),
                         Process("6429CAE9F7EA4D7FAFDCF2E472810A6B", "Stampa comunicazione dati IVA", IVA + "BS.VATFileComunicationBS", IVA + "UI.Reports.VATFileComunicationReportForm"),
@@ -173,7 +197,9 @@ namespace BelriVel.eFiscali.MenuSeed
                             // the VAT rows' fields its print (001 VariationNoteData.SetDataColumn) requires of the query
                             "CustSupplType", "C3UsageType", "CustSupplCode", "RecordingDate", "DocumentDate", "DocumentNumber", "ProtocolNumber", "VariationNoteRefDate",
                             "ReasonCode", "VATRegisterId", "VATTaxable", "VATAmount", "GroupingCode", "VATCode", "ReceiptPaymentType", "DocCumulative",
-                            "CustomerSupplier.CompanyName", "AccountingRsn.ReasonName", "VATCodeCode.VATName"))
+                            "CustomerSupplier.CompanyName", "AccountingRsn.ReasonName", "VATCodeCode.VATName"),
+                        Process("8F1067C24B874A5A8577CDA0D3CDA145", "Stampa ricevuta fornitura (3000 euro)", IVA + "BS.CompanyBS", IVA + "UI.Reports.ObligationFileReturnReport3000Form"),
+                        Process("95ED22105F864B5B909B94FF242BAB0A", "Stampa codici IVA", IVA + "BS.VATCodeBS", IVA + "UI.Reports.VATCodesReportBaseForm"))
                 } },
             };
         }
@@ -267,10 +293,10 @@ namespace BelriVel.eFiscali.MenuSeed
             {
                 Line(sql, "FW_META_CLASS (cod_class, des_class, class_type, is_interface)", S(leaf.Form), S(leaf.Description), "8", "0");
             }
-            // the forms that maintain each business (the executor of a query leaf opens a row with them)
+            // the forms that maintain each business (the executor of a query leaf opens a row with them); the first is its default
             foreach (Leaf leaf in forms)
             {
-                Line(sql, "FW_BS_UI_Map (ApplicationCode, Business, Presentation, DefaultMaintenanceForm)", S(Application), S(leaf.Business), S(leaf.Form), "1");
+                Line(sql, "FW_BS_UI_Map (ApplicationCode, Business, Presentation, DefaultMaintenanceForm)", S(Application), S(leaf.Business), S(leaf.Form), forms.First(other => other.Business == leaf.Business) == leaf ? "1" : "0");
             }
 
             // the standard images of 006 ImageContainer, a placeholder each
