@@ -299,7 +299,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             AlrilixInt month = configuration.GetMultiCommunicationStartMonth();
             gbBlackList.Text = gbBlackList.Text +
                 " fino al " +
-                (month == 1 ? "12/" + (int)(year - 1) : (int)(month - 1) + "/" + (int)year);
+                (month == 1 ? "12/" + (year - 1).ToString() : (month - 1).ToString() + "/" + year.ToString());
 
             //La data di ultimo aggiornamento sarà sempre disattivo e gestito automaticamente 
             //dalla procedura, ma alla bisogna si può renderla editabile da configurazione.
