@@ -27,3 +27,7 @@ INSERT INTO FW_StandardConfigurations (Name, ConfigurationValue, Description) VA
 INSERT INTO FW_StandardConfigurations (Name, ConfigurationValue, Description) VALUES ('ExecuteXBRLUrl', 'False', 'Esegui il controllo XBRL');
 INSERT INTO FW_StandardConfigurations (Name, ConfigurationValue, Description) VALUES ('XBRLUrl', 'http://tebeni.infocamere.it/tebe/', 'Indirizzo del controllo XBRL');
 INSERT INTO FW_StandardConfigurations (Name, ConfigurationValue, Description) VALUES ('BalanceSheetCEEAccountEnable', 'False', 'Abilita i conti nel bilancio CEE');
+-- The archives Intermediari and Punti vendita (Operazioni IVA > Archivi) read these rows of the VAT year 2024: the
+-- intermediary whose fiscal code 106 gives AZ02's black list supply 90, and a sale point of AZ01.
+INSERT INTO Intermediary (FiscalCode, IntermediaryCode, IntermediaryName, VATYear, CAFNumber) VALUES ('RSSMRA80A01H501U', 'INT01', 'Studio Rossi', 2024, NULL);
+INSERT INTO SalePoint (Address, CompanyCode, City, Province, VATYear, SalePointName, SalePoint) VALUES ('Via Roma 1', 'AZ01', 'Roma', 'RM', 2024, 'Negozio di Roma', 'PV01');
