@@ -21,6 +21,8 @@ namespace BelriVel.Framework.Menu
 			public const string TypePreferred = "Preferred";
 		}
 
+		// The serialized objects are kept as text of the Windows ANSI code page (1252), whose round trip keeps every byte (Mono's Encoding.Default is UTF-8).
+		private static readonly System.Text.Encoding DataEncoding = System.Text.Encoding.GetEncoding(1252);
 		private const string CURRENT_VERSION = "1";
 		private const string TAG_ROOT = "Export";
 		private const string TAG_ROOT_DOCUMENT_TYPE = "Type";
@@ -209,7 +211,7 @@ namespace BelriVel.Framework.Menu
 			System.Runtime.Serialization.Formatters.Binary.BinaryFormatter formatter1 = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
 			System.IO.MemoryStream memoryStream1 = new System.IO.MemoryStream();
 			formatter1.Serialize(memoryStream1, element.AccessPolicyInfo);
-			nodeTag.SetAttribute("MenuData", System.Text.Encoding.Default.GetString(memoryStream1.GetBuffer()));
+			nodeTag.SetAttribute("MenuData", DataEncoding.GetString(memoryStream1.GetBuffer()));
 
 			AddDescriptionToXml(ref doc, ref nodeTag, element.Descriptions);
 
@@ -233,7 +235,7 @@ namespace BelriVel.Framework.Menu
 			System.Runtime.Serialization.Formatters.Binary.BinaryFormatter formatter1 = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
 			System.IO.MemoryStream memoryStream1 = new System.IO.MemoryStream();
 			formatter1.Serialize(memoryStream1, element);
-			nodeTag.SetAttribute("NodeData", System.Text.Encoding.Default.GetString(memoryStream1.GetBuffer()));
+			nodeTag.SetAttribute("NodeData", DataEncoding.GetString(memoryStream1.GetBuffer()));
 
 			if (element.IsCustom) nodeTag.SetAttribute("Hidden", string.Empty + element.IsHidden);
 
@@ -257,7 +259,7 @@ namespace BelriVel.Framework.Menu
 			System.Runtime.Serialization.Formatters.Binary.BinaryFormatter formatter1 = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
 			System.IO.MemoryStream memoryStream1 = new System.IO.MemoryStream();
 			formatter1.Serialize(memoryStream1, element.AccessPolicyInfo);
-			tabTag.SetAttribute("TabData", System.Text.Encoding.Default.GetString(memoryStream1.GetBuffer()));
+			tabTag.SetAttribute("TabData", DataEncoding.GetString(memoryStream1.GetBuffer()));
 
 			if (element.IsCustom) tabTag.SetAttribute("Hidden", string.Empty + element.IsHidden);
 
@@ -295,14 +297,14 @@ namespace BelriVel.Framework.Menu
 					System.Runtime.Serialization.Formatters.Binary.BinaryFormatter formatter1 = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
 					System.IO.MemoryStream memoryStream1 = new System.IO.MemoryStream();
 					formatter1.Serialize(memoryStream1, element.Leaf);
-					leafTag.SetAttribute("Leaf", System.Text.Encoding.Default.GetString(memoryStream1.GetBuffer()));
+					leafTag.SetAttribute("Leaf", DataEncoding.GetString(memoryStream1.GetBuffer()));
 				}
 				if (element.Data != null)
 				{
 					System.Runtime.Serialization.Formatters.Binary.BinaryFormatter formatter1 = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
 					System.IO.MemoryStream memoryStream1 = new System.IO.MemoryStream();
 					formatter1.Serialize(memoryStream1, element.Data);
-					leafTag.SetAttribute("Data", System.Text.Encoding.Default.GetString(memoryStream1.GetBuffer()));
+					leafTag.SetAttribute("Data", DataEncoding.GetString(memoryStream1.GetBuffer()));
 				}
 
 				AddDescriptionToXml(ref doc, ref leafTag, element.Descriptions);
@@ -338,7 +340,7 @@ namespace BelriVel.Framework.Menu
 				System.Runtime.Serialization.Formatters.Binary.BinaryFormatter formatter1 = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
 				System.IO.MemoryStream memoryStream1 = new System.IO.MemoryStream();
 				formatter1.Serialize(memoryStream1, element);
-				preferredTag.SetAttribute("PreferredData", System.Text.Encoding.Default.GetString(memoryStream1.GetBuffer()));
+				preferredTag.SetAttribute("PreferredData", DataEncoding.GetString(memoryStream1.GetBuffer()));
 			}
 
 			AddDescriptionToXml(ref doc, ref preferredTag, element.Description);
@@ -527,7 +529,7 @@ namespace BelriVel.Framework.Menu
 			MenuTab tab = new MenuTab((Guid)AlrilixGuid.Parse(element.GetAttribute("TabCode")));
 			tab.IsEditable = !(bool)AlrilixBool.Parse(element.GetAttribute("Standard"));
 			tab.Position = (int)AlrilixInt.Parse(element.GetAttribute("Position"));
-			tab.AccessPolicyInfo = (AccessPolicyInformation)formatter1.Deserialize(new System.IO.MemoryStream(System.Text.Encoding.Default.GetBytes(element.GetAttribute("TabData"))));
+			tab.AccessPolicyInfo = (AccessPolicyInformation)formatter1.Deserialize(new System.IO.MemoryStream(DataEncoding.GetBytes(element.GetAttribute("TabData"))));
 
 			foreach (XmlNode node in element.ChildNodes)
 			{
@@ -604,12 +606,12 @@ namespace BelriVel.Framework.Menu
 			lookUpList = new List<BelriVel.Framework.Menu.LookUpSerializatorQueryLookUpInfo>();
 
 			MenuLeafData leafData = null;
-			MenuLeaf leaf = (MenuLeaf)formatter1.Deserialize(new System.IO.MemoryStream(System.Text.Encoding.Default.GetBytes(element.GetAttribute("Leaf"))));
+			MenuLeaf leaf = (MenuLeaf)formatter1.Deserialize(new System.IO.MemoryStream(DataEncoding.GetBytes(element.GetAttribute("Leaf"))));
 			Query query = leaf as Query;
 			if (query != null) query.FinalizeDeserialization(this.ConnectionInstance, this.InfoSystemInstance);
 			if (element.HasAttribute("Data"))
 			{
-				leafData = (MenuLeafData)formatter1.Deserialize(new System.IO.MemoryStream(System.Text.Encoding.Default.GetBytes(element.GetAttribute("Data"))));
+				leafData = (MenuLeafData)formatter1.Deserialize(new System.IO.MemoryStream(DataEncoding.GetBytes(element.GetAttribute("Data"))));
 			}
 			MenuLeafElement menuLeaf = new MenuLeafElement(leaf, leafData);
 			leaf.Identity = (Guid)AlrilixGuid.Parse(element.GetAttribute("LeafCode"));
@@ -666,7 +668,7 @@ namespace BelriVel.Framework.Menu
 				{
 					parentCode = Guid.Empty;
 				}
-				MenuNode node = (MenuNode)formatter1.Deserialize(new System.IO.MemoryStream(System.Text.Encoding.Default.GetBytes(element.GetAttribute("NodeData"))));
+				MenuNode node = (MenuNode)formatter1.Deserialize(new System.IO.MemoryStream(DataEncoding.GetBytes(element.GetAttribute("NodeData"))));
 				node.IsEditable = !(bool)AlrilixBool.Parse(element.GetAttribute("Standard"));
 				node.Position = (int)AlrilixInt.Parse(element.GetAttribute("Position"));
 				if (element.HasAttribute("Hidden"))
@@ -721,7 +723,7 @@ namespace BelriVel.Framework.Menu
 				{
 					menu = new MenuTree(root);
 				}
-				menu.AccessPolicyInfo = (AccessPolicyInformation)formatter1.Deserialize(new System.IO.MemoryStream(System.Text.Encoding.Default.GetBytes(element.GetAttribute("MenuData"))));
+				menu.AccessPolicyInfo = (AccessPolicyInformation)formatter1.Deserialize(new System.IO.MemoryStream(DataEncoding.GetBytes(element.GetAttribute("MenuData"))));
 				menu.IsEditable = !(bool)AlrilixBool.Parse(element.GetAttribute("Standard"));
 				menu.Position = (int)AlrilixInt.Parse(element.GetAttribute("Position"));
 				this.GetDescription((XmlElement)element.ChildNodes[0], menu.Descriptions);
@@ -738,7 +740,7 @@ namespace BelriVel.Framework.Menu
 			{
 				XmlElement element = (XmlElement)nodes.ChildNodes[0];
 				Guid identity = (Guid)AlrilixGuid.Parse(element.GetAttribute("PreferredCode"));
-				xmlPreferred = (PreferredGroup)formatter1.Deserialize(new System.IO.MemoryStream(System.Text.Encoding.Default.GetBytes(element.GetAttribute("PreferredData"))));
+				xmlPreferred = (PreferredGroup)formatter1.Deserialize(new System.IO.MemoryStream(DataEncoding.GetBytes(element.GetAttribute("PreferredData"))));
 				if (xmlPreferred.Identity != identity)
 				{
 					PreferredGroup oldRef = xmlPreferred;

@@ -21,10 +21,11 @@ namespace BelriVel.Framework.BatchProcessings.UI {
         }
 
         /// <summary>
-        /// La maschera dei parametri globali del batch processing non è fra le parti: non c'è nulla da mostrare.
+        /// Mostra i parametri globali del batch processing (le chiavi BackgroundSettings.* del .config del programma).
         /// </summary>
         public void ShowParameters(Connection connection, InfoSystem infoSystem) {
-            throw new System.NotSupportedException("BatchProcessing: global parameters form not available");
+            using (BatchProcessingParametersForm form = new BatchProcessingParametersForm())
+                form.ShowDialog();
         }
     }
 }

@@ -1,0 +1,56 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Xml;
+using BelriVel.Framework.AlrilixSystem;
+using BelriVel.Framework.Authentication;
+using BelriVel.Framework.Connections;
+using BelriVel.Framework.Menu;
+using BelriVel.Framework.QueryBuilder;
+using Xunit;
+
+namespace eFiscali.Tests
+{
+    /// <summary>
+    /// 006 XmlImportExport (the main window's ExportLeaf / ImportLeaf): a seeded query leaf exported to a file reads back
+    /// from it (the serialized leaf kept as text whose round trip keeps every byte).
+    /// </summary>
+    public class MenuImportExportTests
+    {
+        public class ProgramMenuExport : MarshalByRefObject
+        {
+            /// <summary>Exports the first leaf of Operazioni IVA > Archivi, imports the file; returns both leaves' identity, business and form.</summary>
+            public string ExportAndImportLeaf()
+            {
+                ILogin login = LoginFactory.CreateILoginInstance();
+                var connection = new Connection();
+                var infoSystem = new InfoSystem();
+                var elabSystem = new BatchProcessInfoSystem();
+                login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ01", ref connection, ref infoSystem, ref elabSystem);
+                var serializer = new MenuSerializatorBase();
+                List<Guid> menus = serializer.GetAssociatedMenuToApplication(connection, infoSystem, "EFISCALI");
+                MenuTree tree = serializer.DeserializeMenuRic(connection, infoSystem, menus.Single());
+                MenuTab archives = tree.Root.Childs.Single(node => node.Description == "Operazioni IVA").Tabs.OrderBy(tab => tab.Position).First();
+                MenuLeafElement leaf = ((MenuLeafDictionary)archives).Values.First(element => element.Leaf is Query).MenuLeaf;
+
+                string file = Path.GetTempFileName();
+                var importExport = new XmlImportExport(connection, infoSystem);
+                importExport.Export(leaf, file);
+                var doc = new XmlDocument();
+                doc.Load(file);
+                File.Delete(file);
+                MenuLeafElement imported = importExport.FromXml(doc).MenuLeafList.Single();
+                return leaf.Identity + " " + leaf.Leaf.BusinessName + " " + ((Query)leaf.Leaf).DefaultForm + " | "
+                    + imported.Identity + " " + imported.Leaf.BusinessName + " " + ((Query)imported.Leaf).DefaultForm;
+            }
+        }
+
+        [Fact]
+        public void AnExportedLeafImportsBack()
+        {
+            string[] leaves = ProgramDomain.Create<ProgramMenuExport>().ExportAndImportLeaf().Split('|');
+            Assert.Equal(leaves[0].Trim(), leaves[1].Trim());
+        }
+    }
+}
