@@ -308,8 +308,15 @@ namespace BelriVel.eFiscali.SharedObjects.UI
 
 		#region Eventi
 
+		/// <summary>Mono scales every child again at each derived form's InitializeComponent (as 017 ElaborationForm): under Mono
+		/// the children are scaled once, when the form is loaded, by the factor the form was scaled by.</summary>
+		protected override bool ScaleChildren { get { return Type.GetType("Mono.Runtime") == null && base.ScaleChildren; } }
+		private System.Drawing.SizeF childrenScale = new System.Drawing.SizeF(1, 1);
+		protected override void ScaleControl(System.Drawing.SizeF factor, BoundsSpecified specified) { childrenScale = factor; base.ScaleControl(factor, specified); }
+
 		protected override void OnLoad(EventArgs e)
 		{
+			if (!ScaleChildren) foreach (Control child in Controls) child.Scale(childrenScale);
 			base.OnLoad(e);
 			if (this.DesignMode)
 				return;

@@ -88,7 +88,7 @@ namespace BelriVel.eFiscali.SharedObjects.UI
 
 			Panel panelButtons = new Panel();
 			panelButtons.Dock = DockStyle.Bottom;
-			panelButtons.Height = 36;
+			panelButtons.Size = new System.Drawing.Size(this.ClientSize.Width, 36); // the window's width, so Chiudi anchored right stays inside
 
 			this.btShowLog.Text = "Visualizza Log";
 			this.btShowLog.Size = new System.Drawing.Size(110, 25);

@@ -64,7 +64,7 @@ namespace BelriVel.eFiscali.XBRL.UI
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(692, 622);
+            this.ClientSize = new System.Drawing.Size(782, 622); // as wide as XbrlImportForm's boxes (692 cut Percorso)
             this.Name = "EXbrlImportForm";
             this.Text = "Import diretto da E/";
             this.gBoxParams.ResumeLayout(false);
