@@ -20,14 +20,14 @@ namespace eFiscali.Tests
     {
         public class ProgramScreens : MarshalByRefObject
         {
-            private static Connection Login(out InfoSystem infoSystem, out MenuTree tree)
+            private static Connection Login(out InfoSystem infoSystem, out MenuTree tree, string company = "AZ01")
             {
                 Display.Ensure();
                 ILogin login = LoginFactory.CreateILoginInstance();
                 var connection = new Connection();
                 infoSystem = new InfoSystem();
                 var elabSystem = new BatchProcessInfoSystem();
-                login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ01", ref connection, ref infoSystem, ref elabSystem);
+                login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", company, ref connection, ref infoSystem, ref elabSystem);
                 connection.Open();
                 var serializer = new MenuSerializatorBase();
                 tree = serializer.DeserializeMenuRic(connection, infoSystem, serializer.GetAssociatedMenuToApplication(connection, infoSystem, "EFISCALI").Single());
@@ -48,7 +48,8 @@ namespace eFiscali.Tests
                 {
                     foreach (Form open in Application.OpenForms.Cast<Form>().Where(open => open.Modal).ToList())
                     {
-                        seen.Append(string.Join(" ", Texts(open).Where(text => text.Length > 8)) + ";");
+                        var message = open.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance); // Mono's message box
+                        seen.Append((message != null ? (string)message.GetValue(open) : string.Join(" ", Texts(open))) + ";");
                         open.Close();
                     }
                 };
@@ -115,6 +116,56 @@ namespace eFiscali.Tests
                 closer.Dispose();
                 return read + ", " + (seen.ToString().Contains("Violato il vincolo di non-null") ? "name refused" : seen.ToString());
             }
+
+            /// <summary>Parametri IVA as its leaf makes it: "Consenti modifiche su Dati fatture/Righe IVA importate" ticked and OK, then
+            /// unticked and OK again: the setting as Dati IVA reads it (020 ApplicationConfigurations.GetVATAttachmentRowModify) after each.
+            /// Logged in to AZ02: AZ01's hub account (097) has a signing PIN of 6 digits, which the window refuses ("non può essere
+            /// inferiore a 8 caratteri").</summary>
+            public string VATParametersSaved()
+            {
+                InfoSystem infoSystem;
+                MenuTree tree;
+                Connection connection = Login(out infoSystem, out tree, "AZ02");
+                string form = ((ProcessLeafData)Leaf(tree, "Operazioni IVA", "Parametri IVA").Data).DefaultForm;
+                string read = "";
+                var seen = new System.Text.StringBuilder();
+                Timer closer = Closer(seen); // an error shows the framework's dialog: closed, so the test fails rather than waits
+                foreach (bool tick in new[] { true, false })
+                {
+                    var parameters = (Form)BelriVel.Framework.Factory.Factory.CreateInstance(form, connection, null, connection, infoSystem);
+                    parameters.Show();
+                    ((CheckBox)parameters.Controls.Find("alrilixCEVatAttachmentRowModify", true).Single()).Checked = tick;
+                    parameters.GetType().GetMethod("btOk_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(parameters, new object[] { null, EventArgs.Empty });
+                    read += new ApplicationConfigurations(connection, infoSystem).GetVATAttachmentRowModify() + " " + parameters.IsDisposed + "; ";
+                    parameters.Dispose();
+                }
+                closer.Dispose();
+                return read + seen;
+            }
+
+            /// <summary>Creazione comunicazioni black list as the menu makes and shows it (006 MenuController.ExecuteProcess): the messages
+            /// it shows and whether it stays open.</summary>
+            public string BlackListBatchShown()
+            {
+                InfoSystem infoSystem;
+                MenuTree tree;
+                Connection connection = Login(out infoSystem, out tree);
+                MenuLeafDictionaryElement leaf = Leaf(tree, "Operazioni IVA", "Creazione comunicazioni black list");
+                var seen = new System.Text.StringBuilder();
+                Timer closer = Closer(seen);
+                var form = (IProcessForm)BelriVel.Framework.Factory.Factory.CreateInstance(((ProcessLeafData)leaf.Data).DefaultForm, connection, null, connection, infoSystem);
+                form.ConnectionInstance = connection;
+                form.InfoSystemInstance = infoSystem;
+                form.Query = new ExecutableQuery((Query)leaf.Leaf);
+                form.ElaborationData = (ProcessLeafData)leaf.Data;
+                form.Show();
+                Application.DoEvents();
+                string shown = ((Form)form).Visible + " " + seen;
+                closer.Dispose();
+                ((Form)form).Dispose();
+                return shown;
+            }
         }
 
         private static readonly Lazy<AppDomain> domain = new Lazy<AppDomain>(() =>
@@ -137,6 +188,18 @@ namespace eFiscali.Tests
         {
             string code = "I" + DateTime.Now.ToString("HHmmss");
             Assert.Equal("Studio Rossi e associati, Intermediario " + code + ", name refused", Screens().IntermediaryJobs(code));
+        }
+
+        [Fact]
+        public void ParametriIvaSavesTheSettingThatDatiIvaReads()
+        {
+            Assert.Equal("True True; False True; ", Screens().VATParametersSaved());
+        }
+
+        [Fact]
+        public void CreazioneComunicazioniBlackListStopsAtTheActivationCheck()
+        {
+            Assert.Equal("False Attenzione, chiave attivazione prodotto non inserita. Contattare l'assistenza tecnica.;", Screens().BlackListBatchShown());
         }
     }
 }
