@@ -172,7 +172,7 @@ namespace BelriVel.eFiscali.MenuSeed
                         Process("3509640EBE454CD98FED5F909D4AEE60", "Cambio intermediario", IVA + "BS.TelematicVATFileBS", IVA + "UI.ChangeIntermediaryOfVATAttachmentForm"),
                         Process("E5B5B6D7DAA44297B77EE89AC20260C2", "Cancellazione dati delle aziende", IVA + "BS.CompanyBS", IVA + "UI.RemoveAllCompanyDataForm"),
                         Process("45259F53F73A4064922286D032EE4970", "Cancellazione dati del gruppo di aziende", IVA + "BS.CompanyBS", IVA + "UI.RemoveAllCompanyGroupDataForm"),
-                        Process("43255B0DE21547139E08809BA6C15111", "Cancellazione dati IVA", IVA + "BS.CompanyBS", IVA + "UI.RemoveAllVATDatasForm"),
+                        Process("43255B0DE21547139E08809BA6C15111", "Azzeramento dati fatture", IVA + "BS.CompanyBS", IVA + "UI.RemoveAllVATDatasForm"),
                         Process("E18616BC59CD4BA6A1B7C472A4A87D87", "Cancellazione righe IVA", IVA + "BS.CompanyBS", IVA + "UI.RemoveAllVatRowsForm"),
                         Process("87187C5CEBBB4D07B2552FC472904707", "Cancellazione liquidazioni IVA", IVA + "BS.CompanyBS", IVA + "UI.RemoveAllVatSettlementsForm"),
                         Process("CCB0B2E483D447768940AF5496085F7C", "Parametri IVA", IVA + "BS.CompanyBS", IVA + "UI.VATParametersForm"),
