@@ -147,6 +147,13 @@ namespace BelriVel.Framework.Authentication
                 loadedCredential = credential;
                 Fill(cmbLicensor, licensors, null, defaultLicensor);
             });
+            // il servizio verifica la password solo con le aziende (licenziatario e applicazione noti): se rifiutata non restano
+            // elenchi, e le stesse credenziali non si ritentano (OK dopo l'uscita dalla password)
+            if (Code(cmbCompany) == null)
+            {
+                ResetForm();
+                loadedCredential = credential;
+            }
         }
 
         /// <summary>Licenziatario scelto: carica le applicazioni.</summary>
@@ -179,6 +186,8 @@ namespace BelriVel.Framework.Authentication
         protected virtual void SubmitCompany()
         {
             LoadLicensors();
+            if (Code(cmbCompany) == null)
+                return;
             Run(delegate
             {
                 Connection connectionRef = connection;

@@ -173,7 +173,8 @@ namespace BelriVel.eFiscali.Authentication
 		{
 			string retValue = string.Empty;
             
-			if (this.ConnectionInstance != null)
+			// la connessione ha il suo utente solo dopo il login dell'azienda (sul server Oracle: prima non si apre)
+			if (this.ConnectionInstance != null && !string.IsNullOrEmpty(this.ConnectionInstance.UserName))
 			{
                 string query = "SELECT SERVERPROPERTY('productversion') as campo1, SERVERPROPERTY ('productlevel') as campo2, SERVERPROPERTY ('edition') as campo3";
                 UnCheckedStatement statement = new UnCheckedStatement(query);
