@@ -31,6 +31,26 @@ namespace eFiscali.Tests
             }
         }
 
+        /// <summary>The login window as the program asks for it (006 MenuUIStarter: the factory's AuthenticationForm).</summary>
+        public class ProgramLoginWindow : MarshalByRefObject
+        {
+            /// <summary>Opens the window, types ADMIN/admin, chooses the year and presses OK; returns the window's type, its result and GlobalParam's year.</summary>
+            public string LogInOnYear(int year)
+            {
+                EFiscaliSettings.CurrentYear = DateTime.Now.Year;
+                AuthenticationForm form = BelriVel.Framework.Factory.Factory.CreateInstance<AuthenticationForm>(null, null, new Connection(), new InfoSystem(), new BatchProcessInfoSystem());
+                Func<string, object> field = name => form.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
+                form.Show();
+                form.Controls.OfType<System.Windows.Forms.TextBox>().Single(t => t.TabIndex == 1).Text = "ADMIN";
+                form.Controls.OfType<System.Windows.Forms.TextBox>().Single(t => t.UseSystemPasswordChar).Text = "admin";
+                ((System.Windows.Forms.ComboBox)field("comboBoxYears")).SelectedItem = year;
+                form.Controls.OfType<System.Windows.Forms.Button>().Single(b => b == form.AcceptButton).PerformClick();
+                string result = string.Join("|", form.GetType().Name, form.DialogResult, GlobalParam.Instance.CurrentYear);
+                EFiscaliSettings.CurrentYear = DateTime.Now.Year;
+                return result;
+            }
+        }
+
         private static readonly Lazy<AppDomain> domain = new Lazy<AppDomain>(() =>
         {
             string here = Path.GetDirectoryName(new Uri(typeof(EFiscaliLoginTests).Assembly.CodeBase).LocalPath);
@@ -51,6 +71,14 @@ namespace eFiscali.Tests
             Assert.Equal(DateTime.Now.Year.ToString(), result[2]);
             Assert.Equal("AZ01", result[3]);
             Assert.Equal(string.Empty, result[4]);
+        }
+
+        [Fact]
+        public void TheProgramsLoginWindowSetsTheYearChosen()
+        {
+            Display.Ensure();
+            var window = (ProgramLoginWindow)domain.Value.CreateInstanceAndUnwrap(typeof(ProgramLoginWindow).Assembly.FullName, typeof(ProgramLoginWindow).FullName);
+            Assert.Equal("LoginForm|OK|2024", window.LogInOnYear(2024));
         }
     }
 }
