@@ -119,7 +119,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.gridVatRows.DisplayLayout.Bands[0].Columns["VatAmountSummery"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
 
             this.gridVatRows.DisplayLayout.Bands[0].Columns["VatAmountSummery"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
-            this.gridVatRows.DisplayLayout.Bands[0].Columns["VATCode_VATName"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
+            this.gridVatRows.DisplayLayout.Bands[0].Columns["VATCodeCode_VATName"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
 
             this.gridAccountingReasons.DisplayLayout.Bands[0].Columns["TotalDocumentsNumber"].Hidden = false;
             this.gridAccountingReasons.DisplayLayout.Bands[0].Columns["TotalDocumentsNumber"].CellActivation = Infragistics.Win.UltraWinGrid.Activation.NoEdit;
