@@ -257,7 +257,7 @@ namespace eFiscali.Tests
         [Fact]
         public void TheVATNodeHoldsItsArchivesElaborationsAndReportsEachOpeningAFormOfTheProgram()
         {
-            Assert.Equal("Archivi 12, Elaborazioni 41, Stampe 9; ", ProgramDomain.Create<ProgramMenu>().ReadVATNode());
+            Assert.Equal("Archivi 22, Elaborazioni 50, Stampe 11; ", ProgramDomain.Create<ProgramMenu>().ReadVATNode());
         }
 
         [Fact]
