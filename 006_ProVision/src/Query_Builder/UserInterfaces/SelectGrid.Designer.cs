@@ -31,7 +31,7 @@ namespace BelriVel.Framework.QueryBuilder.UserInterfaces
             // 
             // bindingSource
             // 
-            this.bindingSource.DataSource = typeof(SelectElementsList);
+            this.bindingSource.DataSource = typeof(SelectBusinessElement); // the item type: Mono's BindingSource takes a list type for its item type
             // 
             // labelColumnField
             // 

@@ -239,7 +239,7 @@ namespace BelriVel.Framework.QueryBuilder.UserInterfaces
             // 
             // bindingSource
             // 
-            this.bindingSource.DataSource = typeof(BelriVel.Framework.QueryBuilder.OrderByBusinessElementList);
+            this.bindingSource.DataSource = typeof(BelriVel.Framework.QueryBuilder.OrderByBusinessElement); // the item type: Mono's BindingSource takes a list type for its item type
             // 
             // labelColumnOrder
             // 

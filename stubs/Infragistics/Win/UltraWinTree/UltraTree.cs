@@ -191,11 +191,13 @@ namespace Infragistics.Win.UltraWinTree
             Color fore = highlighted ? SystemColors.HighlightText : (appearance.ForeColor.IsEmpty ? treeForeColor : appearance.ForeColor);
             using (Font font = new Font(treeFont, style))
             {
+                // the bounds are measured in the tree's font: a bold text is wider
+                Rectangle bounds = new Rectangle(e.Bounds.Location, new Size(Math.Max(e.Bounds.Width, TextRenderer.MeasureText(Text, font).Width), e.Bounds.Height));
                 if (!back.IsEmpty)
                 {
-                    using (Brush brush = new SolidBrush(back)) e.Graphics.FillRectangle(brush, e.Bounds);
+                    using (Brush brush = new SolidBrush(back)) e.Graphics.FillRectangle(brush, bounds);
                 }
-                TextRenderer.DrawText(e.Graphics, Text, font, e.Bounds, fore, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.NoPrefix);
+                TextRenderer.DrawText(e.Graphics, Text, font, bounds, fore, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.NoPrefix | TextFormatFlags.SingleLine);
             }
         }
     }

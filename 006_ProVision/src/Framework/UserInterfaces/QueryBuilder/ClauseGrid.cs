@@ -805,7 +805,7 @@ namespace BelriVel.Framework.QueryBuilder.UserInterfaces
          this.labelColumnEdit.Font = null;
          this.labelColumnEdit.Name = "labelColumnEdit";
 
-         this.bindingSource.DataSource = typeof(ClauseElementList);
+         this.bindingSource.DataSource = typeof(ClauseBusinessElement); // the item type: Mono's BindingSource takes a list type for its item type
 
          this.labelColumnRigthElementValue.AccessibleDescription = null;
          this.labelColumnRigthElementValue.AccessibleName = null;
