@@ -270,6 +270,8 @@ namespace Infragistics.Win.UltraWinTree
         {
             UltraTreeNode node = ActiveNode;
             if (node == null) return false;
+            // a node whose BeforeExpand is being raised is expanding already: toggled or expanded from there, it expands once
+            if (node == expandingNode && (action == UltraTreeAction.ToggleNode || action == UltraTreeAction.ExpandNode)) return true;
             switch (action)
             {
                 case UltraTreeAction.ShowActiveNode: node.EnsureVisible(); break;
@@ -304,12 +306,25 @@ namespace Infragistics.Win.UltraWinTree
             if (AfterActivate != null) AfterActivate(this, new NodeEventArgs(node));
         }
 
+        private UltraTreeNode expandingNode;
+
         protected override void OnBeforeExpand(TreeViewCancelEventArgs e)
         {
             base.OnBeforeExpand(e);
             CancelableNodeEventArgs args = new CancelableNodeEventArgs(e.Node as UltraTreeNode);
-            if (BeforeExpand != null) BeforeExpand(this, args);
+            UltraTreeNode previous = expandingNode;
+            expandingNode = e.Node as UltraTreeNode;
+            try { if (BeforeExpand != null) BeforeExpand(this, args); }
+            finally { expandingNode = previous; }
             e.Cancel = args.Cancel;
+        }
+
+        /// <summary>The tree does not keep the mouse once pressed (Infragistics' does not): the mouse-up of a drag from it
+        /// reaches the control it is released on, where the framework's DragAndDropManager drops it.</summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            base.OnMouseDown(e);
+            Capture = false;
         }
 
         protected override void OnAfterCheck(TreeViewEventArgs e)
