@@ -1,0 +1,53 @@
+using System;
+using System.Data;
+using System.Linq;
+using BelriVel.Framework.AlrilixSystem;
+using BelriVel.Framework.Authentication;
+using BelriVel.Framework.BaseTypes;
+using BelriVel.Framework.Connections;
+using BelriVel.Framework.Menu;
+using BelriVel.Framework.QueryBuilder;
+using Xunit;
+
+namespace eFiscali.Tests
+{
+    /// <summary>
+    /// The query builder (006 QueryBuilder, opened by EditLeaf) adds a filter clause to a leaf's query as its clauses' grid does
+    /// when a field of the business is dropped on it (the clause compares the field with a value), then the value typed in.
+    /// </summary>
+    public class QueryBuilderTests
+    {
+        public class ProgramQuery : MarshalByRefObject
+        {
+            /// <summary>The seeded leaf Anagrafiche > Nazioni with the clause "Descrizione nazione = value": the names its run lists.</summary>
+            public string RunNationsNamed(string name)
+            {
+                ILogin login = LoginFactory.CreateILoginInstance();
+                var connection = new Connection();
+                var infoSystem = new InfoSystem();
+                var elabSystem = new BatchProcessInfoSystem();
+                login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ01", ref connection, ref infoSystem, ref elabSystem);
+                connection.Open();
+                var serializer = new MenuSerializatorBase();
+                MenuTree tree = serializer.DeserializeMenuRic(connection, infoSystem, serializer.GetAssociatedMenuToApplication(connection, infoSystem, "EFISCALI").Single());
+                Query query = (Query)tree.Root.Childs.Single(node => node.Description == "Anagrafiche").Tabs.Cast<MenuLeafDictionary>()
+                    .SelectMany(tab => tab.Values.Cast<MenuLeafDictionaryElement>()).Single(element => ((Query)element.Leaf).Description == "Nazioni").Leaf;
+                BusinessElement field = query.SelectElementsList.Select(select => select.Element).Single(element => element.Alias == "NationName");
+                // dropped on the grid (ClauseGrid.OnDropTargetNotify), then "[Valore]" chosen (RightClauseBoxEditor) and the value typed
+                var clause = new ClauseBusinessElement { LeftElement = field, RigthElement = new ClauseElementValue(field.FieldType, true, null) };
+                clause.RigthElement = new ClauseElementValue(AlrilixDbTypes.String);
+                clause.RigthElementValue = name;
+                query.AddClauseElement(clause);
+                DataTable rows = new QueryExecutor(new ExecutableQuery(query).GetSimpleInstance(), connection, infoSystem).ReadDataTable().DataTable;
+                return string.Join(", ", rows.Rows.Cast<DataRow>().Select(row => row.Table.Columns.Cast<DataColumn>()
+                    .Select(column => "" + row[column]).First(value => value == "Italia" || value == "San Marino")));
+            }
+        }
+
+        [Fact]
+        public void AFilterClauseOfTheQueryBuilderListsOnlyTheMatchingRows()
+        {
+            Assert.Equal("Italia", ProgramDomain.Create<ProgramQuery>().RunNationsNamed("Italia"));
+        }
+    }
+}
