@@ -191,11 +191,13 @@ namespace Infragistics.Win.UltraWinTree
             Color fore = highlighted ? SystemColors.HighlightText : (appearance.ForeColor.IsEmpty ? treeForeColor : appearance.ForeColor);
             using (Font font = new Font(treeFont, style))
             {
+                // the bounds are measured in the tree's font: a bold text is wider
+                Rectangle bounds = new Rectangle(e.Bounds.Location, new Size(Math.Max(e.Bounds.Width, TextRenderer.MeasureText(Text, font).Width), e.Bounds.Height));
                 if (!back.IsEmpty)
                 {
-                    using (Brush brush = new SolidBrush(back)) e.Graphics.FillRectangle(brush, e.Bounds);
+                    using (Brush brush = new SolidBrush(back)) e.Graphics.FillRectangle(brush, bounds);
                 }
-                TextRenderer.DrawText(e.Graphics, Text, font, e.Bounds, fore, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.NoPrefix);
+                TextRenderer.DrawText(e.Graphics, Text, font, bounds, fore, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.NoPrefix | TextFormatFlags.SingleLine);
             }
         }
     }
@@ -268,6 +270,8 @@ namespace Infragistics.Win.UltraWinTree
         {
             UltraTreeNode node = ActiveNode;
             if (node == null) return false;
+            // a node whose BeforeExpand is being raised is expanding already: toggled or expanded from there, it expands once
+            if (node == expandingNode && (action == UltraTreeAction.ToggleNode || action == UltraTreeAction.ExpandNode)) return true;
             switch (action)
             {
                 case UltraTreeAction.ShowActiveNode: node.EnsureVisible(); break;
@@ -302,12 +306,25 @@ namespace Infragistics.Win.UltraWinTree
             if (AfterActivate != null) AfterActivate(this, new NodeEventArgs(node));
         }
 
+        private UltraTreeNode expandingNode;
+
         protected override void OnBeforeExpand(TreeViewCancelEventArgs e)
         {
             base.OnBeforeExpand(e);
             CancelableNodeEventArgs args = new CancelableNodeEventArgs(e.Node as UltraTreeNode);
-            if (BeforeExpand != null) BeforeExpand(this, args);
+            UltraTreeNode previous = expandingNode;
+            expandingNode = e.Node as UltraTreeNode;
+            try { if (BeforeExpand != null) BeforeExpand(this, args); }
+            finally { expandingNode = previous; }
             e.Cancel = args.Cancel;
+        }
+
+        /// <summary>The tree does not keep the mouse once pressed (Infragistics' does not): the mouse-up of a drag from it
+        /// reaches the control it is released on, where the framework's DragAndDropManager drops it.</summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            base.OnMouseDown(e);
+            Capture = false;
         }
 
         protected override void OnAfterCheck(TreeViewEventArgs e)
