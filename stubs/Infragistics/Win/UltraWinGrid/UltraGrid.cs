@@ -347,7 +347,9 @@ namespace Infragistics.Win.UltraWinGrid
         protected override void OnCellValidating(DataGridViewCellValidatingEventArgs e)
         {
             base.OnCellValidating(e);
-            if (e.RowIndex < 0 || e.ColumnIndex < 0 || !IsCurrentCellDirty) return;
+            // Mono never sets IsCurrentCellDirty; its editing control tells a typed change
+            IDataGridViewEditingControl editing = EditingControl as IDataGridViewEditingControl;
+            if (e.RowIndex < 0 || e.ColumnIndex < 0 || !(IsCurrentCellDirty || editing != null && editing.EditingControlValueChanged)) return;
             UltraGridCell cell = CellAt(e.RowIndex, e.ColumnIndex);
             if (cell == null) return;
             BeforeCellUpdateEventArgs args = new BeforeCellUpdateEventArgs(cell, e.FormattedValue);
