@@ -77,7 +77,10 @@ namespace BelriVel.Framework.Menu
                     break;
                 }
             }
-            if (!string.IsNullOrEmpty(id))
+            // Mono closes a modal form when its DialogResult is set (.NET after the event that sets it): remove it once that event is done
+            if (!string.IsNullOrEmpty(id) && sender is Form && ((Form)sender).Modal)
+                ((Form)sender).BeginInvoke(new MethodInvoker(delegate { RemoveUI(id); }));
+            else if (!string.IsNullOrEmpty(id))
                 RemoveUI(id);
         }
 
