@@ -155,7 +155,8 @@ namespace BelriVel.Framework.Menu
 
         public PreferredLeaf CreatePreferredLeaf(MenuLeafDictionaryElement element)
         {
-            return new PreferredLeaf(element);
+            // a preferred leaf the user links is the user's, editable (deletable) as a new preferred group is
+            return new PreferredLeaf(element) { IsEditable = true };
         }
 
         public object AddPreferredLeaf(PreferredGroup group, PreferredLeaf leaf)
