@@ -298,6 +298,17 @@ namespace BelriVel.eFiscali.MenuSeed
             {
                 Line(sql, "FW_BS_UI_Map (ApplicationCode, Business, Presentation, DefaultMaintenanceForm)", S(Application), S(leaf.Business), S(leaf.Form), forms.First(other => other.Business == leaf.Business) == leaf ? "1" : "0");
             }
+            // the process leaves' forms (class_type 9), which the properties window offers as a process leaf's form of their business
+            // (006 ElementPropertyInfoDeserializzator.GetAllProcessList: not the business' default maintenance form)
+            var processes = leaves.Select(pair => pair.Value).Where(leaf => leaf.Process != null).ToList();
+            foreach (Leaf leaf in processes)
+            {
+                Line(sql, "FW_META_CLASS (cod_class, des_class, class_type, is_interface)", S(leaf.Process), S(leaf.Description), "9", "0");
+            }
+            foreach (Leaf leaf in processes)
+            {
+                Line(sql, "FW_BS_UI_Map (ApplicationCode, Business, Presentation, DefaultMaintenanceForm)", S(Application), S(leaf.Business), S(leaf.Process), "0");
+            }
 
             // the standard images of 006 ImageContainer, a placeholder each
             sql.Append("-- FW_Image: a placeholder (a plain 16x16 PNG) for each standard image of 006 ImageContainer.\n");
