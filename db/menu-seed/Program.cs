@@ -27,10 +27,10 @@ using BelriVel.Framework.Serialization;
 
 namespace BelriVel.eFiscali.MenuSeed
 {
-    /// <summary>A leaf of the seed: a query leaf (Form: its DefaultForm) or a process leaf (Process: the form it opens).</summary>
+    /// <summary>A leaf of the seed: a query leaf (Form: its DefaultForm) or a process leaf (Process: the form it opens; Report: the report viewer's report).</summary>
     class Leaf
     {
-        public string Code, Description, Business, Form, Process;
+        public string Code, Description, Business, Form, Process, Report;
         public string[] Fields = new string[0]; // fields a process leaf's form reads from the query besides the codes and names
     }
 
@@ -89,7 +89,9 @@ namespace BelriVel.eFiscali.MenuSeed
                         Query("A47AB833A308CC48AA49AF1A74625F9D", "Modelli di piano dei conti", SO + "BS.AccountsChartModelBS", SO + "UI.AccountsChartModelForm"),
                         Process("1AF9C4A0F0334750AB72C82FF3C89096", "Utenti", SO + "BS.CompanyMasterBS", SO + "UI.UserForm"),
                         Process("E8D6723023514D0C863056C567A10CA6", "Chiave di attivazione", SO + "BS.CompanyMasterBS", SO + "UI.ActKeyForm"),
-                        Process("DC0366477687421EAA5124F57106463B", "Bilancio in PDF/A", SO + "BS.CompanyMasterBS", SO + "UI.BalancePdfAForm"))
+                        Process("DC0366477687421EAA5124F57106463B", "Bilancio in PDF/A", SO + "BS.CompanyMasterBS", SO + "UI.BalancePdfAForm"),
+                        // the framework's report viewer (039 ReportViewerForm, factory.xml's IReportViewerForm) on its report, in eSigipSettings.ReportDirectory
+                        new Leaf { Code = "3B0F1E5A7C2D4E8F9A6B1C0D2E4F6A81", Description = "Stampa aziende", Business = SO + "BS.CompanyMasterBS", Process = "BelriVel.Framework.Menu.IReportViewerForm", Report = "Aziende.rpt" })
                 } },
                 new Node { Code = "D6A40AB73309EB4D9B92D0E32EADD617", Description = "Bilancio XBRL", Tabs =
                 {
@@ -359,7 +361,7 @@ namespace BelriVel.eFiscali.MenuSeed
             }
             query.DefaultForm = leaf.Form;
             query.Description = leaf.Description;
-            MenuLeafData data = leaf.Process == null ? null : new ProcessLeafData { DefaultForm = leaf.Process };
+            MenuLeafData data = leaf.Process == null ? null : new ProcessLeafData { DefaultForm = leaf.Process, ReportName = leaf.Report };
             return new MenuLeafElement(query, data) { IsEditable = false };
         }
 
