@@ -577,6 +577,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             base.OnCurrentCellChanged(e);
             if (binding) return;
+            HostEditorComponent(ActiveCell);
             if (CurrentCell != null && AfterCellActivate != null) AfterCellActivate(this, e);
             DataGridViewRow current = CurrentRow;
             if (current != lastActiveRow)
@@ -586,6 +587,32 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
         private DataGridViewRow lastActiveRow;
+
+        /// <summary>
+        /// A cell whose editor component is a text editor with buttons, bound to the grid's rows (the query builder's clause
+        /// box and bracket counters), is edited in that editor shown over the cell, as Infragistics shows the component's
+        /// editor and its buttons in the cell; leaving the cell gives the cell the editor's value.
+        /// </summary>
+        private void HostEditorComponent(UltraGridCell cell)
+        {
+            if (hostedEditor != null)
+            {
+                // the value of the property the editor binds (a derived editor's own Value)
+                object value = TypeDescriptor.GetProperties(hostedEditor)[hostedEditor.DataBindings[0].PropertyName].GetValue(hostedEditor);
+                if (hostedCell.GridCell != null && !Equals(hostedCell.Value, value)) hostedCell.Value = value;
+                hostedEditor.Visible = false;
+            }
+            UltraWinEditors.UltraTextEditor editor = cell == null ? null : (cell.EditorComponent ?? cell.Column.EditorComponent) as UltraWinEditors.UltraTextEditor;
+            hostedEditor = editor == null || editor.ButtonsRight.Count == 0 || editor.DataBindings.Count == 0 ? null : editor;
+            hostedCell = cell;
+            if (hostedEditor == null) return;
+            if (editor.Parent != this) Controls.Add(editor);
+            editor.Bounds = GetCellDisplayRectangle(cell.GridCell.ColumnIndex, cell.GridCell.RowIndex, false);
+            editor.Visible = true;
+            editor.BringToFront();
+        }
+        private UltraWinEditors.UltraTextEditor hostedEditor;
+        private UltraGridCell hostedCell;
 
         protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
         {

@@ -205,6 +205,13 @@ namespace Infragistics.Win.UltraWinListView
             if (!activating.Cancel && ItemActivated != null) ItemActivated(this, new ItemActivatedEventArgs(item));
         }
 
+        /// <summary>A click tells where the mouse is, as Infragistics' list raises it (Mono's ListView gives empty arguments).</summary>
+        protected override void OnClick(EventArgs e)
+        {
+            Point point = PointToClient(Cursor.Position);
+            base.OnClick(e as MouseEventArgs ?? new MouseEventArgs(MouseButtons.Left, 1, point.X, point.Y, 0));
+        }
+
         protected override void OnMouseDoubleClick(MouseEventArgs e)
         {
             base.OnMouseDoubleClick(e);
