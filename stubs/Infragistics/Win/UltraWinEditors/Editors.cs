@@ -545,6 +545,9 @@ namespace Infragistics.Win.UltraWinEditors
         {
             Appearance = new Appearance();
             Format = DateTimePickerFormat.Short;
+            // a date picked from the calendar (Mono's drop-down raises neither OnDropDown nor OnCloseUp; picking the picker's own date changes nothing)
+            System.Reflection.FieldInfo calendar = typeof(DateTimePicker).GetField("month_calendar", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            if (calendar != null) ((MonthCalendar)calendar.GetValue(this)).DateSelected += delegate { Unempty(); };
         }
 
         public AppearanceBase Appearance { get; set; }
@@ -602,23 +605,15 @@ namespace Infragistics.Win.UltraWinEditors
         }
         public bool IsInEditMode { get { return Focused; } }
 
-        // the picker's date when emptied: a date the user sets (from the calendar, or typed) differs from it, and the editor is no longer empty
-        private DateTime emptiedAt;
-
         public new object Value
         {
-            get
-            {
-                if (isNull && base.Value != emptiedAt) { isNull = false; ShowBlank(false); }
-                return isNull ? null : (object)base.Value;
-            }
+            get { return isNull ? null : (object)base.Value; }
             set
             {
                 if (value == null || value == DBNull.Value)
                 {
                     bool changed = !isNull && !initializing; // an empty editor set empty again (a binding pushing its null row value), or emptied by its EndInit, is no change
                     isNull = true;
-                    emptiedAt = base.Value;
                     ShowBlank(true);
                     if (changed) OnValueChanged(EventArgs.Empty);
                     return;
@@ -635,10 +630,13 @@ namespace Infragistics.Win.UltraWinEditors
             set { Value = value; }
         }
 
-        protected override void OnValueChanged(EventArgs args)
+        // an empty editor the user types into, or picks a date for from its calendar, shows the picker's date, its value from then on
+        private void Unempty()
         {
-            if (isNull && base.Value != emptiedAt) { isNull = false; ShowBlank(false); } // a date picked from the calendar shows
-            base.OnValueChanged(args);
+            if (!isNull) return;
+            isNull = false;
+            ShowBlank(false);
+            OnValueChanged(EventArgs.Empty);
         }
 
         protected override void OnValidating(CancelEventArgs e)
@@ -646,29 +644,61 @@ namespace Infragistics.Win.UltraWinEditors
             UnchangedValues.Validating(this, () => base.OnValidating(e));
         }
 
-        // an empty editor shows no date parts to type into: a digit shows the picker's date with its first part selected, which takes
-        // it; the digits typed then go on into the next parts as the {date} mask takes them (day and month of two, the year of four)
-        private int typedPart = -1, typedDigits;
+        // typing, as the {date} mask takes it: the digits fill the date's parts in the order shown (the culture's short date), day and month
+        // of two digits, the year of four, from the part selected (clicked) or else the first; a separator ends a part early. Each digit sets
+        // the date typed so far (the picker's own parts where none, or none valid, is typed yet), so a day is not refused for the picker's month.
+        // Mono's picker types into its selected part only, which it keeps to itself (GetSelectedPartIndex, SelectPart).
+        private static readonly System.Reflection.MethodInfo selectedPart = typeof(DateTimePicker).GetMethod("GetSelectedPartIndex", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+        private static readonly System.Reflection.MethodInfo selectPart = typeof(DateTimePicker).GetMethod("SelectPart", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+        private int typedPart = -1, typedDay, typedMonth, typedYear;
+        private string typedDigits;
+
+        // a letter per part of the picker: a run of one letter of its format, or a separator (shown by a blank)
+        private string PartLetters()
+        {
+            string format = Format == DateTimePickerFormat.Custom ? CustomFormat : CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern;
+            System.Text.StringBuilder letters = new System.Text.StringBuilder();
+            for (int i = 0; i < format.Length; i++)
+                if ("HMdghmsty".IndexOf(format[i]) < 0) letters.Append(' ');
+                else if (i == 0 || format[i - 1] != format[i]) letters.Append(format[i]);
+            return letters.ToString();
+        }
 
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
-            if (!char.IsDigit(e.KeyChar)) { typedPart = -1; base.OnKeyPress(e); return; }
-            if (blanked) { isNull = false; ShowBlank(false); base.OnKeyDown(new KeyEventArgs(Keys.Right)); typedPart = 0; typedDigits = 0; }
-            base.OnKeyPress(e);
-            if (typedPart >= 0 && typedPart < 2 && ++typedDigits == 2) { base.OnKeyDown(new KeyEventArgs(Keys.Right)); typedPart++; typedDigits = 0; }
+            bool digit = char.IsDigit(e.KeyChar);
+            string letters = PartLetters();
+            int part = selectedPart == null ? -1 : (int)selectedPart.Invoke(this, null);
+            bool timePart = part >= 0 && part < letters.Length && "dMy ".IndexOf(letters[part]) < 0; // typed as Mono types it
+            if (selectPart == null || timePart || !digit && !(char.IsPunctuation(e.KeyChar) && typedPart >= 0)) { typedPart = -1; base.OnKeyPress(e); return; }
+            e.Handled = true;
+            if (!digit) { if (typedDigits.Length > 0) NextTypedPart(); return; }
+            if (isNull) { Unempty(); letters = PartLetters(); part = -1; }
+            if (part < 0 || part != typedPart)
+            {
+                if (part < 0 || part >= letters.Length || "dMy".IndexOf(letters[part]) < 0) part = letters.IndexOfAny("dMy".ToCharArray());
+                if (part < 0) return;
+                selectPart.Invoke(this, new object[] { part });
+                typedPart = part;
+                typedDigits = string.Empty;
+                typedDay = typedMonth = typedYear = 0;
+            }
+            typedDigits += e.KeyChar;
+            int typed = int.Parse(typedDigits);
+            if (letters[part] == 'd') typedDay = typed; else if (letters[part] == 'M') typedMonth = typed; else typedYear = typed;
+            DateTime shown = base.Value;
+            int year = typedYear >= MinDate.Year && typedYear <= MaxDate.Year ? typedYear : shown.Year;
+            int month = typedMonth > 0 && typedMonth <= 12 ? typedMonth : shown.Month, day = typedDay > 0 && typedDay <= 31 ? typedDay : shown.Day;
+            base.Value = new DateTime(year, month, Math.Min(day, DateTime.DaysInMonth(year, month))).Add(shown.TimeOfDay);
+            if (typedDigits.Length == (letters[part] == 'y' ? 4 : 2)) NextTypedPart();
         }
 
-        protected override void OnMouseDown(MouseEventArgs e)
+        private void NextTypedPart()
         {
-            typedPart = -1;
-            base.OnMouseDown(e);
-        }
-
-        protected override void OnCloseUp(EventArgs eventargs)
-        {
-            isNull = false;
-            ShowBlank(false);
-            base.OnCloseUp(eventargs);
+            int next = PartLetters().IndexOfAny("dMy".ToCharArray(), typedPart + 1);
+            if (next >= 0) selectPart.Invoke(this, new object[] { next });
+            typedPart = next;
+            typedDigits = string.Empty;
         }
 
         public event CancelEventHandler BeforeEnterEditMode;
