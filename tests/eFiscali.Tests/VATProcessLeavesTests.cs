@@ -109,19 +109,29 @@ namespace eFiscali.Tests
             }
 
             /// <summary>Stampa operazioni escluse as its form runs it with its boxes' defaults (1-3 ticked: the query's
-            /// EntityNonCommercialToWhom, FarmerCommonSystem, FarmerSpecialSystem) on AZ02's 2024 rows (subjects of type 1).</summary>
-            public bool PrintExcludedOperations(string file)
+            /// EntityNonCommercialToWhom, FarmerCommonSystem, FarmerSpecialSystem) and the "Tipo soggetto" chosen (Clienti, Fornitori,
+            /// Entrambi) on AZ02's 2024 rows (subjects of type 1): the PDF's text.</summary>
+            public string PrintExcludedOperations(string file, int subjectType)
             {
+                Display.Ensure();
                 ILogin login = LoginFactory.CreateILoginInstance();
                 var connection = new Connection();
                 var infoSystem = new InfoSystem();
                 var elabSystem = new BatchProcessInfoSystem();
                 login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ02", ref connection, ref infoSystem, ref elabSystem);
                 connection.Open();
-                var excluded = new ExcludedOperationParams { VatYear = 2024, C3UsageType1 = true, C3UsageType2 = true, C3UsageType3 = true, OutputFile = file,
-                    SubjectType = (BelriVel.eFiscali.SharedObjects.Enumerations.CustSupplTypeAll)3 }; // the form's "Entrambi" (index 2) + 1
+                BelriVel.eFiscali.Environment.GlobalParam.Instance.CurrentYear = 2024;
+                var form = (Form)BelriVel.Framework.Factory.Factory.CreateInstance("BelriVel.eFiscali.SupplyVATOperations.UI.Reports.ExcludedOperationForm", connection, null, connection, infoSystem);
+                form.Show();
+                ((ComboBox)form.Controls.Find("cmbSubjectType", true)[0]).SelectedIndex = subjectType;
+                var excluded = (ExcludedOperationParams)form.GetType().GetMethod("CreateDoWorkArgument", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, null);
+                form.Dispose();
+                excluded.OutputFile = file;
+                excluded.Companies.Clear();
                 excluded.Companies.Add("AZ02");
-                return new ExcludedOperation(connection, infoSystem).BuildPdfReport(excluded) && File.Exists(file);
+                if (!new ExcludedOperation(connection, infoSystem).BuildPdfReport(excluded) || !File.Exists(file)) return null;
+                var pdftotext = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", "\"" + file + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
+                return pdftotext.StandardOutput.ReadToEnd();
             }
 
             /// <summary>Stampa note di variazione as the menu runs it: its leaf's query (the VAT rows) read as the form's OK reads it,
@@ -251,8 +261,19 @@ namespace eFiscali.Tests
         {
             string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".pdf");
             var leaves = (ProgramLeaves)domain.Value.CreateInstanceAndUnwrap(typeof(ProgramLeaves).Assembly.FullName, typeof(ProgramLeaves).FullName);
-            Assert.True(leaves.PrintExcludedOperations(file));
+            Assert.Contains("Fornitore di prova", leaves.PrintExcludedOperations(file, 2)); // Entrambi
             File.Delete(file);
+        }
+
+        [Fact]
+        public void StampaOperazioniEsclusePrintsOnlyCustomersWhenClientiIsChosen()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".pdf");
+            var leaves = (ProgramLeaves)domain.Value.CreateInstanceAndUnwrap(typeof(ProgramLeaves).Assembly.FullName, typeof(ProgramLeaves).FullName);
+            string text = leaves.PrintExcludedOperations(file, 0);
+            File.Delete(file);
+            Assert.Contains("Cliente di prova", text); // AZ02's sales to C0001 ...
+            Assert.DoesNotContain("Fornitore di prova", text); // ... and not its purchase from F0001 (the form took index + 1: Clienti gave suppliers)
         }
 
         [Fact]

@@ -169,7 +169,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI.Reports {
             parameters.C3UsageType2 = alrilixCEC3UsageType2.Checked;
             parameters.C3UsageType3 = alrilixCEC3UsageType3.Checked;
             parameters.C3UsageType4 = alrilixCEC3UsageType4.Checked;
-            parameters.SubjectType = (CustSupplTypeAll)(this.cmbSubjectType.SelectedIndex + 1);
+            // Clienti, Fornitori, Entrambi: Customers (0), Suppliers (1), CustomersAndSuppliers (2)
+            parameters.SubjectType = (CustSupplTypeAll)this.cmbSubjectType.SelectedIndex;
             parameters.CheckCustSupplPrintOrderType = (CheckCustSupplPrintOrderType)this.alrilixCBCheckCustSupplPrintOrderType.SelectedIndex;
 
             string outputFilePath = string.Empty;
