@@ -410,7 +410,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
 
                 if (data != null)
                 {
-                    ValidateField(alrilixCheckEditTourismDoc.Checked, custSupplCode, BusinessStateFullInstanceTyped.CustSupplType, (C3SubjectType?)data["C3SubjectType"]);
+                    ValidateField(alrilixCheckEditTourismDoc.Checked, custSupplCode, BusinessStateFullInstanceTyped.CustSupplType, (C3SubjectType?)(int?)data["C3SubjectType"]); // the reader gives the int: Mono unboxes a Nullable only from its own type
                 }
 
                 CustSupplLookUp(sender, e, "CustSupplCode", BusinessStateFullInstanceTyped.CustSupplType, custSupplCode);
