@@ -2,7 +2,10 @@
 -- fattura (VATElectronicSupplyForm, VATInvoiceDataElectronicSupplyForm; Operazioni IVA > Archivi) read these rows of the VAT
 -- year 2024: a receipt of AZ01 (cash, ReceiptPaymentType 1 Contanti, PaymentType 1 Importo_non_frazionato, not imported, so
 -- editable) and AZ01's electronic supplies of the VAT settlement communication (ElectronicSupplyType 6) and of the invoice data
--- (5), quarterly (2) as the business' default periodicity gives them. The C3 ones (4) are 096's.
+-- (5), quarterly (2) as the business' default periodicity gives them. The C3 ones (4) are 096's. A new receipt is of the
+-- company's single seat "Unica" (VATAttachmentRowTicketForm.SetDefault), the location that the VAT data import makes
+-- (036 DataImportLocation.CreateLocation): AZ01's of 2024.
+INSERT INTO Location (CompanyCode, LocationCode, LocationName, VATYear) VALUES ('AZ01', 'Unica', 'Sede unica di AZ01', 2024);
 INSERT INTO VATAttachmentRow (CompanyCode, VATYear, DocCumulative, DocCumulativeRow, SourceApplType, CompanyGroupCode, ModelCode, LocationCode, VATRegisterId, ReasonCode, VATCode, CustSupplType, CustSupplCode, DocumentNumber, DocumentDate, RecordingNumber, RecordingDate, VATDate, OperationType, VATSubjectType, C3UsageType, ReceiptPaymentType, PaymentType, VATTaxable, VATAmount, FinalVATTaxable, FinalVATAmount, NonDeductVATPerc, ImportedFlag, PreviousYearsChange, SummaryDoc, TourismDoc, ReverseChargeType, SelfInvoiceType, SummaryDocNumber, RentType, SPSelected) VALUES ('AZ01', 2024, 3, 1, 0, 'GRP01', '01', '01', 'V1', 'FV', '22', 0, 'C0001', 'S-1', DATE '2024-02-10', '3', DATE '2024-02-10', DATE '2024-02-10', 1, 1, 0, 1, 1, 100, 22, 100, 22, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0);
 INSERT INTO ElectronicSupply (CompanyCode, VATYear, InitialPeriodDate, FinalPeriodDate, ElectronicSupplyType, ElectronicSupplyPeriodicity, CommitmentType, GeneratedRecord) VALUES ('AZ01', 2024, DATE '2024-01-01', DATE '2024-03-31', 6, 2, 1, 0);
 INSERT INTO ElectronicSupply (CompanyCode, VATYear, InitialPeriodDate, FinalPeriodDate, ElectronicSupplyType, ElectronicSupplyPeriodicity, CommitmentType, GeneratedRecord) VALUES ('AZ01', 2024, DATE '2024-01-01', DATE '2024-03-31', 5, 2, 1, 0);
