@@ -139,8 +139,6 @@ namespace Infragistics.Win.UltraWinTree
             get { return nodeOverride ?? (nodeOverride = new Override()); }
         }
 
-        internal Override OverrideIfSet { get { return nodeOverride; } }
-
         public bool Expanded
         {
             get { return IsExpanded; }
@@ -180,8 +178,8 @@ namespace Infragistics.Win.UltraWinTree
         /// <summary>Draws the node's text with its own override appearance (font style and colors).</summary>
         internal void DrawText(DrawTreeNodeEventArgs e, Font treeFont, Color treeForeColor)
         {
-            AppearanceBase appearance = nodeOverride.NodeAppearance;
-            if (IsSelected && nodeOverride.ActiveNodeAppearance != null && !nodeOverride.ActiveNodeAppearance.BackColor.IsEmpty) appearance = nodeOverride.ActiveNodeAppearance;
+            AppearanceBase appearance = Override.NodeAppearance;
+            if (IsSelected && Override.ActiveNodeAppearance != null && !Override.ActiveNodeAppearance.BackColor.IsEmpty) appearance = Override.ActiveNodeAppearance;
             FontStyle style = FontStyle.Regular;
             if (appearance.FontData.Bold == DefaultableBoolean.True) style |= FontStyle.Bold;
             if (appearance.FontData.Italic == DefaultableBoolean.True) style |= FontStyle.Italic;
@@ -336,7 +334,8 @@ namespace Infragistics.Win.UltraWinTree
         protected override void OnDrawNode(DrawTreeNodeEventArgs e)
         {
             UltraTreeNode node = e.Node as UltraTreeNode;
-            if (node == null || node.OverrideIfSet == null || e.Bounds.IsEmpty) e.DrawDefault = true;
+            // every node draws its own text: Mono's default drawing of an owner drawn text paints a selected node's text in the highlight colour without its highlight
+            if (node == null || e.Bounds.IsEmpty) e.DrawDefault = true;
             else node.DrawText(e, Font, ForeColor);
             base.OnDrawNode(e);
         }
