@@ -221,6 +221,10 @@ namespace BelriVel.eFiscali.XBRL.UI
             // 
             this.txtImportPath.Location = new System.Drawing.Point(444, 14);
             // 
+            // btFolderBrowser
+            // 
+            this.btFolderBrowser.Location = new System.Drawing.Point(714, 13); // beside the path box moved right (444 + 264), not behind it
+            // 
             // gBoxDataImportSelection
             // 
             this.gBoxDataImportSelection.Location = new System.Drawing.Point(0, 272);
