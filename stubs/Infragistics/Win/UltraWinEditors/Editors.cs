@@ -610,7 +610,8 @@ namespace Infragistics.Win.UltraWinEditors
             get { return isNull ? null : (object)base.Value; }
             set
             {
-                if (value == null || value == DBNull.Value)
+                // a date before the picker's first one (a row's DateTime.MinValue, no date yet) shows blank as an empty one
+                if (value == null || value == DBNull.Value || Convert.ToDateTime(value) < MinDate)
                 {
                     bool changed = !isNull && !initializing; // an empty editor set empty again (a binding pushing its null row value), or emptied by its EndInit, is no change
                     isNull = true;
