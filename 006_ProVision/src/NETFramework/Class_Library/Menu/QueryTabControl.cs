@@ -124,6 +124,7 @@ namespace BelriVel.Framework.Menu
             }
             list.SelectedIndexChanged += list_SelectedIndexChanged;
             list.DoubleClick += list_DoubleClick;
+            list.MouseDown += list_MouseDown;
             return list;
         }
 
@@ -151,6 +152,13 @@ namespace BelriVel.Framework.Menu
                 return;
             currentLeaf = (MenuLeafDictionaryElement)list.SelectedItems[0].Tag;
             DoRequestedAction(new RequestedActionEventArgs("ChangeCurrentLeaf", currentLeaf));
+        }
+
+        private void list_MouseDown(object sender, MouseEventArgs e)
+        {
+            OnMouseDown(e); // the drag source (DragAndDropManager) is this control: the leaf is pressed in its list
+            ((Control)sender).Capture = true; // Mono captures the mouse for the pressed list: released, the drop target gets the button's release
+            ((Control)sender).Capture = false;
         }
 
         private void list_DoubleClick(object sender, EventArgs e)
