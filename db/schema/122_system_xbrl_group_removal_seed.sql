@@ -1,0 +1,8 @@
+-- Bilancio XBRL > Elaborazioni > Cancellazione dati XBRL del gruppo di aziende (037 RemoveAllXbrlCompanyGroupDataForm, 004
+-- RemoveAllXbrlDataService.RemoveAllCompanyGroupData): a group of no company, with a balance sheet model and its item, for the
+-- removal to take away (the groups of 093/095 are AZ01's own, which the removal refuses, the copy's target and the demo group).
+INSERT INTO CompanyGroup (CompanyGroupCode, CompanyGroupName) VALUES ('GRP03', 'Gruppo da cancellare');
+INSERT INTO BalanceSheetModel (BalanceSheetModelCode, BalanceSheetModelDescription, BalanceSheetXBRLFlag, ComebackDescriptionFlag, ComebackValueFlag, CompanyGroupCode, ElementaryLevelsNumber, FootAlignmentIndicator, FootBoldLettersFlag, FootItalicsFlag, FootUnderlinedFlag, HeadingAlignmentIndicator, HeadingBoldLettersFlag, HeadingCharacterDimension, FootCharacterDimension, HeadingItalicsFlag, HeadingUnderlinedFlag, MaxCharacterNumber, MaxNumberLevelsManaged, SeparationItemIndicator, NegativeNumbersIndicator)
+VALUES ('CEE16', 'Bilancio CEE 2016', 0, 0, 0, 'GRP03', 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 60, 1, 0, 0);
+INSERT INTO ItemBalanceSheet (AlignmentIndicator, BalanceSheetItemCode, BalanceSheetItemDescription, BalanceSheetModelCode, BoldLettersFlag, CharacterType, CompanyGroupCode, DescriptiveItemFlag, ElementaryItemFlag, FormulaFlag, ItalicsFlag, LevelNumber, PrintingDescriptionFlag, PrintingTotalIndicator, PrintingValueIndicator, SectionType, UnderlinedFlag, SignXBRLInstanceChangeFlag, CharacterDimension)
+VALUES (0, 'A01', 'Crediti verso soci', 'CEE16', 0, 'Arial', 'GRP03', 0, 1, 0, 0, 1, 1, 0, 0, 0, 0, 0, 0);
