@@ -298,7 +298,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
 				_SalePoint_MadeUser.KeyField = false;
 				_SalePoint_MadeUser.UnboundField = false;
 
-				_SalePoint_MadeUser.Type = AlrilixDbTypes.Number;
+				_SalePoint_MadeUser.Type = AlrilixDbTypes.Integer;
 				_SalePoint_MadeUser.AllowedSigns = AllowedSigns.IntegerWithSign;
 				_SalePoint_MadeUser.Rounding = BelriVel.Framework.BaseTypes.Roundings.None;
 				_SalePoint_MadeUser.PrecisionDigits = 10;
@@ -390,7 +390,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
 				_SalePoint_ProvisionalREACumulative.KeyField = false;
 				_SalePoint_ProvisionalREACumulative.UnboundField = false;
 
-				_SalePoint_ProvisionalREACumulative.Type = AlrilixDbTypes.Number;
+				_SalePoint_ProvisionalREACumulative.Type = AlrilixDbTypes.Integer;
 				_SalePoint_ProvisionalREACumulative.DefaultValue = AlrilixInt.Parse("0");
 				_SalePoint_ProvisionalREACumulative.AllowedSigns = AllowedSigns.PositiveInteger;
 				_SalePoint_ProvisionalREACumulative.Rounding = BelriVel.Framework.BaseTypes.Roundings.None;
@@ -431,7 +431,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
 				_SalePoint_VATYear.KeyField = true;
 				_SalePoint_VATYear.UnboundField = false;
 
-				_SalePoint_VATYear.Type = AlrilixDbTypes.Number;
+				_SalePoint_VATYear.Type = AlrilixDbTypes.Integer;
 				_SalePoint_VATYear.AllowedSigns = AllowedSigns.PositiveInteger;
 				_SalePoint_VATYear.Rounding = BelriVel.Framework.BaseTypes.Roundings.None;
 				_SalePoint_VATYear.PrecisionDigits = 4;
@@ -491,7 +491,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
 				_SalePoint_UpdateUser.KeyField = false;
 				_SalePoint_UpdateUser.UnboundField = false;
 
-				_SalePoint_UpdateUser.Type = AlrilixDbTypes.Number;
+				_SalePoint_UpdateUser.Type = AlrilixDbTypes.Integer;
 				_SalePoint_UpdateUser.AllowedSigns = AllowedSigns.IntegerWithSign;
 				_SalePoint_UpdateUser.Rounding = BelriVel.Framework.BaseTypes.Roundings.None;
 				_SalePoint_UpdateUser.PrecisionDigits = 10;
@@ -549,7 +549,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
 				_SalePoint_REACumulative.KeyField = false;
 				_SalePoint_REACumulative.UnboundField = false;
 
-				_SalePoint_REACumulative.Type = AlrilixDbTypes.Number;
+				_SalePoint_REACumulative.Type = AlrilixDbTypes.Integer;
 				_SalePoint_REACumulative.DefaultValue = AlrilixInt.Parse("0");
 				_SalePoint_REACumulative.AllowedSigns = AllowedSigns.PositiveInteger;
 				_SalePoint_REACumulative.Rounding = BelriVel.Framework.BaseTypes.Roundings.None;
