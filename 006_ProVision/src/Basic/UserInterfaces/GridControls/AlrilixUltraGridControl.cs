@@ -376,6 +376,18 @@ namespace BelriVel.Framework.GridControls
                         column.PerformAutoResize();
         }
 
+        /// <summary>A cell typed in and written to its row is a change of the form, as its editors' edited and validated values are: a change made only in the grid can be saved.</summary>
+        protected override void OnAfterCellUpdate(CellEventArgs e)
+        {
+            base.OnAfterCellUpdate(e);
+            IUserInterface form = FindForm() as IUserInterface;
+            if (!ContainsFocus || form == null || form.StateFormManager == null || !form.StateFormManager.CanEdit)
+                return;
+            form.StateFormManager.Editing();
+            if (form.StateFormManager.CanValidate)
+                form.StateFormManager.Validated();
+        }
+
         protected override void OnValidating(CancelEventArgs e)
         {
             IsValidating = true;
