@@ -158,6 +158,16 @@ namespace Infragistics.Win.UltraWinGrid
         public void UpdateData()
         {
             EndEdit();
+            // the active row's edit is committed to its item (the DataGridView ends it only on leaving the row), as Infragistics updates the data source
+            IEditableObject item = CurrentRow == null ? null : CurrentRow.DataBoundItem as IEditableObject;
+            if (item != null) item.EndEdit();
+        }
+
+        /// <summary>A grid validated (the form's Validate before Save) updates its data source, as Infragistics' default UpdateMode (OnRowChangeOrLostFocus).</summary>
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            base.OnValidating(e);
+            if (!e.Cancel) UpdateData();
         }
 
         internal UltraGridRow GetRow(DataGridViewRow gridRow)
