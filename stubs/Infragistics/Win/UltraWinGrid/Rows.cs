@@ -107,7 +107,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         public void Delete()
         {
-            grid.GridRows.Remove(gridRow);
+            grid.DeleteRow(gridRow);
         }
 
         /// <summary>Deletes the row, asking the user first when displayPrompt is true.</summary>

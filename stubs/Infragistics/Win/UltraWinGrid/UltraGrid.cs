@@ -413,10 +413,19 @@ namespace Infragistics.Win.UltraWinGrid
             e.Cancel = args.Cancel;
         }
 
+        /// <summary>Deletes a row as Infragistics does: a bound row's item leaves its list (Mono's DataGridView removes only the grid row), then AfterRowsDeleted.</summary>
+        internal void DeleteRow(DataGridViewRow gridRow)
+        {
+            System.Collections.IList list = ListBindingHelper.GetList(base.DataSource, base.DataMember) as System.Collections.IList;
+            if (list != null && gridRow.DataBoundItem != null) list.Remove(gridRow.DataBoundItem);
+            else base.Rows.Remove(gridRow);
+            OnAfterRowsDeleted();
+        }
+
         protected override void OnUserDeletedRow(DataGridViewRowEventArgs e)
         {
             base.OnUserDeletedRow(e);
-            if (AfterRowsDeleted != null) AfterRowsDeleted(this, EventArgs.Empty);
+            OnAfterRowsDeleted();
         }
 
         protected override void OnCellEnter(DataGridViewCellEventArgs e)
@@ -695,6 +704,7 @@ namespace Infragistics.Win.UltraWinGrid
         protected virtual void OnDoubleClickRow(DoubleClickRowEventArgs e) { if (DoubleClickRow != null) DoubleClickRow(this, e); }
         protected virtual void OnDoubleClickCell(DoubleClickCellEventArgs e) { if (DoubleClickCell != null) DoubleClickCell(this, e); }
         protected virtual void OnBeforeRowsDeleted(BeforeRowsDeletedEventArgs e) { if (BeforeRowsDeleted != null) BeforeRowsDeleted(this, e); }
+        protected internal virtual void OnAfterRowsDeleted() { if (AfterRowsDeleted != null) AfterRowsDeleted(this, EventArgs.Empty); }
         protected virtual void OnAfterColPosChanged(AfterColPosChangedEventArgs e) { if (AfterColPosChanged != null) AfterColPosChanged(this, e); }
         protected virtual void OnAfterColRegionScroll(ColScrollRegionEventArgs e) { if (AfterColRegionScroll != null) AfterColRegionScroll(this, e); }
     }

@@ -380,8 +380,21 @@ namespace BelriVel.Framework.GridControls
         protected override void OnAfterCellUpdate(CellEventArgs e)
         {
             base.OnAfterCellUpdate(e);
+            if (ContainsFocus)
+                EditedInGrid();
+        }
+
+        /// <summary>A row deleted in the grid (its delete key, after the prompt that takes the focus) is a change of the form too: Voci allegati IVA's VAT code link removed.</summary>
+        protected override void OnAfterRowsDeleted()
+        {
+            base.OnAfterRowsDeleted();
+            EditedInGrid();
+        }
+
+        private void EditedInGrid()
+        {
             IUserInterface form = FindForm() as IUserInterface;
-            if (!ContainsFocus || form == null || form.StateFormManager == null || !form.StateFormManager.CanEdit)
+            if (form == null || form.StateFormManager == null || !form.StateFormManager.CanEdit)
                 return;
             form.StateFormManager.Editing();
             if (form.StateFormManager.CanValidate)
