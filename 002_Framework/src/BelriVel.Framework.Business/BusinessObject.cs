@@ -590,6 +590,9 @@ namespace BelriVel.Framework.BusinessObjects
 
         protected virtual void SaveInternal(ref WarningMessageLogList warningToIgnore, bool fromSaveAndNew)
         {
+            // i controlli del documento (CustomValidateDocument) prima del salvataggio
+            this.ValidateDocument(SaveActions.ValidateDocument);
+
             // dizionario
             TDataSet dataSet = DocumentAlrilixDataSet;
 
