@@ -266,6 +266,8 @@ namespace BelriVel.Framework.BusinessObjects
             try
             {
                 StateManager.Suspend();
+                // i controlli del documento (CustomValidateDocument) prima del salvataggio, fuori dalla transazione locale (le loro letture ne aprono una propria)
+                this.ValidateDocument(SaveActions.ValidateDocument);
                 localTransaction = this.CreateLocalTransaction();
                 WarningMessageLogList warningToIgnore = this.WarningMessageLogListToIgnore;
                 this.SaveInternal(ref warningToIgnore, fromSaveAndNew);
@@ -590,9 +592,6 @@ namespace BelriVel.Framework.BusinessObjects
 
         protected virtual void SaveInternal(ref WarningMessageLogList warningToIgnore, bool fromSaveAndNew)
         {
-            // i controlli del documento (CustomValidateDocument) prima del salvataggio
-            this.ValidateDocument(SaveActions.ValidateDocument);
-
             // dizionario
             TDataSet dataSet = DocumentAlrilixDataSet;
 
