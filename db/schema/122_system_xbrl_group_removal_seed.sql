@@ -3,6 +3,8 @@
 -- removal to take away (the groups of 093/095 are AZ01's own, which the removal refuses, the copy's target and the demo group).
 INSERT INTO CompanyGroup (CompanyGroupCode, CompanyGroupName) VALUES ('GRP03', 'Gruppo da cancellare');
 INSERT INTO BalanceSheetModel (BalanceSheetModelCode, BalanceSheetModelDescription, BalanceSheetXBRLFlag, ComebackDescriptionFlag, ComebackValueFlag, CompanyGroupCode, ElementaryLevelsNumber, FootAlignmentIndicator, FootBoldLettersFlag, FootItalicsFlag, FootUnderlinedFlag, HeadingAlignmentIndicator, HeadingBoldLettersFlag, HeadingCharacterDimension, FootCharacterDimension, HeadingItalicsFlag, HeadingUnderlinedFlag, MaxCharacterNumber, MaxNumberLevelsManaged, SeparationItemIndicator, NegativeNumbersIndicator)
-VALUES ('CEE16', 'Bilancio CEE 2016', 0, 0, 0, 'GRP03', 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 60, 1, 0, 0);
+VALUES ('CEE16', 'Bilancio CEE 2016', 0, 0, 0, 'GRP03', 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 3, 1, 0, 0);
+-- its one level of 3 characters, its items' codes (A01...), as the model declares (BalanceSheetModelBS and ItemBalanceSheetBS CustomValidateDocument check them on save)
+INSERT INTO BalanceSheetModelLevels (BalanceSheetModelCode, BoldLettersFlag, CharacterDimension, CharacterNumber, CharacterType, CompanyGroupCode, ItalicsFlag, LevelDescription, LevelNumber, PageJumpFlag, UnderlinedFlag, LevelTypeIndicator) VALUES ('CEE16', 0, 0, 3, 'Arial', 'GRP03', 0, 'Voce', 1, 0, 0, 1);
 INSERT INTO ItemBalanceSheet (AlignmentIndicator, BalanceSheetItemCode, BalanceSheetItemDescription, BalanceSheetModelCode, BoldLettersFlag, CharacterType, CompanyGroupCode, DescriptiveItemFlag, ElementaryItemFlag, FormulaFlag, ItalicsFlag, LevelNumber, PrintingDescriptionFlag, PrintingTotalIndicator, PrintingValueIndicator, SectionType, UnderlinedFlag, SignXBRLInstanceChangeFlag, CharacterDimension)
 VALUES (0, 'A01', 'Crediti verso soci', 'CEE16', 0, 'Arial', 'GRP03', 0, 1, 0, 0, 1, 1, 0, 0, 0, 0, 0, 0);
