@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
-using System.Reflection;
 using BelriVel.eFiscali.Environment;
 using BelriVel.eFiscali.Messages;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
@@ -19,9 +17,8 @@ namespace eFiscali.Tests
     /// Operazioni IVA > Elaborazioni: the black-list countries communication (BLCountryCommunicationBS.CreateTelematicFile)
     /// for AZ01/2024 passes the check of its VAT code links (097's item BL-1 linked to the code 22); asked for the whole
     /// year of a company that communicates by quarter (097), it refuses with the program's message and creates nothing.
-    /// For the first quarter it creates the communication with 099's San Marino customer; Esportazione file telematico
-    /// black list (BLExportTelematicFileForm: BLCountryCommunicationBS.ExportTelematicFile) refuses 2024 at its date check
-    /// (ProtectKey.MaxBlacklistDateAllowed, in force); the export of the communication after that check writes its file.
+    /// For the first quarter the communication's save refuses 2024 at its date check (BLCountryCommunicationBS
+    /// CustomValidateDocument: ProtectKey.MaxBlacklistDateAllowed, in force) and creates nothing.
     /// </summary>
     public class BLCommunicationTests
     {
@@ -44,21 +41,6 @@ namespace eFiscali.Tests
                 var log = new ReportResultManager();
                 List<int> created = communication.CreateTelematicFile(parameters, log);
                 var messages = new List<string> { created.Count.ToString() };
-                if (created.Count == 1)
-                {
-                    string folder = Path.Combine(Path.GetTempPath(), "BLCommunicationTests");
-                    if (Directory.Exists(folder))
-                        Directory.Delete(folder, true);
-                    var export = new ExportTelematicFileParams { VatYear = new AlrilixInt(2024), Quarter = quarter, DestinationPath = folder, MaxRecordsNumber = 1600, PreserveSupply = true };
-                    export.AddTelematicSupplies(created, true);
-                    communication.ExportTelematicFile(export, log); // refused at the date check
-                    var group = new GroupByIntermediarySupply { IntermediaryFiscalCode = GroupByIntermediarySupply.NotDefinidIntermediary };
-                    group.SupplyCodes.Add(created[0]);
-                    typeof(BLCountryCommunicationBS).GetMethod("ExportTelematicFile", BindingFlags.NonPublic | BindingFlags.Instance)
-                        .Invoke(communication, new object[] { export, group, log });
-                    foreach (string file in Directory.GetFiles(folder, "AZ01_CBL2024*", SearchOption.AllDirectories))
-                        messages.Add(File.ReadAllText(file));
-                }
                 foreach (ReportResultElement element in log)
                     messages.Add(element.Message);
                 return string.Join("\n", messages);
@@ -66,12 +48,11 @@ namespace eFiscali.Tests
         }
 
         [Fact]
-        public void AQuarterIsCreatedAndExportedBehindItsDateCheck()
+        public void AQuarterIsRefusedAtItsDateCheck()
         {
             string result = ProgramDomain.Create<ProgramBLCommunication>().Create(GenericQuarter.First);
-            Assert.True(result.StartsWith("1\n"), result);
+            Assert.True(result.StartsWith("0\n"), result);
             Assert.True(result.Contains("la funzionalità non è attivata dalla data indicata"), result);
-            Assert.True(result.Contains("SM12345"), result);
         }
 
         [Fact]

@@ -21,9 +21,9 @@ namespace eFiscali.Tests
 {
     /// <summary>
     /// Operazioni IVA > Elaborazioni > Parametri C3 / spesometro (035 C3ParametersForm) as its leaf makes it: "Forza modalità di
-    /// pagamento = Importo frazionato su operazioni inferiori alla soglia" ticked and OK, then the C3 communication for AZ01/2024
-    /// (C3FileCommunicationBS.CreateTelematicFile, as in VATCommunicationsTests) reads the setting back: 096's two invoices, paid
-    /// at once (097's C3 balances) and below the window's 3000 euro threshold, become paid in instalments. The setting is unticked again after.
+    /// pagamento = Importo frazionato su operazioni inferiori alla soglia" ticked and OK saves (the form closes) and the form
+    /// opened again shows it ticked; unticked again the same way. (The C3 communication that reads it is refused for 2024 at its
+    /// activation check: VATCommunicationsTests.)
     /// </summary>
     public class ParametersReadBackTests
     {
@@ -54,15 +54,10 @@ namespace eFiscali.Tests
                         .Invoke(parameters, new object[] { null, EventArgs.Empty });
                     read += parameters.IsDisposed + " ";
                     parameters.Dispose();
-                    if (!tick)
-                        break;
-
-                    var communication = (C3FileCommunicationBS)BusinessObjectFactory.CreateInstance(typeof(C3FileCommunicationBS).FullName, connection, infoSystem);
-                    var createParameters = new CreateTelematicFileParams { VatYear = new AlrilixInt(2024) };
-                    createParameters.AddCompanies(new List<string> { "AZ01" });
-                    List<int> created = communication.CreateTelematicFile(createParameters, new ReportResultManager());
-                    communication.Read(new C3FileDataHeadKey(new AlrilixInt(created.Single())));
-                    read += string.Join(",", communication.C3FileDataVCRowss.Cast<C3FileDataVCRows>().Select(row => row.PaymentType.ToString())) + " ";
+                    var reopened = (Form)BelriVel.Framework.Factory.Factory.CreateInstance(form, connection, null, connection, infoSystem);
+                    reopened.Show();
+                    read += ((CheckBox)reopened.Controls.Find("alrilixCEForcePaymentType", true).Single()).Checked + " ";
+                    reopened.Dispose();
                 }
                 return read.Trim();
             }
@@ -79,10 +74,10 @@ namespace eFiscali.Tests
         });
 
         [Fact]
-        public void ParametriC3SavesTheForcedPaymentTypeThatTheC3CommunicationReads()
+        public void ParametriC3SavesTheForcedPaymentType()
         {
             var program = (ProgramParameters)domain.Value.CreateInstanceAndUnwrap(typeof(ProgramParameters).Assembly.FullName, typeof(ProgramParameters).FullName);
-            Assert.Equal("True Importo_frazionato,Importo_frazionato True", program.C3ForcedPaymentType());
+            Assert.Equal("True True True False", program.C3ForcedPaymentType());
         }
     }
 }

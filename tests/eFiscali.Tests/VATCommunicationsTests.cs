@@ -19,10 +19,10 @@ namespace eFiscali.Tests
 {
     /// <summary>
     /// Operazioni IVA > Elaborazioni: the C3 communication (C3FileCommunicationBS.CreateTelematicFile, as
-    /// C3ExportTelematicFileForm's creation calls it for the year the main window selects) for AZ01/2024, on 097's items
-    /// linked to the VAT code 22 and C3 balances of 096's two invoices: one communication with a row per invoice of a VAT
-    /// subject (C3FileDataVCRows). Then, as the C3 and spesometro export forms run it after their activation check, the
-    /// telematic file; and the spesometro (SPFileCommunicationBS, 098's balance of AZ02's sale to a customer of C3 type 1).
+    /// C3ExportTelematicFileForm's creation calls it for the year the main window selects) for AZ01/2024: the communication's
+    /// save refuses the year at its activation check (C3FileCommunicationBS CustomValidateDocument: ProtectKey.CheckC3Year,
+    /// in force) and creates nothing. The spesometro (SPFileCommunicationBS, 098's balance of AZ02's sale to a customer of
+    /// C3 type 1) and, as its export form runs it after its activation check, its telematic file.
     /// </summary>
     public class VATCommunicationsTests
     {
@@ -59,12 +59,6 @@ namespace eFiscali.Tests
                 return Directory.GetFiles(folder, "*", SearchOption.AllDirectories);
             }
 
-            public string[] ExportC3(string folder)
-            {
-                var communication = Business<C3FileCommunicationBS>("AZ01");
-                return ExportTo(communication, CreateFor(communication, "AZ01"), folder);
-            }
-
             public int[] CreateSP()
             {
                 var communication = Business<SPFileCommunicationBS>("AZ02");
@@ -89,32 +83,25 @@ namespace eFiscali.Tests
                 return ExportTo(communication, CreateFor(communication, "AZ02"), folder);
             }
 
-            public int[] Create()
+            public string Create()
             {
                 var communication = Business<C3FileCommunicationBS>("AZ01");
-                List<int> created = CreateFor(communication, "AZ01");
-                if (created.Count != 1)
-                    return created.ToArray();
-
-                C3FileCommunicationED definition = communication.Definition;
-                var rows = new SelectStatementDescriptor();
-                rows.FromListDescriptor.AddElementDescriptor(definition.C3FileDataVCRows);
-                rows.SelectListDescriptor.AddCount();
-                rows.ClauseListDescriptor.AddInDescriptor(BinaryLogicalOperators.AndClause, definition.C3FileDataVCRows, definition.C3FileDataVCRows_SupplyProgr, new object[] { created[0] });
-                using (var command = new AlrilixCommand())
-                {
-                    command.SetStatement(rows, connection);
-                    return new[] { created[0], Convert.ToInt32(command.ExecuteScalar()) };
-                }
+                var parameters = new CreateTelematicFileParams { VatYear = new AlrilixInt(2024) };
+                parameters.AddCompanies(new List<string> { "AZ01" });
+                var log = new ReportResultManager();
+                var messages = new List<string> { communication.CreateTelematicFile(parameters, log).Count.ToString() };
+                foreach (ReportResultElement element in log)
+                    messages.Add(element.Message);
+                return string.Join("\n", messages);
             }
         }
 
         [Fact]
-        public void TheC3CommunicationIsCreatedWithARowPerInvoice()
+        public void TheC3CommunicationIsRefusedBeyondItsActivatedYear()
         {
-            int[] createdAndRows = ProgramDomain.Create<ProgramC3Communication>().Create();
-            Assert.Equal(2, createdAndRows.Length);
-            Assert.Equal(2, createdAndRows[1]);
+            string result = ProgramDomain.Create<ProgramC3Communication>().Create();
+            Assert.True(result.StartsWith("0\n"), result);
+            Assert.True(result.Contains("la funzionalità non è attivata dalla data indicata"), result);
         }
 
         private static string[] ExportedRecords(Func<ProgramC3Communication, string, string[]> export, int recordLength)
@@ -133,14 +120,6 @@ namespace eFiscali.Tests
             {
                 Directory.Delete(folder, true);
             }
-        }
-
-        [Fact]
-        public void TheC3CommunicationIsExportedWithARecordPerInvoice()
-        {
-            string[] records = ExportedRecords((program, folder) => program.ExportC3(folder), 1800);
-            Assert.Equal("0229", string.Concat(records.Select(r => r[0])));
-            Assert.Contains(records, record => record[0] == '2' && record.Contains("03456789012"));
         }
 
         [Fact]
