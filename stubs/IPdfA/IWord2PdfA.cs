@@ -1,5 +1,5 @@
 // Stand-in for the interface of the Word to PDF/A plug-in (BelriVel.PdfA.dll, on Office 2007), which
-// part 017 (BalancePdfAForm) loads by name: no plug-in ships here, so nothing implements it.
+// part 017 (BalancePdfAForm) loads by name: the plug-in's stand-in stubs/PdfA implements it.
 namespace BelriVel.IPdfA
 {
     /// <summary>Joins Word documents (balance sheet, integrative note) into one PDF/A file.</summary>
