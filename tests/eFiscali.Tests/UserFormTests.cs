@@ -39,7 +39,9 @@ namespace eFiscali.Tests
 
                 var system = new SystemConnection(connection.SaveXML());
                 system.Open();
-                FwUser user = new FwUsersFacade(system, infoSystem).RetrieveUser(new FwUserKey { Code = code });
+                var users = new FwUsersFacade(system, infoSystem);
+                FwUser user = users.RetrieveUser(new FwUserKey { Code = code });
+                if (user != null) users.DeleteUser(new FwUserKey { Code = code }); // the other tests count the seeded users
                 system.Close();
                 return user == null ? "not saved" : user.Code + " " + user.Description + " " + user.Password;
             }
