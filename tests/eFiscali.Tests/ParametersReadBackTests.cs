@@ -1,17 +1,10 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using BelriVel.eFiscali.Environment;
-using BelriVel.eFiscali.Messages;
-using BelriVel.eFiscali.ObjectsLibrary.TelematicSupplies;
-using BelriVel.eFiscali.SupplyVATOperations.BS;
-using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Authentication;
-using BelriVel.Framework.BaseTypes;
-using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.Menu;
 using BelriVel.Framework.QueryBuilder;

@@ -43,11 +43,11 @@ namespace eFiscali.Tests
                 return (T)(object)BusinessObjectFactory.CreateInstance(typeof(T).FullName, connection, infoSystem);
             }
 
-            private static List<int> CreateFor(ITelematicSupply communication, string company)
+            private static List<int> CreateFor(ITelematicSupply communication, string company, ReportResultManager log = null)
             {
                 var parameters = new CreateTelematicFileParams { VatYear = new AlrilixInt(2024) };
                 parameters.AddCompanies(new List<string> { company });
-                return communication.CreateTelematicFile(parameters, new ReportResultManager());
+                return communication.CreateTelematicFile(parameters, log ?? new ReportResultManager());
             }
 
             // the export form's work: the communications created, written to the chosen folder; the files written
@@ -85,11 +85,8 @@ namespace eFiscali.Tests
 
             public string Create()
             {
-                var communication = Business<C3FileCommunicationBS>("AZ01");
-                var parameters = new CreateTelematicFileParams { VatYear = new AlrilixInt(2024) };
-                parameters.AddCompanies(new List<string> { "AZ01" });
                 var log = new ReportResultManager();
-                var messages = new List<string> { communication.CreateTelematicFile(parameters, log).Count.ToString() };
+                var messages = new List<string> { CreateFor(Business<C3FileCommunicationBS>("AZ01"), "AZ01", log).Count.ToString() };
                 foreach (ReportResultElement element in log)
                     messages.Add(element.Message);
                 return string.Join("\n", messages);
