@@ -212,8 +212,15 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
         }
 
 
+        /// <summary>Mono scales every child again at each derived form's InitializeComponent (as 017 ElaborationForm; Scontrini's labels
+        /// covered its codes): under Mono the children are scaled once, when the form is loaded, by the factor the form was scaled by.</summary>
+        protected override bool ScaleChildren { get { return Type.GetType("Mono.Runtime") == null && base.ScaleChildren; } }
+        private System.Drawing.SizeF childrenScale = new System.Drawing.SizeF(1, 1);
+        protected override void ScaleControl(System.Drawing.SizeF factor, BoundsSpecified specified) { childrenScale = factor; base.ScaleControl(factor, specified); }
+
         protected override void OnLoad(System.EventArgs e)
         {
+            if (!ScaleChildren) foreach (Control child in Controls) child.Scale(childrenScale);
             base.OnLoad(e);
 
             this.alrilixIntEditVATYear.MaskInput = "nnnn";
