@@ -1049,6 +1049,15 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             // 
             this.gBoxCompaniesSelection.Location = new System.Drawing.Point(0, 95);
             this.gBoxCompaniesSelection.Size = new System.Drawing.Size(780, 250);
+            // the boxes below the Aziende one, as the other import windows (017 ImportAsciiForm lays them out under its smaller Aziende box)
+            this.gbCompanySelection.Location = new System.Drawing.Point(0, 345);
+            this.gbCompanySelection.Size = new System.Drawing.Size(780, 36);
+            this.gBoxDataImportSelection.Location = new System.Drawing.Point(0, 381);
+            this.gBoxDataImportSelection.Size = new System.Drawing.Size(780, 251);
+            this.gbExecute.Location = new System.Drawing.Point(0, 632);
+            this.gbExecute.Size = new System.Drawing.Size(780, 42);
+            this.gbProgress.Location = new System.Drawing.Point(0, 674);
+            this.gbProgress.Size = new System.Drawing.Size(780, 52);
             // 
             // checkCliForInBlacklist
             // 
