@@ -34,7 +34,8 @@ namespace BelriVel.Framework.UserInterfaces
 
             foreach (ConfigurationElement element in ConfigurationsManager.Instance(connection, infoSystem).ConfigurationsCollection)
             {
-                collection.Add((UserConfigurationElement)element);
+                if (element is UserConfigurationElement) // a name read with no row in the database is cached as a plain element, no setting to list
+                    collection.Add((UserConfigurationElement)element);
             }
 
             dataGrid.DataSource = collection;

@@ -21,7 +21,8 @@ namespace Infragistics.Win.UltraWinEditors
                 if (binding.DataSourceUpdateMode != DataSourceUpdateMode.OnValidation || !binding.IsBinding || binding.BindingManagerBase.Position < 0) continue;
                 PropertyDescriptor data = binding.BindingManagerBase.GetItemProperties().Find(binding.BindingMemberInfo.BindingField, true);
                 PropertyDescriptor shown = TypeDescriptor.GetProperties(editor).Find(binding.PropertyName, true);
-                if (data == null || shown == null || Convert.ToString(data.GetValue(binding.BindingManagerBase.Current)) != Convert.ToString(shown.GetValue(editor))) continue;
+                // a bare value (no data member) is never written back (.NET's Binding has no field to set; Mono's fails on it)
+                if (binding.BindingMemberInfo.BindingField.Length > 0 && (data == null || shown == null || Convert.ToString(data.GetValue(binding.BindingManagerBase.Current)) != Convert.ToString(shown.GetValue(editor)))) continue;
                 binding.DataSourceUpdateMode = DataSourceUpdateMode.Never;
                 held.Add(binding);
             }

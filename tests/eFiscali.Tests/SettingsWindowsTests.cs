@@ -1,0 +1,72 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using BelriVel.Framework.AlrilixSystem;
+using BelriVel.Framework.Authentication;
+using BelriVel.Framework.Configuration;
+using BelriVel.Framework.Connections;
+using BelriVel.Framework.UserInterfaces;
+using Xunit;
+
+namespace eFiscali.Tests
+{
+    /// <summary>
+    /// Gestione > Impostazioni (006 ConfigurationsForm) opens after a leaf has read a setting the database has no row for
+    /// (006 ExecutorController's QueryPaginated), and Gestione > Comportamenti (006 BehaviorUI) closes.
+    /// </summary>
+    public class SettingsWindowsTests
+    {
+        public class ProgramSettings : MarshalByRefObject
+        {
+            private Connection connection;
+            private InfoSystem infoSystem;
+
+            private void Login()
+            {
+                Display.Ensure();
+                ILogin login = LoginFactory.CreateILoginInstance();
+                connection = new Connection();
+                infoSystem = new InfoSystem();
+                var elabSystem = new BatchProcessInfoSystem();
+                login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ01", ref connection, ref infoSystem, ref elabSystem);
+            }
+
+            /// <summary>Reads QueryPaginated as a leaf's run does, then opens the settings; returns the names listed.</summary>
+            public string SettingsListedAfterALeaf()
+            {
+                Login();
+                ParameterItem<ConfigurationsManager>.Instance(connection, infoSystem).GetElement("QueryPaginated");
+                using (var form = new ConfigurationsForm(connection, infoSystem))
+                {
+                    var grid = (Control)form.Controls.Find("dataGrid", true).Single();
+                    return string.Join(",", ((List<UserConfigurationElement>)grid.GetType().GetProperty("DataSource").GetValue(grid)).Select(e => e.Name));
+                }
+            }
+
+            /// <summary>Shows the behaviours and closes them; returns whether the window is gone.</summary>
+            public bool BehaviorsClosed()
+            {
+                Login();
+                var form = new BehaviorUI(connection, infoSystem);
+                form.Show();
+                form.Close();
+                return form.IsDisposed;
+            }
+        }
+
+        [Fact]
+        public void TheSettingsOpenAfterALeafReadASettingWithNoRow()
+        {
+            string names = ProgramDomain.Create<ProgramSettings>().SettingsListedAfterALeaf();
+            Assert.Contains("VAT_FilePath", names.Split(','));
+            Assert.DoesNotContain("QueryPaginated", names.Split(','));
+        }
+
+        [Fact]
+        public void TheBehaviorsClose()
+        {
+            Assert.True(ProgramDomain.Create<ProgramSettings>().BehaviorsClosed());
+        }
+    }
+}
