@@ -45,7 +45,7 @@ namespace BelriVel.Framework.BatchProcessings.UI {
             this.JobsGrid.MasterDataMember = null;
             this.JobsGrid.Name = "JobsGrid";
             this.JobsGrid.SaveLayout = true;
-            this.JobsGrid.Size = new System.Drawing.Size(1139, 387);
+            this.JobsGrid.Size = new System.Drawing.Size(1080, 387);
             this.JobsGrid.TabIndex = 0;
             this.JobsGrid.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.JobsGrid_InitializeLayout);
             this.JobsGrid.InitializeRow += new Infragistics.Win.UltraWinGrid.InitializeRowEventHandler(this.JobsGrid_InitializeRow);
@@ -67,7 +67,7 @@ namespace BelriVel.Framework.BatchProcessings.UI {
             this.ToolBtnEditMenu});
             this.ToolBar.Location = new System.Drawing.Point(0, 0);
             this.ToolBar.Name = "ToolBar";
-            this.ToolBar.Size = new System.Drawing.Size(1139, 25);
+            this.ToolBar.Size = new System.Drawing.Size(1080, 25);
             this.ToolBar.TabIndex = 2;
             this.ToolBar.Text = "ToolBar";
             // 
@@ -203,11 +203,12 @@ namespace BelriVel.Framework.BatchProcessings.UI {
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(1139, 412);
+            this.ClientSize = new System.Drawing.Size(1080, 412);
             this.Controls.Add(this.JobsGrid);
             this.Controls.Add(this.ToolBar);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "JobsViewerForm";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Background";
             ((System.ComponentModel.ISupportInitialize)(this.JobsGrid)).EndInit();
             this.ToolBar.ResumeLayout(false);

@@ -74,10 +74,10 @@ namespace BelriVel.Framework.BatchProcessings.UI {
 
         private void QueueProxy_ProxyStopped(object sender, EventArgs e) {
             if (InvokeRequired) {
-                this.Show();
                 EventHandler event1 = new EventHandler(this.QueueProxy_ProxyStopped);
                 base.Invoke(event1, new object[] { sender, e});
             } else {
+                this.Show(); // on the form's thread: .NET shows a window on the thread that made it, Mono's X11 hangs shown from another
                 this.canClose = true;
                 this.Close();
             }
