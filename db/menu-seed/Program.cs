@@ -32,6 +32,9 @@ namespace BelriVel.eFiscali.MenuSeed
     {
         public string Code, Description, Business, Form, Process, Report;
         public string[] Fields = new string[0]; // fields a process leaf's form reads from the query besides the codes and names
+        public string Filter; // a field the leaf lists only the rows of, as a clause compared to a [Valore] (Voce > Crea query)
+        public ClauseCompareOperators FilterOperator;
+        public int FilterValue;
     }
 
     /// <summary>A tab of a node and its leaves.</summary>
@@ -66,11 +69,44 @@ namespace BelriVel.eFiscali.MenuSeed
             return new Leaf { Code = code, Description = description, Business = business, Process = form, Fields = fields };
         }
 
+        /// <summary>The leaf listing only the rows whose field compares so to the value.</summary>
+        static Leaf Where(Leaf leaf, string field, ClauseCompareOperators compare, int value)
+        {
+            leaf.Filter = field;
+            leaf.FilterOperator = compare;
+            leaf.FilterValue = value;
+            return leaf;
+        }
+
         static Tab NewTab(string code, string description, params Leaf[] leaves)
         {
             var tab = new Tab { Code = code, Description = description };
             tab.Leaves.AddRange(leaves);
             return tab;
+        }
+
+        /// <summary>The VAT rows' fields that Gestione righe IVA and Gestione massiva righe IVA read of their query besides the codes and names.</summary>
+        static readonly string[] VATRowFields = { "CustSupplType", "RecordingDate", "DocumentDate", "DocumentNumber", "ProtocolNumber", "VATDate", "VariationNoteRefDate", "OperationType", "C3UsageType",
+            "VATTaxable", "VATAmount", "ReceiptPaymentType", "PaymentType", "SummaryDoc", "TourismDoc", "SelfInvoiceType", "RentType", "ReverseChargeType",
+            "SourceApplType", "CustomerSupplier.CompanyName", "AccountingRsn.ValueOperation" };
+
+        /// <summary>The queries that Modifica dati IVA collegati (035 ModifyRelatedVATDataForm) reads by their codes, one for each kind of
+        /// data it changes ("AccountingRsn_0_...", ...; the customers' and suppliers' one with the clause on their type that it sets): leaves
+        /// of no tab.</summary>
+        static List<Leaf> FormQueries()
+        {
+            return new List<Leaf>
+            {
+                Process("acfa58c8-0d2d-4240-aff0-dba634625016", "Causali contabili dei dati IVA", IVA + "BS.AccountingRsnBS", null,
+                    "ChargeabilityTax", "InVATData", "SourceApplType", "VATDocumentType", "VATReverseCharge", "VATSelfInvoice", "VATVariationNote", "VATYear"),
+                Where(Process("d35f08cb-c061-4e22-bf49-fdcc5d50cd9f", "Clienti e fornitori dei dati IVA", IVA + "BS.CustomerSupplierBS", null,
+                    "Address", "City", "CrossBorderTransactionsInclusion", "CustSupplType", "FiscalCode", "ForeignFiscalCode", "PhysicalPerson", "Province",
+                    "SourceApplType", "VATDataExclusion", "VATRegNo", "VATYear", "ZIPCode"), "CustSupplType", ClauseCompareOperators.EqualTo, 0),
+                Process("e54b93e2-0a95-47a1-b6bb-15167dc327dc", "Codici IVA dei dati IVA", IVA + "BS.VATCodeBS", null,
+                    "SourceApplType", "VATNatureType", "VATPercentage", "VATYear"),
+                Process("83b93b6f-f4e0-433a-a9ad-dec983f196c3", "Registri IVA dei dati IVA", IVA + "BS.VATRegisterBS", null,
+                    "InVATData", "SourceApplType", "VATRegisterType", "VATSystem74", "VATYear"),
+            };
         }
 
         /// <summary>The seed's tree: eFiscali > Anagrafiche, Bilancio XBRL, Operazioni IVA.</summary>
@@ -131,20 +167,22 @@ namespace BelriVel.eFiscali.MenuSeed
                         Query("D2EEE380215E4E00922E5E0C456A0762", "Liquidazioni IVA", IVA + "BS.VATSettlementBS", IVA + "UI.VATSettlementForm"),
                         Query("9B45E1562E864ECDA16910009A4E864B", "Voci allegati IVA", IVA + "BS.VATAttachmentItemBS", IVA + "UI.VATAttachmentItemForm"),
                         Query("FB8C625D769F4AD989A9FC82C4C96283", "Saldi clienti e fornitori", IVA + "BS.VATBalanceCustSupplBS", IVA + "UI.VATBalanceCustSupplForm"),
-                        Query("54FA81ED0C3A4EAC9DD523D104DA665C", "Scontrini", IVA + "BS.VATAttachmentRowBS", IVA + "UI.VATAttachmentRowTicketForm"),
-                        Query("082F456A710C469EBAE925D1C9C8336C", "Forniture elettroniche C3", IVA + "BS.ElectronicSupplyBS", IVA + "UI.C3ElectronicSupplyForm"),
-                        Query("044E73E0FC4B4D6F97DD5CFAA754DBE0", "Forniture elettroniche comunicazione liquidazioni IVA", IVA + "BS.ElectronicSupplyBS", IVA + "UI.VATElectronicSupplyForm"),
-                        Query("4911B8AB7AE34607AC59AC046940DF50", "Forniture elettroniche dati fattura", IVA + "BS.ElectronicSupplyBS", IVA + "UI.VATInvoiceDataElectronicSupplyForm")),
+                        // the receipts: the VAT rows with a receipt's payment type (the form refuses No_scontrino_ricevuta, 0)
+                        Where(Query("54FA81ED0C3A4EAC9DD523D104DA665C", "Scontrini", IVA + "BS.VATAttachmentRowBS", IVA + "UI.VATAttachmentRowTicketForm"), "ReceiptPaymentType", ClauseCompareOperators.NotEqualTo, 0),
+                        // each typed leaf the supplies of its form's type (001 ElectronicSupplyType: C3 4, dati fattura 5, liquidazioni IVA 6)
+                        Where(Query("082F456A710C469EBAE925D1C9C8336C", "Forniture elettroniche C3", IVA + "BS.ElectronicSupplyBS", IVA + "UI.C3ElectronicSupplyForm"), "ElectronicSupplyType", ClauseCompareOperators.EqualTo, 4),
+                        Where(Query("044E73E0FC4B4D6F97DD5CFAA754DBE0", "Forniture elettroniche comunicazione liquidazioni IVA", IVA + "BS.ElectronicSupplyBS", IVA + "UI.VATElectronicSupplyForm"), "ElectronicSupplyType", ClauseCompareOperators.EqualTo, 6),
+                        Where(Query("4911B8AB7AE34607AC59AC046940DF50", "Forniture elettroniche dati fattura", IVA + "BS.ElectronicSupplyBS", IVA + "UI.VATInvoiceDataElectronicSupplyForm"), "ElectronicSupplyType", ClauseCompareOperators.EqualTo, 5)),
                     NewTab("6C14DB707A08410EB89B68EE8AF486AC", "Elaborazioni",
                         Process("7787E94A46234CCDB2C68AEED8CCDBC3", "Creazione fornitura IVA", IVA + "BS.TelematicVATFileBS", IVA + "UI.CreateVATFileForm"),
                         Process("C61A411C7CCA4C52B99F2533E0E9F612", "Creazione comunicazione dati IVA", IVA + "BS.VATFileComunicationBS", IVA + "UI.CreateVATFileComunicationForm"),
-                        Process("11B50014366D424693C0700413068002", "Creazione forniture elettroniche (black list)", IVA + "BS.ElectronicSupplyBS", IVA + "UI.CreateElectronicSuppliesForm"),
+                        Process("11B50014366D424693C0700413068002", "Generazione associazioni intermediari-aziende (black list)", IVA + "BS.ElectronicSupplyBS", IVA + "UI.CreateElectronicSuppliesForm"),
                         Process("5D0C7E2A8B9F4E61A3C2D4F6B8E01A37", "Creazione comunicazioni C3 / spesometro", IVA + "BS.SPFileCommunicationBS", IVA + "UI.ExportVatFileBatch3000Form"),
                         Process("843233D9CE7C48EC8B741570D7C8CB3B", "Creazione dati fattura", IVA + "BS.VATInvoiceDataBS", IVA + "UI.CreateVATInvoiceDataForm"),
                         Process("EA54F029D70D4D998B4C6B5CCB8CB266", "Creazione saldi clienti e fornitori", IVA + "BS.VATBalanceCustSupplBS", IVA + "UI.CreateCustSupplBalanceForm"),
                         Process("FFACF1820093479FAC5C0BBEE5E01BAE", "Esportazione file telematico IVA", IVA + "BS.TelematicVATFileBS", IVA + "UI.ExportVATFileForm"),
-                        Process("6B7520CD509A4782B48EEC0F42FA457A", "Esportazione file telematico C3", IVA + "BS.C3FileCommunicationBS", IVA + "UI.C3ExportTelematicFileForm"),
-                        Process("01BF9EDA4B3349B6B863B4D4A52A39D0", "Esportazione file telematico spesometro", IVA + "BS.SPFileCommunicationBS", IVA + "UI.SPExportTelematicFileForm"),
+                        Process("6B7520CD509A4782B48EEC0F42FA457A", "Generazione file telematico 3000 euro (C3)", IVA + "BS.C3FileCommunicationBS", IVA + "UI.C3ExportTelematicFileForm"),
+                        Process("01BF9EDA4B3349B6B863B4D4A52A39D0", "Generazione file telematico 3000 euro (spesometro)", IVA + "BS.SPFileCommunicationBS", IVA + "UI.SPExportTelematicFileForm"),
                         Process("AFFEBC096B2B42B28EBE6D88AD6AE489", "Esportazione file telematico black list", IVA + "BS.BLCountryCommunicationBS", IVA + "UI.BLExportTelematicFileForm"),
                         Process("ED1C140AF8C54B17BCE558EC009E4375", "Importazione fornitura telematica IVA", IVA + "BS.TelematicVATFileBS", IVA + "UI.TelematicVATFileImportForm"),
                         Process("2B1F15B872B641F98E93F497A19D0F29", "Importazione file telematico C3", IVA + "BS.C3FileCommunicationBS", IVA + "UI.TelematicC3FileImportForm"),
@@ -162,15 +200,22 @@ namespace BelriVel.eFiscali.MenuSeed
                         Process("A379E6F29FAF4F78813BCE2DB1DBBD4E", "Controllo saldi clienti e fornitori", IVA + "BS.VATBalanceCustSupplBS", IVA + "UI.Reports.CheckCustSupplBalanceForm"),
                         Process("E9C13BF7AE49449E856264719613912D", "Controllo raggruppamento clienti e fornitori", IVA + "BS.CustomerSupplierBS", IVA + "UI.Reports.CheckCustSupplGroupingForm"),
                         Process("4C5E9C7A881141B382AC4FB05C3961F0", "Controllo clienti e fornitori", IVA + "BS.CustomerSupplierBS", IVA + "UI.Reports.CheckCustomerSupplierForm"),
-                        Process("FD49374566C845E29C44AE5F386421FB", "Controllo legami voci e codici IVA", IVA + "BS.VATCodeBS", IVA + "UI.Reports.CheckLinkItemsVATCodesForm"),
-                        Process("4CEEFCAC35764196B93BF90DEC11A652", "Creazione legami voci e codici IVA", IVA + "BS.VATCodeBS", IVA + "UI.CreateLinkItemsVATCodesForm"),
+                        Process("FD49374566C845E29C44AE5F386421FB", "Controllo legami voci e codici IVA (black list)", IVA + "BS.VATCodeBS", IVA + "UI.Reports.CheckLinkItemsVATCodesForm"),
+                        Process("4CEEFCAC35764196B93BF90DEC11A652", "Creazione legami voci e codici IVA (black list)", IVA + "BS.VATCodeBS", IVA + "UI.CreateLinkItemsVATCodesForm"),
                         Process("238D9694889B49E18417525A53B887B5", "Gestione file telematico C3", IVA + "BS.C3FileCommunicationBS", IVA + "UI.ManageTelematicC3FileForm"),
-                        Process("A23BA256EF3044729ED5229D3B85E6C2", "Gestione righe IVA", IVA + "BS.CompanyBS", IVA + "UI.ManageVATRowsForm"),
-                        Process("F6C45B1075FB49D7B22141A6BD9DACD2", "Gestione massiva righe IVA", IVA + "BS.CompanyBS", IVA + "UI.ManageMassiveVATRowsForm"),
-                        Process("F761388B4431473489687F7D47994ED1", "Gestione righe dati fattura", IVA + "BS.VATInvoiceDataBS", IVA + "UI.ManageVATInvoiceRowsForm"),
+                        // the VAT rows with the fields the forms read of the query (035 ManageVATRowsForm, ManageMassiveVATRowsForm: "VATAttachmentRow_0_...",
+                        // "CustomerSupplier_1_CompanyName", "AccountingRsn_2_ValueOperation")
+                        Process("A23BA256EF3044729ED5229D3B85E6C2", "Gestione righe IVA", IVA + "BS.VATAttachmentRowBS", IVA + "UI.ManageVATRowsForm", VATRowFields),
+                        Process("F6C45B1075FB49D7B22141A6BD9DACD2", "Gestione massiva righe IVA", IVA + "BS.VATAttachmentRowBS", IVA + "UI.ManageMassiveVATRowsForm", VATRowFields),
+                        // the VAT data and their rows (035 ManageVATInvoiceRowsForm: "VATData_0_...", "VATDataRows_1_...", "VATCode_2_VATPercentage",
+                        // "CustomerSupplier_4_CompanyName"; the reason's name the third joined business)
+                        Process("F761388B4431473489687F7D47994ED1", "Gestione righe dati fattura", IVA + "BS.VATDataBS", IVA + "UI.ManageVATInvoiceRowsForm",
+                            "CustSupplType", "DocumentDate", "DocumentNumber", "ProtocolNumber", "RecordingDate", "SourceApplType", "SummaryDocument", "VATDate",
+                            "VATDataRows.DocCumulativeRow", "VATDataRows.OperationType", "VATDataRows.ReverseChargeType", "VATDataRows.VATAmount", "VATDataRows.VATCode",
+                            "VATDataRows.VATTaxable", "VATDataRows.VATCodeCode.VATPercentage", "AccountingRsn.ReasonName", "CustomerSupplier.CompanyName"),
                         Process("7D67EEE53FB54EAC9C495D2E0FEE3EA7", "Modifica dati IVA collegati", IVA + "BS.VATDataBS", IVA + "UI.ModifyRelatedVATDataForm"),
-                        Process("139FC59296D34041A54897A446D0D8A2", "Copia dati dall'anno precedente", IVA + "BS.CompanyBS", IVA + "UI.CopyDataPreviousYearForm"),
-                        Process("01921D58B6244A5E8F02BA8668D7E738", "Duplicazione dati dall'anno precedente", IVA + "BS.CompanyBS", IVA + "UI.DuplicateDataPreviousYearForm"),
+                        Process("139FC59296D34041A54897A446D0D8A2", "Ripresa dati anno precedente", IVA + "BS.CompanyBS", IVA + "UI.CopyDataPreviousYearForm"),
+                        Process("01921D58B6244A5E8F02BA8668D7E738", "Copia dati anno precedente", IVA + "BS.CompanyBS", IVA + "UI.DuplicateDataPreviousYearForm"),
                         Process("3509640EBE454CD98FED5F909D4AEE60", "Cambio intermediario", IVA + "BS.TelematicVATFileBS", IVA + "UI.ChangeIntermediaryOfVATAttachmentForm"),
                         Process("E5B5B6D7DAA44297B77EE89AC20260C2", "Cancellazione dati delle aziende", IVA + "BS.CompanyBS", IVA + "UI.RemoveAllCompanyDataForm"),
                         Process("45259F53F73A4064922286D032EE4970", "Cancellazione dati del gruppo di aziende", IVA + "BS.CompanyBS", IVA + "UI.RemoveAllCompanyGroupDataForm"),
@@ -181,7 +226,7 @@ namespace BelriVel.eFiscali.MenuSeed
                         Process("B1D0EFA4F7F24F458722F04EEA5A9C6B", "Parametri C3 / spesometro", IVA + "BS.CompanyBS", IVA + "UI.C3ParametersForm"),
                         Process("A3AF0902C00147A6A333F7B047E8AAFC", "Parametri black list", IVA + "BS.CompanyBS", IVA + "UI.BLParametersForm"),
                         Process("5214353B8DDF4AE598909711E6A3821B", "Creazione comunicazioni black list", IVA + "BS.BLCountryCommunicationBS", IVA + "UI.ExportVatFileBatchForm"),
-                        Process("317C3F3F3CE443D0B6E5CCCAD370FB90", "Creazione forniture elettroniche (3000 euro)", IVA + "BS.ElectronicSupplyBS", IVA + "UI.CreateElectronicSupplies3000Form"),
+                        Process("317C3F3F3CE443D0B6E5CCCAD370FB90", "Generazione associazioni intermediari-aziende (3000 euro)", IVA + "BS.ElectronicSupplyBS", IVA + "UI.CreateElectronicSupplies3000Form"),
                         Process("D73A2A0A4CF14442BDEF9EFB3F881451", "Controllo legami voci e codici IVA (3000 euro)", IVA + "BS.VATCodeBS", IVA + "UI.Reports.CheckLinkItemsVATCodes3000Form"),
                         Process("9B75FE2AEEB643E0ABC5B49A786635FE", "Creazione legami voci e codici IVA (3000 euro)", IVA + "BS.VATCodeBS", IVA + "UI.CreateLinkItemsVATCodes3000Form"),
                         Process("B4ABE2A3F1CD4AF4923862900BF64EE2", "Importazione diretta da E/ allegati IVA", IVA + "BS.CompanyBS", IVA + "UI.EImportAsciiCompaniesForm"),
@@ -248,7 +293,7 @@ namespace BelriVel.eFiscali.MenuSeed
                 Node(sql, pair.Key, pair.Value.Description);
             }
 
-            // the tabs, each with its leaves' places; then the leaves
+            // the tabs, each with its leaves' places; then the leaves, and the forms' own queries (in no tab)
             var leaves = new List<KeyValuePair<MenuLeafElement, Leaf>>();
             foreach (var pair in built)
             {
@@ -266,6 +311,10 @@ namespace BelriVel.eFiscali.MenuSeed
                         leaves.Add(new KeyValuePair<MenuLeafElement, Leaf>(element, leaf));
                     }
                 }
+            }
+            foreach (Leaf leaf in FormQueries())
+            {
+                leaves.Add(new KeyValuePair<MenuLeafElement, Leaf>(BuildLeaf(ispector, leaf), leaf));
             }
             foreach (var pair in leaves)
             {
@@ -342,7 +391,8 @@ namespace BelriVel.eFiscali.MenuSeed
             {
                 throw new InvalidOperationException(leaf.Business + ": no definition (the business is not made against the database)", e);
             }
-            foreach (BusinessElement element in ispector.GetElements(root))
+            List<BusinessElement> elements = ispector.GetElements(root);
+            foreach (BusinessElement element in elements)
             {
                 // the key and the codes, names and descriptions
                 if (element.Type == BusinessElementType.ELEMENT_TYPE_FIELD && (keys.Contains(element.Alias) || leaf.Fields.Contains(element.Alias)
@@ -350,14 +400,24 @@ namespace BelriVel.eFiscali.MenuSeed
                 {
                     query.AddSelectElement(new SelectBusinessElement(element));
                 }
-                // a field of a joined business, named "LocalAlias.Field" (the query builder's external elements)
-                if (element.Type == BusinessElementType.ELEMENT_TYPE_EXTERNAL && leaf.Fields.Any(field => field.StartsWith(element.LocalAlias + ".")))
+            }
+            // a field of a joined business or of the rows, named by the local aliases of its path ("LocalAlias.Field", "Rows.LocalAlias.Field":
+            // the query builder's external and table elements); in the order given, as each business' columns are numbered ("CustomerSupplier_1_...")
+            foreach (string path in leaf.Fields.Where(field => field.Contains(".")))
+            {
+                BusinessElement field = root;
+                foreach (string name in path.Split('.'))
                 {
-                    foreach (BusinessElement field in ispector.GetElements(element).Where(field => leaf.Fields.Contains(element.LocalAlias + "." + field.Alias)))
-                    {
-                        query.AddSelectElement(new SelectBusinessElement(field));
-                    }
+                    field = ispector.GetElements(field).First(element => element.LocalAlias == name);
                 }
+                query.AddSelectElement(new SelectBusinessElement(field));
+            }
+            // the rows of one kind only: a clause comparing a field to a value, as typed with [Valore]
+            if (leaf.Filter != null)
+            {
+                var clause = new ClauseBusinessElement { LeftElement = elements.First(element => element.Type == BusinessElementType.ELEMENT_TYPE_FIELD && element.Alias == leaf.Filter), CompareOperator = leaf.FilterOperator, RigthElement = new ClauseElementValue(AlrilixDbTypes.Int) };
+                clause.RigthElementValue = leaf.FilterValue;
+                query.AddClauseElement(clause);
             }
             query.DefaultForm = leaf.Form;
             query.Description = leaf.Description;
@@ -410,7 +470,7 @@ namespace BelriVel.eFiscali.MenuSeed
 
         static Guid G(string hex)
         {
-            return new Guid(Bytes(hex));
+            return hex.Contains("-") ? new Guid(hex) : new Guid(Bytes(hex)); // a code a form reads, as it writes it
         }
 
         static byte[] Bytes(string hex)
@@ -450,7 +510,8 @@ namespace BelriVel.eFiscali.MenuSeed
 -- DefaultForm their forms), Bilancio XBRL (Archivi: query leaves on 037's; Elaborazioni: process leaves opening 037's
 -- process forms) and Operazioni IVA (Archivi: query leaves on 001's VAT businesses, DefaultForm their 035 forms;
 -- Elaborazioni and Stampe: process leaves opening 035's elaboration, import, check and report forms). Tabs and leaves
--- have their positions (from 1) so the order stays as added.
+-- have their positions (from 1) so the order stays as added. A leaf may list only the rows of a clause compared to a value
+-- (Scontrini, the typed Forniture elettroniche); the queries that Modifica dati IVA collegati reads by their codes are leaves of no tab.
 -- FW_BS_UI_Map: the forms that maintain each business object (013 RelationsSerializer; 006 FormDictionary), which
 -- the executor of a query leaf opens a row with; FW_META_CLASS: the menu's business objects (class_type 3, 002
 -- BusinessRelationManager, which the query executor asks for the business of each field read; those that

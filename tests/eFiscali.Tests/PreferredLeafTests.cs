@@ -33,7 +33,7 @@ namespace eFiscali.Tests
 
                 var manager = new PreferredGroupManager();
                 var serializator = new PreferredSerializator(connection, infoSystem);
-                PreferredGroup group = manager.CreatePreferred(Guid.NewGuid(), "Gruppo h7");
+                PreferredGroup group = manager.CreatePreferred(Guid.NewGuid(), "Gruppo preferiti di Anagrafiche");
                 manager.AddPreferred(group);
                 serializator.SerializePreferred(group);
                 PreferredLeaf link = manager.CreatePreferredLeaf(leaf);

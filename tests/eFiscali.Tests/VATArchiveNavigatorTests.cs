@@ -35,7 +35,7 @@ namespace eFiscali.Tests
                 var query = (Query)tree.Root.Childs.Single(node => node.Description == "Operazioni IVA").Tabs.Cast<MenuLeafDictionary>()
                     .SelectMany(tab => tab.Values).Select(leaf => leaf.Leaf).Single(leaf => leaf.Description == "Comunicazioni dati IVA");
                 var mediator = new GenericMediator();
-                var controller = new ExecutorController(connection, infoSystem, "h8", query.BusinessName, new UIInstancer(connection, infoSystem, mediator));
+                var controller = new ExecutorController(connection, infoSystem, "Tab_" + query.Description, query.BusinessName, new UIInstancer(connection, infoSystem, mediator));
                 mediator.AddColleague(controller);
                 controller.Inizialize(query);
                 int refusals = 0;
@@ -65,7 +65,7 @@ namespace eFiscali.Tests
                 var query = (Query)tree.Root.Childs.Single(node => node.Description == "Bilancio XBRL").Tabs.Cast<MenuLeafDictionary>()
                     .SelectMany(tab => tab.Values).Select(leaf => leaf.Leaf).Single(leaf => leaf.Description == "Situazioni contabili CEE");
                 var mediator = new GenericMediator();
-                var controller = new ExecutorController(connection, infoSystem, "h7", query.BusinessName, new UIInstancer(connection, infoSystem, mediator));
+                var controller = new ExecutorController(connection, infoSystem, "Tab_" + query.Description, query.BusinessName, new UIInstancer(connection, infoSystem, mediator));
                 mediator.AddColleague(controller);
                 controller.Inizialize(query);
                 int refusals = 0;
