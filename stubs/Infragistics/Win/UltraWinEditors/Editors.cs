@@ -291,7 +291,8 @@ namespace Infragistics.Win.UltraWinEditors
         protected override void OnDataSourceChanged(EventArgs e)
         {
             settingDataSource = true;
-            try { base.OnDataSourceChanged(e); } finally { settingDataSource = false; }
+            // the editor selects nothing in a new data source (ComboBox selects its first row): the form's SelectedIndex = 0 is a value change
+            try { base.OnDataSourceChanged(e); SelectedIndex = -1; } finally { settingDataSource = false; }
         }
 
         public event EventHandler ValueChanged;
