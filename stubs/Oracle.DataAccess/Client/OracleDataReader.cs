@@ -52,6 +52,15 @@ namespace Oracle.DataAccess.Client
                             if (guids[i])
                                 set.Types[i] = typeof(Guid);
                         }
+                        // A BIGINT the statement computes (no table behind it) is a count: MariaDB gives COUNT a BIGINT,
+                        // the code reads it as the Int32 it is on the server it was written for.
+                        var counts = new bool[inner.FieldCount];
+                        for (int i = 0; i < counts.Length; i++)
+                        {
+                            counts[i] = set.Types[i] == typeof(long) && string.IsNullOrEmpty(Convert.ToString(set.Schema.Rows[i]["BaseTableName"]));
+                            if (counts[i])
+                                set.Schema.Rows[i]["DataType"] = set.Types[i] = typeof(int);
+                        }
                         while (inner.Read())
                         {
                             var values = new object[inner.FieldCount];
@@ -59,6 +68,8 @@ namespace Oracle.DataAccess.Client
                             for (int i = 0; i < guids.Length; i++)
                                 if (guids[i] && values[i] is byte[])
                                     values[i] = new Guid((byte[])values[i]);
+                                else if (counts[i] && values[i] is long)
+                                    values[i] = (int)(long)values[i];
                             set.Rows.Add(values);
                         }
                         results.Add(set);

@@ -62,7 +62,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS {
 			        command.SetStatement(selectStatementDescriptor,this.ConnectionInstance);
 			        command.Transaction = this.TransactionInstance;
 
-			        this.TotalNumRow = Convert.ToInt32(command.ExecuteScalar());
+			        this.TotalNumRow = (int)command.ExecuteScalar();
 			    }
 
 			    PartialNumRow = 0;
@@ -148,7 +148,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS {
 				using (AlrilixCommand command = new AlrilixCommand()) {
 					command.SetStatement(selectStatementDescriptor, this.ConnectionInstance);
 					command.Transaction = this.TransactionInstance;
-					this.TotalNumRow += Convert.ToInt32(command.ExecuteScalar());
+					this.TotalNumRow += (int)command.ExecuteScalar();
 				}
 
 				selectStatementDescriptor = new SelectStatementDescriptor();
@@ -158,7 +158,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS {
 				using (AlrilixCommand command = new AlrilixCommand()) {
 					command.SetStatement(selectStatementDescriptor, this.ConnectionInstance);
 					command.Transaction = this.TransactionInstance;
-					this.TotalNumRow += Convert.ToInt32(command.ExecuteScalar());
+					this.TotalNumRow += (int)command.ExecuteScalar();
 				}
 
 				selectStatementDescriptor = new SelectStatementDescriptor();
@@ -168,7 +168,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS {
 				using (AlrilixCommand command = new AlrilixCommand()) {
 					command.SetStatement(selectStatementDescriptor, this.ConnectionInstance);
 					command.Transaction = this.TransactionInstance;
-					this.TotalNumRow += Convert.ToInt32(command.ExecuteScalar());
+					this.TotalNumRow += (int)command.ExecuteScalar();
 				}
 
 				selectStatementDescriptor = new SelectStatementDescriptor();
@@ -178,7 +178,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS {
 				using (AlrilixCommand command = new AlrilixCommand()) {
 					command.SetStatement(selectStatementDescriptor, this.ConnectionInstance);
 					command.Transaction = this.TransactionInstance;
-					this.TotalNumRow += Convert.ToInt32(command.ExecuteScalar());
+					this.TotalNumRow += (int)command.ExecuteScalar();
 				}
 
 				selectStatementDescriptor = new SelectStatementDescriptor();
@@ -188,7 +188,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS {
 				using (AlrilixCommand command = new AlrilixCommand()) {
 					command.SetStatement(selectStatementDescriptor, this.ConnectionInstance);
 					command.Transaction = this.TransactionInstance;
-					this.TotalNumRow += Convert.ToInt32(command.ExecuteScalar());
+					this.TotalNumRow += (int)command.ExecuteScalar();
 				}
 
 				this.PartialNumRow = 0;

@@ -69,7 +69,7 @@ namespace BelriVel.eFiscali.ObjectsLibrary.DataAccessObjects
                 {
                     alrilixCommand = new AlrilixCommand();
                     alrilixCommand.SetStatement(select, cnn);
-                    retValue = Convert.ToInt32(alrilixCommand.ExecuteScalar());
+                    retValue = (int)alrilixCommand.ExecuteScalar();
                 }
                 catch (Exception)
                 {

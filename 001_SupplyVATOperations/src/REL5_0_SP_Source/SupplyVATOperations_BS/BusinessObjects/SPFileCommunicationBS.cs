@@ -88,7 +88,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
 				{
 					cmd.SetStatement(Sld, this.ConnectionInstance);
 					cmd.Transaction = this.TransactionInstance;
-					TotalNumRow = Convert.ToInt32(cmd.ExecuteScalar());
+					TotalNumRow = (int)cmd.ExecuteScalar();
 				}
 
 				PartialNumRow = 0;
@@ -379,10 +379,10 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
 					{
 						while (rd.Read())
 						{
-							TotalNumRow = Convert.ToInt32(rd["countFE"]) + Convert.ToInt32(rd["countFR"]) +
-								Convert.ToInt32(rd["countNE"]) + Convert.ToInt32(rd["countNR"]) + Convert.ToInt32(rd["countFN"]) +
-								Convert.ToInt32(rd["countDF"]) + Convert.ToInt32(rd["countSE"]) + Convert.ToInt32(rd["countFA"]) +
-								Convert.ToInt32(rd["countSA"]) + Convert.ToInt32(rd["countBL1"]) + Convert.ToInt32(rd["countBL2"]) + Convert.ToInt32(rd["countTU"]);
+							TotalNumRow = (int)(AlrilixInt)rd["countFE"] + (int)(AlrilixInt)rd["countFR"] +
+								(int)(AlrilixInt)rd["countNE"] + (int)(AlrilixInt)rd["countNR"] + (int)(AlrilixInt)rd["countFN"] +
+								(int)(AlrilixInt)rd["countDF"] + (int)(AlrilixInt)rd["countSE"] + (int)(AlrilixInt)rd["countFA"] +
+								(int)(AlrilixInt)rd["countSA"] + (int)(AlrilixInt)rd["countBL1"] + (int)(AlrilixInt)rd["countBL2"] + (int)(AlrilixInt)rd["countTU"];
 						}
 					}
 				}

@@ -243,7 +243,7 @@ namespace BelriVel.eFiscali.XBRL.DL
             {
                 cmd = new AlrilixCommand();
                 cmd.SetStatement(selectStatement, connectionInstance);
-                situationProgr = Convert.ToInt32(cmd.ExecuteScalar());
+                situationProgr = (int)cmd.ExecuteScalar();
             }
             catch (Exception)
             {

@@ -335,7 +335,7 @@ namespace BelriVel.eFiscali.XBRL.DL
 				command = new AlrilixCommand();
 				command.SetStatement(statement, connection);
 
-				count = Convert.ToInt32(command.ExecuteScalar());
+				count = (int)command.ExecuteScalar();
 			}
 			catch (Exception)
 			{

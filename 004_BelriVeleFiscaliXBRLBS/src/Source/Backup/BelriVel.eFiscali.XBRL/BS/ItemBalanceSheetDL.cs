@@ -277,7 +277,7 @@ namespace BelriVel.eFiscali.XBRL.DL
 			try
 			{
 				command.SetStatement(selectStatement, connectionInstance);
-				count = Convert.ToInt32(command.ExecuteScalar());
+				count = (int)command.ExecuteScalar();
 				command.Dispose();
 			}
 			catch (Exception)

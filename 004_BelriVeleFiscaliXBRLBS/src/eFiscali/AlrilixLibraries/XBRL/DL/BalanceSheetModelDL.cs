@@ -142,7 +142,7 @@ namespace BelriVel.eFiscali.XBRL.DL
             try
             {
                 command.SetStatement(comando, connection);
-                conteggio = Convert.ToInt32(command.ExecuteScalar());
+                conteggio = (int)command.ExecuteScalar();
                 command.Dispose();
             }
             catch (Exception)

@@ -1270,7 +1270,7 @@ namespace BelriVel.Framework.BatchProcessing
                 {
                     while (rd.Read())
                     {
-                        Int32 count = rd.GetInt32(rd.GetOrdinal("JobStatusCount"));
+                        Int32 count = (Int32)(AlrilixInt)rd["JobStatusCount"];
                         switch ((JobStatus)(Int32)(AlrilixInt)rd["JobStatus"])
                         {
                             case JobStatus.Completed:

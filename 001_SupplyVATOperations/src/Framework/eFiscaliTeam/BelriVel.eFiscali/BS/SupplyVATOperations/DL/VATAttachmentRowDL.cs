@@ -165,7 +165,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 				comm.SetStatement(select, connection);
 				dr = comm.ExecuteReader();
 				while (dr.Read())
-					result = Convert.ToInt32(dr[0]);
+					result = (int)(AlrilixInt)dr[0];
 				dr.Close();
 			}
 			catch (Exception)
