@@ -5,7 +5,11 @@ using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Authentication;
 using BelriVel.Framework.BaseTypes;
+using BelriVel.Framework.BusinessObjects;
 using BelriVel.Framework.Connections;
+using BelriVel.Framework.DataProvider;
+using BelriVel.Framework.GenericDataProvider;
+using BelriVel.Framework.SqlDom;
 using Xunit;
 
 namespace eFiscali.Tests
@@ -61,6 +65,63 @@ namespace eFiscali.Tests
                 again.Read(key);
                 return (int)again.VATRegisterType + " " + again.VATRegisterNumber.ToString();
             }
+
+            /// <summary>Whether AZ01's data is in a year other than 2024, then 2023 (CompanyBS.ExistCompanyToDifferentYear, as the
+            /// removal of a company's data asks it: a COUNT read back).</summary>
+            public string CompanyInOtherYears()
+            {
+                ILogin login = LoginFactory.CreateILoginInstance();
+                var connection = new Connection();
+                var infoSystem = new InfoSystem();
+                var elabSystem = new BatchProcessInfoSystem();
+                login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ01", ref connection, ref infoSystem, ref elabSystem);
+                connection.Open();
+                var company = new CompanyBS(connection, infoSystem);
+                return company.ExistCompanyToDifferentYear(new CompanyKey("AZ01", 2024)) + " " + company.ExistCompanyToDifferentYear(new CompanyKey("AZ01", 2023));
+            }
+
+            /// <summary>Cancellazione righe IVA's removal of AZ01's 2024 rows (VATAttachmentRowBS.RemoveAll of the imported data, as
+            /// RemoveAllVatRows and the ASCII imports call it) in a transaction rolled back: the rows left, by ImportedFlag.</summary>
+            public string RemoveImportedRows()
+            {
+                ILogin login = LoginFactory.CreateILoginInstance();
+                var connection = new Connection();
+                var infoSystem = new InfoSystem();
+                var elabSystem = new BatchProcessInfoSystem();
+                login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ01", ref connection, ref infoSystem, ref elabSystem);
+                connection.Open();
+                var transaction = (GenericTransaction)connection.BeginTransaction();
+                try
+                {
+                    var rows = (VATAttachmentRowBS)BusinessObjectFactory.CreateInstance(typeof(VATAttachmentRowBS).FullName, connection, infoSystem, transaction);
+                    rows.TransactionInstance = transaction;
+                    rows.RemoveAll(new RemoveAllVATAttachmentRowParams { CompanyCode = "AZ01", VATYear = 2024, CleanDate = AlrilixDate.Null, OnlyImportedData = true });
+                    var command = new AlrilixCommand();
+                    command.SetStatement(new UnCheckedStatement("SELECT ImportedFlag, COUNT(*) FROM VATAttachmentRow WHERE CompanyCode = 'AZ01' AND VATYear = 2024 GROUP BY ImportedFlag"), connection);
+                    command.Transaction = transaction;
+                    string left = "";
+                    using (var reader = command.ExecuteReader())
+                        while (reader.Read())
+                            left += reader[0] + " " + reader[1] + ";";
+                    return left;
+                }
+                finally
+                {
+                    transaction.Rollback();
+                }
+            }
+        }
+
+        [Fact]
+        public void ACompanysOtherYearsAreCounted()
+        {
+            Assert.Equal("False True", ProgramDomain.Create<ProgramVAT>().CompanyInOtherYears());
+        }
+
+        [Fact]
+        public void RemovingTheImportedVATRowsKeepsTheRowsEnteredByHand()
+        {
+            Assert.Equal("False 1;", ProgramDomain.Create<ProgramVAT>().RemoveImportedRows());
         }
 
         [Fact]

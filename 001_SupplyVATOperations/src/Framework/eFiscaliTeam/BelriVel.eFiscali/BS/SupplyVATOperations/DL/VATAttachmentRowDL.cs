@@ -213,7 +213,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 
 				if (removeParams.OnlyImportedData)
 				{
-					deleteStatement.ClausesList.AddCompareToValue(BinaryLogicalOperators.And, entityDefinition.VATAttachmentRow_ImportedFlag.DBName, CompareOperators.Less, true);
+					deleteStatement.ClausesList.AddCompareToValue(BinaryLogicalOperators.And, entityDefinition.VATAttachmentRow_ImportedFlag.DBName, CompareOperators.Equal, true);
 				}
 
 				comm.SetStatement(deleteStatement, connection);
