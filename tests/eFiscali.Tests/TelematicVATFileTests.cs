@@ -1,10 +1,18 @@
 using System;
 using System.IO;
 using System.Linq;
+using BelriVel.eFiscali.Environment;
+using BelriVel.eFiscali.Messages;
 using BelriVel.eFiscali.ObjectsLibrary.TelematicSupplies;
+using BelriVel.eFiscali.SupplyVATOperations.BS;
+using BelriVel.eFiscali.SupplyVATOperations.Enumerations;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.eFiscali.TelematicVATFile;
+using BelriVel.Framework.AlrilixSystem;
+using BelriVel.Framework.Authentication;
 using BelriVel.Framework.BaseTypes;
+using BelriVel.Framework.BusinessObjects;
+using BelriVel.Framework.Connections;
 using Xunit;
 
 namespace eFiscali.Tests
@@ -115,6 +123,38 @@ namespace eFiscali.Tests
             Assert.Throws<FormatException>(() => check.Value = "S");
             Assert.Throws<FormatException>(() => check.Value = "2");
             Assert.Equal("0", check.Value);
+        }
+
+        public class ProgramIntermediaryChange : MarshalByRefObject
+        {
+            /// <summary>Cambio intermediario of AZ02's supply 90 to INT01 (the form's ChangeIntermediary), twice with another
+            /// commitment: the supply read back after each.</summary>
+            public string ChangeAndReadBack()
+            {
+                ILogin login = LoginFactory.CreateILoginInstance();
+                var connection = new Connection();
+                var infoSystem = new InfoSystem();
+                var elabSystem = new BatchProcessInfoSystem();
+                login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ02", ref connection, ref infoSystem, ref elabSystem);
+                connection.Open();
+                string read = "";
+                foreach (int day in new[] { 23, 15 })
+                {
+                    var change = new ChangeIntermediaryParams { VatYear = new AlrilixInt(2024), IntermediaryCode = "INT01", CommitmentType = day == 15 ? CommitmentType.FromIntermediary : CommitmentType.FromTaxpayer, CommitmentDate = new AlrilixDate(new DateTime(2024, 3, day)) };
+                    change.AddTelematicSupply(90);
+                    ((TelematicVATFileBS)BusinessObjectFactory.CreateInstance(typeof(TelematicVATFileBS).FullName, connection, infoSystem)).ChangeIntermediary(change, new ReportResultManager());
+                    var supply = (TelematicVATFileBS)BusinessObjectFactory.CreateInstance(typeof(TelematicVATFileBS).FullName, connection, infoSystem);
+                    supply.Read(new VATFileDataHeadKey(90));
+                    read += supply.IntermediaryFiscalCode + " " + (int?)supply.CommitmentType + " " + string.Format("{0:yyyy-MM-dd}", (DateTime?)supply.CommitmentDate) + ";";
+                }
+                return read;
+            }
+        }
+
+        [Fact]
+        public void ChangeIntermediaryWritesTheIntermediaryAndTheCommitmentIntoTheSupply()
+        {
+            Assert.Equal("RSSMRA80A01H501U 1 2024-03-23;RSSMRA80A01H501U 2 2024-03-15;", ProgramDomain.Create<ProgramIntermediaryChange>().ChangeAndReadBack());
         }
     }
 }

@@ -306,8 +306,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
         private void LoadSubjects()
         {
             DeserializationLevel level = this.StateManager.CurrentDeserializationLevel;
-            // solo una fornitura letta e non modificata si rilegge con le righe
-            if (this.CurrentKey != null && BusinessState.Readed.Equals(this.StateManager.CurrentBusinessState)
+            // solo una fornitura letta e non modificata (anche senza cambio di stato, come da ChangeIntermediary) si rilegge con le righe
+            if (this.CurrentKey != null && BusinessState.Readed.Equals(this.StateManager.CurrentBusinessState) && !this.DocumentAlrilixDataSet.HasChanges()
                 && level != DeserializationLevel.FullNoExternals && level != DeserializationLevel.FullExternals)
             {
                 this.Read(this.CurrentKey, DeserializationLevel.FullNoExternals);
