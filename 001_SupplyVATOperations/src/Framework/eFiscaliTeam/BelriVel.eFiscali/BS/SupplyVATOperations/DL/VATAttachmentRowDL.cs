@@ -165,7 +165,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 				comm.SetStatement(select, connection);
 				dr = comm.ExecuteReader();
 				while (dr.Read())
-					result = Convert.ToInt32(dr[0]);
+					result = (int)(AlrilixInt)dr[0];
 				dr.Close();
 			}
 			catch (Exception)
@@ -213,7 +213,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 
 				if (removeParams.OnlyImportedData)
 				{
-					deleteStatement.ClausesList.AddCompareToValue(BinaryLogicalOperators.And, entityDefinition.VATAttachmentRow_ImportedFlag.DBName, CompareOperators.Less, true);
+					deleteStatement.ClausesList.AddCompareToValue(BinaryLogicalOperators.And, entityDefinition.VATAttachmentRow_ImportedFlag.DBName, CompareOperators.Equal, true);
 				}
 
 				comm.SetStatement(deleteStatement, connection);
