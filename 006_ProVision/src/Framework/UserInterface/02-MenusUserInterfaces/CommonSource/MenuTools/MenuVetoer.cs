@@ -253,6 +253,7 @@ namespace BelriVel.Framework.Menu
                 if (currentMenuInfo.CurrentPreferred != null)
                 {
                     info.AllowPermission("CreatePreferredLeaf");
+                    info.AllowPermission("SaveLinkLeaf");
                     info.AllowPermission("ChangePropertyPreferred");
                     if (currentMenuInfo.CurrentPreferred.IsEditable)
                     {
