@@ -637,7 +637,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             base.OnCellBeginEdit(e);
             UltraGridCell editing = e.RowIndex >= 0 && e.ColumnIndex >= 0 ? CellAt(e.RowIndex, e.ColumnIndex) : null;
-            if (editing != null && !CanEdit(editing)) e.Cancel = true;
+            if (editing != null && !CanEdit(editing) || activatingRow) e.Cancel = true;
             if (!e.Cancel && BeforeEnterEditMode != null)
             {
                 CancelEventArgs args = new CancelEventArgs();
@@ -646,6 +646,21 @@ namespace Infragistics.Win.UltraWinGrid
             }
             if (!e.Cancel && AfterEnterEditMode != null) AfterEnterEditMode(this, EventArgs.Empty);
         }
+
+        /// <summary>The pressed row is active when the grid tells its MouseDown (DataGridView tells it first; the press that
+        /// activates a row edits no cell), and the grid does not keep the mouse once pressed (Infragistics' does not): a drag
+        /// takes the pressed row, and its mouse-up reaches the control it is released on, where the framework's
+        /// DragAndDropManager drops it.</summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            HitTestInfo hit = HitTest(e.X, e.Y);
+            activatingRow = hit.Type == DataGridViewHitTestType.Cell && (CurrentCell == null || CurrentCell.RowIndex != hit.RowIndex);
+            if (activatingRow) CurrentCell = this[hit.ColumnIndex, hit.RowIndex];
+            base.OnMouseDown(e);
+            activatingRow = false;
+            Capture = false;
+        }
+        private bool activatingRow;
 
         protected override void OnEditingControlShowing(DataGridViewEditingControlShowingEventArgs e)
         {
