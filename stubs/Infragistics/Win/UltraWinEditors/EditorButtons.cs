@@ -41,6 +41,7 @@ namespace Infragistics.Win.UltraWinEditors
         {
             if (Control == null || Host == null) return;
             ToolStripDropDown dropDown = new ToolStripDropDown();
+            Control.Visible = true; // a control hidden on its form (the designer's drop-down lists are) shows when dropped down
             dropDown.Items.Add(new ToolStripControlHost(Control));
             dropDown.Show(Host, new Point(0, Host.Height));
         }
