@@ -282,6 +282,14 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Objects
 		
 		protected VATCodeVATAttachmentLinks() {}
 
+		///<summary>A link added (the grid's new row) takes the group of its item's other links; the parent's key gives it the year.</summary>
+		public override VATCodeVATAttachmentLink NewItem()
+		{
+			VATCodeVATAttachmentLink link = base.NewItem();
+			if (Count > 1) link.CompanyGroupCode = this[0].CompanyGroupCode;
+			return link;
+		}
+
 		///<summary>
 		///  Initializes and deserializes a VATCodeVATAttachmentLinks
 		/// from BaseElementRows table and a specified collection of VATCodeVATAttachmentLink rows

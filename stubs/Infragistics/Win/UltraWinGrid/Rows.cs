@@ -40,7 +40,7 @@ namespace Infragistics.Win.UltraWinGrid
                 return list == null || ListObject == null ? gridRow.Index : list.IndexOf(ListObject);
             }
         }
-        public bool IsAddRow { get { return gridRow.IsNewRow; } }
+        public bool IsAddRow { get { return gridRow.IsNewRow || ListObject != null && ReferenceEquals(ListObject, grid.AddRowItem); } }
         public object Tag { get; set; }
 
         public AppearanceBase Appearance

@@ -422,6 +422,20 @@ namespace Infragistics.Win.UltraWinGrid
             OnAfterRowsDeleted();
         }
 
+        /// <summary>The delete key on rows selected by their headers deletes them as Infragistics does (BeforeRowsDeleted, asked,
+        /// each through DeleteRow), where Mono's DataGridView takes them out of the list unasked and unannounced; no row is active after.</summary>
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+        {
+            if (e.KeyCode != Keys.Delete || IsCurrentCellInEditMode || !AllowUserToDeleteRows || SelectedRows.Count == 0) return base.ProcessDataGridViewKey(e);
+            List<DataGridViewRow> deleted = SelectedRows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).ToList();
+            BeforeRowsDeletedEventArgs args = new BeforeRowsDeletedEventArgs(deleted.Select(GetRow).ToArray(), true);
+            OnBeforeRowsDeleted(args);
+            if (args.Cancel || deleted.Count == 0 || args.DisplayPromptMsg && MessageBox.Show("Delete the selected rows?", FindForm() == null ? string.Empty : FindForm().Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return true;
+            foreach (DataGridViewRow row in deleted) DeleteRow(row);
+            CurrentCell = null;
+            return true;
+        }
+
         protected override void OnUserDeletedRow(DataGridViewRowEventArgs e)
         {
             base.OnUserDeletedRow(e);
@@ -439,7 +453,21 @@ namespace Infragistics.Win.UltraWinGrid
         protected override void OnRowValidated(DataGridViewCellEventArgs e)
         {
             base.OnRowValidated(e);
-            if (e.RowIndex >= 0 && e.RowIndex < base.Rows.Count) OnAfterRowUpdate(new RowEventArgs(GetRow(base.Rows[e.RowIndex])));
+            if (e.RowIndex < 0 || e.RowIndex >= base.Rows.Count) return;
+            UltraGridRow row = GetRow(base.Rows[e.RowIndex]);
+            bool added = row.IsAddRow;
+            if (added) addRowItem = null; // the add row left is committed: a row like the others
+            OnAfterRowUpdate(new RowEventArgs(row));
+            if (added) RaiseInitializeRow(row, true);
+        }
+
+        /// <summary>The item the bound list's AddNew (the grid's insert) added: its row is Infragistics' add row until it is left.</summary>
+        internal object AddRowItem { get { return addRowItem; } }
+        private object addRowItem;
+
+        private void ListItemAdded(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType == ListChangedType.ItemAdded) addRowItem = ((System.Collections.IList)sender)[e.NewIndex];
         }
 
         protected override void OnUserDeletingRow(DataGridViewRowCancelEventArgs e)
@@ -492,8 +520,12 @@ namespace Infragistics.Win.UltraWinGrid
                 if (!bindingMember) memberSource = null; // a source set by the program replaces a member binding
                 layoutSource = null; // a data source set again gets its layout initialized again
                 binding = true; // binding makes a current cell: Infragistics' binding activates none, so raises no activation
+                IBindingList oldList = base.DataSource as IBindingList;
+                if (oldList != null) oldList.ListChanged -= ListItemAdded;
                 try { base.DataSource = value; }
                 finally { binding = false; }
+                IBindingList newList = value as IBindingList;
+                if (newList != null) newList.ListChanged += ListItemAdded;
                 AddSchemaColumns();
             }
         }

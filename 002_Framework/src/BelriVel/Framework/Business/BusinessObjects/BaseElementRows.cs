@@ -191,17 +191,17 @@ namespace BelriVel.Framework.BusinessObjects
         public virtual TItem NewItem()
         {
             TRow row = (TRow)this.dataTable.NewRow();
-            // the key is not known yet (a new document): its columns, which allow no null, start empty
+            // the key is not known yet (a new document): its columns, which allow no null, start empty, not at their defaults
+            // (a level's number, default 1, is the next one its collection gives it: the new row takes no number in use)
             foreach (DataColumn keyColumn in this.dataTable.PrimaryKey)
             {
-                if (row.IsNull(keyColumn))
-                {
-                    row[keyColumn] = keyColumn.DataType == typeof(string) ? (object)string.Empty : Activator.CreateInstance(keyColumn.DataType);
-                }
+                row[keyColumn] = keyColumn.DataType == typeof(string) ? (object)string.Empty : Activator.CreateInstance(keyColumn.DataType);
             }
             // a child row belongs to its parent's row: the relation's columns take the parent's key
             if (this.parent != null && this.parent.AssociatedRow != null)
             {
+                // a parent still in its edit (a new document's key just typed) is committed first: the relation checks its current key
+                this.parent.AssociatedRow.EndEdit();
                 foreach (DataRelation relation in this.dataTable.ParentRelations)
                 {
                     if (relation.ParentTable == this.parent.AssociatedRow.Table)
