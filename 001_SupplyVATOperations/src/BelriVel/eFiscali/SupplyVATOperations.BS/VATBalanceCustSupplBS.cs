@@ -802,6 +802,17 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
         }
 
         /// <summary>
+        /// Il numero totale dei documenti (funzione di aggregazione HowManyDocuments delle righe per causale), come lo lega la form
+        /// </summary>
+        public AlrilixInt HowManyDocuments
+        {
+            get
+            {
+                return this.VATAttachmentBalanceCustSupplRsnRowss == null ? (AlrilixInt)0 : this.VATAttachmentBalanceCustSupplRsnRowss.HowManyDocuments;
+            }
+        }
+
+        /// <summary>
         /// Restituisce TRUE se il campo CustSupplType è impostato su cliente, false altrimenti
         /// </summary>
         public bool IsCustomer
