@@ -1021,7 +1021,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             this.tCDataMode.Location = new System.Drawing.Point(6, 101);
             this.tCDataMode.Name = "tCDataMode";
             this.tCDataMode.SharedControlsPage = this.ultraTabSharedControlsPage1;
-            this.tCDataMode.Size = new System.Drawing.Size(793, 35);
+            this.tCDataMode.Size = new System.Drawing.Size(793, 60);
             this.tCDataMode.Style = Infragistics.Win.UltraWinTabControl.UltraTabControlStyle.VisualStudio;
             this.tCDataMode.TabIndex = 105;
             ultraTab2.Key = "tPSpesometro";
