@@ -146,7 +146,6 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             // 
             this.btExecute.Location = new System.Drawing.Point(638, 5);
             this.btExecute.Size = new System.Drawing.Size(132, 23);
-            this.btExecute.Click += new System.EventHandler(this.btExecute_Click);
             // 
             // progressElaboration
             // 

@@ -483,10 +483,95 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
         }
         #endregion
 
+        #region Salvataggio
+        /// <summary>
+        /// Costruisce l'argomento del salvataggio con i nuovi valori delle righe selezionate
+        /// </summary>
+        protected override object CreateDoWorkArgument()
+        {
+            ManageVATRowsArgument argument = new ManageVATRowsArgument();
+
+            foreach (UltraGridRow gridRow in SelectedRow())
+            {
+                DataRow row = ((DataRowView)gridRow.ListObject).Row;
+                ManageVATRowsArgumentItem item = new ManageVATRowsArgumentItem(new AlrilixInt(row["VATAttachmentRow_0_VATYear"]), (string)row["VATAttachmentRow_0_CompanyCode"], new AlrilixInt(row["VATAttachmentRow_0_DocCumulative"]), new AlrilixInt(row["VATAttachmentRow_0_DocCumulativeRow"]));
+                item.OperationType = (OperationType)row["OperationType_NEW"];
+                item.C3UsageType = (C3UsageType)row["C3UsageType_NEW"];
+                item.ReceiptPaymentType = (ReceiptPaymentType)row["ReceiptPaymentType_NEW"];
+                item.PaymentType = (PaymentType)row["PaymentType_NEW"];
+                item.GroupingCode = row["GroupingCode_NEW"] as string;
+                item.VariationNoteRefDate = new AlrilixDate(row["VariationNoteRefDate_NEW"]);
+                item.ReasonCode = row["ReasonCode_NEW"] as string;
+                item.SummaryDoc = new AlrilixBool(row["SummaryDoc_NEW"]);
+                item.TourismDoc = new AlrilixBool(row["TourismDoc_NEW"]);
+                item.SelfInvoiceType = (SelfInvoiceType)row["SelfInvoiceType_NEW"];
+                item.RentType = (RentType)row["RentType_NEW"];
+                item.ReverseChargeType = (ReverseChargeType)row["ReverseChargeType_NEW"];
+                argument.Items.Add(item);
+            }
+
+            return argument;
+        }
+
+        /// <summary>
+        /// Legge ogni riga IVA dell'argomento, ne sostituisce i valori e la salva
+        /// </summary>
+        protected override void OnDoWorkBackground(System.ComponentModel.DoWorkEventArgs e)
+        {
+            try
+            {
+                ManageVATRowsArgument argument = e.Argument as ManageVATRowsArgument;
+                if (argument != null)
+                {
+                    using (VATAttachmentRowBS bs = BelriVel.Framework.Factory.Factory.CreateInstance<VATAttachmentRowBS>(this.ConnectionInstance, null, this.ConnectionInstance, this.InfoSystemInstance))
+                    {
+                        this.SetProgressMaximum(argument.Items.Count);
+                        for (int index = 0; index < argument.Items.Count; index++)
+                        {
+                            ManageVATRowsArgumentItem item = argument.Items[index];
+                            bs.Read(item.Key);
+                            bs.OperationType = item.OperationType;
+                            bs.C3UsageType = item.C3UsageType;
+                            bs.ReceiptPaymentType = item.ReceiptPaymentType;
+                            bs.PaymentType = item.PaymentType;
+                            bs.GroupingCode = item.GroupingCode;
+                            bs.VariationNoteRefDate = item.VariationNoteRefDate;
+                            bs.ReasonCode = item.ReasonCode;
+                            bs.SummaryDoc = item.SummaryDoc;
+                            bs.TourismDoc = item.TourismDoc;
+                            bs.SelfInvoiceType = item.SelfInvoiceType;
+                            bs.RentType = item.RentType;
+                            bs.ReverseChargeType = item.ReverseChargeType;
+                            bs.Save();
+                            this.SetProgressValue(index + 1);
+                        }
+                    }
+                }
+
+                base.OnDoWorkBackground(e);
+                e.Result = argument;
+            }
+            catch (Exception ex)
+            {
+                MessageView.Show(MessageView.Level.Error, ex.Message);
+            }
+        }
+
+        protected override void OnWorkCompleted(System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            base.OnWorkCompleted(e);
+
+            if (e.Result != null)
+            {
+                MessageView.Show(MessageView.Level.Ok, base.operationCancelByUser ? "Operazione interrotta dall'utente." : "Operazione terminata.");
+            }
+        }
+        #endregion
+
         #region UtilityMethods
         protected IEnumerable<UltraGridRow> SelectedRow()
         {
-            foreach (UltraGridRow row in queryData.Rows.GetFilteredOutNonGroupByRows())
+            foreach (UltraGridRow row in queryData.Rows.GetFilteredInNonGroupByRows())
             {
                 if ((bool)row.Cells[COLUMN_SELECTED].Value)
                 {
