@@ -350,6 +350,17 @@ namespace Infragistics.Win.UltraWinGrid
             if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             UltraGridCell cell = CellAt(e.RowIndex, e.ColumnIndex);
             if (cell == null) return;
+            // a text typed in a cell whose column's editor is a combo gives the cell the value of the item typed (its text or number), as the combo does
+            UltraWinEditors.UltraComboEditor combo = cell.Column.EditorComponent as UltraWinEditors.UltraComboEditor;
+            string typed = cell.Value as string;
+            if (combo != null && typed != null)
+            {
+                foreach (ValueListItem item in combo.Items)
+                {
+                    object number = item.DataValue is Enum ? Convert.ChangeType(item.DataValue, Enum.GetUnderlyingType(item.DataValue.GetType())) : item.DataValue;
+                    if (!Equals(item.DataValue, typed) && (item.DisplayText == typed || Convert.ToString(number) == typed)) { cell.Value = item.DataValue; return; }
+                }
+            }
             OnAfterCellUpdate(new CellEventArgs(cell));
             RaiseInitializeRow(cell.Row, true);
         }
