@@ -1118,6 +1118,8 @@ namespace BelriVel.Framework.BasePresentations
             {
                 components.Dispose();
             }
+            if (disposing && connection != null) // closed before shown (Close disposes it): no OnClosed gave its connection back
+                connection.Dispose();
             base.Dispose(disposing);
         }
 
