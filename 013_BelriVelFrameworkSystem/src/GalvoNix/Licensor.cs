@@ -95,6 +95,7 @@ namespace BelriVel.Framework.Gdpr.TsId
 			selectStatement
 				.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "Code", CompareOperators.EqualTo, 1);
 
+			using (connection)
 			using (AlrilixCommand alrilixCmd = new AlrilixCommand(connection))
 			{
 				alrilixCmd.SetStatement(selectStatement, connection);
@@ -167,6 +168,7 @@ namespace BelriVel.Framework.Gdpr.TsId
 			Connection connection = new Connection();
 			connection.LoadXML(sysConnection.SaveXML(true));
 			connection.DataBaseName = GetApplicationDbName(sysConnection);
+			sysConnection.BreakConnection(); // opened to read the name: given back, as its Close leaves it open
 			return connection;
 		}
 

@@ -137,7 +137,7 @@ namespace BelriVel.Framework.Configuration
 
             connection.Open();
             use = GetUseOfGlobalDataBaseUserAndPwd(connection, null, licensorCode, out user, out password);
-            connection.Close();
+            connection.Dispose();
 
             return use;
         }
