@@ -39,6 +39,13 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 			documentDataSet.VATAttachmentBalanceCustSupplRsnRows.CompanyGroupCodeColumn.DefaultValue = lCompanyCode;
 			documentDataSet.VATAttachmentBalanceCustSupplRsnRows.ModelCodeColumn.DefaultValue = lReleaseCode;
 
+			// Numero totale documenti (unbound): documenti importati + manuali della causale
+			foreach (VATAttachmentBalanceCustSupplRsnRowsRow rsnRow in documentDataSet.VATAttachmentBalanceCustSupplRsnRows.Rows)
+			{
+				rsnRow.TotalDocumentsNumber = rsnRow.ImportedNumber + rsnRow.ManualNumber;
+				rsnRow.AcceptChanges();
+			}
+
 		}
 		
 

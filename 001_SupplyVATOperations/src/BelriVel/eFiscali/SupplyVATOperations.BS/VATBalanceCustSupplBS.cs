@@ -366,6 +366,19 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
 		}
 
 		/// <summary>
+		/// Al cambio dei documenti manuali di una causale ne aggiorna il numero totale dei documenti (importati + manuali)
+		/// </summary>
+		protected override void OnMappingFieldChanged(MappingFieldChangeEventArgs e)
+		{
+			VATAttachmentBalanceCustSupplRsnRows rsnRow = e.Row as VATAttachmentBalanceCustSupplRsnRows;
+			if (rsnRow != null && e.FieldAlias == VATAttachmentBalanceCustSupplRsnRowss.ManualNumber)
+			{
+				rsnRow.TotalDocumentsNumber = rsnRow.ImportedNumber + rsnRow.ManualNumber;
+			}
+			base.OnMappingFieldChanged(e);
+		}
+
+		/// <summary>
 		/// Impedisce la cancellazione di una riga importata
 		/// </summary>
 		/// <param name="row">Riga</param>

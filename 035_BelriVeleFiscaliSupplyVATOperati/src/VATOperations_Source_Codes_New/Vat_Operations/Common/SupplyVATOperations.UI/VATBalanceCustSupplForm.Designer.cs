@@ -75,6 +75,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
         {
            base.CustomInitialize(conn, info);
            ((BelriVel.Framework.BaseBusinessStateFull.IBusinessStateFullEventsObsolete)BusinessStateFullInstance).ChangedDocument += new BelriVel.Framework.BaseBusinessStateFull.DocumentChangedEventHandler(BusinessStateFullInstance_ChangedDocument); 
+           // il numero totale dei documenti segue i documenti manuali cambiati nelle righe per causale
+           BusinessStateFullInstance.MappingFieldChanged += delegate { foreach (Binding binding in this.alrilixNumericEditTotRowDocCalcField.DataBindings) binding.ReadValue(); };
         }
 
         /// <summary>
