@@ -21,8 +21,12 @@ namespace eFiscali.Tests
     {
         public class ProgramResult : MarshalByRefObject
         {
-            /// <summary>Row 0, Read (F8): the refusals seen; then row 1: the refusals seen.</summary>
-            public string RefusedReadThenRowChange()
+            private int refusals;
+            private Timer closer;
+
+            /// <summary>The leaf of the node logged on AZ01, joined as ExecutorInstancer joins it; the refusals' message boxes are
+            /// counted and closed every interval.</summary>
+            private ExecutorController Result(string node, string leafName, int interval)
             {
                 Display.Ensure();
                 ILogin login = LoginFactory.CreateILoginInstance();
@@ -32,20 +36,31 @@ namespace eFiscali.Tests
                 login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ01", ref connection, ref infoSystem, ref elabSystem);
                 var serializer = new MenuSerializatorBase();
                 MenuTree tree = serializer.DeserializeMenuRic(connection, infoSystem, serializer.GetAssociatedMenuToApplication(connection, infoSystem, "EFISCALI").Single());
-                var query = (Query)tree.Root.Childs.Single(node => node.Description == "Operazioni IVA").Tabs.Cast<MenuLeafDictionary>()
-                    .SelectMany(tab => tab.Values).Select(leaf => leaf.Leaf).Single(leaf => leaf.Description == "Comunicazioni dati IVA");
+                var query = (Query)tree.Root.Childs.Single(child => child.Description == node).Tabs.Cast<MenuLeafDictionary>()
+                    .SelectMany(tab => tab.Values).Select(leaf => leaf.Leaf).Single(leaf => leaf.Description == leafName);
                 var mediator = new GenericMediator();
                 var controller = new ExecutorController(connection, infoSystem, "Tab_" + query.Description, query.BusinessName, new UIInstancer(connection, infoSystem, mediator));
                 mediator.AddColleague(controller);
                 controller.Inizialize(query);
-                int refusals = 0;
-                var closer = new Timer { Interval = 1000 }; // the refusal's message box: counted and closed
+                closer = new Timer { Interval = interval };
                 closer.Tick += delegate { foreach (Form open in Application.OpenForms.Cast<Form>().Where(open => open.Modal).ToList()) { refusals++; open.Close(); } };
                 closer.Start();
-                controller.ReceiveRequestedAction(this, new RequestedActionEventArgs(NavigatorAction.ChangeCurrent, new NavigatorRequestedActionParam(0)));
-                controller.ReceiveRequestedAction(this, new RequestedActionEventArgs(NavigatorAction.CreateNavigatorMark, new CreateNavigatorMarkParameter(CreateNavigatorMarkMode.DefaultRead)));
+                return controller;
+            }
+
+            private void Request(ExecutorController controller, string action, object parameter)
+            {
+                controller.ReceiveRequestedAction(this, new RequestedActionEventArgs(action, parameter));
+            }
+
+            /// <summary>Row 0, Read (F8): the refusals seen; then row 1: the refusals seen.</summary>
+            public string RefusedReadThenRowChange()
+            {
+                ExecutorController controller = Result("Operazioni IVA", "Comunicazioni dati IVA", 1000);
+                Request(controller, NavigatorAction.ChangeCurrent, new NavigatorRequestedActionParam(0));
+                Request(controller, NavigatorAction.CreateNavigatorMark, new CreateNavigatorMarkParameter(CreateNavigatorMarkMode.DefaultRead));
                 string seen = refusals.ToString();
-                controller.ReceiveRequestedAction(this, new RequestedActionEventArgs(NavigatorAction.ChangeCurrent, new NavigatorRequestedActionParam(1)));
+                Request(controller, NavigatorAction.ChangeCurrent, new NavigatorRequestedActionParam(1));
                 closer.Dispose();
                 return seen + " " + refusals;
             }
@@ -53,29 +68,12 @@ namespace eFiscali.Tests
             /// <summary>Row 0, Read (F8), forty times (each refused form opens its own connections): the refusals seen, and the error if any.</summary>
             public string RefusedReadManyTimes()
             {
-                Display.Ensure();
-                ILogin login = LoginFactory.CreateILoginInstance();
-                var connection = new Connection();
-                var infoSystem = new InfoSystem();
-                var elabSystem = new BatchProcessInfoSystem();
-                login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ01", ref connection, ref infoSystem, ref elabSystem);
-                var serializer = new MenuSerializatorBase();
-                MenuTree tree = serializer.DeserializeMenuRic(connection, infoSystem, serializer.GetAssociatedMenuToApplication(connection, infoSystem, "EFISCALI").Single());
-                var query = (Query)tree.Root.Childs.Single(node => node.Description == "Operazioni IVA").Tabs.Cast<MenuLeafDictionary>()
-                    .SelectMany(tab => tab.Values).Select(leaf => leaf.Leaf).Single(leaf => leaf.Description == "Comunicazioni dati IVA");
-                var mediator = new GenericMediator();
-                var controller = new ExecutorController(connection, infoSystem, "refused many", query.BusinessName, new UIInstancer(connection, infoSystem, mediator));
-                mediator.AddColleague(controller);
-                controller.Inizialize(query);
-                int refusals = 0;
-                var closer = new Timer { Interval = 100 };
-                closer.Tick += delegate { foreach (Form open in Application.OpenForms.Cast<Form>().Where(open => open.Modal).ToList()) { refusals++; open.Close(); } };
-                closer.Start();
-                controller.ReceiveRequestedAction(this, new RequestedActionEventArgs(NavigatorAction.ChangeCurrent, new NavigatorRequestedActionParam(0)));
+                ExecutorController controller = Result("Operazioni IVA", "Comunicazioni dati IVA", 100);
+                Request(controller, NavigatorAction.ChangeCurrent, new NavigatorRequestedActionParam(0));
                 try
                 {
                     for (int i = 0; i < 40; i++)
-                        controller.ReceiveRequestedAction(this, new RequestedActionEventArgs(NavigatorAction.CreateNavigatorMark, new CreateNavigatorMarkParameter(CreateNavigatorMarkMode.DefaultRead)));
+                        Request(controller, NavigatorAction.CreateNavigatorMark, new CreateNavigatorMarkParameter(CreateNavigatorMarkMode.DefaultRead));
                 }
                 catch (Exception e) // the pool ran out
                 {
@@ -89,67 +87,43 @@ namespace eFiscali.Tests
             /// the refusals seen after each.</summary>
             public string RefusedNewTwice()
             {
-                Display.Ensure();
-                ILogin login = LoginFactory.CreateILoginInstance();
-                var connection = new Connection();
-                var infoSystem = new InfoSystem();
-                var elabSystem = new BatchProcessInfoSystem();
-                login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ01", ref connection, ref infoSystem, ref elabSystem);
-                var serializer = new MenuSerializatorBase();
-                MenuTree tree = serializer.DeserializeMenuRic(connection, infoSystem, serializer.GetAssociatedMenuToApplication(connection, infoSystem, "EFISCALI").Single());
-                var query = (Query)tree.Root.Childs.Single(node => node.Description == "Bilancio XBRL").Tabs.Cast<MenuLeafDictionary>()
-                    .SelectMany(tab => tab.Values).Select(leaf => leaf.Leaf).Single(leaf => leaf.Description == "Situazioni contabili CEE");
-                var mediator = new GenericMediator();
-                var controller = new ExecutorController(connection, infoSystem, "Tab_" + query.Description, query.BusinessName, new UIInstancer(connection, infoSystem, mediator));
-                mediator.AddColleague(controller);
-                controller.Inizialize(query);
-                int refusals = 0;
-                var closer = new Timer { Interval = 1000 };
-                closer.Tick += delegate { foreach (Form open in Application.OpenForms.Cast<Form>().Where(open => open.Modal).ToList()) { refusals++; open.Close(); } };
-                closer.Start();
-                controller.ReceiveRequestedAction(this, new RequestedActionEventArgs(NavigatorAction.CreateNavigatorMark, new CreateNavigatorMarkParameter(CreateNavigatorMarkMode.New)));
+                ExecutorController controller = Result("Bilancio XBRL", "Situazioni contabili CEE", 1000);
+                Request(controller, NavigatorAction.CreateNavigatorMark, new CreateNavigatorMarkParameter(CreateNavigatorMarkMode.New));
                 string seen = refusals.ToString();
-                controller.ReceiveRequestedAction(this, new RequestedActionEventArgs(NavigatorAction.CreateNavigatorMark, new CreateNavigatorMarkParameter(CreateNavigatorMarkMode.New)));
+                Request(controller, NavigatorAction.CreateNavigatorMark, new CreateNavigatorMarkParameter(CreateNavigatorMarkMode.New));
                 closer.Dispose();
                 return seen + " " + refusals;
             }
         }
 
-        [Fact]
-        public void ARowsFormRefusedAtItsActivationCheckLeavesTheRowChangesWorking()
+        /// <summary>A result driver in a domain of its own with the program's configuration and the program's factory (its forms by
+        /// name, its login), as VATProcessLeavesTests.</summary>
+        private static ProgramResult InDomain(string name)
         {
-            // the program's configuration with the program's factory (its forms by name, its login), as VATProcessLeavesTests
             string here = Path.GetDirectoryName(new Uri(typeof(VATArchiveNavigatorTests).Assembly.CodeBase).LocalPath);
             string config = Path.Combine(here, "eFiscali_3.navigator.config");
             File.WriteAllText(config, File.ReadAllText(Path.Combine(here, "eFiscali_3.exe.config"))
                 .Replace("value=\"factory.xml\"", "value=\"" + Path.Combine(here, "eFiscali_3.factory.xml") + "\""));
-            AppDomain domain = AppDomain.CreateDomain("eFiscali navigator", null, new AppDomainSetup { ApplicationBase = here, ConfigurationFile = config });
-            var result = (ProgramResult)domain.CreateInstanceAndUnwrap(typeof(ProgramResult).Assembly.FullName, typeof(ProgramResult).FullName);
-            Assert.Equal("1 1", result.RefusedReadThenRowChange());
+            AppDomain domain = AppDomain.CreateDomain(name, null, new AppDomainSetup { ApplicationBase = here, ConfigurationFile = config });
+            return (ProgramResult)domain.CreateInstanceAndUnwrap(typeof(ProgramResult).Assembly.FullName, typeof(ProgramResult).FullName);
+        }
+
+        [Fact]
+        public void ARowsFormRefusedAtItsActivationCheckLeavesTheRowChangesWorking()
+        {
+            Assert.Equal("1 1", InDomain("eFiscali navigator").RefusedReadThenRowChange());
         }
 
         [Fact]
         public void ARowsFormRefusedFortyTimesLeavesTheConnectionsToOpenIt()
         {
-            string here = Path.GetDirectoryName(new Uri(typeof(VATArchiveNavigatorTests).Assembly.CodeBase).LocalPath);
-            string config = Path.Combine(here, "eFiscali_3.navigator.config");
-            File.WriteAllText(config, File.ReadAllText(Path.Combine(here, "eFiscali_3.exe.config"))
-                .Replace("value=\"factory.xml\"", "value=\"" + Path.Combine(here, "eFiscali_3.factory.xml") + "\""));
-            AppDomain domain = AppDomain.CreateDomain("eFiscali navigator many", null, new AppDomainSetup { ApplicationBase = here, ConfigurationFile = config });
-            var result = (ProgramResult)domain.CreateInstanceAndUnwrap(typeof(ProgramResult).Assembly.FullName, typeof(ProgramResult).FullName);
-            Assert.Equal("40", result.RefusedReadManyTimes());
+            Assert.Equal("40", InDomain("eFiscali navigator many").RefusedReadManyTimes());
         }
 
         [Fact]
         public void ANewRefusedAtItsProtectionKeyCheckLeavesTheResultWorking()
         {
-            string here = Path.GetDirectoryName(new Uri(typeof(VATArchiveNavigatorTests).Assembly.CodeBase).LocalPath);
-            string config = Path.Combine(here, "eFiscali_3.navigator.config");
-            File.WriteAllText(config, File.ReadAllText(Path.Combine(here, "eFiscali_3.exe.config"))
-                .Replace("value=\"factory.xml\"", "value=\"" + Path.Combine(here, "eFiscali_3.factory.xml") + "\""));
-            AppDomain domain = AppDomain.CreateDomain("eFiscali navigator new", null, new AppDomainSetup { ApplicationBase = here, ConfigurationFile = config });
-            var result = (ProgramResult)domain.CreateInstanceAndUnwrap(typeof(ProgramResult).Assembly.FullName, typeof(ProgramResult).FullName);
-            Assert.Equal("1 2", result.RefusedNewTwice());
+            Assert.Equal("1 2", InDomain("eFiscali navigator new").RefusedNewTwice());
         }
     }
 }
