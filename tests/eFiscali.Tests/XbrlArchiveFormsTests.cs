@@ -133,6 +133,26 @@ namespace eFiscali.Tests
                 return layout;
             }
 
+            /// <summary>The balance sheet models' form shown, New and a level inserted by the Livelli grid's Insert, then New again and Insert (issue 40): the levels of the model now in the form.</summary>
+            public int LevelsOfASecondNewModel()
+            {
+                Connection connection;
+                InfoSystem infoSystem;
+                Connect(out connection, out infoSystem);
+                var form = new BalanceSheetModelForm(connection, infoSystem);
+                var grid = (AlrilixUltraGrid)typeof(BalanceSheetModelForm).GetField("alrilixUltraGridBalanceSheetModelLevelsDetail", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                MethodInfo newDocument = typeof(BelriVel.Framework.BasePresentations.BaseForm).GetMethod("New", BindingFlags.Instance | BindingFlags.NonPublic);
+                form.Show();
+                for (int model = 0; model < 2; model++)
+                {
+                    newDocument.Invoke(form, null);
+                    grid.MakeAction(BelriVel.Framework.Behaviors.GridActions.InsertRow);
+                }
+                int levels = ((BalanceSheetModelBS)form.BusinessStateFullInstance).BalanceSheetModelLevelss.Count;
+                form.Dispose();
+                return levels;
+            }
+
             /// <summary>A new note of AZ01 with its description and structure, saved: its number (the notes' sequence, after the seeded 1 and 2).</summary>
             public int SaveNewNote()
             {
@@ -256,6 +276,13 @@ namespace eFiscali.Tests
         {
             Display.Ensure();
             Assert.Equal("780x620;apart;details below", ProgramDomain.Create<ProgramXbrlForms>().ModelFormLayout());
+        }
+
+        [Fact]
+        public void AModelsLevelInsertedAfterASecondNewIsTheNewModels()
+        {
+            Display.Ensure();
+            Assert.Equal(1, ProgramDomain.Create<ProgramXbrlForms>().LevelsOfASecondNewModel());
         }
 
         [Fact]

@@ -278,7 +278,10 @@ namespace BelriVel.Framework.GridControls
             {
                 case GridActions.AddRow:
                 case GridActions.InsertRow:
-                    if (DataSource != null)
+                    // to a BindingSource's member: the list of its current item (Mono's manager of the member keeps the list of the item current when first asked)
+                    if (DataSource is BindingSource && !string.IsNullOrEmpty(DataMember))
+                        BindingContext[ListBindingHelper.GetList(DataSource, DataMember)].AddNew();
+                    else if (DataSource != null)
                         BindingContext[DataSource, DataMember ?? string.Empty].AddNew();
                     break;
                 case GridActions.DeleteRow:
