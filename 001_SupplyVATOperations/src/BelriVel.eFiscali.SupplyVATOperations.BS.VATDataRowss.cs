@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.Serialization;
+using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.BusinessObjects;
 using BelriVel.eFiscali.SupplyVATOperations.DL;
 
@@ -36,5 +37,30 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Objects
         public VATDataRowss(VATDataRowsDataTable dataTable) : base(dataTable) { }
 
         public VATDataRowss(SerializationInfo info, StreamingContext context) : base(info, context) { }
+
+        /// <summary>A new row (the grid's Insert) takes the next row number of its document, and the document's group and
+        /// source application (with the year, the key of the row's VAT code).</summary>
+        public override VATDataRows NewItem()
+        {
+            VATDataRows newItem = base.NewItem();
+
+            AlrilixInt maxDocCumulativeRow = 0;
+            foreach (VATDataRows row in this)
+            {
+                if (row.DocCumulativeRow > maxDocCumulativeRow)
+                {
+                    maxDocCumulativeRow = row.DocCumulativeRow;
+                }
+            }
+            newItem.DocCumulativeRow = maxDocCumulativeRow + 1;
+
+            VATData vatData = this.Parent as VATData;
+            if (vatData != null)
+            {
+                newItem.CompanyGroupCode = vatData.CompanyGroupCode;
+                newItem.SourceApplType = vatData.SourceApplType;
+            }
+            return newItem;
+        }
     }
 }

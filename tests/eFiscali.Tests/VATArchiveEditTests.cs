@@ -1,6 +1,8 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using BelriVel.eFiscali.SupplyVATOperations.BS;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.eFiscali.SupplyVATOperations.UI;
 using BelriVel.Framework.AlrilixSystem;
@@ -74,6 +76,52 @@ namespace eFiscali.Tests
                 try { register.Save(); } catch (Exception e) { return e.Message.Contains("non-null") ? "refused" : e.Message; }
                 return "saved";
             }
+
+            /// <summary>Dati IVA, New of year 2024: two rows added by the rows grid's Insert; each row's number and group.</summary>
+            public string InsertTwoVATDataRows()
+            {
+                InfoSystem infoSystem;
+                var form = new VATDataForm(Login(out infoSystem), infoSystem);
+                BelriVel.eFiscali.Environment.GlobalParam.Instance.CurrentYear = 2024; // the seed's VAT year
+                var grid = (BelriVel.Framework.GridControls.AlrilixUltraGrid)typeof(VATDataForm).GetField("alrilixUltraGridVATRows", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                form.Show();
+                typeof(BelriVel.Framework.BasePresentations.BaseForm).GetMethod("New", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+                grid.MakeAction(BelriVel.Framework.Behaviors.GridActions.InsertRow);
+                grid.MakeAction(BelriVel.Framework.Behaviors.GridActions.InsertRow);
+                string rows = string.Join(", ", form.BusinessStateFullTyped.VATDataRowss.Select(row => row.DocCumulativeRow.ToString() + " " + row.CompanyGroupCode));
+                form.Dispose();
+                return rows;
+            }
+
+            /// <summary>Dati IVA, a new document whose row has no VAT code: saved, then saved again once the code is given;
+            /// the two saves' outcomes and the rows read back (the document is then deleted, leaving the seed as it was).</summary>
+            public string SaveVATDataAfterARefusal()
+            {
+                InfoSystem infoSystem;
+                Connection connection = Login(out infoSystem);
+                BelriVel.eFiscali.Environment.GlobalParam.Instance.CurrentYear = 2024;
+                var data = new VATDataBS(connection, infoSystem);
+                data.New();
+                data.CustSupplType = BelriVel.eFiscali.SharedObjects.Enumerations.CustSupplType.Customer;
+                data.CustSupplCode = "C0001";
+                data.ReasonCode = "FV";
+                data.VATRegisterId = "V1";
+                data.LocationCode = "01";
+                data.DocumentNumber = data.RecordingNumber = "R1";
+                data.DocumentDate = data.RecordingDate = data.VATDate = new DateTime(2024, 3, 12);
+                VATDataRows row = data.VATDataRowss.NewItem();
+                row.VATTaxable = 1000;
+                row.VATAmount = 220;
+                string saves;
+                try { data.Save(); saves = "saved"; } catch (Exception e) { saves = e.Message.Contains("ORA-01400") ? "refused" : e.Message; }
+                row.VATCode = "22";
+                try { data.Save(); saves += " saved"; } catch (Exception e) { return saves + " " + e.Message; }
+                var read = new VATDataBS(connection, infoSystem);
+                read.Read(new VATDataKey("AZ02", 2024, data.DocCumulative));
+                saves += "; " + string.Join(", ", read.VATDataRowss.Select(saved => saved.DocCumulativeRow.ToString() + " " + saved.VATCode + " " + saved.CompanyGroupCode));
+                read.Delete();
+                return saves;
+            }
         }
 
         [Fact]
@@ -93,6 +141,20 @@ namespace eFiscali.Tests
         {
             // Oracle stores '' as NULL: the register's NOT NULL code refuses it (the Oracle stand-in's EMPTY_STRING_IS_NULL)
             Assert.Equal("refused", ProgramDomain.Create<ProgramArchiveEdit>().SaveNewRegisterWithEmptyCode());
+        }
+
+        [Fact]
+        public void NewVATDataRowsAreNumberedAndTakeTheDocumentsGroup()
+        {
+            // the grid's Insert gives each row the next number (the key: a second row numbered as the first was refused) and the group, NOT NULL
+            Assert.Equal("1 GRP01, 2 GRP01", ProgramDomain.Create<ProgramArchiveEdit>().InsertTwoVATDataRows());
+        }
+
+        [Fact]
+        public void ASaveAfterARefusedSaveWritesTheDocument()
+        {
+            // the refused save's rollback leaves the header to insert again, not to update ("Concurrency violation")
+            Assert.Equal("refused saved; 1 22 GRP01", ProgramDomain.Create<ProgramArchiveEdit>().SaveVATDataAfterARefusal());
         }
     }
 }

@@ -945,6 +945,7 @@ namespace BelriVel.Framework.BusinessObjectDataLayers
                 transaction.Commit();
                 transaction.Dispose();
             }
+            documentDataSet.AcceptChanges();
         }
 
         protected virtual void DeleteInTransaction(Connection connection, InfoSystem infoSystem,
@@ -1991,6 +1992,10 @@ namespace BelriVel.Framework.BusinessObjectDataLayers
                 insertCmd.Transaction = transaction;
             }
             GenericDataAdapter adp = new GenericDataAdapter();
+            // the rows written are accepted by SaveInternal once the whole document is saved: a refused save leaves them to write again
+            // (an insert reads nothing back, which would accept its row: the time stamp is read by updateAdapter_RowUpdated)
+            adp.AcceptChangesDuringUpdate = false;
+            insertCmd.UpdatedRowSource = UpdateRowSource.None;
             adp.InsertCommand = insertCmd;
             if (useRowUpdated)
             {
@@ -2027,6 +2032,7 @@ namespace BelriVel.Framework.BusinessObjectDataLayers
                     updateCmd.Transaction = transaction;
                 }
                 GenericDataAdapter adp = new GenericDataAdapter();
+                adp.AcceptChangesDuringUpdate = false;
                 adp.UpdateCommand = updateCmd;
                 if (useRowUpdated)
                 {
@@ -2095,6 +2101,7 @@ namespace BelriVel.Framework.BusinessObjectDataLayers
                     deleteCmd.Transaction = transaction;
                 }
                 GenericDataAdapter tableAdapter = new GenericDataAdapter();
+                tableAdapter.AcceptChangesDuringUpdate = false;
                 tableAdapter.DeleteCommand = deleteCmd;
                 tableAdapter.Update(deletedRows);
             }
