@@ -122,6 +122,30 @@ namespace eFiscali.Tests
                 read.Delete();
                 return saves;
             }
+
+            /// <summary>Codici IVA, New: code 10 typed as the user types it, then Salva e nuovo: the editors' code, description and %,
+            /// and the saved code's description read back (the code is then deleted, leaving the seed as it was).</summary>
+            public string SaveAndNewVATCode()
+            {
+                InfoSystem infoSystem;
+                Connection connection = Login(out infoSystem);
+                BelriVel.eFiscali.Environment.GlobalParam.Instance.CurrentYear = 2024;
+                var form = new VATCodeForm(connection, infoSystem);
+                form.Show();
+                Func<string, MethodInfo> request = name => typeof(BelriVel.Framework.BasePresentations.BaseForm).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic);
+                request("RequestNew").Invoke(form, null);
+                Control[] editors = new[] { "alrilixTextEditVATCode", "alrilixTextEditVATName", "alrilixNumericEditVATPercentage" }.Select(name => form.Controls.Find(name, true).Single()).ToArray();
+                string[] typed = { "10", "Aliquota 10", "10" };
+                for (int i = 0; i < editors.Length; i++) { editors[i].Focus(); editors[i].Text = typed[i]; } // the % stays focused, as at the tool bar's click
+                request("RequestSaveAndNew").Invoke(form, null);
+                string shown = editors[0].Text + "|" + editors[1].Text + "|" + double.Parse(editors[2].Text).ToString(System.Globalization.CultureInfo.InvariantCulture);
+                form.Dispose();
+                var saved = new VATCodeBS(connection, infoSystem);
+                saved.Read(new VATCodeKey("GRP01", 2024, BelriVel.eFiscali.SharedObjects.Enumerations.SourceApplType.Unknown, "10"));
+                shown += "; " + saved.VATName;
+                saved.Delete();
+                return shown;
+            }
         }
 
         [Fact]
@@ -155,6 +179,13 @@ namespace eFiscali.Tests
         {
             // the refused save's rollback leaves the header to insert again, not to update ("Concurrency violation")
             Assert.Equal("refused saved; 1 22 GRP01", ProgramDomain.Create<ProgramArchiveEdit>().SaveVATDataAfterARefusal());
+        }
+
+        [Fact]
+        public void SaveAndNewShowsTheNewRecord()
+        {
+            // the editors show the new, empty record the business holds after Salva e nuovo, not the saved one
+            Assert.Equal("||0; Aliquota 10", ProgramDomain.Create<ProgramArchiveEdit>().SaveAndNewVATCode());
         }
     }
 }

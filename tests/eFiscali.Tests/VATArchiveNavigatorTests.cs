@@ -1,10 +1,16 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using BelriVel.eFiscali.SupplyVATOperations.BS;
+using BelriVel.eFiscali.SupplyVATOperations.UI;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Authentication;
+using BelriVel.Framework.BasePresentations;
+using BelriVel.Framework.Behaviors;
 using BelriVel.Framework.Connections;
+using BelriVel.Framework.GridControls;
 using BelriVel.Framework.Mediator;
 using BelriVel.Framework.Menu;
 using BelriVel.Framework.Navigator;
@@ -14,7 +20,7 @@ using Xunit;
 namespace eFiscali.Tests
 {
     /// <summary>
-    /// Comunicazioni dati IVA's result joined as 006 ExecutorInstancer joins it (mediator, UIInstancer, ExecutorController):
+    /// Comunicazioni dati IVA's result joined by 006 ExecutorInstancer (result grid, mediator, UIInstancer, ExecutorController):
     /// a row's form refused at its activation check (no key) leaves the result's row changes working, refused once.
     /// </summary>
     public class VATArchiveNavigatorTests
@@ -23,10 +29,11 @@ namespace eFiscali.Tests
         {
             private int refusals;
             private Timer closer;
+            private Control grid;
 
-            /// <summary>The leaf of the node logged on AZ01, joined as ExecutorInstancer joins it; the refusals' message boxes are
-            /// counted and closed every interval.</summary>
-            private ExecutorController Result(string node, string leafName, int interval)
+            /// <summary>The leaf of the node logged on AZ01 (after the seed given, if any), joined as ExecutorInstancer joins it; the
+            /// refusals' message boxes are counted and closed every interval.</summary>
+            private ExecutorController Result(string node, string leafName, int interval, Action<Connection, InfoSystem> seed = null)
             {
                 Display.Ensure();
                 ILogin login = LoginFactory.CreateILoginInstance();
@@ -34,14 +41,17 @@ namespace eFiscali.Tests
                 var infoSystem = new InfoSystem();
                 var elabSystem = new BatchProcessInfoSystem();
                 login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ01", ref connection, ref infoSystem, ref elabSystem);
+                if (seed != null)
+                    seed(connection, infoSystem);
                 var serializer = new MenuSerializatorBase();
                 MenuTree tree = serializer.DeserializeMenuRic(connection, infoSystem, serializer.GetAssociatedMenuToApplication(connection, infoSystem, "EFISCALI").Single());
                 var query = (Query)tree.Root.Childs.Single(child => child.Description == node).Tabs.Cast<MenuLeafDictionary>()
                     .SelectMany(tab => tab.Values).Select(leaf => leaf.Leaf).Single(leaf => leaf.Description == leafName);
-                var mediator = new GenericMediator();
-                var controller = new ExecutorController(connection, infoSystem, "Tab_" + query.Description, query.BusinessName, new UIInstancer(connection, infoSystem, mediator));
-                mediator.AddColleague(controller);
-                controller.Inizialize(query);
+                object panel;
+                var controller = (ExecutorController)new ExecutorInstancer(connection, infoSystem, BehaviorService.GetBehavior(connection, infoSystem).GridQuery)
+                    .Create("Tab_" + query.Description, new ExecutableQuery(query), out panel);
+                grid = (Control)panel;
+                new Form { Controls = { grid } }.Show(); // the result's tab: its grid answers a form's Next (NextOrPrevious)
                 closer = new Timer { Interval = interval };
                 closer.Tick += delegate { foreach (Form open in Application.OpenForms.Cast<Form>().Where(open => open.Modal).ToList()) { refusals++; open.Close(); } };
                 closer.Start();
@@ -94,6 +104,33 @@ namespace eFiscali.Tests
                 closer.Dispose();
                 return seen + " " + refusals;
             }
+
+            /// <summary>Operazioni IVA > Codici IVA with code 12 made for the test: its row read (F8), then Elimina answered Yes;
+            /// the rows the result lost, and the code the form shows.</summary>
+            public string DeleteReadVATCode()
+            {
+                ExecutorController controller = Result("Operazioni IVA", "Codici IVA", 1000, (connection, infoSystem) =>
+                {
+                    BelriVel.eFiscali.Environment.GlobalParam.Instance.CurrentYear = 2024;
+                    var code = new VATCodeBS(connection, infoSystem);
+                    code.New();
+                    code.VATCodeCode = "12";
+                    code.VATName = "Aliquota 12";
+                    code.Save();
+                });
+                closer.Dispose(); // Elimina's confirmation answered Yes instead
+                closer = new Timer { Interval = 500 };
+                closer.Tick += delegate { foreach (Form open in Application.OpenForms.Cast<Form>().Where(open => open.Modal).ToList()) open.DialogResult = DialogResult.Yes; };
+                closer.Start();
+                Func<int> rows = () => controller.Data.Values.Count(row => row != null);
+                int before = rows();
+                grid.Controls.Find("dataGrid", true).OfType<AlrilixUltraGrid>().Single().ChangeRow(controller.Data.Single(row => row.Value.ItemArray.Contains("12")).Key); // the row clicked
+                Request(controller, NavigatorAction.CreateNavigatorMark, new CreateNavigatorMarkParameter(CreateNavigatorMarkMode.DefaultRead));
+                VATCodeForm form = Application.OpenForms.OfType<VATCodeForm>().Single();
+                typeof(BaseForm).GetMethod("RequestDelete", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+                closer.Dispose();
+                return (before - rows()) + " " + form.Controls.Find("alrilixTextEditVATCode", true).Single().Text;
+            }
         }
 
         /// <summary>A result driver in a domain of its own with the program's configuration and the program's factory (its forms by
@@ -124,6 +161,13 @@ namespace eFiscali.Tests
         public void ANewRefusedAtItsProtectionKeyCheckLeavesTheResultWorking()
         {
             Assert.Equal("1 2", InDomain("eFiscali navigator new").RefusedNewTwice());
+        }
+
+        [Fact]
+        public void ARecordDeletedInItsFormLeavesTheResultAndTheFormMovesOn()
+        {
+            // ExecutorActionDeleteData: Elimina removes the row from the results and moves the form on (the grid's Next, no row active after the delete: 01)
+            Assert.Equal("1 01", InDomain("eFiscali navigator delete").DeleteReadVATCode());
         }
     }
 }

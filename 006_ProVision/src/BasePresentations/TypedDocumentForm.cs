@@ -1681,6 +1681,7 @@ namespace BelriVel.Framework.BasePresentations
             {
                 businessBindingSource.RaiseListChangedEvents = true;
                 businessBindingSource.ResumeBinding();
+                businessBindingSource.CurrencyManager.Refresh(); // the controls show the current item, as .NET's ResumeBinding pushes it (Mono's only lifts the suspension)
             }
         }
 

@@ -497,6 +497,7 @@ namespace BelriVel.Framework.DataProvider
 				case AlrilixDbTypes.AlrilixGuid:
 					return AlrilixGuid.Parse(value);
 				case AlrilixDbTypes.AlrilixInt:
+				case AlrilixDbTypes.Numeric: // an enumeration is a whole number (above): a result row's key is its row's value
 					return AlrilixInt.Parse(value);
 				case AlrilixDbTypes.AlrilixLong:
 					return AlrilixLong.Parse(value);

@@ -604,6 +604,7 @@ namespace Infragistics.Win.UltraWinEditors
             // being typed into: the short date as a custom format, as Mono recreates the picker's handle (losing the focus) when its Format changes
             else if (Focused && shownFormat == DateTimePickerFormat.Short) CustomFormat = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern;
             else { CustomFormat = shownCustomFormat; Format = shownFormat; }
+            Invalidate(); // Mono's picker repaints when its Format changes, not its CustomFormat (kept Custom once typed into: the date stayed shown)
         }
         public bool IsInEditMode { get { return Focused; } }
 

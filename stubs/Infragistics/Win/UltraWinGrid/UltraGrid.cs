@@ -428,6 +428,9 @@ namespace Infragistics.Win.UltraWinGrid
         internal void DeleteRow(DataGridViewRow gridRow)
         {
             System.Collections.IList list = ListBindingHelper.GetList(base.DataSource, base.DataMember) as System.Collections.IList;
+            // no row is active after the active row's Delete, as Infragistics (Mono's DataGridView activates the next one while the
+            // deleted row is leaving, its item already out of the list)
+            if (gridRow == CurrentRow) CurrentCell = null;
             if (list != null && gridRow.DataBoundItem != null) list.Remove(gridRow.DataBoundItem);
             else base.Rows.Remove(gridRow);
             OnAfterRowsDeleted();
