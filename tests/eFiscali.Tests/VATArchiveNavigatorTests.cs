@@ -105,13 +105,15 @@ namespace eFiscali.Tests
                 return seen + " " + refusals;
             }
 
-            /// <summary>Operazioni IVA > Codici IVA with code 12 made for the test: its row read (F8), then Elimina answered Yes;
-            /// the rows the result lost, and the code the form shows.</summary>
-            public string DeleteReadVATCode()
+            /// <summary>Operazioni IVA > Codici IVA with code 12 made for the test: typed in the result's New form and saved there (fromNew),
+            /// else made by its business and its row read (F8); then Elimina answered Yes: the rows the result lost, and the code the form shows.</summary>
+            public string DeleteVATCode(bool fromNew)
             {
                 ExecutorController controller = Result("Operazioni IVA", "Codici IVA", 1000, (connection, infoSystem) =>
                 {
                     BelriVel.eFiscali.Environment.GlobalParam.Instance.CurrentYear = 2024;
+                    if (fromNew)
+                        return;
                     var code = new VATCodeBS(connection, infoSystem);
                     code.New();
                     code.VATCodeCode = "12";
@@ -122,14 +124,27 @@ namespace eFiscali.Tests
                 closer = new Timer { Interval = 500 };
                 closer.Tick += delegate { foreach (Form open in Application.OpenForms.Cast<Form>().Where(open => open.Modal).ToList()) open.DialogResult = DialogResult.Yes; };
                 closer.Start();
+                Func<string, MethodInfo> request = name => typeof(BaseForm).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic);
+                if (fromNew)
+                    Request(controller, NavigatorAction.CreateNavigatorMark, new CreateNavigatorMarkParameter(CreateNavigatorMarkMode.New));
+                else
+                {
+                    grid.Controls.Find("dataGrid", true).OfType<AlrilixUltraGrid>().Single().ChangeRow(controller.Data.Single(row => row.Value.ItemArray.Contains("12")).Key); // the row clicked
+                    Request(controller, NavigatorAction.CreateNavigatorMark, new CreateNavigatorMarkParameter(CreateNavigatorMarkMode.DefaultRead));
+                }
+                VATCodeForm form = Application.OpenForms.OfType<VATCodeForm>().Single();
+                Control codeEditor = form.Controls.Find("alrilixTextEditVATCode", true).Single(), nameEditor = form.Controls.Find("alrilixTextEditVATName", true).Single();
+                if (fromNew)
+                {
+                    codeEditor.Focus(); codeEditor.Text = "12";
+                    nameEditor.Focus(); nameEditor.Text = "Aliquota 12";
+                    request("RequestSave").Invoke(form, null);
+                }
                 Func<int> rows = () => controller.Data.Values.Count(row => row != null);
                 int before = rows();
-                grid.Controls.Find("dataGrid", true).OfType<AlrilixUltraGrid>().Single().ChangeRow(controller.Data.Single(row => row.Value.ItemArray.Contains("12")).Key); // the row clicked
-                Request(controller, NavigatorAction.CreateNavigatorMark, new CreateNavigatorMarkParameter(CreateNavigatorMarkMode.DefaultRead));
-                VATCodeForm form = Application.OpenForms.OfType<VATCodeForm>().Single();
-                typeof(BaseForm).GetMethod("RequestDelete", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+                request("RequestDelete").Invoke(form, null);
                 closer.Dispose();
-                return (before - rows()) + " " + form.Controls.Find("alrilixTextEditVATCode", true).Single().Text;
+                return (before - rows()) + " " + codeEditor.Text;
             }
         }
 
@@ -167,7 +182,14 @@ namespace eFiscali.Tests
         public void ARecordDeletedInItsFormLeavesTheResultAndTheFormMovesOn()
         {
             // ExecutorActionDeleteData: Elimina removes the row from the results and moves the form on (the grid's Next, no row active after the delete: 01)
-            Assert.Equal("1 01", InDomain("eFiscali navigator delete").DeleteReadVATCode());
+            Assert.Equal("1 01", InDomain("eFiscali navigator delete").DeleteVATCode(false));
+        }
+
+        [Fact]
+        public void ARecordSavedInTheResultsNewFormAndDeletedThereLeavesTheResultAlone()
+        {
+            // the New form follows its saved row (Last): Elimina's key is that row's, not New's empty key that every row matched
+            Assert.Equal("1 01", InDomain("eFiscali navigator new delete").DeleteVATCode(true));
         }
     }
 }

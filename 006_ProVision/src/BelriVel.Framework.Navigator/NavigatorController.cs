@@ -51,7 +51,7 @@ namespace BelriVel.Framework.Navigator
         public string DetailAlias { get; private set; }
         public int Position { get; set; }
         /// <summary>Form aperta su un solo record: non segue la riga corrente.</summary>
-        public bool StandAlone { get; private set; }
+        public bool StandAlone { get; set; }
 
         /// <summary>Identità di un segnalibro: percorso dell'elemento e form aperta.</summary>
         public static string CreateIdentity(string forms, string targetId)
@@ -158,6 +158,8 @@ namespace BelriVel.Framework.Navigator
                 case NavigatorAction.Next:
                 case NavigatorAction.Previous:
                     NavigatorMark mark = marks.Find(delegate(NavigatorMark m) { return m.Target == sender; });
+                    if (mark != null)
+                        mark.StandAlone = false; // a New form moved along the result (Last, its record saved) follows the rows from then on, as Read's
                     DoNavigatorRequestAction(new RequestedActionEventArgs(action, mark != null ? mark.Position : position));
                     return true;
             }
