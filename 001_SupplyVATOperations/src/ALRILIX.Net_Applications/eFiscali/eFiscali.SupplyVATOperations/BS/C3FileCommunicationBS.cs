@@ -146,7 +146,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                                 newNVCRow.FiscalCode = TelematicFileGenerator.NormalizeFieldValueSize(ciSubject.Subject.FiscalCode, this.Definition.C3FileDataNVCRows_FiscalCode.Length);
                                 newNVCRow.OperationDate = vatCodeItem.OperationDate;
                                 newNVCRow.TotalAmount = vatCodeItem.VatAmount + vatCodeItem.VatTaxable;
-                                newNVCRow.FinalTotalAmount = vatCodeItem.VatTaxable;
+                                newNVCRow.FinalTotalAmount = vatCodeItem.VatAmount + vatCodeItem.VatTaxable;
                                 newNVCRow.PaymentType = vatCodeItem.PaymentType;
                                 newNVCRow.TaxableType = taxableType.Value;
                                 C3OperationType? opTypeNV = GetC3OperationType(vatCodeItem);
