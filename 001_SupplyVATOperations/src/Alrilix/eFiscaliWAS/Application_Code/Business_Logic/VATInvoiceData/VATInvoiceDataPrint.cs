@@ -408,6 +408,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
                 AlrilixPdfRow pdfRow = null;
 
                 // Calcolo il totale documento
+                this.documentTaxableAmount = 0;
+                this.documentVATAmount = 0;
                 AlrilixDataReader reader = this.business.CalculateTotalIssuedRows(row.SupplyProgr, row.SupplyRowProgr);
                 while (reader.Read())
                 {
@@ -721,6 +723,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
                 AlrilixPdfRow pdfRow = null;
 
                 // Calcolo il totale documento
+                this.documentTaxableAmount = 0;
+                this.documentVATAmount = 0;
                 AlrilixDataReader reader = this.business.CalculateTotalReceivedRows(row.SupplyProgr, row.SupplyRowProgr);
                 while (reader.Read())
                 {
