@@ -168,7 +168,11 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
 
             if (!String.IsNullOrEmpty(VATRegNo))
             {
-                sCustSupplCode = customerSupplierBS.GetCustSupplCodeByVATRegno(VATRegNo, sCompanyCode, vatYear, sourceApplType, custSupplType);
+                string sCustSupplCodeByVAT = customerSupplierBS.GetCustSupplCodeByVATRegno(VATRegNo, sCompanyCode, vatYear, sourceApplType, custSupplType);
+                if (!String.IsNullOrEmpty(sCustSupplCodeByVAT))
+                {
+                    sCustSupplCode = sCustSupplCodeByVAT;
+                }
             }
 
             if (!String.IsNullOrEmpty(sCustSupplCode))
@@ -263,6 +267,10 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
         protected virtual TaxableType? GetTaxableType(VATCodeBalance item, VATCodeKey key)
         {
             C3Type? c3Type = GetC3Type(item, key);
+            if (!c3Type.HasValue)
+            {
+                return null;
+            }
             switch (VATAttachmentItemBS.GetItemCodeFromC3ItemType(c3Type.Value))
             {
                 case "C3-1": return TaxableType.Imponibile;
