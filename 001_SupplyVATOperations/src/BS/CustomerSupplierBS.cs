@@ -1498,13 +1498,20 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
             sortElements.AddOrderByGroupingCode(OrderTypes.Asc);
 
             AlrilixDataReader reader = BusinessObjectDataLayerInstance.CustomersSuppliers(ConnectionInstance, InfoSystemInstance, clauses, sortElements);
-            while (reader.Read())
+            try
             {
-                CustomerSupplierBS customerSupplier = DeserializeDataReaderResultKey(reader);
-                if (customerSupplier.CurrentKey != null)
+                while (reader.Read())
                 {
-                    yield return customerSupplier;
+                    CustomerSupplierBS customerSupplier = DeserializeDataReaderResultKey(reader);
+                    if (customerSupplier.CurrentKey != null)
+                    {
+                        yield return customerSupplier;
+                    }
                 }
+            }
+            finally
+            {
+                reader.Close();
             }
         }
         #endregion
