@@ -187,14 +187,17 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 							uniqueRegisterNumber= i;
 							while (reader.Read())
 							{
-								uniqueRegisterNumber=(AlrilixInt)reader[entityDefinition.VATRegister_VATRegisterNumber.DBName];
-								if(uniqueRegisterNumber == i)
+								AlrilixInt registerNumber=(AlrilixInt)reader[entityDefinition.VATRegister_VATRegisterNumber.DBName];
+								if(registerNumber < i)
+									continue;
+								if(registerNumber == i)
 								{
 									uniqueRegisterNumber = 0;
-									break;
 								}
+								break;
 							}
 						}
+						uniqueRegisterNumber--;
 					}
 				}
 				reader.Close();
