@@ -407,7 +407,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
             {
 			    get
 			    {
-				    InternalMakeDefinition(EntityDefinitionStatus.Tables);
+				    InternalMakeDefinition(EntityDefinitionStatus.ExternalEntities);
 				    return _AccountingRsn_CompanyGroup_CompanyGroupName;
 			    }
             }
@@ -431,7 +431,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
             {
 			    get
 			    {
-				    InternalMakeDefinition(EntityDefinitionStatus.Tables);
+				    InternalMakeDefinition(EntityDefinitionStatus.ExternalEntities);
 				    return _AccountingRsn_AccountsChartModel_ModelName;
 			    }
             }

@@ -926,7 +926,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
 		{
 			get
 			{
-				InternalMakeDefinition(EntityDefinitionStatus.MasterEntities);
+				InternalMakeDefinition(EntityDefinitionStatus.ExternalEntities);
 				return _Company_CompanyGroup_CompanyGroupName;
 			}
 		}
@@ -948,7 +948,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
 		{
 			get
 			{
-				InternalMakeDefinition(EntityDefinitionStatus.MasterEntities);
+				InternalMakeDefinition(EntityDefinitionStatus.ExternalEntities);
 				return _Company_AccountsChartModel_CompanyGroupCode;
 			}
 		}
@@ -959,7 +959,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
 		{
 			get
 			{
-				InternalMakeDefinition(EntityDefinitionStatus.MasterEntities);
+				InternalMakeDefinition(EntityDefinitionStatus.ExternalEntities);
 				return _Company_AccountsChartModel_ModelName;
 			}
 		}
@@ -981,7 +981,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
 		{
 			get
 			{
-				InternalMakeDefinition(EntityDefinitionStatus.MasterEntities);
+				InternalMakeDefinition(EntityDefinitionStatus.ExternalEntities);
 				return _Company_Position_PositionName;
 			}
 		}
@@ -1003,7 +1003,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
 		{
 			get
 			{
-				InternalMakeDefinition(EntityDefinitionStatus.MasterEntities);
+				InternalMakeDefinition(EntityDefinitionStatus.ExternalEntities);
 				return _Company_Ateco2007_Ateco2007Description;
 			}
 		}

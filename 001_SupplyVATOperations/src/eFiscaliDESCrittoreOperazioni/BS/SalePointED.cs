@@ -229,7 +229,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
 		
 		public GenericFieldDescriptor SalePoint_Company_CompanyName
 		{
-			get { InternalMakeDefinition(EntityDefinitionStatus.Fields); return _SalePoint_Company_CompanyName; }
+			get { InternalMakeDefinition(EntityDefinitionStatus.ExternalEntities); return _SalePoint_Company_CompanyName; }
 		}
 		#endregion
 

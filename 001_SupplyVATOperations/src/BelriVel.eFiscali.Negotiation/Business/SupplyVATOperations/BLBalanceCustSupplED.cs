@@ -378,7 +378,7 @@ public class BLBalanceCustSupplED : EntityDefinition
 	{
 		get
 		{
-			InternalMakeDefinition(EntityDefinitionStatus.MasterEntities);
+			InternalMakeDefinition(EntityDefinitionStatus.ExternalEntities);
 			return _BLBalanceCustSuppl_CustomerSupplier_CompanyName;
 		}
 	}

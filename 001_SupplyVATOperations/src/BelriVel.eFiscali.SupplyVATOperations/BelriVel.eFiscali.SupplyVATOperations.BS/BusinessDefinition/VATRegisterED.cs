@@ -264,7 +264,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
 	/// </summary>
 	public GenericFieldDescriptor VATRegister_Company_CompanyName {
 		get {
-			InternalMakeDefinition(EntityDefinitionStatus.Entities);
+			InternalMakeDefinition(EntityDefinitionStatus.ExternalEntities);
 			return _VATRegister_Company_CompanyName;
 		}
 	}
@@ -284,7 +284,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
 	/// </summary>
 	public GenericFieldDescriptor VATRegister_SalePoint_SalePointName {
 		get {
-			InternalMakeDefinition(EntityDefinitionStatus.Entities);
+			InternalMakeDefinition(EntityDefinitionStatus.ExternalEntities);
 			return _VATRegister_SalePoint_SalePointName;
 		}
 	}
@@ -301,7 +301,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
 
 	public GenericFieldDescriptor VATRegister_Ateco2007_Ateco2007Description {
 		get {
-			InternalMakeDefinition(EntityDefinitionStatus.Entities);
+			InternalMakeDefinition(EntityDefinitionStatus.ExternalEntities);
 			return _VATRegister_Ateco2007_Ateco2007Description;
 		}
 	}

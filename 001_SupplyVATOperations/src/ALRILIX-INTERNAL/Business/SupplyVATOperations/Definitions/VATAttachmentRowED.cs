@@ -888,7 +888,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED {
 		/// </summary>
 		public GenericFieldDescriptor VATAttachmentRow_Company_CompanyName {
 			get {
-				this.InternalMakeDefinition(EntityDefinitionStatus.InMasterEntityBuilding);
+				this.InternalMakeDefinition(EntityDefinitionStatus.ExternalEntities);
 				return _VATAttachmentRow_Company_CompanyName;
 			}
 		}
@@ -916,7 +916,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED {
 		/// </summary>
 		public GenericFieldDescriptor VATAttachmentRow_Location_LocationName {
 			get {
-				this.InternalMakeDefinition(EntityDefinitionStatus.InMasterEntityBuilding);
+				this.InternalMakeDefinition(EntityDefinitionStatus.ExternalEntities);
 				return _VATAttachmentRow_Location_LocationName;
 			}
 		}
@@ -944,7 +944,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED {
 		/// </summary>
 		public GenericFieldDescriptor VATAttachmentRow_AccountingRsn_ReasonName {
 			get {
-				this.InternalMakeDefinition(EntityDefinitionStatus.InMasterEntityBuilding);
+				this.InternalMakeDefinition(EntityDefinitionStatus.ExternalEntities);
 				return _VATAttachmentRow_AccountingRsn_ReasonName;
 			}
 		}
@@ -958,7 +958,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED {
 		/// </summary>
 		public GenericFieldDescriptor VATAttachmentRow_AccountingRsn_SelfInvoice {
 			get {
-				this.InternalMakeDefinition(EntityDefinitionStatus.InMasterEntityBuilding);
+				this.InternalMakeDefinition(EntityDefinitionStatus.ExternalEntities);
 				return _VATAttachmentRow_AccountingRsn_SelfInvoice;
 			}
 		}
@@ -972,7 +972,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED {
 		/// </summary>
 		public GenericFieldDescriptor VATAttachmentRow_AccountingRsn_ReverseCharge {
 			get {
-				this.InternalMakeDefinition(EntityDefinitionStatus.InMasterEntityBuilding);
+				this.InternalMakeDefinition(EntityDefinitionStatus.ExternalEntities);
 				return _VATAttachmentRow_AccountingRsn_ReverseCharge;
 			}
 		}
@@ -986,7 +986,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED {
 		/// </summary>
 		public GenericFieldDescriptor VATAttachmentRow_AccountingRsn_VariationNote {
 			get {
-				this.InternalMakeDefinition(EntityDefinitionStatus.InMasterEntityBuilding);
+				this.InternalMakeDefinition(EntityDefinitionStatus.ExternalEntities);
 				return _VATAttachmentRow_AccountingRsn_VariationNote;
 			}
 		}
@@ -1014,7 +1014,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED {
 		/// </summary>
 		public GenericFieldDescriptor VATAttachmentRow_CustomerSupplier_CompanyName {
 			get {
-				this.InternalMakeDefinition(EntityDefinitionStatus.InMasterEntityBuilding);
+				this.InternalMakeDefinition(EntityDefinitionStatus.ExternalEntities);
 				return _VATAttachmentRow_CustomerSupplier_CompanyName;
 			}
 		}
@@ -1028,7 +1028,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED {
 		/// </summary>
 		public GenericFieldDescriptor VATAttachmentRow_CustomerSupplier_C3SubjectType {
 			get {
-				this.InternalMakeDefinition(EntityDefinitionStatus.InMasterEntityBuilding);
+				this.InternalMakeDefinition(EntityDefinitionStatus.ExternalEntities);
 				return _VATAttachmentRow_CustomerSupplier_C3SubjectType;
 			}
 		}
@@ -1042,7 +1042,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED {
 		/// </summary>
 		public GenericFieldDescriptor VATAttachmentRow_CustomerSupplier_FiscalCode {
 			get {
-				this.InternalMakeDefinition(EntityDefinitionStatus.InMasterEntityBuilding);
+				this.InternalMakeDefinition(EntityDefinitionStatus.ExternalEntities);
 				return _VATAttachmentRow_CustomerSupplier_FiscalCode;
 			}
 		}
@@ -1070,7 +1070,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED {
 		/// </summary>
 		public GenericFieldDescriptor VATAttachmentRow_VATCodeCode_VATName {
 			get {
-				this.InternalMakeDefinition(EntityDefinitionStatus.InMasterEntityBuilding);
+				this.InternalMakeDefinition(EntityDefinitionStatus.ExternalEntities);
 				return _VATAttachmentRow_VATCodeCode_VATName;
 			}
 		}
@@ -1098,7 +1098,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED {
 		/// </summary>
 		public GenericFieldDescriptor VATAttachmentRow_VATRegister_VATRegisterType {
 			get {
-				this.InternalMakeDefinition(EntityDefinitionStatus.InMasterEntityBuilding);
+				this.InternalMakeDefinition(EntityDefinitionStatus.ExternalEntities);
 				return _VATAttachmentRow_VATRegister_VATRegisterType;
 			}
 		}
@@ -1126,7 +1126,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED {
 		/// </summary>
 		public GenericFieldDescriptor VATAttachmentRow_BLCustomerSupplier_CompanyName {
 			get {
-				this.InternalMakeDefinition(EntityDefinitionStatus.InMasterEntityBuilding);
+				this.InternalMakeDefinition(EntityDefinitionStatus.ExternalEntities);
 				return _VATAttachmentRow_BLCustomerSupplier_CompanyName;
 			}
 		}

@@ -293,7 +293,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
         {
             get
             {
-                InternalMakeDefinition(EntityDefinitionStatus.MasterEntitiesDefinition);
+                InternalMakeDefinition(EntityDefinitionStatus.ExternalEntities);
                 return _ElectronicSupply_Company_CompanyName;
             }
         }
@@ -316,7 +316,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
         {
             get
             {
-                InternalMakeDefinition(EntityDefinitionStatus.MasterEntitiesDefinition);
+                InternalMakeDefinition(EntityDefinitionStatus.ExternalEntities);
                 return _ElectronicSupply_Intermediary_IntermediaryName;
             }
         }

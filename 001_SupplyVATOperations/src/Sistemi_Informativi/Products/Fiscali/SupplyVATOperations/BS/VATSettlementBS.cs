@@ -451,7 +451,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
 		{
   			get
   			{
-  				this.InternalMakeDefinition(EntityDefinitionStatus.LocalFieldsDefinition);
+  				this.InternalMakeDefinition(EntityDefinitionStatus.ExternalEntities);
   				return _VATSettlement_Company_CompanyName;
   			}
 		}
@@ -469,7 +469,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
 		{
   			get
   			{
-  				this.InternalMakeDefinition(EntityDefinitionStatus.LocalFieldsDefinition);
+  				this.InternalMakeDefinition(EntityDefinitionStatus.ExternalEntities);
   				return _VATSettlement_CompanyGroup_CompanyGroupName;
   			}
 		}
