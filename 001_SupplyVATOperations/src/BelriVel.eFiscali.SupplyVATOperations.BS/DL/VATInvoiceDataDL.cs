@@ -122,7 +122,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
                         createCommand.CommandText =
 						    "UPDATE T SET T.FileName = Temp.FileName, T.FilePosition = Temp.FilePosition " +
 						    "FROM " + rootTable + " T INNER JOIN " +
-						    tempTableName + " Temp ON T.SupplyProgr = Temp.SupplyProgr; " +
+						    tempTableName + " Temp ON T.SupplyProgr = Temp.SupplyProgr AND T.SupplyRowProgr = Temp.SupplyRowProgr; " +
 						    "DROP TABLE " + tempTableName + ";";
                         createCommand.ExecuteNonQuery();
                     }
@@ -164,6 +164,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
                         catch
                         {
                             tr.Rollback();
+                            throw;
                         }
                     }
                 }
