@@ -59,6 +59,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
       VATFileDataHeadKey vatFileDataHeadKey;
       foreach ( TelematicSupplyParams telematicSupplyParams in this.telematicVATFileReportParams.TelematicSuppliesParams )
       {
+        vatItemsSubjectsSummery.Reset();
+
         //Create the BS Key
         vatFileDataHeadKey = new VATFileDataHeadKey();
         vatFileDataHeadKey.SupplyProgr = telematicSupplyParams.SupplyNumber;
@@ -258,6 +260,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
           vatItemsSubjectsSummery.AddVatFileSupplierSubject( vatFileDataSupplier );
           suppliersCounter++;
         }
+
+        telematicVATFileBS.CloseSuppliersIterator();
 
         //Add the suppliers summery section
         BuildSuppliersSummery( suppliersCounter , vatItemsSubjectsSummery.SuppliersVatItemsSummery );
