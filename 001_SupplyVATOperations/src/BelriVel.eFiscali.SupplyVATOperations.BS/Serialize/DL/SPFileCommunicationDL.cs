@@ -65,7 +65,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
             {
                 SPFileHeadKey key = null;
                 cmd = new AlrilixCommand();
-                cmd.SetStatement(sqlSelect, connection);
+                cmd.SetStatement(sqlSelect, connection, infoSystem, transaction);
                 dataReader = cmd.ExecuteReader();
                 while (dataReader.Read() == true)
                 {
