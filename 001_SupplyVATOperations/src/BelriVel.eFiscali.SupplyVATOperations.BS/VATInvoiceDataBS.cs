@@ -209,7 +209,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
 
         private System.Collections.Generic.List<DTEType> CreateDTETypeTemp(System.Collections.Generic.List<VATInvoiceDataIssued> invoiceDataIssueds, int startInvoiceIndex, DTEType startDTEType = null)
         {
-            var telematicFileName = string.Empty;
+            var telematicFileName = startDTEType != null ? startDTEType.FileName : string.Empty;
             var dteTypeList = new System.Collections.Generic.List<DTEType>();
             DTEType dteType = null;
             var customerCountPerFile = 1;
@@ -230,7 +230,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
             CessionarioCommittenteDTEType cessionarioCommittenteDTEType = null;
             var previousCustomerKey = string.Empty;
             string customerKey;
-            var filePosition = 1;
+            var filePosition = dteType.CessionarioCommittenteDTE.Sum(c => c.DatiFatturaBodyDTE.Count()) + 1;
             for (var index = startInvoiceIndex; index < invoiceDataIssueds.Count(); index++)
             {
                 if (invoiceCountPerFile >= maxFileElements)
