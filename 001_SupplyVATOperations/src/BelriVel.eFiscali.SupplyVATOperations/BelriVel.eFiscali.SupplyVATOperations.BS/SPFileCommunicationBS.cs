@@ -254,7 +254,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                                                 {
                                                     if (unexposedFound == true)
                                                     {
-                                                        taxableType = GetTaxableType(vatCodeBalanceB, aSPCodeItemsSubject.GetVATCodeKey(vatCodeBalance));
+                                                        taxableType = GetTaxableType(vatCodeBalanceB, aSPCodeItemsSubject.GetVATCodeKey(vatCodeBalanceB));
                                                         if (((taxableType == TaxableType.Imponibile_con_IVA_non_esposta_in_fattura) && (taxableType != null)) == true)
                                                         {
                                                             continue;
