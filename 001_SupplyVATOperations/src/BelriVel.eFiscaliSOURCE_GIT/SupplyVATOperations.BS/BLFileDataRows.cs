@@ -2156,13 +2156,13 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Objects
                     if (NationBS.CurrentKey != null && NationBS.BlackListCounty == BlackListCounty.Yes)
                         this.ForeignStateCode = NationBS.NationCode;
                 }
-                else if (!string.IsNullOrEmpty(subject.ResidenceISOCode))
+                if (!string.IsNullOrEmpty(subject.ResidenceISOCode) && string.IsNullOrEmpty(this.ForeignStateCode))
                 {
                     NationBS.Read(subject.ResidenceISOCode);
                     if (NationBS.CurrentKey != null && NationBS.BlackListCounty == BlackListCounty.Yes)
                         this.ForeignStateCode = NationBS.NationCode;
                 }
-                else if (!string.IsNullOrEmpty(subject.FiscalAddressISOCode))
+                if (!string.IsNullOrEmpty(subject.FiscalAddressISOCode) && string.IsNullOrEmpty(this.ForeignStateCode))
                 {
                     NationBS.Read(subject.FiscalAddressISOCode);
                     if (NationBS.CurrentKey != null && NationBS.BlackListCounty == BlackListCounty.Yes)
