@@ -101,13 +101,13 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
         public override int GetHashCode(){
             int ret = this.CompanyCode.GetHashCode() ^
                 this.VATYear.GetHashCode() ^
-                this.LocationCode.GetHashCode() ^
+                (String.Empty + this.LocationCode).GetHashCode() ^
                 this.SourceApplType.GetHashCode() ^
                 this.CustSupplType.GetHashCode() ^
-                this.CustSupplCode.GetHashCode() ^
+                (String.Empty + this.CustSupplCode).GetHashCode() ^
                 this.VATBalancePeriod.GetHashCode() ^
-                this.CompanyGroupCode.GetHashCode() ^
-                this.VATCode.GetHashCode();
+                (String.Empty + this.CompanyGroupCode).GetHashCode() ^
+                (String.Empty + this.VATCode).GetHashCode();
 
             return ret;
         }
