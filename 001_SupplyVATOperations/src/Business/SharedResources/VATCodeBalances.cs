@@ -268,16 +268,16 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
 
             public override int GetHashCode()
             {
-                int ret = this.CompanyCode.GetHashCode() ^
+                int ret = (this.CompanyCode ?? String.Empty).GetHashCode() ^
                     this.VATYear.GetHashCode() ^
-                    this.LocationCode.GetHashCode() ^
+                    (this.LocationCode ?? String.Empty).GetHashCode() ^
                     this.SourceApplType.GetHashCode() ^
                     this.CustSupplType.GetHashCode() ^
-                    this.CustSupplCode.GetHashCode() ^
+                    (this.CustSupplCode ?? String.Empty).GetHashCode() ^
                     this.RowType.GetHashCode() ^
-                    this.CompanyGroupCode.GetHashCode() ^
-                    this.ModelCode.GetHashCode() ^
-                    this.ReasonCode.GetHashCode();
+                    (this.CompanyGroupCode ?? String.Empty).GetHashCode() ^
+                    (this.ModelCode ?? String.Empty).GetHashCode() ^
+                    (this.ReasonCode ?? String.Empty).GetHashCode();
 
                 return ret;
             }
