@@ -44,6 +44,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                             numRec = 0;
                         }
                     }
+                    if (numRec > 0)
+                        newRowCount++;
 
                     //Recepimento della struttura del record immondizia per aggragare le informazione in più record fisici:
                     temp_numRec = numRecD_FR;
@@ -64,6 +66,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                             numRec = 0;
                         }
                     }
+                    if (numRec > 0)
+                        newRowCount++;
 
                     //Recepimento della struttura del record immondizia per aggragare le informazione in più record fisici:
                     temp_numRec = numRecD_DF;
@@ -84,6 +88,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                             numRec = 0;
                         }
                     }
+                    if (numRec > 0)
+                        newRowCount++;
 
                     //Recepimento della struttura del record immondizia per aggragare le informazione in più record fisici:
                     temp_numRec = numRecD_NE;
@@ -104,6 +110,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                             numRec = 0;
                         }
                     }
+                    if (numRec > 0)
+                        newRowCount++;
 
                     //Recepimento della struttura del record immondizia per aggragare le informazione in più record fisici:
                     temp_numRec = numRecD_NR;
@@ -124,6 +132,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                             numRec = 0;
                         }
                     }
+                    if (numRec > 0)
+                        newRowCount++;
 
                     //Recepimento della struttura del record immondizia per aggragare le informazione in più record fisici:
                     temp_numRec = numRecD_FN;
@@ -144,6 +154,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                             numRec = 0;
                         }
                     }
+                    if (numRec > 0)
+                        newRowCount++;
 
                     //Recepimento della struttura del record immondizia per aggragare le informazione in più record fisici:
                     temp_numRec = numRecD_SE;
@@ -164,6 +176,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                             numRec = 0;
                         }
                     }
+                    if (numRec > 0)
+                        newRowCount++;
 
                     //Recepimento della struttura del record immondizia per aggragare le informazione in più record fisici:
                     temp_numRec = numRecD_TU;
@@ -184,6 +198,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                             numRec = 0;
                         }
                     }
+                    if (numRec > 0)
+                        newRowCount++;
                 }
                 if (exportTelematicFileParams.FormatType == FormatType.Dati_aggregati)
                 {
@@ -208,6 +224,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                             numRec = 0;
                         }
                     }
+                    if (numRec > 0)
+                        newRowCount++;
 
                     //Recepimento della struttura del record immondizia per aggragare le informazione in più record fisici:
                     temp_numRec = numRecC_SA;
@@ -228,6 +246,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                             numRec = 0;
                         }
                     }
+                    if (numRec > 0)
+                        newRowCount++;
 
                     //Recepimento della struttura del record immondizia per aggragare le informazione in più record fisici:
                     temp_numRec = numRecC_BL;
@@ -248,6 +268,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                             numRec = 0;
                         }
                     }
+                    if (numRec > 0)
+                        newRowCount++;
 
                     //Recepimento della struttura del record immondizia per aggragare le informazione in più record fisici:
                     temp_numRec = numRecC_BL;
@@ -268,6 +290,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                             numRec = 0;
                         }
                     }
+                    if (numRec > 0)
+                        newRowCount++;
 
                     //Recepimento della struttura del record immondizia per aggragare le informazione in più record fisici:
                     temp_numRec = numRecD_TU;
@@ -288,6 +312,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                             numRec = 0;
                         }
                     }
+                    if (numRec > 0)
+                        newRowCount++;
                 }
 
                 result = ((this.BodyRecordCount + newRowCount + 1) <= this.MaxBodyRows);
@@ -325,6 +351,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                         numRec = 0;
                     }
                 }
+                if (numRec > 0)
+                    newRowCount++;
 
                 result = ((this.BodyRecordCount + newRowCount + 1) <= this.MaxBodyRows);
             }
