@@ -89,11 +89,12 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
 
 			dbCommand.SetStatement(selectStatement, ConnectionInstance);
 
-			AlrilixDataReader reader = dbCommand.ExecuteReader();
+			AlrilixDataReader reader = null;
 
 			try
 			{
 	            ConnectionInstance.Open();
+				reader = dbCommand.ExecuteReader();
 
 				if (reader.Read())
 				{
