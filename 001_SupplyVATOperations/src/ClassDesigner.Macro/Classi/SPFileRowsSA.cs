@@ -266,7 +266,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Objects
         {
 			if (value != null)
 			{
-				if (CustSupplType.Value != BelriVel.eFiscali.SharedObjects.Enumerations.CustSupplType.Customer)
+				if (CustSupplType.HasValue && CustSupplType.Value != BelriVel.eFiscali.SharedObjects.Enumerations.CustSupplType.Customer)
 				{
 					throw new Exception("Sono ammessi solo i clienti!");
 				}
