@@ -457,7 +457,6 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
 				retvalRow.VATRegisterId = row.VATRegisterId;
 				retvalRow.OperationDate = row.OperationDate;
 				retvalRow.C3UsageType = row.C3UsageType;
-				retvalRow.GroupingCode = row.GroupingCode;
 				retvalRow.ReceiptPaymentType = row.ReceiptPaymentType;
 				retvalRow.VATSubjectType = row.VATSubjectType;
 				retvalRow.VATCode = row.VATCode;
