@@ -198,7 +198,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                     el.Add(exc);
                 }
 
-                defaultInitialPeriodDate = GetDefaultInitialPeriodDate(GlobalParam.Instance.CurrentYear);
+                defaultInitialPeriodDate = GetDefaultInitialPeriodDate((int)VATYear);
                 if (InitialPeriodDate != defaultInitialPeriodDate)
                 {
                     strError = "Per la fornitura telematica di tipo Elenchi IVA l'inizio periodo deve essere " + defaultInitialPeriodDate;
