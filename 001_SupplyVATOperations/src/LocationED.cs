@@ -137,7 +137,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.ED
 		{
 			get
 			{
-				InternalMakeDefinition(EntityDefinitionStatus.TableMade);
+				InternalMakeDefinition(EntityDefinitionStatus.ExternalTableMaked);
 				return	_Location_Company_CompanyName;
 			}
 		}					

@@ -136,7 +136,7 @@ namespace BelriVel.eFiscali.SharedObjects.ED {
         
         public GenericFieldDescriptor LocationMaster_CompanyMaster_CompanyName {
             get {
-                InternalMakeDefinition(EntityDefinitionStatus.MasterEntities);
+                InternalMakeDefinition(EntityDefinitionStatus.ExternalEntities);
                 return _LocationMaster_CompanyMaster_CompanyName;
             }
         }
