@@ -173,6 +173,9 @@ namespace BelriVel.eFiscali.VATInvoiceDataFileComunication
 
         [XmlElement(DataType = "date")]
         public DateTime? DataRegistrazione { get; set; }
+
+        [XmlIgnore]
+        public bool DataRegistrazioneSpecified { get { return DataRegistrazione.HasValue; } }
     }
 
     #endregion
