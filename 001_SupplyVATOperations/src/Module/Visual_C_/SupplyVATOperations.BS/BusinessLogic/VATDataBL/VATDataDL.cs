@@ -122,6 +122,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
             {
                 cmd = new AlrilixCommand();
                 cmd.SetStatement(selectStatement, (GenericConnection)connection);
+                if (transaction != null)
+                    cmd.Transaction = transaction;
                 maxAddress = new AlrilixInt(cmd.ExecuteScalar());
 
             }
@@ -482,9 +484,11 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
                 if (removeParams.BeginningDatePeriod != null || removeParams.EndDatePeriod != null)
                 {
 
-                    subSelect.ClausesList.AddCompositionClause(BinaryLogicalOperators.And,
+                    ClauseList periodClause = new ClauseList();
+                    periodClause.AddCompositionClause(BinaryLogicalOperators.None,
                                                                 VATRegister74False, BinaryLogicalOperators.Or, VATRegister74True);
-                    subSelect.ClausesList.AddGenericClause(BinaryLogicalOperators.Or, CustSupplTypeSupplier);
+                    periodClause.AddGenericClause(BinaryLogicalOperators.Or, CustSupplTypeSupplier);
+                    subSelect.ClausesList.AddGenericClause(BinaryLogicalOperators.And, periodClause);
                 }
 
                 DeleteStatement deleteVATData = new DeleteStatement(eDef.VATData.DBName);
