@@ -355,6 +355,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                         {
                             if (curVatDataRowView.VATDocumentType == VATInvoiceDataDocumentType.Non_definito)
                             {
+                                vatInvoiceDataBS.TransactionInstance.Rollback();
                                 throw new Exception(GetDocumentReference(curVatDataRowView) + " - Valore Tipo documento indicato sulla causale non ammesso, il valore non può essere Non_definito. Casuale contabile con codice " + curVatDataRowView.ReasonCode);
                             }
                             try
@@ -417,7 +418,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
             foreach (ApplicationGenericWarning warning in vatInvoiceDataBS.WarningMessageLogListToIgnore)
                 warnings.Insert(++warningIdxToIgnore, warning);
 
-            if (vatInvoiceDataBS.WarningMessageLogListToIgnore.Count > maxErrors)
+            if (maxErrors > 0 && vatInvoiceDataBS.WarningMessageLogListToIgnore.Count > maxErrors)
             {
                 vatInvoiceDataBS.TransactionInstance.Rollback();
                 maxWarningNumberReached = true;
