@@ -436,6 +436,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
 		{
 			telematicFileStream = new TelematicSPFileStream();
 			encoding = new ASCIIEncoding();
+			this.encoding = encoding;
 
 			fileOpened = telematicFileStream.Open(file, fileAccess);
 
@@ -524,6 +525,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
 					if (telematicFileStream.RecType == recType)
 					{
 						Fill(ref buffer, encoding);
+						moved = true;
 						break;						
 					}
 
@@ -582,6 +584,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
 			      	
 			SubscriberFiscalCode.Value = encoding.GetString(bufferRec, subscriberFiscalCodePos-1, subscriberFiscalCodeLength);
 			SubscriberFamilyName.Value = encoding.GetString(bufferRec, subscriberFamilyNamePos-1, subscriberFamilyNameLength);
+			SubscriberFirstName.Value = encoding.GetString(bufferRec, subscriberFirstNamePos-1, subscriberFirstNameLength);
 			SubscriberBirthSex.Value = encoding.GetString(bufferRec, subscriberBirthSexPos-1, subscriberBirthSexLength);
 			SubscriberBirthCity.Value = encoding.GetString(bufferRec, subscriberBirthCityPos-1, subscriberBirthCityLength);
 			SubscriberBirthProvince.Value = encoding.GetString(bufferRec, subscriberBirthProvincePos-1, subscriberBirthProvinceLength);
