@@ -46,6 +46,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
 
 		private VATCodeBS vatCodeBS = null;
 		private VATBalances vatBalances = null;
+		private VATBalances subjectVatBalances = null;
 		private CustomerSupplierBS custSupplBS = null;
 		private CompanyBS companyBS = null;
 
@@ -76,6 +77,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
 			this.infoSystem = infoSystem;
 
 			this.vatBalances = new VATBalances(connection, infoSystem);
+			this.subjectVatBalances = new VATBalances(connection, infoSystem);
 
 			this.custSupplBS = (CustomerSupplierBS) BusinessObjectFactory.CreateInstance(typeof(CustomerSupplierBS).FullName, this.connection, this.infoSystem);
 
@@ -152,7 +154,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
 			{
 				if (MustPrintSuppliers())
 				{
-					if (customerCount <= 0)
+					if (MustPrintCustomers() && customerCount <= 0)
 					{
 						this.alrilixPdfReport.CurrentPageHeaderIndex = 1;
 					}
@@ -345,17 +347,27 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
 			this.vatCodesCheckBalanceSelectedDate.AddToSummery(vatBalance.VATCodeBalances);
 			this.vatCodesCheckBalanceSelectedDate.Description = headerRow;
 
-			switch (this.checkCustSupplBalanceParams.DateType)
+			// use a separate reader so the outer iteration is not disturbed
+			VATBalances outerVatBalances = this.vatBalances;
+			this.vatBalances = this.subjectVatBalances;
+			try
 			{
-				case VATBalances.DateType.RecordingDate:
-					BuildSubjectBalanceSummaryForRecordingDate(calculateBalanceParameters);
-					break;
-				case VATBalances.DateType.VATDate:
-					BuildSubjectBalanceSummaryForVATDate(calculateBalanceParameters);
-					break;
-				case VATBalances.DateType.DocumentDate:
-					BuildSubjectBalanceSummaryForDocumentDate(calculateBalanceParameters);
-					break;
+				switch (this.checkCustSupplBalanceParams.DateType)
+				{
+					case VATBalances.DateType.RecordingDate:
+						BuildSubjectBalanceSummaryForRecordingDate(calculateBalanceParameters);
+						break;
+					case VATBalances.DateType.VATDate:
+						BuildSubjectBalanceSummaryForVATDate(calculateBalanceParameters);
+						break;
+					case VATBalances.DateType.DocumentDate:
+						BuildSubjectBalanceSummaryForDocumentDate(calculateBalanceParameters);
+						break;
+				}
+			}
+			finally
+			{
+				this.vatBalances = outerVatBalances;
 			}
 
 			BuildTotalCheckBalanceRow(this.checkBalanceVatTaxableSummary, this.checkBalanceVatAmountSummary, false);
