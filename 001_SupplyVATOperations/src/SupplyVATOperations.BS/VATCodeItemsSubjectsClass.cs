@@ -474,6 +474,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                                 // Ho letto tutti i dati del listato
                                 if (end)
                                 {
+                                    custSupplBalanceNumber++;
                                     if (!firstRow) 
                                         break;
 
