@@ -259,6 +259,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Services
             }
             catch
             {
+                throw;
             }
         }
         /// <summary>
