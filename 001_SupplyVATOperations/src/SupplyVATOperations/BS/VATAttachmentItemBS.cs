@@ -656,6 +656,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                                                                  infoSystem,
                                                                  transaction).CompanyGroupCode;
                     transaction.Commit();
+                    transactionCreated = false;
                 }
                 else
                 {
@@ -685,6 +686,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                 {
                     transaction.Rollback();
                 }
+                throw;
             }
 
             return linkCount > 0;
