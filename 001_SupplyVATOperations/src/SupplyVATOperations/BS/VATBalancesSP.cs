@@ -184,7 +184,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
             foreach (GenericFieldDescriptor gf in edCustomerSupplier.CustomerSupplier.PrimaryFieldList)
             {
                 selectStatement.SelectsList.AddField("CustomerSupplier", gf.DBName, "CustomerSupplier_" + gf.Alias);
-                selectStatement.SelectsList.AddField("CustomerSupplier", gf.DBName, "CustomerSupplierBL_" + gf.Alias);
+                selectStatement.SelectsList.AddField("CustomerSupplierBL", gf.DBName, "CustomerSupplierBL_" + gf.Alias);
             }
 
             selectStatement.SelectsList.AddField("VATCode", edVATCode.VATCode_OperationType.DBName, "VATCode_" + edVATCode.VATCode_OperationType.Alias);
@@ -336,7 +336,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                 calculateBalanceParameters.OperationType = (OperationType)(int)(AlrilixInt)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_OperationType.Alias];
 
                 if (!VatCodeCache.ContainsKey((string)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_VATCode.Alias]))
-                    VatCodeCache.Add((string)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_VATCode.Alias], (OperationType)(int)(AlrilixInt)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_OperationType.Alias]);
+                    VatCodeCache.Add((string)alrilixReader["VATAttachmentRow_" + edVATAttachmentRow.VATAttachmentRow_VATCode.Alias], (OperationType)(int)(AlrilixInt)alrilixReader["VATCode_" + edVATCode.VATCode_OperationType.Alias]);
             }
                 
         }
@@ -490,6 +490,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
         public void Close()
         {
             alrilixReader.Close();
+            if (transaction == null)
+                internalConnection.Close();
         }
 
         private bool SelectionIsBroken(VATBalance vatBalance)
