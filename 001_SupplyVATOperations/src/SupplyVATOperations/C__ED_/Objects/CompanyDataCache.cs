@@ -32,18 +32,15 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
 
             if (CompanyDataCache.EnableCache)
             {
-                if (!CompanyDataCache.cache.ContainsKey(key))
+                lock (CompanyDataCache.syncRoot)
                 {
-                    lock (CompanyDataCache.syncRoot)
+                    if (!CompanyDataCache.cache.ContainsKey(key))
                     {
-                        if (!CompanyDataCache.cache.ContainsKey(key))
-                        {
-                            CompanyDataCache.cache.Add(key, CompanyDataCache.CreateCache(connection, infoSystem, transaction));
-                        }
+                        CompanyDataCache.cache.Add(key, CompanyDataCache.CreateCache(connection, infoSystem, transaction));
                     }
-                }
 
-                return CompanyDataCache.cache[key];
+                    return CompanyDataCache.cache[key];
+                }
             }
             else
             {
