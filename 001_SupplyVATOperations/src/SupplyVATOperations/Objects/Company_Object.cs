@@ -172,7 +172,7 @@ using BelriVel.eFiscali.Exceptions;
 		/// <summary>
 		///     derived class must override this methods to control the VALIDATED event of the associate property 
 		/// </summary>
-		[ValidatedField("CustomerSupplier", "FamilyName")]
+		[ValidatedField("Company", "FamilyName")]
 		public virtual void ValidatedFamilyName(object value) 
 		{
 			if (!string.IsNullOrEmpty(((string) value))
@@ -183,7 +183,7 @@ using BelriVel.eFiscali.Exceptions;
 		/// <summary>
 		///     derived class must override this methods to control the VALIDATED event of the associate property 
 		/// </summary>
-		[ValidatedField("CustomerSupplier", "FirstName")]
+		[ValidatedField("Company", "FirstName")]
 		public virtual void ValidatedFirstName(object value) 
 		{
 			if (!string.IsNullOrEmpty(((string) value))
