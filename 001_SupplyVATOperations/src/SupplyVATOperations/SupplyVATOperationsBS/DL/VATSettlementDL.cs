@@ -118,7 +118,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
       try
       {
         command = new AlrilixCommand();
-        command.SetStatement(select, connection);
+        command.SetStatement(select, connection, infoSystem, transaction);
         reader = command.ExecuteReader();
 
         while (reader.Read())
