@@ -403,7 +403,7 @@ public class VATCodeED : EntityDefinition
     {
         get
         {
-            this.InternalMakeDefinition(EntityDefinitionStatus.MasterEntities);
+            this.InternalMakeDefinition(EntityDefinitionStatus.ExternalEntities);
             return this._VATCode_CompanyGroup_CompanyGroupName;
         }
     }
