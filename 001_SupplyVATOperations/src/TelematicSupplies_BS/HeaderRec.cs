@@ -230,7 +230,7 @@ namespace BelriVel.eFiscali.TelematicC3File
         public bool Open(string file, FileAccess fileAccess, out ASCIIEncoding encoding)
         {
             telematicFileStream = new TelematicC3FileStream();
-            encoding = new ASCIIEncoding();
+            encoding = this.encoding = new ASCIIEncoding();
             fileOpened = telematicFileStream.Open(file, fileAccess);
             return fileOpened;
         }
