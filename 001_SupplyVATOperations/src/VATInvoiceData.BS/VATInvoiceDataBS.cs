@@ -295,11 +295,11 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
 
             if (dataBlockOriginalSize > (long)maxByteTelematicFile)
             {
-                DatiFatturaType newDataFattura = new DatiFatturaType();
+                DatiFatturaType newDataFattura = this.CloneDatiFatturaHead(datiFattura);
 
                 if (datiFattura.Item.GetType() == typeof(DTEType))
                 {
-                    DTEType dteTypeModelNew = new DTEType();
+                    DTEType dteTypeModelNew = (DTEType)newDataFattura.Item;
                     DTEType dteTypeModel = (DTEType)datiFattura.Item;
 
                     dteTypeModelNew.CessionarioCommittenteDTE = new CessionarioCommittenteDTEType[] { };
@@ -323,6 +323,27 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                     }
 
                     newDataFattura.Item = dteTypeModelNew;
+                }
+                else if (datiFattura.Item.GetType() == typeof(DTRType))
+                {
+                    DTRType dtrTypeModelNew = (DTRType)newDataFattura.Item;
+                    DTRType dtrTypeModel = (DTRType)datiFattura.Item;
+
+                    foreach (CedentePrestatoreDTRType cedentePrestatoreDTR in dtrTypeModel.CedentePrestatoreDTR.Reverse())
+                    {
+                        List<CedentePrestatoreDTRType> cedentePrestatoreDTRTypes = dtrTypeModelNew.CedentePrestatoreDTR.ToList();
+                        cedentePrestatoreDTRTypes.Add(cedentePrestatoreDTR);
+                        dtrTypeModelNew.CedentePrestatoreDTR = cedentePrestatoreDTRTypes.ToArray();
+
+                        cedentePrestatoreDTRTypes = dtrTypeModel.CedentePrestatoreDTR.ToList();
+                        cedentePrestatoreDTRTypes.Remove(cedentePrestatoreDTR);
+                        dtrTypeModel.CedentePrestatoreDTR = cedentePrestatoreDTRTypes.ToArray();
+
+                        if (this.GetDatiFatturaSize(datiFattura) < this.maxByteTelematicFile)
+                        {
+                            break;
+                        }
+                    }
                 }
 
                 long newDataBlockNewSize = this.GetDatiFatturaSize(newDataFattura);
