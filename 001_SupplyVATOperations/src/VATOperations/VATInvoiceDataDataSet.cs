@@ -39,7 +39,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL {
         ///Inizializza una nuova instanza della VATInvoiceDataDataSet con le informazioni passate.
         ///</summary>
         protected VATInvoiceDataDataSet(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : 
-                base() {
+                base(info, context) {
         }
 
         /// <summary>
