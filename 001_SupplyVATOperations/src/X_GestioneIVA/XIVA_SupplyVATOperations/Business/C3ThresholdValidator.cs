@@ -344,9 +344,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
 
 			public string GetGroupingCodeKey(string code)
 			{
-				return this.groupingCode + "_" +
-					(!string.IsNullOrEmpty(custSupplGroupingCode) ? custSupplGroupingCode + "_" : "") +
-						code;
+				return this.groupingCode + "_" + code;
 			}
 		}
 		#endregion
