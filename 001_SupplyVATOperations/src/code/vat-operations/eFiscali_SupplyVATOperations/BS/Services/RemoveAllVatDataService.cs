@@ -83,18 +83,28 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Services
         public void RemoveCompanies(GenericTransaction transaction, RemoveAllCompanyDataElabParams elaborationParams, ReportResultManager repResMgr)
         {
             SystemConnection SystemConnection = new SystemConnection(((BaseConnection)(Connection)connection).SaveXML());
+            SystemConnection.Open();
             Framework.GenericDataProvider.GenericTransaction systemTransaction = (Framework.GenericDataProvider.GenericTransaction)SystemConnection.BeginTransaction();
             try
             {
-                SystemConnection.Open();
+                int exceptionCount = repResMgr.ExceptionCount;
                 foreach (string company in elaborationParams.Companies)
                 {
                     RemoveCompany(transaction, SystemConnection, systemTransaction, company, elaborationParams.VatYear, repResMgr);
+                }
+                if (repResMgr.ExceptionCount > exceptionCount)
+                {
+                    systemTransaction.Rollback();
+                }
+                else
+                {
+                    systemTransaction.Commit();
                 }
                 SystemConnection.Close();
             }
             catch (Exception)
             {
+                systemTransaction.Rollback();
                 throw;
 
             }
@@ -274,8 +284,9 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Services
                 systemConnection.Open();
                 systemTransaction = (Framework.GenericDataProvider.GenericTransaction)systemConnection.BeginTransaction();
 
+                int exceptionCount = repResMgr.ExceptionCount;
                 RemoveCompany(transaction, systemConnection, systemTransaction, companyCode, vatYear, repResMgr);
-                if (repResMgr.ExceptionCount > 0)
+                if (repResMgr.ExceptionCount > exceptionCount)
                 {
                     transaction.Rollback();
                     systemTransaction.Rollback();
@@ -287,7 +298,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Services
                 }
                 systemConnection.Close();
             }
-            catch
+            catch (Exception e)
             {
                 if (transaction != null)
                 {
@@ -302,6 +313,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Services
                     systemConnection.Close();
                 }
 
+                repResMgr.Add(e);
             }
         }
 
