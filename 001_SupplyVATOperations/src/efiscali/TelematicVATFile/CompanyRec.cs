@@ -421,6 +421,10 @@ namespace BelriVel.eFiscali.TelematicVATFile
             {
                 this.EngagementDate.Value = new AlrilixDate(data);
             }
+            else
+            {
+                this.EngagementDate.Value = new TelematicFileDateField().Value;
+            }
 
             //  Data di nascita
 
@@ -429,6 +433,10 @@ namespace BelriVel.eFiscali.TelematicVATFile
                                         DateTimeFormatInfo.CurrentInfo, DateTimeStyles.None, out data))
             {
                 this.BirthDate.Value = new AlrilixDate(data);
+            }
+            else
+            {
+                this.BirthDate.Value = new TelematicFileDateField().Value;
             }
 
             //  Comune o stato estero di nascita
@@ -508,6 +516,10 @@ namespace BelriVel.eFiscali.TelematicVATFile
             {
                 this.SendingComunicationEngagement.Value = (AlrilixInt)stringa;
             }
+            else
+            {
+                this.SendingComunicationEngagement.Value = new TelematicFileNumericField().Value;
+            }
         }
 
         private void SetRegNumberCAF(byte[] bufferRec)
@@ -519,6 +531,10 @@ namespace BelriVel.eFiscali.TelematicVATFile
             if (stringa.Length > 0)
             {
                 this.RegNumberCAF.Value = (AlrilixInt)stringa;
+            }
+            else
+            {
+                this.RegNumberCAF.Value = new TelematicFileNumericField().Value;
             }
         }
 
@@ -534,6 +550,10 @@ namespace BelriVel.eFiscali.TelematicVATFile
             {
                 this.SendingTotalNumber.Value = (AlrilixInt)stringa;
             }
+            else
+            {
+                this.SendingTotalNumber.Value = new TelematicFileNumericField().Value;
+            }
         }
 
         private void SetSendingNumber(byte[] bufferRec)
@@ -547,6 +567,10 @@ namespace BelriVel.eFiscali.TelematicVATFile
             if (stringa.Length > 0)
             {
                 this.SendingNumber.Value = (AlrilixInt)stringa;
+            }
+            else
+            {
+                this.SendingNumber.Value = new TelematicFileNumericField().Value;
             }
         }
 
