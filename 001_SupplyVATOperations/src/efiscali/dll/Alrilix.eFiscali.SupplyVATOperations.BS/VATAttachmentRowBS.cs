@@ -214,6 +214,20 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
 				BelriVel.Framework.SqlDom.CompareOperators.Equal, 
 				RecordingNumber);
 
+			stmt.ClausesList.AddCompareToValue(
+				BelriVel.Framework.SqlDom.BinaryLogicalOperators.And, 
+				Definition.VATAttachmentRow.DBName, 
+				Definition.VATAttachmentRow_VATYear.DBName,
+				BelriVel.Framework.SqlDom.CompareOperators.Equal, 
+				vatYear);
+
+			stmt.ClausesList.AddCompareToValue(
+				BelriVel.Framework.SqlDom.BinaryLogicalOperators.And, 
+				Definition.VATAttachmentRow.DBName, 
+				Definition.VATAttachmentRow_CompanyCode.DBName,
+				BelriVel.Framework.SqlDom.CompareOperators.Equal, 
+				companyCode);
+
 			BelriVel.eFiscali.SupplyVATOperations.Objects.VATAttachmentRowKey key = new BelriVel.eFiscali.SupplyVATOperations.Objects.VATAttachmentRowKey();
 
 			using (BelriVel.Framework.DataProvider.AlrilixCommand command = new BelriVel.Framework.DataProvider.AlrilixCommand())
