@@ -29,6 +29,17 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS {
 
   public partial class VATInvoiceDataBS : BusinessObject<VATInvoiceDataDL, VATInvoiceDataDataSet, VATInvoiceDataED>, ITelematicSupply, IProgressElaborationEvent {
 
+    private readonly Dictionary<object, List<VATDataRowView>> vatDataRowViewsByInvoice = new Dictionary<object, List<VATDataRowView>>( );
+
+    private List<VATDataRowView> GetVatDataRowViews( object invoice ) {
+      List<VATDataRowView> list;
+      if ( !vatDataRowViewsByInvoice.TryGetValue( invoice, out list ) ) {
+        list = new List<VATDataRowView>( );
+        vatDataRowViewsByInvoice[ invoice ] = list;
+      }
+      return list;
+    }
+
     private bool IsInvoiceToReject( VATDataRowView vatDataRowView, out List<string> reasons,AlrilixBool crossBorderTransactions) {
 
       bool result = false;
@@ -167,6 +178,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS {
       if ( this.SupplyProgr.IsNull || this.SupplyProgr == 0 )
         this.SupplyProgr = this.VATInvoiceDatas.NewProgr( );
       this.currentVatDataRowViews = new List<VATDataRowView>( );
+      this.vatDataRowViewsByInvoice.Clear( );
 
       this.FillCommitmentSubmission( );
 
@@ -224,11 +236,12 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS {
         p.VATRegisterId == vatDataRowView.VATRegisterId ).FirstOrDefault( );
 
       if ( invoiceDataIssued != null ) {
+        currentVatDataRowViews = GetVatDataRowViews( invoiceDataIssued );
         AddNewInvoiceDataIssuedRow( vatDataRowView, invoiceDataIssued );
         return;
       }
 
-      currentVatDataRowViews.Clear( );
+      currentVatDataRowViews = new List<VATDataRowView>( );
       invoiceDataIssued = VATInvoiceDataIssueds.NewItem( );
       invoiceDataIssued.CompanyCode = vatDataRowView.CompanyCode;
       invoiceDataIssued.VATYear =vatDataRowView.VATYear;
@@ -251,6 +264,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS {
       } catch ( Exception ex ) {
         throw new Exception( GetDocumentReference( invoiceDataIssued ) + " - " + ex.Message );
       }
+      vatDataRowViewsByInvoice[ invoiceDataIssued ] = currentVatDataRowViews;
 
       AddNewInvoiceDataIssuedRow( vatDataRowView, invoiceDataIssued );
 
@@ -329,11 +343,12 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS {
        p.VATRegisterId == vatDataRowView.VATRegisterId ).FirstOrDefault( );
 
       if ( invoiceDataReceived != null ) {
+        currentVatDataRowViews = GetVatDataRowViews( invoiceDataReceived );
         AddNewInvoiceDataReceivedRow( vatDataRowView, invoiceDataReceived );
         return;
       }
 
-      currentVatDataRowViews.Clear( );
+      currentVatDataRowViews = new List<VATDataRowView>( );
       invoiceDataReceived = VATInvoiceDataReceiveds.NewItem( );
       invoiceDataReceived.CompanyCode = vatDataRowView.CompanyCode;
       invoiceDataReceived.VATYear = vatDataRowView.VATYear;
@@ -361,6 +376,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS {
       } catch (Exception ex) {
         throw new Exception(GetDocumentReference(invoiceDataReceived) + " - "+ex.Message);
       }
+      vatDataRowViewsByInvoice[ invoiceDataReceived ] = currentVatDataRowViews;
 
       AddNewInvoiceDataReceivedRow( vatDataRowView, invoiceDataReceived );
 
