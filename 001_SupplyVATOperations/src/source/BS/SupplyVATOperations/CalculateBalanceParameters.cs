@@ -371,11 +371,11 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
                 manualClause.AddCompareToValue(BinaryLogicalOperators.And, "VATRegister", "InC3", CompareOperators.Equals, true);
                 manualClause.AddCompareToValue(BinaryLogicalOperators.And, "CustomerSupplier", "C3SubjectType", CompareOperators.NotEquals, C3SubjectType.NonScambioBeni);
                 manualClause.AddCompareToValue(BinaryLogicalOperators.And, "CustomerSupplier", "C3SubjectType", CompareOperators.NotEquals, C3SubjectType.NonScambioServiziECessioni);
-                CompareToValueClause clauseC3TypeWork = new CompareToValueClause("CustomerSupplier", "C3SubjectType", CompareOperators.Equals, C3SubjectType.LavorazioneAdOpera);
-                CompareToValueClause clauseCustSupplTypeWork = new CompareToValueClause("CustomerSupplier", "CustSupplType", CompareOperators.Equals, CustSupplTypeAll.Supplier);
-                new CompositionClause(clauseC3TypeWork, BinaryLogicalOperators.And, clauseCustSupplTypeWork);
+                CompareToValueClause clauseC3TypeWork = new CompareToValueClause("CustomerSupplier", "C3SubjectType", CompareOperators.NotEquals, C3SubjectType.LavorazioneAdOpera);
+                CompareToValueClause clauseCustSupplTypeWork = new CompareToValueClause("CustomerSupplier", "CustSupplType", CompareOperators.NotEquals, CustSupplTypeAll.Supplier);
+                new CompositionClause(clauseC3TypeWork, BinaryLogicalOperators.Or, clauseCustSupplTypeWork);
 
-                manualClause.AddCompositionClause(BinaryLogicalOperators.AndWithParentheses, clauseC3TypeWork, BinaryLogicalOperators.And, clauseCustSupplTypeWork);
+                manualClause.AddCompositionClause(BinaryLogicalOperators.AndWithParentheses, clauseC3TypeWork, BinaryLogicalOperators.Or, clauseCustSupplTypeWork);
                 if (GlobalParam.Instance.Spesometro && ElectronicSupplyType == ElectronicSupplyType.Comunicazione_3000_euro)  //Spesometro
                 {
                     if (TransportDateType == TransportDateType.Accounting)
