@@ -147,6 +147,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS.Reports
                     
                 catch (Exception)
                 {
+                    throw;
                    
                 }
             }
