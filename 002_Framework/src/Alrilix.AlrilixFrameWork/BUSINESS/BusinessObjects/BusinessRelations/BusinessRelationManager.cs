@@ -90,6 +90,7 @@ namespace BelriVel.Framework.BusinessRelations
                                     {
                                         referencedBusinessInfo = new BusinessIsUsedByInfo(extTable.ExternalBusinessName, referencedBusiness);
 
+                                        referencedBusinessInfo.UsedByBusinessNames.Add(businessInfo.BusinessName);
                                         businessInfos.Add(referencedBusinessInfo);
                                     }
                                 }
