@@ -215,7 +215,7 @@ namespace BelriVel.Framework.BusinessStates
         }
         public override void Delete(StateManager stateManager)
         {
-            throw new AlrilixException(SystemErrors.Errore3087, "Delete", this.ToString());
+            stateManager.SetBusinessState(BusinessState.Deleted);
         }
 
         public override void Modify(StateManager stateManager)
