@@ -180,6 +180,8 @@ namespace BelriVel.Framework.BaseBatchProcessStateFull
 		{ 
 			this.Connection = connection; 
 			this.InfoSystemData = infoSistem; 
+			this.Transaction = transaction; 
+			this.Specifications = new BatchProcessSpecifications(); 
 			this.Specifications.BatchProcessInfo = batchProcessInfo; 
 			DivisaManager divManager = new DivisaManager();
             divManager.InitializeInfoDivisa(connection, infoSistem, out this.divisa, transaction); 
