@@ -283,7 +283,7 @@ namespace BelriVel.Framework.BusinessObjects
             {
                 ManageError("PreSaveInternal", exception, null, null, null);
             }
-            else if (StateManager.CurrentBusinessState.CanSave)
+            else if (StateManager.CurrentBusinessState.CanSave && !this.WarningMessageLogListToIgnore.HasBlockingWarning)
             {
                 StateManager.Save();
             }
