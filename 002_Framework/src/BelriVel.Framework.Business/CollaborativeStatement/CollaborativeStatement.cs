@@ -220,6 +220,7 @@ namespace BelriVel.Framework.Business.CollaborativeStatement
             }
             catch
             {
+                throw;
             }
 
             return table;
