@@ -492,7 +492,7 @@ namespace BelriVel.Framework.Business.CooperativeStatement
             if (Framework.Utilities.ValueChecker.IsNullOrEmpty(alias))
                 return null;
             else
-                if (!IsAliasReserved(alias) || !IsAliasUsed(alias))
+                if (!IsAliasReserved(alias) && !IsAliasUsed(alias))
                     return CreateUniqueAlias(alias);
                 else
                     throw new Exception("Impossibile creare l'alias");
