@@ -277,8 +277,8 @@ namespace BelriVel.Framework.QueryBuilder
 			{
 				this.rigthElement = (ClauseElementValue)info.GetValue("rigthElement", typeof(ClauseElementValue));
 				ClauseElementValue elementValue = (ClauseElementValue)this.rigthElement;
-				BusinessElement be = (BusinessElement)this.leftElement;
-				if (elementValue.Type != be.FieldType)
+				BusinessElement be = this.leftElement as BusinessElement;
+				if (be != null && elementValue.Type != be.FieldType)
 				{
 					elementValue.Type = be.FieldType;
 					if (elementValue.Value is string)
