@@ -196,6 +196,7 @@ namespace BelriVel.Framework.BusinessObjects
                         Specializer,
                         TransactionInstance,
                         ref warningToIgnore);
+                DocumentInfoDivisa = docdivisa;
             }
             catch (Exception ex)
             {
