@@ -35,11 +35,34 @@ namespace BelriVel.Framework.BusinessObjects
         }
 
         /// <summary>
+        /// Checks under lock whether the type is already in the cache
+        /// </summary>
+        private bool IsTypeCached()
+        {
+            lock (cacheProperties)
+            {
+                return cacheProperties.ContainsKey(BaseObjectType);
+            }
+        }
+
+        /// <summary>
+        /// Returns under lock the cache entry of the type, loading it if needed
+        /// </summary>
+        private BaseItemRowCache GetTypeCache()
+        {
+            ManagePropertiesCache();
+            lock (cacheProperties)
+            {
+                return cacheProperties[BaseObjectType];
+            }
+        }
+
+        /// <summary>
         /// Manage the static cache of properties
         /// </summary>
         internal void ManagePropertiesCache()
         {
-            if (!cacheProperties.ContainsKey(BaseObjectType))
+            if (!IsTypeCached())
             {
                 var acquiredLock = false;
                 try
@@ -71,7 +94,7 @@ namespace BelriVel.Framework.BusinessObjects
         /// </summary>
         private void AddItemsToPropertiesCache()
         {
-            cacheProperties.Add(BaseObjectType, new BaseItemRowCache());
+            BaseItemRowCache typeCache = new BaseItemRowCache();
 
             PropertyInfo[] info = BaseObjectType.GetProperties(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.SetProperty);
             Object[] attributeArray;
@@ -175,19 +198,21 @@ namespace BelriVel.Framework.BusinessObjects
             // riempo il cache di esecuzione
             foreach (AliasInfo aliasInfo in orderedPropertyCol)
             {
-                if (cacheProperties[BaseObjectType].ContainsKey(aliasInfo.Alias))
+                if (typeCache.ContainsKey(aliasInfo.Alias))
                 {
                     // Gestisco il caso mi provenga un underlyingType
-                    if (aliasInfo.Value.Info.DeclaringType.IsSubclassOf(cacheProperties[BaseObjectType][aliasInfo.Alias].Info.DeclaringType))
+                    if (aliasInfo.Value.Info.DeclaringType.IsSubclassOf(typeCache[aliasInfo.Alias].Info.DeclaringType))
                     {
-                        cacheProperties[BaseObjectType][aliasInfo.Alias] = aliasInfo.Value;
+                        typeCache[aliasInfo.Alias] = aliasInfo.Value;
                     }
                 }
                 else
                 {
-                    cacheProperties[BaseObjectType].Add(aliasInfo.Alias, aliasInfo.Value, aliasInfo.AliasType);
+                    typeCache.Add(aliasInfo.Alias, aliasInfo.Value, aliasInfo.AliasType);
                 }
             }
+
+            cacheProperties.Add(BaseObjectType, typeCache);
         }
 
         /// <summary>
@@ -224,10 +249,10 @@ namespace BelriVel.Framework.BusinessObjects
         /// <returns>Returns null if the column doesn't exist, a PropertyCache if the column exsist</returns>
         public PropertyCache GetPropertyInfo(string alias)
         {
-            ManagePropertiesCache();
-            if (cacheProperties[BaseObjectType].ContainsKey(alias))
+            BaseItemRowCache typeCache = GetTypeCache();
+            if (typeCache.ContainsKey(alias))
             {
-                return cacheProperties[BaseObjectType][alias];
+                return typeCache[alias];
             }
 
             return null;
@@ -296,8 +321,7 @@ namespace BelriVel.Framework.BusinessObjects
         {
             get
             {
-                ManagePropertiesCache();
-                return cacheProperties[BaseObjectType].AliasList;
+                return GetTypeCache().AliasList;
             }
         }
         /// <summary>
@@ -307,8 +331,7 @@ namespace BelriVel.Framework.BusinessObjects
         {
             get
             {
-                ManagePropertiesCache();
-                return cacheProperties[BaseObjectType].AliasAllChildList;
+                return GetTypeCache().AliasAllChildList;
             }
         }
         /// <summary>
@@ -318,8 +341,7 @@ namespace BelriVel.Framework.BusinessObjects
         {
             get
             {
-                ManagePropertiesCache();
-                return cacheProperties[BaseObjectType].AliasElementList;
+                return GetTypeCache().AliasElementList;
             }
         }
         /// <summary>
@@ -329,8 +351,7 @@ namespace BelriVel.Framework.BusinessObjects
         {
             get
             {
-                ManagePropertiesCache();
-                return cacheProperties[BaseObjectType].AliasBusinessList;
+                return GetTypeCache().AliasBusinessList;
             }
         }
         /// <summary>
@@ -340,8 +361,7 @@ namespace BelriVel.Framework.BusinessObjects
         {
             get
             {
-                ManagePropertiesCache();
-                return cacheProperties[BaseObjectType].AliasFieldList;
+                return GetTypeCache().AliasFieldList;
             }
         }
 
@@ -351,8 +371,7 @@ namespace BelriVel.Framework.BusinessObjects
         /// <returns>Enumerator containing the alias properties</returns>
         public IEnumerator<string> GetAliasPropertiesEnumerator()
         {
-            ManagePropertiesCache();
-            return cacheProperties[BaseObjectType].Keys.GetEnumerator();
+            return GetTypeCache().Keys.GetEnumerator();
         }
 
         /// <summary>
