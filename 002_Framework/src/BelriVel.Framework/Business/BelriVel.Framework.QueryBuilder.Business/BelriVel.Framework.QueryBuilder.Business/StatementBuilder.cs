@@ -168,8 +168,18 @@ namespace BelriVel.Framework.QueryBuilder
                     ClauseList childClauseList = new ClauseList();
 
                     index++;
-                    RecursiveBuildClauseList(elementList, ref index, childClauseList, BinaryLogicalOperators.None, info, clauseElementList, baseIndex);
+                    if (elementList[index] == openBracket)
+                    {
+                        index++;
+                        RecursiveBuildClauseList(elementList, ref index, childClauseList, BinaryLogicalOperators.None, info, clauseElementList, baseIndex);
+                    }
+                    else
+                    {
+                        ParseClauseElement((ClauseBusinessElement)elementList[index], childClauseList, BinaryLogicalOperators.None, info, clauseElementList, baseIndex);
+                        index++;
+                    }
                     clauseList.AddCompositionClause(logicalOperator, childClauseList, UnaryLogicalOperators.Not);
+                    RecursiveBuildClauseList(elementList, ref index, clauseList, BinaryLogicalOperators.None, info, clauseElementList, baseIndex);
                 }
                 else
                 {
