@@ -136,7 +136,7 @@ namespace BelriVel.Framework.BusinessObjects {
 
         private static Type GetItemType(Type propertyType) {
             Type baseType = propertyType.BaseType;
-            if(baseType.Equals(typeof(object))) {
+            if(baseType == null || baseType.Equals(typeof(object))) {
                 return null;
             } else {
                 if(baseType.GetInterface(typeof(IBusinessObject).FullName, false) != null) {
