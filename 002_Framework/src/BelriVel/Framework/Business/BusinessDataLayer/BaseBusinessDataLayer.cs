@@ -97,18 +97,15 @@ namespace BelriVel.Framework.BusinessObjectDataLayers
 		public EntityDefinition GetEntityDefinition(InfoSystem infoSystem, Connection connection, GenericTransaction transaction, EntityDefinitionStatus definitionLevel)
 		{
 			EntityDefinition inst;
-			if(!entityDefinitionInstances.ContainsKey(this.GetType()))
+			lock (syncRoot) 
 			{
-				lock (syncRoot) 
+				if(!entityDefinitionInstances.ContainsKey(this.GetType()))
 				{
-					if(!entityDefinitionInstances.ContainsKey(this.GetType()))
-					{
-						entityDefinitionInstances.Add(this.GetType(), this.CreateEntityDefinition(infoSystem,connection, transaction));
-					}
+					entityDefinitionInstances.Add(this.GetType(), this.CreateEntityDefinition(infoSystem,connection, transaction));
 				}
+				inst = entityDefinitionInstances[this.GetType()];
+				inst.MakeDefinition(definitionLevel);
 			}
-			inst = entityDefinitionInstances[this.GetType()];
-			inst.MakeDefinition(definitionLevel);
 			return inst;
 		}
 		protected EntityDefinition CreateEntityDefinition(InfoSystem infoSystem, Connection connection, GenericTransaction transaction)
@@ -962,7 +959,10 @@ namespace BelriVel.Framework.BusinessObjectDataLayers
 						key.ObjectName = entityDefinition.MasterTable.Alias;
 
 					if (entityDefinition.Tables[key.ObjectName].UnboundTable)
+					{
+						connectionInstance.Close();
 						return ExistObjectResult.Exists;
+					}
 
 					if (!ValueChecker.IsNullOrEmpty(entityDefinition.Tables[key.ObjectName].SubstituteStatement))
 						lockType = SelectLockType.NoLock;
@@ -1661,6 +1661,20 @@ namespace BelriVel.Framework.BusinessObjectDataLayers
 					}
 					cmd.SetStatement((GenericInsertStatement) insert, connection);
 					cmd.ExecuteNonQuery();
+					if (useRowUpdated)
+					{
+						SelectStatement tsSelect = GetTimeStampRefreshStatement(entityView, tableDescriptor.Alias);
+						foreach (GenericFieldDescriptor keyField in tableDescriptor.KeyFieldList)
+						{
+							if (!keyField.UnboundField)
+								tsSelect.SetParameterValue(keyField.Alias, row[keyField.Alias]);
+						}
+						AlrilixCommand tsCmd = new AlrilixCommand();
+						tsCmd.SetStatement(tsSelect, connection);
+						tsCmd.Transaction = transaction;
+						Object tsValue = tsCmd.ExecuteScalar();
+						if (tsValue != null) row[tableDescriptor.TimeStampField.Alias] = tsValue;
+					}
 				}
 				foreach (HyperRow r in newRow)
 				{
