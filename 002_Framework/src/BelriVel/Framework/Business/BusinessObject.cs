@@ -178,7 +178,7 @@ namespace BelriVel.Framework.BusinessObjects
         }
 
 
-        [System.Web.Services.WebMethod(MessageName = "Read")]
+        [System.Web.Services.WebMethod(MessageName = "ReadOnlyValidDate")]
         public void ReadOnlyValidDate(BaseBusinessKey keys, BaseConnectionID connectionID, InfoSystem infoSystem, out IBaseElementRows masterCollection, out InfoDivisa divisa, ref WarningMessageLogList warningToIgnore, Specializer.BaseSpecializer specializer)
         {
             Connection aconection = new Connection(connectionID);
@@ -268,7 +268,7 @@ namespace BelriVel.Framework.BusinessObjects
             {
                 WarningMessageLogListToIgnore = warningToIgnore;
 
-                BusinessObject<TBusinessObjectDataLayer, TDataSet, TEntity> rbusinessObject = CreateBusinessInstance(connection, infoSystem);
+                BusinessObject<TBusinessObjectDataLayer, TDataSet, TEntity> rbusinessObject = CreateBusinessInstance(connection, infoSystem, null, masterCollection);
 
 
                 rbusinessObject.AutoValidateRow = false;
