@@ -192,10 +192,14 @@ namespace BelriVel.Framework.BusinessObjects
         {
             TRow row = (TRow)this.dataTable.NewRow();
             // the key is not known yet (a new document): its columns, which allow no null, start empty, not at their defaults
-            // (a level's number, default 1, is the next one its collection gives it: the new row takes no number in use)
+            // (an auto-increment keeps its own value; a level's number, default 1, is the next one its collection gives it: the new row takes no number in use)
             foreach (DataColumn keyColumn in this.dataTable.PrimaryKey)
             {
-                row[keyColumn] = keyColumn.DataType == typeof(string) ? (object)string.Empty : Activator.CreateInstance(keyColumn.DataType);
+                if (keyColumn.AutoIncrement)
+                {
+                    continue;
+                }
+                row[keyColumn] = keyColumn.DataType == typeof(string) ? (object)string.Empty : this.NextKeyValue(keyColumn);
             }
             // a child row belongs to its parent's row: the relation's columns take the parent's key
             if (this.parent != null && this.parent.AssociatedRow != null)
@@ -215,6 +219,34 @@ namespace BelriVel.Framework.BusinessObjects
             this.Add(item);
             this.FillElements(item);
             return item;
+        }
+
+        /// <summary>
+        /// Il valore vuoto della colonna; se una riga della collezione lo ha gia' (numeri), il numero successivo al piu' alto.
+        /// </summary>
+        private object NextKeyValue(DataColumn keyColumn)
+        {
+            object empty = Activator.CreateInstance(keyColumn.DataType);
+            TypeCode typeCode = Type.GetTypeCode(keyColumn.DataType);
+            if (typeCode < TypeCode.SByte || typeCode > TypeCode.Decimal)
+            {
+                return empty;
+            }
+            bool emptyInUse = false;
+            decimal max = 0;
+            foreach (TItem item in this)
+            {
+                if (item.Row != null)
+                {
+                    object value = ((DataRow)item.Row)[keyColumn];
+                    if (!Convert.IsDBNull(value))
+                    {
+                        emptyInUse |= value.Equals(empty);
+                        max = Math.Max(max, Convert.ToDecimal(value));
+                    }
+                }
+            }
+            return emptyInUse ? Convert.ChangeType(max + 1, keyColumn.DataType) : empty;
         }
 
         /// <summary>
