@@ -251,7 +251,9 @@ namespace BelriVel.Framework.BusinessObjects
 
 		public BaseItemObject NewItem(Type itemType)
 		{
-			return CoreNewItem(itemType);
+			BaseItemObject item = CoreNewItem(itemType);
+			objectData.Add(item);
+			return item;
 		}
 
 		private BaseItemObject CoreNewItem(Type itemType)
