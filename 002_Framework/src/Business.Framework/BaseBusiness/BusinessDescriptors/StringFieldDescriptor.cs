@@ -81,7 +81,7 @@ namespace BelriVel.Framework.BusinessDescriptors
                     {
                         string[] par = {LabelDescription};
                         arg.AddValidateFieldException(Alias,ParentTable.Alias,SystemErrors.E99010,par);
-                        arg.ValueCorrected = r.Replace(valueToValidate,string.Empty);
+                        arg.ValueCorrected = r.Replace(arg.ValueCorrected.ToString(),string.Empty);
                     }
                     break;
                 }
@@ -92,7 +92,7 @@ namespace BelriVel.Framework.BusinessDescriptors
                     {
                         string[] par = {LabelDescription};
                         arg.AddValidateFieldException(Alias,ParentTable.Alias,SystemErrors.E99008,par);
-                        arg.ValueCorrected = r.Replace(valueToValidate,string.Empty);
+                        arg.ValueCorrected = r.Replace(arg.ValueCorrected.ToString(),string.Empty);
                     }
                     break;
                 }
@@ -103,7 +103,7 @@ namespace BelriVel.Framework.BusinessDescriptors
                     {
                         string[] par = {LabelDescription};
                         arg.AddValidateFieldException(Alias,ParentTable.Alias,SystemErrors.E99009,par);
-                        arg.ValueCorrected = r.Replace(valueToValidate,string.Empty);
+                        arg.ValueCorrected = r.Replace(arg.ValueCorrected.ToString(),string.Empty);
                     }
                     break;
                 }
@@ -117,7 +117,7 @@ namespace BelriVel.Framework.BusinessDescriptors
                     {
                         string[] par = {LabelDescription};
                         arg.AddValidateFieldException(Alias,ParentTable.Alias,SystemErrors.E99102,par);
-                        arg.ValueCorrected = valueToValidate.Trim();
+                        arg.ValueCorrected = arg.ValueCorrected.ToString().Trim();
                     }
                     break;
                 }
@@ -127,7 +127,7 @@ namespace BelriVel.Framework.BusinessDescriptors
                     {
                         string[] par = {LabelDescription};
                         arg.AddValidateFieldException(Alias,ParentTable.Alias,SystemErrors.E99101,par);
-                        arg.ValueCorrected = valueToValidate.TrimStart();
+                        arg.ValueCorrected = arg.ValueCorrected.ToString().TrimStart();
                     }
                     break;
                 }
@@ -137,7 +137,7 @@ namespace BelriVel.Framework.BusinessDescriptors
                     {
                         string[] par = {LabelDescription};
                         arg.AddValidateFieldException(Alias,ParentTable.Alias,SystemErrors.E99100,par);
-                        arg.ValueCorrected = valueToValidate.TrimEnd();
+                        arg.ValueCorrected = arg.ValueCorrected.ToString().TrimEnd();
                     }
                     break;
                 }
@@ -145,7 +145,7 @@ namespace BelriVel.Framework.BusinessDescriptors
 
             if (ZeroFilled)
             {
-                if (valueToValidate.Length != Length)
+                if (arg.ValueCorrected.ToString().Length != Length)
                 {
                     string[] par = {LabelDescription};
                     arg.AddValidateFieldException(Alias,ParentTable.Alias,SystemErrors.E99103,par);
