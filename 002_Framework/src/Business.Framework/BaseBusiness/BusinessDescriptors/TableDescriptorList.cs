@@ -103,7 +103,12 @@ namespace BelriVel.Framework.BusinessDescriptors
             set
             {
                 revision++;
+                bool isNewKey = !tableDescriptorDict.Contains(key);
                 tableDescriptorDict[key] = value;
+                if (isNewKey)
+                {
+                    keyList.Add(key);
+                }
             }
         }
 
