@@ -806,6 +806,9 @@ namespace BelriVel.Framework.BusinessObjects {
 
         GenericFieldDescriptor gfd = AssociatedTableDescriptor.AllFieldsList[externalFieldName];
 
+        if (gfd == null) {
+          continue;
+        }
         defaultExternalValue = !ValueChecker.IsNull(gfd.DefaultValue) ? gfd.DefaultValue : null;
         // Verifico se il campo può essere resettato.
         if (!ValueChecker.Equals(defaultExternalValue, oldValueField)) {
@@ -985,6 +988,7 @@ namespace BelriVel.Framework.BusinessObjects {
     }
 
     private void ManageError(string methodName, Exception exception, IBaseElementItemRow row, string fieldAlias) {
+      throw exception;
     }
 
     private void SetDocumentCurrency(string proposedCurrencyCode) {
