@@ -291,6 +291,11 @@ namespace BelriVel.Framework.BusinessDescriptors {
             clone.decods = null;
             clone.isDocumentCurrencyField = this.isDocumentCurrencyField;
             clone.updatingMode = this.updatingMode;
+            clone.labelDescriptionID = this.labelDescriptionID;
+            clone.statusbarDescriptionID = this.statusbarDescriptionID;
+            clone.tooltipDescriptionID = this.tooltipDescriptionID;
+            clone.position = this.position;
+            clone.module = this.module;
         }
 
         public GenericFieldDescriptor Clone() {
