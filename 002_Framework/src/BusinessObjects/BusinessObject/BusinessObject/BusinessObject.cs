@@ -96,7 +96,7 @@ namespace BelriVel.Framework.BusinessObjects
                         else if ((saveActions & SaveActions.ValidateField) == SaveActions.ValidateField
                         )
                         {
-                            if (rowValue is IBaseElementItemRow)
+                            if (repeater == null)
                             {
                                 if (canValidate)
                                 {
@@ -501,8 +501,14 @@ namespace BelriVel.Framework.BusinessObjects
                 BreakLinkAlrilixDataSetEvents();
                 TDataSet documentAlrilixDataSet = DocumentAlrilixDataSet;
                 int rowNumber = row.FindRowNumber(false);
-                RemoteObject.ValidateField(fieldAlias, rowNumber, tableAlias, proposedValue, ref documentAlrilixDataSet, DocumentInfoDivisa, ConnectionInstance, InfoSystemInstance, ref warningToIgnore, this.Specializer);
-                LinkAlrilixDataSetEvents();
+                try
+                {
+                    RemoteObject.ValidateField(fieldAlias, rowNumber, tableAlias, proposedValue, ref documentAlrilixDataSet, DocumentInfoDivisa, ConnectionInstance, InfoSystemInstance, ref warningToIgnore, this.Specializer);
+                }
+                finally
+                {
+                    LinkAlrilixDataSetEvents();
+                }
                 DocumentAlrilixDataSet = documentAlrilixDataSet;
             }
             else if (serverMode == ServerModes.WebService)
