@@ -58,8 +58,8 @@ namespace BelriVel.Framework.QueryBuilder
 
 		internal static void GetIndex(int index, out int baseIndex, out int subIndex)
 		{
-			baseIndex = (index > PARAMETER_BASE_MODIFIER ? index % PARAMETER_BASE_MODIFIER : -1);
-			subIndex = (index > PARAMETER_BASE_MODIFIER ? (index / PARAMETER_BASE_MODIFIER) - 1 : index);
+			baseIndex = (index >= PARAMETER_BASE_MODIFIER ? index % PARAMETER_BASE_MODIFIER : -1);
+			subIndex = (index >= PARAMETER_BASE_MODIFIER ? (index / PARAMETER_BASE_MODIFIER) - 1 : index);
 		}
 
 		private const string PARAMETER_TAG = "par_";
