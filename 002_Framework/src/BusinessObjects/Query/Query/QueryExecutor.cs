@@ -107,6 +107,7 @@ namespace BelriVel.Framework.QueryBuilder
 			}
 			finally
 			{
+				this.statementInstance = null;
 				this.connectionInstance.Close();
 			}
 
@@ -381,6 +382,13 @@ namespace BelriVel.Framework.QueryBuilder
 							this.dataReaderInstance.Close();
 						}
 						this.dataReaderInstance.Dispose();
+						this.connectionInstance.Close();
+					}
+
+					IDisposable disposableCommand = this.commandInstance as IDisposable;
+					if (disposableCommand != null)
+					{
+						disposableCommand.Dispose();
 					}
 				}
 			}
