@@ -31,31 +31,32 @@ namespace BelriVel.Framework.BaseBusiness
 
             // In serializzazione si crea un nuovo dizionario, ma le chiavi sono le stesse 
             // poiche' sono il fullname degli assembly
-            if (!cache.ContainsKey(businessName))
+            lock (EntityDefinition.SynkDefinitions)
             {
-                lock (EntityDefinition.SynkDefinitions)
+                if (!cache.ContainsKey(businessName))
                 {
-                    if (!cache.ContainsKey(businessName))
+                    try
                     {
-                        try
-                        {
-                            baseView = ((IEntityHost)Factory.CreateInstance(businessName, connection.InternalSystemConnection, null, new object[] { connection, infoSystem })).DefinitionEntity;
-                        }
-                        catch
-                        {
-                            baseView = null;
-                        }
-
-                        if (!cache.ContainsKey(businessName))
-                        {
-                            cache.Add(businessName, baseView);
-                        }
+                        baseView = ((IEntityHost)Factory.CreateInstance(businessName, connection.InternalSystemConnection, null, new object[] { connection, infoSystem })).DefinitionEntity;
                     }
+                    catch
+                    {
+                        baseView = null;
+                    }
+
+                    if (baseView != null && !cache.ContainsKey(businessName))
+                    {
+                        cache.Add(businessName, baseView);
+                    }
+                }
+
+                if (!cache.TryGetValue(businessName, out baseView))
+                {
+                    return null;
                 }
             }
 
             // bisogna aggiornare le EntityDefinition con connection e infoSystem corrente
-            baseView = cache[businessName];
             baseView.ConnectionInstance = connection;
 
             baseView.InfoSystemInstance = infoSystem;
