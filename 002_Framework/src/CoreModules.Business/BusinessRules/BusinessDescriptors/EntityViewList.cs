@@ -47,7 +47,7 @@ namespace BelriVel.Framework.BusinessDescriptors
         /// <returns>chiave associata alla posizione</returns>
         public string GetKey(int index)
         {
-            return (string)this.keyList[index];
+            return this.keyList[index].ToString();
         }
 
         /// <summary>
@@ -77,6 +77,10 @@ namespace BelriVel.Framework.BusinessDescriptors
             set
             {
                 this.revision++;
+                if (!this.entityViewDict.Contains(key))
+                {
+                    this.keyList.Add(key);
+                }
                 this.entityViewDict[key] = value;
             }
         }
@@ -96,6 +100,10 @@ namespace BelriVel.Framework.BusinessDescriptors
             set
             {
                 this.revision++;
+                if (!this.entityViewDict.Contains(key))
+                {
+                    this.keyList.Add(key);
+                }
                 this.entityViewDict[key] = value;
             }
         }
