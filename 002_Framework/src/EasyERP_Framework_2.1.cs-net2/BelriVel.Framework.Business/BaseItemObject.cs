@@ -802,7 +802,7 @@ namespace BelriVel.Framework.BusinessObjects
 						}
 						else if ((saveActions & SaveActions.ValidateField) == SaveActions.ValidateField)
 						{
-							if (value is IBaseElementItemRow)
+							if (childRows == null && !(value is IBaseElementItemRow))
 							{
 								this.InternalValidateField(alias, value);
 								
