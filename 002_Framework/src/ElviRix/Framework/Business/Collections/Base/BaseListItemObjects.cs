@@ -381,6 +381,7 @@ namespace BelriVel.Framework.BusinessObjects
         protected override void InsertItem(int index, BaseItemObject item)
 		{
                bool typeNew = (item.EditState == BaseItemObject.TrxState.None);
+               bool detached = item.Detached;
 			if ((item.EditState == BaseItemObject.TrxState.Commit || typeNew )&& (item.Detached))
 			{
 				if (AssociatedBusiness != null && 
@@ -397,7 +398,7 @@ namespace BelriVel.Framework.BusinessObjects
 				}
 				item.Detached = false;
 			}
-               if ((item.Detached) || typeNew)
+               if (detached || typeNew)
                {
                     base.InsertItem(index, item);
                     OnListChanged(ListChangedType.ItemAdded, index, index);
@@ -562,6 +563,12 @@ namespace BelriVel.Framework.BusinessObjects
 					{
 						mExtElementAttrCol.Add(info.Name, (MappingExternalElementAttribute)att[0]);
 						mExtElementInfoCol.Add(info.Name, info);
+						att = info.GetCustomAttributes(typeof(MappingBusinessAttribute), true);
+						if (att.Length > 0)
+						{
+							mBusinessAttrCol.Add(info.Name, (MappingBusinessAttribute)att[0]);
+							mBusinessInfoCol.Add(info.Name, info);
+						}
 					}
 					else
 					{
@@ -587,7 +594,7 @@ namespace BelriVel.Framework.BusinessObjects
 				string modelName;
 				IBusinessObject extObj;
 				IBaseElementRows collInner;
-				foreach (BaseItemObject item in this.Items)
+				foreach (BaseItemObject item in (IList)masterCollection)
 				{
 					foreach (string key in mBusinessAttrCol.Keys)
 					{
