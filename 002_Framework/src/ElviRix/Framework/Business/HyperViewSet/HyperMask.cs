@@ -64,7 +64,7 @@ namespace BelriVel.Framework.Business.HyperViewSet {
 				nbit = (short)(nBit - (GetDataUnitOffset(nBit) * 4 * 8));
 			}
 
-			return (int)(Math.Pow(2, nbit));
+			return 1 << nbit;
 		}
 
 		/// <summary>
