@@ -238,6 +238,13 @@ namespace BelriVel.Framework.Menu
         public MenuTab(SerializationInfo info, StreamingContext context)
             : base(info, context)
         {
+            identity = (Guid) info.GetValue("Identity", typeof(Guid));
+            isEditable = info.GetBoolean("IsEditable");
+            position = info.GetInt32("Position");
+            description = (LocalizedString) info.GetValue("Description", typeof(LocalizedString));
+            version = (byte[]) info.GetValue("Version", typeof(byte[]));
+            hidden = info.GetBoolean("IsHidden");
+            isCustom = info.GetBoolean("IsCustom");
         }
 
         [SecurityPermission(SecurityAction.LinkDemand,
@@ -245,6 +252,13 @@ namespace BelriVel.Framework.Menu
         void ISerializable.GetObjectData(SerializationInfo info, StreamingContext context)
         {
             GetObjectData(info, context);
+            info.AddValue("Identity", identity);
+            info.AddValue("IsEditable", isEditable);
+            info.AddValue("Position", position);
+            info.AddValue("Description", description, typeof(LocalizedString));
+            info.AddValue("Version", version, typeof(byte[]));
+            info.AddValue("IsHidden", hidden);
+            info.AddValue("IsCustom", isCustom);
         }
 
         #endregion ISerializable Members
