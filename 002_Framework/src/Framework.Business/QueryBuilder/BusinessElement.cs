@@ -424,10 +424,10 @@ namespace BelriVel.Framework.QueryBuilder
             // the code.
             if (!fieldType.Equals(objectToCompare.fieldType) ||
                 !type.Equals(objectToCompare.type) ||
-                !alias.Equals(objectToCompare.alias) ||
-                !LocalAlias.Equals(objectToCompare.LocalAlias) ||
-                !description.Equals(objectToCompare.description) ||
-                !business.Equals(objectToCompare.business) ||
+                !string.Equals(alias, objectToCompare.alias) ||
+                !string.Equals(LocalAlias, objectToCompare.LocalAlias) ||
+                !string.Equals(description, objectToCompare.description) ||
+                !string.Equals(business, objectToCompare.business) ||
                 !relationType.Equals(objectToCompare.relationType))
             {
                 return false;
@@ -480,11 +480,11 @@ namespace BelriVel.Framework.QueryBuilder
             return CoreEquals(obj);
         }
 
-        /// <summary>Returns the hash code of the base implementation.</summary>
+        /// <summary>Returns a hash code based on the path of the element.</summary>
         /// <returns>The hash code.</returns>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return (Path ?? string.Empty).GetHashCode();
         }
 
         /// <summary>Overloaded equality predicate</summary>
