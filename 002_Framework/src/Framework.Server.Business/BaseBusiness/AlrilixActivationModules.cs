@@ -139,7 +139,9 @@ namespace BelriVel.Framework.BaseBusiness
                     }
                 }
                 catch
-                { }
+                {
+                    throw;
+                }
             }
         }
 
@@ -163,13 +165,16 @@ namespace BelriVel.Framework.BaseBusiness
                 return Factory.Factory.CreateInstance<AlrilixActivationModules>(connection, null, connection, infoSystem);
             }
 
-            if (Instances.TryGetValue(infoSystem, out instance))
+            lock (Instances)
             {
-                return instance;
-            }
+                if (Instances.TryGetValue(infoSystem, out instance))
+                {
+                    return instance;
+                }
 
-            instance = Factory.Factory.CreateInstance<AlrilixActivationModules>(connection, null, connection, infoSystem);
-            Instances.Add(infoSystem, instance);
+                instance = Factory.Factory.CreateInstance<AlrilixActivationModules>(connection, null, connection, infoSystem);
+                Instances.Add(infoSystem, instance);
+            }
 
             return instance;
         }
