@@ -74,9 +74,10 @@ namespace BelriVel.Framework.BaseBusiness
 
                 string[] listGroups = value.Split('(');
                 
-                if (listGroups.Length == 1)
+                int singleValue;
+                if (listGroups.Length == 1 && int.TryParse(value, out singleValue))
                 {
-                    root = new ModuleExpressionValue(int.Parse(value));
+                    root = new ModuleExpressionValue(singleValue);
                     return;
                 }
 
@@ -107,8 +108,15 @@ namespace BelriVel.Framework.BaseBusiness
                                     binary = null;
                                 }
 
+                            bool first = true;
                             foreach (string item in list[i].Split('|', '&'))
                             {
+                                if (!first && binary != null)
+                                {
+                                    stack.Add(binary is ModuleExpressionOr ? (ModuleExpressionNode)new ModuleExpressionOr() : new ModuleExpressionAnd());
+                                }
+                                first = false;
+
                                 if ("!".Equals(item))
                                 {
                                     stack.Add(new ModuleExpressionNot());
@@ -116,12 +124,6 @@ namespace BelriVel.Framework.BaseBusiness
                                 else if (!string.IsNullOrEmpty(item))
                                 {
                                     stack.Add(new ModuleExpressionValue(int.Parse(item)));
-                                }
-
-                                if (binary != null)
-                                {
-                                    stack.Add(binary);
-                                    binary = null;
                                 }
                             }
                         }
@@ -182,6 +184,7 @@ namespace BelriVel.Framework.BaseBusiness
 
             ModuleExpressionNodeUnary nodoUnario;
             ModuleExpressionNodeBinary nodoBinario = null;
+            ModuleExpressionNodeBinary previo = null;
             for (int i = 0; i < listNodo.Count - 1; i++)
             {
                 if (listNodo[i] is ModuleExpressionNodeBinary)
@@ -189,8 +192,9 @@ namespace BelriVel.Framework.BaseBusiness
                     nodoBinario = (ModuleExpressionNodeBinary)listNodo[i];
                     if (nodoBinario.A == null)
                     {
-                        nodoBinario.A = listNodo[i - 1];
+                        nodoBinario.A = previo ?? listNodo[i - 1];
                         nodoBinario.B = listNodo[i + 1];
+                        previo = nodoBinario;
                     }
                 }
                 else
