@@ -65,6 +65,7 @@ namespace BelriVel.Framework.Menu
 				applicationCode = info.GetString("applicationCode");
 				companyCode = info.GetString("companyCode");
 				userId = info.GetInt32("userId");
+				module = new ModuleExpression();
 			}
 		}
 		#endregion
