@@ -391,7 +391,7 @@ namespace BelriVel.Framework.BaseBusiness
 
 		private IEntityView GetViewFromList(DeserializationLevel level)
 		{
-			if(! entityViewList.Contains(level))
+			if(! EntityViews.Contains(level))
 			{
 				return null;
 			}
@@ -583,7 +583,7 @@ namespace BelriVel.Framework.BaseBusiness
                         IList<AlrilixVirtualTable> virtualTables = AlrilixVirtualTable.Find(session, this.BaseName, fromTable.Alias);
                         foreach (AlrilixVirtualTable virtualTable in virtualTables)
                         {
-                            if (!bsTables.Contains(virtualTable.VirtualTableName))
+                            if (!bsTables.Contains(virtualTable.VirtualTableName + virtualTable.VirtualTableId + virtualTable.SchemaId))
                             {
                                 ITableDescriptorView virtualTableView = CreateTable();
                                 string tableAlias = virtualTable.VirtualTableName + virtualTable.VirtualTableId + virtualTable.SchemaId;
@@ -703,7 +703,11 @@ namespace BelriVel.Framework.BaseBusiness
                 serializer.Serialize(stream, this);
 
                 stream.Seek(0, SeekOrigin.Begin);
-                return serializer.Deserialize(stream);
+                EntityDefinition clone = (EntityDefinition)serializer.Deserialize(stream);
+                clone.connectionInstance = this.connectionInstance;
+                clone.infoSystemInstance = this.infoSystemInstance;
+                clone.entityTranslator = new EntityTranslator<EntityDefinition>(clone);
+                return clone;
             }
         }
 
