@@ -462,6 +462,7 @@ namespace BelriVel.Framework.QueryBuilder
 
             //Carico le informazioni sugli elementi
             this.haveCustomRelationType = false;
+            if (this.Root != null)
             foreach (BusinessElement element in this.Root)
             {
                 entity = EntityDefinitionCache.GetEntity(element.Business, connection, infoSystem);
