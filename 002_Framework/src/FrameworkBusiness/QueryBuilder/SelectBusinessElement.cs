@@ -56,7 +56,7 @@ namespace BelriVel.Framework.QueryBuilder
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return this.element == null ? 0 : this.element.GetHashCode();
         }
 
         public static bool operator ==(SelectBusinessElement a, SelectBusinessElement b)
