@@ -437,7 +437,7 @@ namespace BelriVel.Framework.Menu
       copy.IsHidden = this.IsHidden;
       copy.Position = this.Position;
       copy.Parent = this.Parent;
-      copy.MenuLeaf = (MenuLeafElement)this.MenuLeaf.Clone();
+      copy.MenuLeaf = this.MenuLeaf != null ? (MenuLeafElement)this.MenuLeaf.Clone() : null;
       return copy;
     }
 
