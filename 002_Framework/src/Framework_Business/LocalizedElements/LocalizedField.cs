@@ -99,7 +99,7 @@ namespace BelriVel.Framework.LocalizedElements
     /// </summary>
     public void Set(CultureInfo language, string str)
     {
-      Set(language.LCID, str);
+      Set(GetLanguageCode(language), str);
     }
 
     /// <summary>
@@ -107,7 +107,7 @@ namespace BelriVel.Framework.LocalizedElements
     /// </summary>
     public void Remove(CultureInfo language)
     {
-      Remove(language.LCID);
+      Remove(GetLanguageCode(language));
     }
 
     /// <summary>
@@ -115,7 +115,7 @@ namespace BelriVel.Framework.LocalizedElements
     /// </summary>
     public string Get(CultureInfo language)
     {
-      return Get(language.LCID);
+      return Get(GetLanguageCode(language));
     }
     
     /// <summary>
@@ -123,7 +123,7 @@ namespace BelriVel.Framework.LocalizedElements
     /// </summary>
     public bool ContainsKey(CultureInfo language)
     {
-      return ContainsKey(language.LCID);
+      return ContainsKey(GetLanguageCode(language));
     }
     #endregion
 
