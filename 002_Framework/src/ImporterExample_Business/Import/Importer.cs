@@ -106,7 +106,7 @@ namespace BelriVel.Framework.Import
       catch (Exception e)
       {
         ManageMessage(Message.ErrorTypeImport, e.Message, importableType);
-        if (transactionLevel == TransactionLevels.All)
+        if (transactionLevel == TransactionLevels.ImportableType)
         {
           transaction.Rollback();
           transaction = null;
@@ -137,17 +137,27 @@ namespace BelriVel.Framework.Import
               bs.Read(item.CurrentKey);
               break;
             case Behaviors.Skip:
+              if (transactionLevel == TransactionLevels.SingleItem)
+              {
+                transaction.Commit();
+                transaction = null;
+              }
               return;
           }
         }
         item.Fill(bs);
         bs.SaveAndNew();
         item.Imported();
+        if (transactionLevel == TransactionLevels.SingleItem)
+        {
+          transaction.Commit();
+          transaction = null;
+        }
       }
       catch (Exception ex)
       {
         ManageMessage(Message.ErrorItemImport, ex.Message, item);
-        if (transactionLevel == TransactionLevels.All)
+        if (transactionLevel == TransactionLevels.SingleItem && transaction != null)
         {
           transaction.Rollback();
           transaction = null;
