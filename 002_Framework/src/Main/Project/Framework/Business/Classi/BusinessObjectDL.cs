@@ -108,7 +108,10 @@ namespace BelriVel.Framework.BusinessObjectDataLayers
         {
             lock (EntityDefinition.SynkDefinitions)
             {
-                entityDefinitionInstances.Add(this.GetType(), entity);
+                if (!entityDefinitionInstances.ContainsKey(this.GetType()))
+                {
+                    entityDefinitionInstances.Add(this.GetType(), entity);
+                }
             }
         }
 
@@ -233,7 +236,11 @@ namespace BelriVel.Framework.BusinessObjectDataLayers
                 {
                     if (myReader.Read())
                     {
-                        return (TReturnValue )myReader[field];
+                        object value = myReader[field];
+                        if (value != null && !Convert.IsDBNull(value))
+                        {
+                            return (TReturnValue )value;
+                        }
                     }
                 }
             }
@@ -360,7 +367,7 @@ namespace BelriVel.Framework.BusinessObjectDataLayers
                 filter = new BaseBusinessKey();
                 foreach (string fieldName in relationDescriptor.Binds.Keys)
                 {
-                    filter[relationDescriptor.Binds[fieldName]] = previousFilter[fieldName];
+                    filter[fieldName] = previousFilter[relationDescriptor.Binds[fieldName]];
                 }
                 tableDescriptorView = relationDescriptor.ParentTable;
             }
