@@ -167,11 +167,13 @@ namespace BelriVel.Framework.Menu
                     this.identity = (Guid)info.GetValue("identity", typeof(Guid));
                     this.data = null;
                     this.leaf = null;
+                    this.accessPolicyInfo = new AccessPolicyInformation();
                     break;
                 case 1:
                     this.identity = (Guid)info.GetValue("identity", typeof(Guid));
                     this.data = (MenuLeafData)info.GetValue("data", typeof(MenuLeafData));
                     this.leaf = null;
+                    this.accessPolicyInfo = new AccessPolicyInformation();
                     break;
             }
         }
@@ -192,8 +194,11 @@ namespace BelriVel.Framework.Menu
 
         protected void CopyTo(MenuLeafElement copy)
         {
-            copy.leaf = (MenuLeaf)leaf.Clone();
-            copy.leaf.Identity = copy.Identity;
+            if (leaf != null)
+            {
+                copy.leaf = (MenuLeaf)leaf.Clone();
+                copy.leaf.Identity = copy.Identity;
+            }
             if (data!=null)
                 copy.data = (MenuLeafData)data.Clone();
             copy.isEditable = isEditable;
