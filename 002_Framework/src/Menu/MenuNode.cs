@@ -302,7 +302,7 @@ namespace BelriVel.Framework.Menu
         public MenuNode ShallowCopy()
         {
             MenuNode result = new MenuNode();
-            result.description = this.description;
+            result.description = (LocalizedString)this.description.Clone();
             result.IsEditable = true;
             result.image = this.image;
             result.imageDisabled = this.imageDisabled;
