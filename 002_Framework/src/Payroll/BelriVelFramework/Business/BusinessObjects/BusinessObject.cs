@@ -539,6 +539,10 @@ namespace BelriVel.Framework.BusinessObjects
                     {
                         tmpres[extfield.ExternalFieldAlias] = row[extfield.ExternalFieldAlias];
                     }
+                    foreach (var cpyField in externalTable.CopyFromExternalList)
+                    {
+                        tmpres[cpyField.FromExternalFieldAlias] = row[cpyField.FromExternalFieldAlias];
+                    }
                     return tmpres;
                 }
                 else fieldsToDecode.Add(externalField.ExternalFieldAlias);
