@@ -50,7 +50,8 @@ namespace BelriVel.Framework.Business.HyperViewSet
         {
             //Special case: If the user wants to update the current value with the same value he will get back the initial value. So the value is the same like before and it should not be marked as an update.
 
-            if (mParent.Columns[columnIndex].CurrentValues[mRowIndex] != null &&
+            if (mModifiedCellsMask[columnIndex] &&
+                mParent.Columns[columnIndex].CurrentValues[mRowIndex] != null &&
                 mParent.Columns[columnIndex].CurrentValues[mRowIndex] == value)
             {
                 mParent.Columns[columnIndex].CurrentValues[mRowIndex] = mParent.Columns[columnIndex].OldValues[mRowIndex];
