@@ -165,6 +165,13 @@ namespace BelriVel.Framework.Business.HyperViewSet
                 InternalRemoveRow (row);
                 foreach (HyperView linkedView in mLinkedViews)
                 {
+                    foreach (HyperColumn column in linkedView.mColumns)
+                    {
+                        if (!row.Columns.Contains(column))
+                        {
+                            column.RemoveCell(row.RowIndex);
+                        }
+                    }
                     linkedView.InternalRemoveRow (row);
                 }
             }
