@@ -371,11 +371,12 @@ namespace BelriVel.Framework.BusinessDescriptors
                 {
                     fields.Add(binds[key], fieldListToSeek[prefix + key]);
                 }
-                else
+                else if (!exTable.PrimaryLocalTable.Alias.Equals(exTable.ForeignTableAlias))
                 {
-                    foreach (var subKey in ExternalBinds.Keys)
+                    var foreignBinds = ((ExternalTableDescriptor)exTable.PrimaryLocalTable.ExternalTableList[exTable.ForeignTableAlias]).ExternalBinds;
+                    foreach (var subKey in foreignBinds.Keys)
                     {
-                        if (ExternalBinds[subKey].Alias.Equals(key))
+                        if (foreignBinds[subKey].Alias.Equals(key))
                         {
                             newBinds.Add(subKey, binds[key]);
                         }
@@ -511,6 +512,10 @@ namespace BelriVel.Framework.BusinessDescriptors
             set
             {
                 revision++;
+                if (!externalTableDescriptorDict.Contains(key))
+                {
+                    keyList.Add(key);
+                }
                 externalTableDescriptorDict[key] = value;
             }
         }
@@ -524,6 +529,10 @@ namespace BelriVel.Framework.BusinessDescriptors
             set
             {
                 revision++;
+                if (!externalTableDescriptorDict.Contains(key))
+                {
+                    keyList.Add(key);
+                }
                 externalTableDescriptorDict[key] = value;
             }
         }
@@ -589,7 +598,7 @@ namespace BelriVel.Framework.BusinessDescriptors
             }
             else
             {
-                Add(externalTableDescriptorView.Alias,externalTableDescriptorView);
+                Add(externalTableDescriptorView.LocalAlias,externalTableDescriptorView);
             }
         }
 
