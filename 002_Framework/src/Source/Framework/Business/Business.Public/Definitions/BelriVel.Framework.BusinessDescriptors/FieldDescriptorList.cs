@@ -59,6 +59,8 @@ namespace BelriVel.Framework.BusinessDescriptors
             set
             {
                 revision++;
+                if (!fieldDescriptorDict.Contains(key))
+                    keyList.Add(key);
                 fieldDescriptorDict[key] = value;
             }
         }
@@ -72,6 +74,8 @@ namespace BelriVel.Framework.BusinessDescriptors
             set
             {
                 revision++;
+                if (!fieldDescriptorDict.Contains(key))
+                    keyList.Add(key);
                 fieldDescriptorDict[key] = value;
             }
         }
