@@ -202,6 +202,10 @@ namespace BelriVel.Framework.BusinessDescriptors
             set
             {
                 revision++;
+                if (!relationDescriptorDict.Contains(key))
+                {
+                    keyList.Add(key);
+                }
                 relationDescriptorDict[key] = value;
             }
         }
@@ -226,6 +230,10 @@ namespace BelriVel.Framework.BusinessDescriptors
             set
             {
                 revision++;
+                if (!relationDescriptorDict.Contains(key))
+                {
+                    keyList.Add(key);
+                }
                 relationDescriptorDict[key] = value;
             }
         }
