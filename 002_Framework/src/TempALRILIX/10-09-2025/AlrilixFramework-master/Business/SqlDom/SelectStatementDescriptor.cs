@@ -197,6 +197,19 @@ namespace BelriVel.Framework.SqlDom
         protected FieldDescriptorDictionary(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
             : base(info, context)
         {
+            foreach (System.Runtime.Serialization.SerializationEntry entry in info)
+            {
+                if (entry.Name == "Columns")
+                {
+                    this.columns.AddRange((string[])info.GetValue("Columns", typeof(string[])));
+                }
+            }
+        }
+
+        public override void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+        {
+            base.GetObjectData(info, context);
+            info.AddValue("Columns", this.columns.ToArray());
         }
 
         public Connection Connection
