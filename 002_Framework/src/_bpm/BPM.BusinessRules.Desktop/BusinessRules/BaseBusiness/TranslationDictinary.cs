@@ -26,7 +26,10 @@ namespace BelriVel.Framework.BaseBusiness
         {
             get
             {
-                return this.internalDictionary[culture][resourceId];
+                lock (this.internalDictionary)
+                {
+                    return this.internalDictionary[culture][resourceId];
+                }
             }
         }
 
@@ -38,7 +41,10 @@ namespace BelriVel.Framework.BaseBusiness
         /// <returns>True if exists a translation, otherwise false.</returns>
         public bool Contains(Culture culture, string resourceId)
         {
-            return this.internalDictionary.ContainsKey(culture) && this.internalDictionary[culture].ContainsKey(resourceId);
+            lock (this.internalDictionary)
+            {
+                return this.internalDictionary.ContainsKey(culture) && this.internalDictionary[culture].ContainsKey(resourceId);
+            }
         }
 
         /// <summary>
@@ -51,20 +57,23 @@ namespace BelriVel.Framework.BaseBusiness
         {
             if (!string.IsNullOrEmpty(resourceID))
             {
-                if (!this.internalDictionary.ContainsKey(culture))
+                lock (this.internalDictionary)
                 {
-                    StringDictionary stringDictionary = new StringDictionary();
-                    lock (this.internalDictionary)
+                    if (!this.internalDictionary.ContainsKey(culture))
                     {
-                        this.internalDictionary.Add(culture, stringDictionary);
-                        stringDictionary.Add(resourceID, translation);
+                        StringDictionary stringDictionary = new StringDictionary();
+                        lock (this.internalDictionary)
+                        {
+                            this.internalDictionary.Add(culture, stringDictionary);
+                            stringDictionary.Add(resourceID, translation);
+                        }
                     }
-                }
-                else if (!this.internalDictionary[culture].ContainsKey(resourceID))
-                {
-                    lock (this.internalDictionary)
+                    else if (!this.internalDictionary[culture].ContainsKey(resourceID))
                     {
-                        this.internalDictionary[culture].Add(resourceID, translation);
+                        lock (this.internalDictionary)
+                        {
+                            this.internalDictionary[culture].Add(resourceID, translation);
+                        }
                     }
                 }
             }
