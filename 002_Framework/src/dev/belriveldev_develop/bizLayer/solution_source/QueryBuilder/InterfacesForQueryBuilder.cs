@@ -82,7 +82,7 @@ namespace BelriVel.Framework.QueryBuilder {
         // names of the same elements in the callers of other versions
         ELEMENT_TYPE_TABLE = TABLE, ELEMENT_TYPE_EXTERNAL = EXTERNAL, ELEMENT_TYPE_FIELD = FIELD, Table = TABLE, Field = FIELD, Relation = EXTERNAL, Link = EXTERNAL, Elements = TABLE,
         // an element given by SQL text: this version builds none
-        Sql };
+        Sql = FIELD + 1 };
 
 
     /// <summary>
