@@ -620,6 +620,18 @@ namespace BelriVel.eFiscali.XBRL.BS
 					}
 					throw;
 				}
+				finally
+				{
+					if (weHaveToCommitTransaction.IsTrue)
+					{
+						IDisposable disposableTransaction = (object)this.TransactionInstance as IDisposable;
+						if (disposableTransaction != null)
+						{
+							disposableTransaction.Dispose();
+						}
+						this.TransactionInstance = null;
+					}
+				}
 			}
 			else
 			{
@@ -1210,15 +1222,8 @@ namespace BelriVel.eFiscali.XBRL.BS
 									switch(tempNode.Token.TokenType)
 									{
 										case FormulaTokenType.ItemCodeLiteral:
-											if (this.parserTree.Root.Equals(tempNode))
-											{
-												this.parserTree.Root = currentNode;
-											}
-											else
-											{
-												currentNode.Parent = tempNode.Parent;
-												currentNode.Parent.Right = currentNode;
-											}
+											tempNode = this.parserTree.Root;
+											this.parserTree.Root = currentNode;
 
 											currentNode.Left = tempNode;
 											tempNode.Parent = currentNode;											
