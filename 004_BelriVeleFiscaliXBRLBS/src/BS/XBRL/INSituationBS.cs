@@ -755,7 +755,7 @@ namespace BelriVel.eFiscali.XBRL.BS
             var escapedTagName = (tagName ?? string.Empty).Replace("'", "''");
 
             var str = this.DocumentAlrilixDataSet.INSituationRows.TagNameColumn.ColumnName + " = '" + escapedTagName + "' AND " +
-                        this.DocumentAlrilixDataSet.INSituationRows.TagContextColumn.ColumnName + " = " + tagContext + "AND " +
+                        this.DocumentAlrilixDataSet.INSituationRows.TagContextColumn.ColumnName + " = " + tagContext + " AND " +
                         this.DocumentAlrilixDataSet.INSituationRows.InXbrlColumn.ColumnName + " = true AND " +
                         this.DocumentAlrilixDataSet.INSituationRows.LinkedChartIdColumn.ColumnName + " is null";
             var rows = this.DocumentAlrilixDataSet.INSituationRows.Select(str);
