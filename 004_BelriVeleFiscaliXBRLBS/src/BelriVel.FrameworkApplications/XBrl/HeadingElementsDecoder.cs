@@ -37,6 +37,11 @@ namespace BelriVel.eFiscali.XBRL.BS
             get { return companyCode; }
             set 
             {
+                if (companyCode != value)
+                {
+                    companyMasterBS = null;
+                    companyMasterHistoricalCache = null;
+                }
                 companyCode = value;
             }
         }
