@@ -269,7 +269,7 @@ namespace BelriVel.eFiscali.XBRL.BS
                                                     {
                                                         foreach (string tagNameTot in listTuple)
                                                         {
-                                                            if (!this.tagXbrl.Contains(refStringValue + tagContext.ToString() + this.currprevSitCEE))
+                                                            if (!this.tagXbrl.Contains(tagNameTot + tagContext.ToString() + this.currprevSitCEE))
                                                             {
                                                                 this.ElabSingleNode(accountSituationCEEBS, inSituationBS, keyItemCode, footnotes, tagNameTot, nsmgr);
                                                             }
@@ -756,7 +756,7 @@ namespace BelriVel.eFiscali.XBRL.BS
                         }
                         if (currChar != ">" && initPos < value.Length)
                             currChar = value.Substring(initPos, 1);
-                        else
+                        if (currChar == ">" || initPos >= value.Length)
                             initPos = value.IndexOf("<" + type + " ", initPos); //Go to next tag
                     }
                 }
