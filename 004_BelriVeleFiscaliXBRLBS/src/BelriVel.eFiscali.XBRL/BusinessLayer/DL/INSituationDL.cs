@@ -335,7 +335,7 @@ namespace BelriVel.eFiscali.XBRL.DL
                 //Costruzione della Cursore dei Valori
                 AlrilixCommand reqCommand = new AlrilixCommand();
                 reqCommand.SetStatement(SELStatement, connection);
-                reqCommand.Transaction = transaction;
+                reqCommand.Transaction = cmd.Transaction;
 
                     reader = reqCommand.ExecuteReader();
 
@@ -1029,6 +1029,7 @@ namespace BelriVel.eFiscali.XBRL.DL
 
                         cmd = new AlrilixCommand();
                         cmd.SetStatement(updStmParentRows, connectionInstance);
+                        cmd.Transaction = transactionInstance;
                         cmd.Parameters.Add("inSituationProgrDest", inSituationProgrDest);
                         cmd.Parameters.Add("TagName", s);
                         cmd.Parameters.Add("ChartID", chartID);
@@ -1126,6 +1127,8 @@ namespace BelriVel.eFiscali.XBRL.DL
                     cmd.ExecuteNonQuery();
 
                 }
+                reader.Close();
+                reader = null;
 
 
                 //Removing rows
@@ -1178,6 +1181,8 @@ namespace BelriVel.eFiscali.XBRL.DL
             }
             finally
             {
+                if (reader != null)
+                    reader.Close();
                 if (cmd != null)
                     cmd.Dispose();
             }
@@ -1232,6 +1237,7 @@ namespace BelriVel.eFiscali.XBRL.DL
 
                 cmd = new AlrilixCommand();
                 cmd.SetStatement(updStmParentRows, connectionInstance);
+                cmd.Transaction = transactionInstance;
                 cmd.Parameters.Add("inSituationProgrDest", inSituationProgrDest);
                 cmd.Parameters.Add("ChartID", chartID);
                 cmd.ExecuteNonQuery();
