@@ -79,6 +79,7 @@ namespace BelriVel.eFiscali.XBRL.BS
 				}
 
 				accountingNumbersConnection.Close();
+				throw;
 			}
 
 			return accountingAreas;
