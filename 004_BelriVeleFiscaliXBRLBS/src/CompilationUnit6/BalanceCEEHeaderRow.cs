@@ -22,9 +22,9 @@ namespace BelriVel.eFiscali.XBRL.BS.Reports
             set { row[BalanceCEEHeadersDefinition.AlignmentColumnName] = value; }
         }
 
-        public int Font
+        public string Font
         {
-            get { return (int)row[BalanceCEEHeadersDefinition.FontColumnName]; }
+            get { return (string)row[BalanceCEEHeadersDefinition.FontColumnName]; }
             set { row[BalanceCEEHeadersDefinition.FontColumnName] = value; }
         }
 
