@@ -1111,7 +1111,7 @@ namespace BelriVel.eFiscali.XBRL.Objects
 			{
 				var value = GetTagValue();
 
-				if(((IAlrilixNullable)value).IsNull)
+				if(value == null || (value is IAlrilixNullable && ((IAlrilixNullable)value).IsNull) || (value is string && string.IsNullOrEmpty((string)value)))
 					result = true;
 				else if(IsNumberTag() && (AlrilixDecimal)value == 0)
 					result = true;
@@ -1214,7 +1214,7 @@ namespace BelriVel.eFiscali.XBRL.Objects
 
 			var value = CalculateLinkedItemValue();
 
-			if (((IAlrilixNullable)value).IsNull)
+			if (value == null || ((IAlrilixNullable)value).IsNull)
 				result = true;
 			else if (IsNumberTag() && (AlrilixDecimal)value == 0)
 				result = true;
