@@ -147,7 +147,7 @@ namespace BelriVel.eFiscali.XBRL.Objects
         public void SetTagValue(string tagValue)
         {
             INSituationRows myParent = (INSituationRows)base.Parent.Parent;
-            if (myParent.IsNumberTag())
+            if (myParent.IsNumberTag() && !string.IsNullOrEmpty(tagValue))
             {
                 this.TagValue = TagValueConverter.ToString(AlrilixDecimal.Parse(tagValue));
                 return;
