@@ -1126,7 +1126,7 @@ namespace BelriVel.eFiscali.XBRL.BS
                     }
                 }
 
-                if (string.Compare(fieldAlias, DocumentAlrilixDataSet.AccountSituationCEE.PreviousAccountSituationCodeColumn.ColumnName) == 0 && fieldValue != null && this.AccountSituationCode.Equals(fieldValue))
+                if (string.Compare(fieldAlias, DocumentAlrilixDataSet.AccountSituationCEE.PreviousAccountSituationCodeColumn.ColumnName) == 0 && fieldValue != null && this.AccountSituationCode != null && this.AccountSituationCode.Equals(fieldValue))
                 {
                     applicationException = new Code1MustBeDifferentFromCode2Exception(DocumentAlrilixDataSet.AccountSituationCEE.PreviousAccountSituationCodeColumn.Caption, DocumentAlrilixDataSet.AccountSituationCEE.AccountSituationCodeColumn.Caption);
                     baseExceptionList.Add(applicationException);
