@@ -164,6 +164,7 @@ namespace BelriVel.eFiscali.XBRL.BS {
                     this.RemoveAllCompanyData(this.connection, transaction, companyCode, repResMgr);
                     if (this.RemoveAllXbrlCompanyProgress != null) {
                         removeCompanyProgressParams.ProcessedElements += 1;
+                        this.RemoveAllXbrlCompanyProgress(removeCompanyProgressParams);
                     }
                 }
             }
