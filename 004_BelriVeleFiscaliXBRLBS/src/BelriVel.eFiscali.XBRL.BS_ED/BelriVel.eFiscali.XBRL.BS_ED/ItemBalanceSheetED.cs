@@ -406,7 +406,7 @@ namespace BelriVel.eFiscali.XBRL.ED
 		{
 			get
 			{
-				InternalMakeDefinition(EntityDefinitionStatus.MasterEntitiesDefinition);
+				InternalMakeDefinition(EntityDefinitionStatus.ExternalEntitiesDefinition);
 				return _ItemBalanceSheet_CompanyGroup_CompanyGroupName;
 			}
 		}
@@ -422,7 +422,7 @@ namespace BelriVel.eFiscali.XBRL.ED
 		{
 			get
 			{
-				InternalMakeDefinition(EntityDefinitionStatus.MasterEntitiesDefinition);
+				InternalMakeDefinition(EntityDefinitionStatus.ExternalEntitiesDefinition);
 				return _ItemBalanceSheet_BalanceSheetModel_BalanceSheetModelDescription;
 			}
 		}
@@ -430,7 +430,7 @@ namespace BelriVel.eFiscali.XBRL.ED
 		{
 			get
 			{
-				InternalMakeDefinition(EntityDefinitionStatus.MasterEntitiesDefinition);
+				InternalMakeDefinition(EntityDefinitionStatus.ExternalEntitiesDefinition);
 				return _ItemBalanceSheet_BalanceSheetModel_BalanceSheetXBRLFlag;
 			}
 		}
@@ -446,7 +446,7 @@ namespace BelriVel.eFiscali.XBRL.ED
 		{
 			get
 			{
-				InternalMakeDefinition(EntityDefinitionStatus.MasterEntitiesDefinition);
+				InternalMakeDefinition(EntityDefinitionStatus.ExternalEntitiesDefinition);
 				return _ItemBalanceSheet_ItemBalanceSheetParent_BalanceSheetItemDescription;
 			}
 		}
@@ -454,7 +454,7 @@ namespace BelriVel.eFiscali.XBRL.ED
 		{
 			get
 			{
-				InternalMakeDefinition(EntityDefinitionStatus.MasterEntitiesDefinition);
+				InternalMakeDefinition(EntityDefinitionStatus.ExternalEntitiesDefinition);
 				return _ItemBalanceSheet_ItemBalanceSheetParent_LevelNumber;
 			}
 		}
@@ -470,7 +470,7 @@ namespace BelriVel.eFiscali.XBRL.ED
 		{
 			get
 			{
-				InternalMakeDefinition(EntityDefinitionStatus.PrimaryEntitiesDefinition);
+				InternalMakeDefinition(EntityDefinitionStatus.ExternalEntitiesDefinition);
 				return _ItemBalanceSheetXBRLLinked_ItemBalanceSheet_BalanceSheetItemDescription;
 			}
 		}
@@ -486,7 +486,7 @@ namespace BelriVel.eFiscali.XBRL.ED
 		{
 			get
 			{
-				InternalMakeDefinition(EntityDefinitionStatus.PrimaryEntitiesDefinition);
+				InternalMakeDefinition(EntityDefinitionStatus.ExternalEntitiesDefinition);
 				return _ItemBalanceSheetXBRLLinked_BalanceSheetModel_BalanceSheetModelDescription;
 			}
 		}

@@ -147,7 +147,7 @@ namespace BelriVel.eFiscali.XBRL.ED
 		{
 			get 
             { 
-                InternalMakeDefinition(EntityDefinitionStatus.MasterEntitiesDefinition);
+                InternalMakeDefinition(EntityDefinitionStatus.ExternalEntitiesDefinition);
                 return _AccountArea_CompanyMaster_CompanyName;
             }
 		}

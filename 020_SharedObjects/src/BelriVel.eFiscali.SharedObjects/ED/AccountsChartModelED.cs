@@ -230,7 +230,7 @@ namespace BelriVel.eFiscali.SharedObjects.ED
 		public GenericFieldDescriptor AccountsChartModel_CompanyGroup_CompanyGroupName {
 			get
 			{
-				InternalMakeDefinition(EntityDefinitionStatus.TablesDefinition);
+				InternalMakeDefinition(EntityDefinitionStatus.ExternalEntitiesDefinition);
 				return _AccountsChartModel_CompanyGroup_CompanyGroupName;
 			}
 		}
