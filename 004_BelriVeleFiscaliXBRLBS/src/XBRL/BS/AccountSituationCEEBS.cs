@@ -3045,7 +3045,7 @@ namespace BelriVel.eFiscali.XBRL.BS
             DataRow[] datarows = null;
             String filtro = null;
             filtro = DocumentAlrilixDataSet.AccountSituationCEEHeading.HeadingLineNumberColumn.ColumnName + " = " + headingLineNumber +
-                    " and " + DocumentAlrilixDataSet.AccountSituationCEEHeading.HeadingTypeIndicatorColumn.ColumnName + " = " + headingTypeIndicator;
+                    " and " + DocumentAlrilixDataSet.AccountSituationCEEHeading.HeadingTypeIndicatorColumn.ColumnName + " = " + (int)headingTypeIndicator;
             datarows = DocumentAlrilixDataSet.AccountSituationCEEHeading.Select(filtro);
             if (datarows.Length > 0)
             {

@@ -687,7 +687,7 @@ namespace BelriVel.eFiscali.XBRL.BS
 
             filter = this.DocumentAlrilixDataSet.BalanceSheetModelHeading.TableCodeColumn.ColumnName + " = '" + (tableCode ?? string.Empty).Replace("'", "''") + "' and ";
             filter += this.DocumentAlrilixDataSet.BalanceSheetModelHeading.FieldCodeColumn.ColumnName + " = '" + (fieldCode ?? string.Empty).Replace("'", "''") + "' and ";
-            filter += this.DocumentAlrilixDataSet.BalanceSheetModelHeading.HeadingTypeIndicatorColumn.ColumnName + " = " + headingTypeIndicator;
+            filter += this.DocumentAlrilixDataSet.BalanceSheetModelHeading.HeadingTypeIndicatorColumn.ColumnName + " = " + (int)headingTypeIndicator;
 
             rowToFind = this.DocumentAlrilixDataSet.BalanceSheetModelHeading.Select(filter);
             if (rowToFind.Length > 0)
