@@ -98,7 +98,7 @@ namespace BelriVel.eFiscali.XBRL.DL
             AlrilixDataReader reader = command.ExecuteReader();
             try
             {
-                if (reader.Read())
+                if (reader.Read() && !reader.IsDBNull(0))
                 {
                     result = Convert.ToInt32(reader["TotalNumberOfCharacters"]);
                 }
