@@ -440,12 +440,23 @@ namespace BelriVel.eFiscali.XBRL.Objects
 
 
         /// <summary>
-        /// Returns the next progressive number, based on the number of rows in the collection.<br />
+        /// Returns the next progressive number, starting from the number of rows in the collection and skipping numbers already in use.<br />
         /// NewProgr
         /// </summary>
         public AlrilixInt NewProgr()
         {
-            return this.Count + 1;
+            int progr = this.Count + 1;
+            while (ContainsProgr(progr))
+                progr++;
+            return progr;
+        }
+
+        private bool ContainsProgr(AlrilixInt progr)
+        {
+            foreach (INSituationRows row in this)
+                if (progr.Equals(row.INRowProgr))
+                    return true;
+            return false;
         }
 
         /// <summary>
@@ -646,12 +657,23 @@ namespace BelriVel.eFiscali.XBRL.Objects
 
 
         /// <summary>
-        /// Returns the next progressive number, based on the number of rows in the collection.<br />
+        /// Returns the next progressive number, starting from the number of rows in the collection and skipping numbers already in use.<br />
         /// NewProgr
         /// </summary>
         public AlrilixInt NewProgr()
         {
-            return this.Count + 1;
+            int progr = this.Count + 1;
+            while (ContainsProgr(progr))
+                progr++;
+            return progr;
+        }
+
+        private bool ContainsProgr(AlrilixInt progr)
+        {
+            foreach (INSituationRowDetails row in this)
+                if (progr.Equals(row.INRowDetailProgr))
+                    return true;
+            return false;
         }
     }
 }
