@@ -177,7 +177,7 @@ namespace BelriVel.PdfReport
 
         public void AddNewPageAfter()
         {
-            int currentHeaderIndex = 0;
+            int currentHeaderIndex = alrilixPdfReportOwner.CurrentPageHeaderIndex;
 
             foreach (CurrentPageHeaderOption item in currentPageHeaderOptionList.Values)
             {
