@@ -82,7 +82,7 @@ namespace BelriVel.PdfReport
 
             if (Width <= 0)
             {
-                Width = string_value.Length * Font.CharSize;
+                Width = string_value.Length;
             }
             else
             {
