@@ -567,7 +567,7 @@ namespace BelriVel.Framework.BaseControls
         #region HandleZeroFilled
         private void HandleZeroFilled()
         {
-            if (ZeroFilled)
+            if (ZeroFilled && !(Nullable && string.IsNullOrEmpty(this.Text)))
             {
                 var zeri = new string('0', (MaxLength - this.Text.Length));
                 Text = string.Format("{0}{1}", zeri, Text);
