@@ -186,7 +186,7 @@ namespace BelriVel.Framework.BaseControls
                 if (Sections[0] is NumberSection)
                 {
                     NumberSection Section0 = (NumberSection)Sections[0];
-                    result = intervalValue.Hours > Section0.MaxValue;
+                    result = (int)intervalValue.TotalHours > Section0.MaxValue;
                 }
             }
             return result;
