@@ -199,7 +199,7 @@ namespace BelriVel.Framework.BaseControls
                 if (this.DataBindings.Count > 0)
                 {
                     Binding binding = this.DataBindings["Value"];
-                    if (binding.IsBinding)
+                    if (binding != null && binding.IsBinding)
                     {
                         binding.Parse += new ConvertEventHandler(binding_Parse);
                     }
