@@ -733,7 +733,6 @@ namespace BelriVel.Framework.BasePresentations
                     RequestDelete();
                     break;
                 case DocumentFormActions.Refresh:
-                    Read(bsStateFullInstance.CurrentKey);
                     RequestDocumentRefresh();
                     break;
                 case DocumentFormActions.Save:
@@ -1175,7 +1174,7 @@ namespace BelriVel.Framework.BasePresentations
                     else
                     {
                         BusinessStateFullInstance.ResetWarningMessageLogList();
-                        retVal = true;
+                        retVal = false;
                     }
                 }
                 else
