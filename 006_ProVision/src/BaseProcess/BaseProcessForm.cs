@@ -257,7 +257,7 @@ namespace BelriVel.Framework.BaseProcess
             else if (action.Equals(BatchProcessingActions.Help) ||
                      action.Equals(BatchProcessingActions.HelpSelect))
             {
-                this.MakeAction(action, this, field, arg);
+                this.MakeAction(action, sender, field, arg);
             }
         }
         public void MakeAction(BatchProcessingActions action, Control sender, GenericFieldDescriptor field, KeyEventArgs arg)
