@@ -315,7 +315,10 @@ namespace BelriVel.Framework.Menu
         {
             VetoerChangedEventArgs vetoerChanged = eargs as VetoerChangedEventArgs;
             vetoer = vetoerChanged.Info;
-            UpdateContextMenu();
+            if ( Info != null )
+            {
+                UpdateContextMenu();
+            }
         }
         /// <summary>
         /// 接受工作流程管理员更新菜单权限方法
