@@ -311,8 +311,11 @@ namespace BelriVel.Framework.CommonControls
         public void BindTo(System.Windows.Forms.Control control, string propertyBound, System.Windows.Forms.BindingSource source)
 		{
 			System.Windows.Forms.Binding newBinding = CreateBinding( propertyBound, source );
-			control.DataBindings.Clear();
-			control.DataBindings.Add( newBinding );
+			if( newBinding != null )
+			{
+				control.DataBindings.Clear();
+				control.DataBindings.Add( newBinding );
+			}
 		}
 
 		void sb1_Parse(object sender, System.Windows.Forms.ConvertEventArgs e)
