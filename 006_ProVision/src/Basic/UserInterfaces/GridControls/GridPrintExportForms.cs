@@ -67,7 +67,7 @@ namespace BelriVel.Framework.GridControls
                 if (!column.Hidden)
                     text.Append(column.Header.Caption).Append('\t');
             text.AppendLine();
-            foreach (UltraGridRow row in grid.Rows)
+            foreach (UltraGridRow row in grid.Rows.GetAllNonGroupByRows())
             {
                 foreach (UltraGridColumn column in band.Columns)
                     if (!column.Hidden)
