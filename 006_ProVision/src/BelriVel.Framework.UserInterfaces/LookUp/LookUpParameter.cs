@@ -65,7 +65,7 @@ namespace BelriVel.Framework.LookUp
             int result = base.CompareTo(obj);
             if (parameter!=null)
             {
-                result = LocalElement.CompareTo(((LookUpParameter)obj).LocalElement);
+                result = localElement != null ? localElement.CompareTo(parameter.LocalElement) : base.CompareTo(parameter.LocalElement);
                 if (result == 0)
                     if (!object.Equals(Value, parameter.Value))
                         result = 1;
