@@ -400,7 +400,17 @@ namespace BelriVel.Framework.Menu
 
                     // Esco per tornare al vecchio menu
                     ILogin login = LoginFactory.CreateILoginInstance();
-                    this.ConnectCompany(login);
+                    try
+                    {
+                        this.ConnectCompany(login);
+                    }
+                    catch (LocalUserMappingException)
+                    {
+                        // connessione non riuscita: esco
+                        this.MainForm = null;
+                        ExitThread();
+                        return;
+                    }
 
                     this.InfoSystemInstance.WorkingCulture = new Culture(oldCulture.LCID);
                     System.Threading.Thread.CurrentThread.CurrentUICulture = oldCulture;
@@ -447,7 +457,14 @@ namespace BelriVel.Framework.Menu
                         // visualizza un messaggio di errore prima di uscire
                         ErrorWarningForm ewf = new ErrorWarningForm();
                         ewf.ShowDialog(ex);
+                        throw;
                     }
+                }
+                else
+                {
+                    ErrorWarningForm ewf = new ErrorWarningForm();
+                    ewf.ShowDialog(ex);
+                    throw;
                 }
             }
         }
