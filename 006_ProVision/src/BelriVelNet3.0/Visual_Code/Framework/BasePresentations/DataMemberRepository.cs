@@ -46,7 +46,7 @@ namespace BelriVel.Framework.BasePresentations
 				if (!dataMemberCollection.Contains(nodeName))
 				{
 					dataMemberCollection.Add(nodeName);
-					LoadDataMemberPaths(item.ParentTable.Alias, item.ChildTable.ChildRelations);
+					LoadDataMemberPaths(nodeName, item.ChildTable.ChildRelations);
 				}
 			}
 		}
