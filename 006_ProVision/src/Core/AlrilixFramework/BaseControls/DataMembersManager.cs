@@ -247,6 +247,7 @@ namespace BelriVel.Framework.BaseControls
                 if (tmp != null && !tmp.IsDisposed)
                 {
                     tmp.Close();
+                    ClientData.Remove(key);
                 }
                 else
                 {
@@ -791,7 +792,7 @@ namespace BelriVel.Framework.BaseControls
                         paste = false;
                     }
                 }
-                if ((paste || !parentForm.StateFormManager.CanSave) && parentForm.Read(key))
+                if ((paste || !parentForm.StateFormManager.CanSave) && parentForm.Read(key) && parentForm.StateFormManager != null)
                 {
                     parentForm.StateFormManager.SetState(FormState.VISUALIZATION);
                 }
