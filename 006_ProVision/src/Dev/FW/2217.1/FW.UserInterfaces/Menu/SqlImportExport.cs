@@ -286,7 +286,7 @@ namespace BelriVel.Framework.Menu
             sb.AppendFormat("INSERT INTO FW_QueryLookUp ( ApplicationCode, BusinessName, ElementAlias, FieldAlias, Standard, FormIdentity, CompanyCode, UserId, Data ) " + newLine);
             sb.AppendFormat("SELECT '{0}', '{1}', '{2}', '{3}', {4}, '{5}', {6}, {7}, '{8}' " + newLine,
                 ApplicationCode, EscapeText(look.BusinessName), EscapeText(look.ElementAlias), EscapeText(look.FieldAlias), 1, 
-                EscapeText(look.FormIdentity), look.CompanyCode == null ? NULLString : look.CompanyCode,
+                EscapeText(look.FormIdentity), look.CompanyCode == null ? NULLString : "'" + EscapeText(look.CompanyCode) + "'",
                 look.UserId == null ? NULLString : look.UserId.Value.ToString(), EscapeText(look.Data));
             sb.AppendFormat("WHERE NOT EXISTS( SELECT 1 FROM FW_QueryLookUp WHERE ApplicationCode = '{0}' AND BusinessName = '{1}' " +
                 "AND ElementAlias = '{2}' AND FieldAlias = '{3}' )" + newLine,
@@ -303,8 +303,8 @@ namespace BelriVel.Framework.Menu
             //Script creazione di un Node
             sb.AppendFormat("INSERT INTO FW_MenuNodes ( MenuCode, NodeCode, ParentNodeCode, Description, Standard, NodeData, Position ) " + newLine);
             Guid menu = node.GetMenuId();
-            string parent = node.Parent == null ? (string)null : node.Parent.Identity.ToString();
-            sb.AppendFormat("SELECT '{0}', '{1}', '{2}', '{3}', {4}, {5}, {6}" + newLine,
+            string parent = node.Parent == null ? NULLString : "'" + node.Parent.Identity.ToString() + "'";
+            sb.AppendFormat("SELECT '{0}', '{1}', {2}, '{3}', {4}, {5}, {6}" + newLine,
                 menu, node.Identity, parent, EscapeText(node.Description), Convert.ToByte(!node.IsEditable), GetData(node), node.Position);
             sb.AppendFormat("WHERE NOT EXISTS( SELECT 1 FROM FW_MenuNodes WHERE MenuCode = '{0}' AND NodeCode = '{1}' )" + newLine, menu, node.Identity);
             sb.Append(GoStatement);
