@@ -200,6 +200,8 @@ namespace BelriVel.Framework.Menu
                     insert.InsertsList.SetValueToField(STANDARD, !preferredLeaf.IsEditable);
                      
                     this.ExecuteStatement(connection.InternalSystemConnection, trx, insert); 
+                    preferredLeaf.Version = this.GetVersion(connection.InternalSystemConnection, trx,
+                        TABLE_LEAF_DETAIL, VERSION, LEAF_CODE, preferredLeaf.Identity);
                 }
             }
             return null;
@@ -394,7 +396,7 @@ namespace BelriVel.Framework.Menu
             InfoSystem infoSystem, Guid value)
         { 
             return (PreferredGroup)this.ExecuteOffTransaction(connection, infoSystem,
-                this.InternalDeserializePreferred, new object[] { value });
+                this.InternalDeserializePreferred, new object[] { null, value });
         }
 
         public PreferredGroup DeserializePreferredRic(BelriVel.Framework.Connections.Connection connection,
