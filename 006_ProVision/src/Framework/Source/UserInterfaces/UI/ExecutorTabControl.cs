@@ -120,6 +120,8 @@ namespace BelriVel.Framework.UserInterfaces.UI
 
 		private void tabControl_ActiveTabChanged(object sender, ActiveTabChangedEventArgs e)
 		{
+			if (tabControl.ActiveTab == null)
+				return;
 			DoRequestedAction(new RequestedActionEventArgs("ChangeCurrentExecutorTab", tabControl.ActiveTab.Key));
 		}
 
