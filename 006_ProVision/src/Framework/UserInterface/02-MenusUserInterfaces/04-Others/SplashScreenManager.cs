@@ -17,6 +17,7 @@ namespace BelriVel.Framework.UserInterfaces
 
         private static Thread splashThread = null;
         private static object padLock = new object();
+        private static bool endRequested = false;
 
         /// <summary>
         /// Create the Splasch window
@@ -49,6 +50,12 @@ namespace BelriVel.Framework.UserInterfaces
                         disp.Invoke(endSplashScreenDelegate);
                         disp.InvokeShutdown();
                     }
+                    endSplashScreenDelegate = null;
+                    splashThread = null;
+                }
+                else if (splashThread != null)
+                {
+                    endRequested = true;
                     splashThread = null;
                 }
             }
@@ -58,6 +65,11 @@ namespace BelriVel.Framework.UserInterfaces
         {
             lock (padLock)
             {
+                if (endRequested)
+                {
+                    endRequested = false;
+                    return;
+                }
                 splashScreen = Factory.Factory.CreateInstance<SplashForm>(null, null);
 
                 endSplashScreenDelegate = ()
