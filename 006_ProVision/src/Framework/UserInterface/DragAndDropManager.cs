@@ -141,6 +141,19 @@ namespace BelriVel.Framework.QueryBuilder.UserInterfaces
                     {
                         ((IDropTarget)sender).OnDropTargetNotify(dragObject);
                     }
+                    else
+                    {
+                        Point screenLoc = ((Control)sender).PointToScreen(e.Location);
+                        foreach (object target in targets)
+                        {
+                            Control targetControl = (Control)target;
+                            if (targetControl.Visible && targetControl.RectangleToScreen(targetControl.ClientRectangle).Contains(screenLoc))
+                            {
+                                ((IDropTarget)target).OnDropTargetNotify(dragObject);
+                                break;
+                            }
+                        }
+                    }
                 }
                 this.dragObject = null;
                 this.SetCursor((Control)sender);
