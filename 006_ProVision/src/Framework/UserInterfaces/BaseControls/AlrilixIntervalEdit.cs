@@ -327,7 +327,7 @@ namespace BelriVel.Framework.BaseControls
 					string defMemberBindingSource = eventHandlers.DefaultBindingProperty;
 					Binding standardBinding = DataBindings[defMemberBindingSource];
 					//binding with long type, cannot use a decimal for formatting a string !!!
-					if (standardBinding.IsBinding)
+					if (standardBinding != null && standardBinding.IsBinding)
 					{
 						standardBinding.Parse += Binding_Parse;
 					}
