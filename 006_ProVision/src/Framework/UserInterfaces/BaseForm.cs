@@ -351,11 +351,14 @@ namespace BelriVel.Framework.BasePresentations
                         InternalOnToolClick(e.Tool);
                         break;
                 }
-                waitingUIManager.Stop();
             }
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+            }
+            finally
+            {
+                waitingUIManager.Stop();
             }
         }
 
@@ -636,7 +639,8 @@ namespace BelriVel.Framework.BasePresentations
                 var w = new Warning(Warnings.ConfirmSaveChangedMessage);
                 if (MessageBox.Show(w.Message, Text, MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
-                    RequestSave();
+                    if (!RequestSave())
+                        return false;
                 }
             }
             if (stateFormManager.CanNew)
@@ -953,7 +957,6 @@ namespace BelriVel.Framework.BasePresentations
             {
                 if (!RequestSave())
                 {
-                    Close();
                     return;
                 }
             }
@@ -997,6 +1000,8 @@ namespace BelriVel.Framework.BasePresentations
         protected void InternalShowRead(bool useNavigator)
         {
             Show();
+            if (IsDisposed) // closed while shown (e.g. refused by its activation check)
+                return;
             SetStateViewMenu(useNavigator);
             ManageCurrentStateForm(RequestedOperation.Read);
         }
