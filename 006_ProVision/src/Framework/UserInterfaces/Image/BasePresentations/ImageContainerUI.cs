@@ -250,7 +250,8 @@ namespace BelriVel.Framework.BasePresentations
 		public ImageInfo SelectedImage ()
 		{
             this.SetEditState(false);
-			this.ShowDialog();
+			if (this.ShowDialog() != DialogResult.OK)
+				return null;
 			return this.currentImageInfo;
 		}
         #endregion
