@@ -1004,8 +1004,14 @@ namespace BelriVel.Framework.BasePresentations
 					{
 						case RequestedOperation.Save:
                             SuspendBinding();
-							((ICRUDStateFullObsolete)BusinessStateFullInstance).Save(ref wList);
-                            ResumeBinding();
+							try
+							{
+								((ICRUDStateFullObsolete)BusinessStateFullInstance).Save(ref wList);
+							}
+							finally
+							{
+								ResumeBinding();
+							}
 							break;
 						case RequestedOperation.SaveAndNew:
                              SuspendBinding();
@@ -1036,7 +1042,7 @@ namespace BelriVel.Framework.BasePresentations
 
                         if (wList.WarningAsErrorsCount == 0)
                         {
-                            validation = RecursiveOperation(ref wList, operation);
+                            validation = RecursiveOperation(ref wList, operation, key);
                         }
                         else
                         {
