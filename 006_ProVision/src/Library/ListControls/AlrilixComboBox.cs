@@ -196,11 +196,13 @@ namespace BelriVel.Framework.ListControls
                     return;
                 }
 
+                ValueListItem match = null;
                 foreach (ValueListItem item in this.Items)
                 {
                     if (item.DataValue != null && item.DataValue.Equals(value))
-                        this.SelectedItem = item;
+                        match = item;
                 }
+                this.SelectedItem = match;
             }
         }
 
