@@ -60,7 +60,14 @@ namespace BelriVel.Framework.LookUp
         
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + StringComparer.CurrentCulture.GetHashCode(businessName ?? "");
+                hash = hash * 31 + StringComparer.CurrentCulture.GetHashCode(elementAlias ?? "");
+                hash = hash * 31 + StringComparer.CurrentCulture.GetHashCode(fieldAlias ?? "");
+                return hash;
+            }
         }
 
         public static bool operator ==(LookUpField x, LookUpField y)
