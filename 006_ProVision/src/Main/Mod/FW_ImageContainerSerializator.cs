@@ -100,6 +100,7 @@ namespace BelriVel.Framework.BasePresentations
             imgInfo.DataFile.Seek(0, SeekOrigin.Begin);
             byte[] data = new byte[imgInfo.DataFile.Length];
             imgInfo.DataFile.Read(data, 0, (int)imgInfo.DataFile.Length);
+            imgInfo.DataFile.Seek(0, SeekOrigin.Begin);
 
             if (imgInfo.Version != null)
             {
@@ -119,7 +120,15 @@ namespace BelriVel.Framework.BasePresentations
                 updateStmt.UpdatesList.SetValueToField(FILE_NAME, imgInfo.FileName);
                 updateStmt.UpdatesList.SetValueToField(STANDARD, imgInfo.Standard);
 
-                ImageContainerSerializator.ExecuteStatement(systemConnection, trx, updateStmt);
+                using (AlrilixCommand com = new AlrilixCommand())
+                {
+                    com.SetStatement(updateStmt, systemConnection);
+                    com.Transaction = trx;
+                    if (com.ExecuteNonQuery() == 0)
+                    {
+                        throw new Exception("The image has been modified by another user.");
+                    }
+                }
             }
             else
             {
@@ -525,7 +534,13 @@ namespace BelriVel.Framework.BasePresentations
         {
             if (!Guid.Empty.Equals(imageCode))
             {
-                if (!cache.ContainsKey(imageCode))
+                ImageInfo cachedInfo;
+                bool found;
+                lock (cache)
+                {
+                    found = cache.TryGetValue(imageCode, out cachedInfo);
+                }
+                if (!found)
                 {
                     ImageInfo imgInfo = ImageContainerSerializator.GetImageFromDB(this.connection, this.infoSystem, imageCode);
 
@@ -535,9 +550,10 @@ namespace BelriVel.Framework.BasePresentations
                         {
                             cache.Add(imageCode, imgInfo);
                         }
+                        cachedInfo = cache[imageCode];
                     }
                 }
-                return cache[imageCode];
+                return cachedInfo;
             }
 
             return null;
