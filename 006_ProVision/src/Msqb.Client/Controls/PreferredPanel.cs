@@ -55,7 +55,7 @@ namespace BelriVel.Framework.Menu
                     group.Tag = pg;
                     foreach (PreferredLeaf pl in pg)
                     {
-                        item = new UltraExplorerBarItem(pl.Identity.ToString());
+                        item = new UltraExplorerBarItem(pl.Element.Identity.ToString());
                         item.ToolTipText = pl.Element.Leaf.Description;
                         item.Text = pl.Element.Leaf.Description;
                         item.Tag = pl;
