@@ -81,7 +81,12 @@ namespace BelriVel.Framework.Menu
             currentLeaf = null;
             if (tabControl.Contains(ActiveControl))
                 ActiveControl = tabControl; // under Mono the active leaf list taken out with its page enters the tab control, which asks for that page
+            TabPage[] oldPages = new TabPage[tabControl.TabPages.Count];
+            for (int i = 0; i < oldPages.Length; i++)
+                oldPages[i] = tabControl.TabPages[i];
             tabControl.TabPages.Clear();
+            foreach (TabPage oldPage in oldPages)
+                oldPage.Dispose();
             images.Images.Clear();
             if (node != null && node.Tabs != null)
             {
