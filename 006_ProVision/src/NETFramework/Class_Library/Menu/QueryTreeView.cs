@@ -265,6 +265,11 @@ namespace BelriVel.Framework.Menu
                 ultraNode.Override.NodeAppearance.FontData.Strikeout = Infragistics.Win.DefaultableBoolean.True;
                 ultraNode.Visible = false;
             }
+            else
+            {
+                ultraNode.Override.NodeAppearance.FontData.Strikeout = Infragistics.Win.DefaultableBoolean.Default;
+                ultraNode.Visible = true;
+            }
 
             foreach (MenuNode child in node.Childs)
             {
