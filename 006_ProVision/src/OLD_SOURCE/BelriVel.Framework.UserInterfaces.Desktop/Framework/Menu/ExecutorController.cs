@@ -299,6 +299,7 @@ namespace BelriVel.Framework.Menu {
                 }
                 state.IsExecuted = false;
                 state.IsAllData = false;
+                state.IsInterrupted = false;
             }
             if (executor == null) {
                 executor = BusinessObjects.BusinessObjectFactory.CreateInstance(
@@ -832,9 +833,9 @@ namespace BelriVel.Framework.Menu {
             List<BusinessElement> el = GetParents(businessName);
             List<Couple<BaseBusinessKey, BaseBusinessKey>> infoReturn = new List<Couple<BaseBusinessKey, BaseBusinessKey>>();
             if (el.Count > 0) {
-                BaseBusinessKey kold = new BaseBusinessKey();
-                BaseBusinessKey knew = new BaseBusinessKey();
                 foreach (BusinessElement e in el) {
+                    BaseBusinessKey kold = new BaseBusinessKey();
+                    BaseBusinessKey knew = new BaseBusinessKey();
                     if (e.IsRoot) {
                         foreach (GenericFieldDescriptor gfr in updateData.Parent.AssociatedEntity.MasterTable.KeyFieldList) {
                             kold[GetQueryElementAlias(e, gfr.Alias)] = updateData[gfr.Alias];
