@@ -44,6 +44,26 @@ namespace eFiscali.Tests
                 return leaf.Identity + " " + leaf.Leaf.BusinessName + " " + ((Query)leaf.Leaf).DefaultForm + " | "
                     + imported.Identity + " " + imported.Leaf.BusinessName + " " + ((Query)imported.Leaf).DefaultForm;
             }
+
+            /// <summary>Exports the program's menu as an SQL script (006 SqlImportExport); returns the root node's row as expected with no parent | as scripted.</summary>
+            public string ExportMenuAsSql()
+            {
+                ILogin login = LoginFactory.CreateILoginInstance();
+                var connection = new Connection();
+                var infoSystem = new InfoSystem();
+                var elabSystem = new BatchProcessInfoSystem();
+                login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ01", ref connection, ref infoSystem, ref elabSystem);
+                var serializer = new MenuSerializatorBase();
+                List<Guid> menus = serializer.GetAssociatedMenuToApplication(connection, infoSystem, "EFISCALI");
+                MenuTree tree = serializer.DeserializeMenuRic(connection, infoSystem, menus.Single());
+
+                string file = Path.GetTempFileName();
+                new SqlImportExport(connection, infoSystem).Export(tree, file);
+                string[] script = File.ReadAllLines(file);
+                File.Delete(file);
+                string rootRow = string.Format("SELECT '{0}', '{1}', ", tree.Root.GetMenuId(), tree.Root.Identity);
+                return rootRow + "NULL, | " + script.First(line => line.StartsWith(rootRow));
+            }
         }
 
         [Fact]
@@ -51,6 +71,13 @@ namespace eFiscali.Tests
         {
             string[] leaves = ProgramDomain.Create<ProgramMenuExport>().ExportAndImportLeaf().Split('|');
             Assert.Equal(leaves[0].Trim(), leaves[1].Trim());
+        }
+
+        [Fact]
+        public void AnSqlExportedMenuScriptsItsRootWithoutParent()
+        {
+            string[] root = ProgramDomain.Create<ProgramMenuExport>().ExportMenuAsSql().Split('|');
+            Assert.StartsWith(root[0].Trim(), root[1].Trim());
         }
     }
 }

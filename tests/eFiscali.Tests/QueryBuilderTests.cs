@@ -42,12 +42,45 @@ namespace eFiscali.Tests
                 return string.Join(", ", rows.Rows.Cast<DataRow>().Select(row => row.Table.Columns.Cast<DataColumn>()
                     .Select(column => "" + row[column]).First(value => value == "Italia" || value == "San Marino")));
             }
+
+            /// <summary>The same leaf with the clauses "not Descrizione nazione = notName" (the clause's NOT ticked) and "Descrizione nazione = name":
+            /// the names its run lists.</summary>
+            public string RunNationsNotNamedAndNamed(string notName, string name)
+            {
+                ILogin login = LoginFactory.CreateILoginInstance();
+                var connection = new Connection();
+                var infoSystem = new InfoSystem();
+                var elabSystem = new BatchProcessInfoSystem();
+                login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ01", ref connection, ref infoSystem, ref elabSystem);
+                connection.Open();
+                var serializer = new MenuSerializatorBase();
+                MenuTree tree = serializer.DeserializeMenuRic(connection, infoSystem, serializer.GetAssociatedMenuToApplication(connection, infoSystem, "EFISCALI").Single());
+                Query query = (Query)tree.Root.Childs.Single(node => node.Description == "Anagrafiche").Tabs.Cast<MenuLeafDictionary>()
+                    .SelectMany(tab => tab.Values.Cast<MenuLeafDictionaryElement>()).Single(element => ((Query)element.Leaf).Description == "Nazioni").Leaf;
+                BusinessElement field = query.SelectElementsList.Select(select => select.Element).Single(element => element.Alias == "NationName");
+                foreach (string value in new[] { notName, name })
+                {
+                    var clause = new ClauseBusinessElement { LeftElement = field, RigthElement = new ClauseElementValue(AlrilixDbTypes.String), NotOperator = value == notName };
+                    clause.RigthElementValue = value;
+                    query.AddClauseElement(clause);
+                }
+                DataTable rows = new QueryExecutor(new ExecutableQuery(query).GetSimpleInstance(), connection, infoSystem).ReadDataTable().DataTable;
+                return string.Join(", ", rows.Rows.Cast<DataRow>().Select(row => row.Table.Columns.Cast<DataColumn>()
+                    .Select(column => "" + row[column]).First(value => value == "Italia" || value == "San Marino")).OrderBy(nation => nation));
+            }
         }
 
         [Fact]
         public void AFilterClauseOfTheQueryBuilderListsOnlyTheMatchingRows()
         {
             Assert.Equal("Italia", ProgramDomain.Create<ProgramQuery>().RunNationsNamed("Italia"));
+        }
+
+        [Fact]
+        public void ANotClauseNegatesOnlyItsOwnClause()
+        {
+            // NOT (San Marino) AND Italia, not NOT (San Marino AND Italia), which would list both nations
+            Assert.Equal("Italia", ProgramDomain.Create<ProgramQuery>().RunNationsNotNamedAndNamed("San Marino", "Italia"));
         }
     }
 }

@@ -93,6 +93,23 @@ namespace eFiscali.Tests
                 return rows;
             }
 
+            /// <summary>Comunicazioni dati IVA, New: two modules added by the modules grid's Insert (their number, a key the form doesn't show);
+            /// each module's number.</summary>
+            public string InsertTwoCommunicationModules()
+            {
+                InfoSystem infoSystem;
+                var form = new VATFileComunicationForm(Login(out infoSystem), infoSystem);
+                BelriVel.eFiscali.Environment.GlobalParam.Instance.CurrentYear = 2024; // the seed's VAT year
+                var grid = (BelriVel.Framework.GridControls.AlrilixUltraGrid)form.Controls.Find("alrilixUltraGridChartVP", true).Single();
+                form.Show();
+                typeof(BelriVel.Framework.BasePresentations.BaseForm).GetMethod("New", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+                grid.MakeAction(BelriVel.Framework.Behaviors.GridActions.InsertRow);
+                grid.MakeAction(BelriVel.Framework.Behaviors.GridActions.InsertRow);
+                string modules = string.Join(", ", form.BusinessStateFullTyped.VATFileComunicationRowss.Select(row => row.SupplyRowProgr.ToString()));
+                form.Dispose();
+                return modules;
+            }
+
             /// <summary>Dati IVA, a new document whose row has no VAT code: saved, then saved again once the code is given;
             /// the two saves' outcomes and the rows read back (the document is then deleted, leaving the seed as it was).</summary>
             public string SaveVATDataAfterARefusal()
@@ -172,6 +189,13 @@ namespace eFiscali.Tests
         {
             // the grid's Insert gives each row the next number (the key: a second row numbered as the first was refused) and the group, NOT NULL
             Assert.Equal("1 GRP01, 2 GRP01", ProgramDomain.Create<ProgramArchiveEdit>().InsertTwoVATDataRows());
+        }
+
+        [Fact]
+        public void TwoModulesInsertedInANewCommunicationTakeDifferentNumbers()
+        {
+            // the second module's number is not the first's (both 0: the grid's second Insert was refused by the key)
+            Assert.Equal("0, 1", ProgramDomain.Create<ProgramArchiveEdit>().InsertTwoCommunicationModules());
         }
 
         [Fact]

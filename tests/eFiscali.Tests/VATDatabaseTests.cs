@@ -110,6 +110,67 @@ namespace eFiscali.Tests
                     transaction.Rollback();
                 }
             }
+
+            /// <summary>AZ01/2024's sales register V1 at the highest number (99) in a transaction rolled back; then the number
+            /// the register 01 gets (VATRegisterBS.UpdateUniqueRegisterNumber, the search of a free one): number and out of range.</summary>
+            public string NumberAfterTheHighest()
+            {
+                ILogin login = LoginFactory.CreateILoginInstance();
+                var connection = new Connection();
+                var infoSystem = new InfoSystem();
+                var elabSystem = new BatchProcessInfoSystem();
+                login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ01", ref connection, ref infoSystem, ref elabSystem);
+                connection.Open();
+                var transaction = (GenericTransaction)connection.BeginTransaction();
+                try
+                {
+                    var command = new AlrilixCommand();
+                    command.SetStatement(new UnCheckedStatement("UPDATE VATRegister SET VATRegisterNumber = 99 WHERE CompanyCode = 'AZ01' AND VATYear = 2024 AND VATRegisterId = 'V1'"), connection);
+                    command.Transaction = transaction;
+                    command.ExecuteNonQuery();
+                    bool isOutOfRange;
+                    AlrilixInt number = VATRegisterBS.UpdateUniqueRegisterNumber(connection, infoSystem, transaction, "01", "AZ01", new AlrilixInt(2024), out isOutOfRange);
+                    return number.ToString() + " " + isOutOfRange;
+                }
+                finally
+                {
+                    transaction.Rollback();
+                }
+            }
+
+            /// <summary>Cancellazione dati IVA's removal of AZ01's imported 2024 documents of the year's period (VATDataBS.RemoveAll with
+            /// its dates and DeleteOnlyImportedDoc), once the purchase invoice F-10 (DocCumulative 2) is marked entered by hand, in a
+            /// transaction rolled back: the documents left, by ImportedFlag.</summary>
+            public string RemoveImportedVATDataOfAPeriod()
+            {
+                ILogin login = LoginFactory.CreateILoginInstance();
+                var connection = new Connection();
+                var infoSystem = new InfoSystem();
+                var elabSystem = new BatchProcessInfoSystem();
+                login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ01", ref connection, ref infoSystem, ref elabSystem);
+                connection.Open();
+                var transaction = (GenericTransaction)connection.BeginTransaction();
+                try
+                {
+                    var command = new AlrilixCommand();
+                    command.SetStatement(new UnCheckedStatement("UPDATE VATData SET ImportedFlag = 0 WHERE CompanyCode = 'AZ01' AND VATYear = 2024 AND DocCumulative = 2"), connection);
+                    command.Transaction = transaction;
+                    command.ExecuteNonQuery();
+                    var data = (VATDataBS)BusinessObjectFactory.CreateInstance(typeof(VATDataBS).FullName, connection, infoSystem, transaction);
+                    data.TransactionInstance = transaction;
+                    data.RemoveAll(new RemoveAllVATDataBSParams { CompanyCode = "AZ01", VATYear = 2024, BeginningDatePeriod = new AlrilixDate(2024, 1, 1), EndDatePeriod = new AlrilixDate(2024, 12, 31), DeleteOnlyImportedDoc = true });
+                    command.SetStatement(new UnCheckedStatement("SELECT DocCumulative, ImportedFlag FROM VATData WHERE CompanyCode = 'AZ01' AND VATYear = 2024 ORDER BY DocCumulative"), connection);
+                    string left = "";
+                    using (var reader = command.ExecuteReader())
+                        while (reader.Read())
+                            left += reader[0] + " " + reader[1] + ";";
+                    return left;
+                }
+                finally
+                {
+                    transaction.Rollback();
+                }
+            }
         }
 
         [Fact]
@@ -122,6 +183,19 @@ namespace eFiscali.Tests
         public void RemovingTheImportedVATRowsKeepsTheRowsEnteredByHand()
         {
             Assert.Equal("False 1;", ProgramDomain.Create<ProgramVAT>().RemoveImportedRows());
+        }
+
+        [Fact]
+        public void AfterTheHighestRegisterNumberTheFirstFreeOneIsGiven()
+        {
+            // 99 (V1) and 2 (A1) are taken: 1 is free
+            Assert.Equal("1 False", ProgramDomain.Create<ProgramVAT>().NumberAfterTheHighest());
+        }
+
+        [Fact]
+        public void RemovingTheImportedVATDataOfAPeriodKeepsTheDocumentsEnteredByHand()
+        {
+            Assert.Equal("2 False;", ProgramDomain.Create<ProgramVAT>().RemoveImportedVATDataOfAPeriod());
         }
 
         [Fact]

@@ -55,6 +55,39 @@ namespace eFiscali.Tests
                 return read;
             }
 
+            /// <summary>The balances Creazione saldi clienti e fornitori reads for the Comunicazione 3000 euro (C3BalanceCustSupplBS:
+            /// VATBalances over AZ01's 2024 rows with its parameters, only the rows the C3 takes), read without saving them: each
+            /// subject's taxable.</summary>
+            public string ReadC3Balances()
+            {
+                ILogin login = LoginFactory.CreateILoginInstance();
+                var connection = new Connection();
+                var infoSystem = new InfoSystem();
+                var elabSystem = new BatchProcessInfoSystem();
+                login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ01", ref connection, ref infoSystem, ref elabSystem);
+                connection.Open();
+                BelriVel.eFiscali.Environment.GlobalParam.Instance.CurrentYear = 2024;
+                var parameters = new BelriVel.eFiscali.SupplyVATOperations.BS.CalculateBalanceParameters
+                {
+                    VATYear = 2024, CompanyCode = "AZ01", CustSupplType = BelriVel.eFiscali.SharedObjects.Enumerations.CustSupplTypeAll.Both,
+                    OnlyCustSupplNotInBlacklist = true, OnlyGoodsAndServices = true, OnlyC3Include = true,
+                    RecordingDateFrom = new BelriVel.Framework.BaseTypes.AlrilixDate(2024, 1, 1), RecordingDateTo = new BelriVel.Framework.BaseTypes.AlrilixDate(2024, 12, 31)
+                };
+                var balances = new BelriVel.eFiscali.SupplyVATOperations.BS.VATBalances(connection, infoSystem)
+                {
+                    CacheVatRows = false, Periodicity = BelriVel.eFiscali.SupplyVATOperations.Enumerations.VATBalancePeriodicity.Year,
+                    ElectronicSupplyType = BelriVel.eFiscali.SupplyVATOperations.Enumerations.ElectronicSupplyType.Comunicazione_3000_euro
+                };
+                string read = "";
+                if (balances.Open(parameters))
+                {
+                    while (balances.CalculateNextBalance())
+                        read += balances.CurrentVATBalance.CustSupplCode + " " + Convert.ToDecimal(balances.CurrentVATBalance.VATTaxable.ToString()).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture) + ";";
+                    balances.Close();
+                }
+                return read;
+            }
+
             /// <summary>Controllo dati comunicazione spesometro as its form runs it on AZ02's supply 90 of 2024: the PDF's text (its
             /// anomalies with no message of their own are the generic message, 4513, whose text is its argument).</summary>
             public string CheckSpesometro(string file)
@@ -84,6 +117,13 @@ namespace eFiscali.Tests
             AppDomain domain = AppDomain.CreateDomain("eFiscali elaborations", null, new AppDomainSetup { ApplicationBase = here, ConfigurationFile = config });
             var balances = (ProgramElaborations)domain.CreateInstanceAndUnwrap(typeof(ProgramElaborations).Assembly.FullName, typeof(ProgramElaborations).FullName);
             Assert.Equal("C0001 1000.00;F0001 500.00;", balances.CreateBalances());
+        }
+
+        [Fact]
+        public void CreazioneSaldiC3ReadsTheRowsOfTheC3Subjects()
+        {
+            // C0001 and F0001 are VAT subjects (097: C3SubjectType 9): only a work-for-hire supplier's rows stay out of the C3
+            Assert.Equal("C0001 1000.00;F0001 500.00;", ProgramDomain.Create<ProgramElaborations>().ReadC3Balances());
         }
 
         [Fact]

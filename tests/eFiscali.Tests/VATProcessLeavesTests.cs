@@ -87,6 +87,27 @@ namespace eFiscali.Tests
                 return string.Join(" ", Directory.GetFiles(folder).OrderBy(file => file).Select(file => Path.GetFileName(file) + (new FileInfo(file).Length > 1000 ? " written" : " empty")));
             }
 
+            /// <summary>Stampa fornitura telematica IVA of AZ02's supply 90 of 2024 asked twice in one print (two supplies chosen in
+            /// its form, here the same one): the two PDFs' texts, read back by pdftotext.</summary>
+            public string[] PrintVATFileTwice(string folder)
+            {
+                ILogin login = LoginFactory.CreateILoginInstance();
+                var connection = new Connection();
+                var infoSystem = new InfoSystem();
+                var elabSystem = new BatchProcessInfoSystem();
+                login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ02", ref connection, ref infoSystem, ref elabSystem);
+                connection.Open();
+                var vatFile = new TelematicVATFileReportParams { VatYear = 2024, PrintCustomersSection = true, PrintSuppliersSection = true };
+                vatFile.AddTelematicSupplyParams(new TelematicSupplyParams { SupplyNumber = 90, OutputFile = Path.Combine(folder, "first.pdf") });
+                vatFile.AddTelematicSupplyParams(new TelematicSupplyParams { SupplyNumber = 90, OutputFile = Path.Combine(folder, "second.pdf") });
+                new TelematicVATFileReport(connection, infoSystem).BuildPdfReport(vatFile);
+                return new[] { "first.pdf", "second.pdf" }.Select(name =>
+                {
+                    var pdftotext = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", "-layout \"" + Path.Combine(folder, name) + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
+                    return pdftotext.StandardOutput.ReadToEnd();
+                }).ToArray();
+            }
+
             /// <summary>Stampa comunicazione black list's "Stampa modello" as its form runs it on AZ02's supply 90 of 2024: the ministry's
             /// model pages (Reports/Blacklist, shipped beside the program) filled and merged into one PDF, read back by pdftotext.</summary>
             public string PrintBlackListModel(string file)
@@ -245,6 +266,17 @@ namespace eFiscali.Tests
             var leaves = (ProgramLeaves)domain.Value.CreateInstanceAndUnwrap(typeof(ProgramLeaves).Assembly.FullName, typeof(ProgramLeaves).FullName);
             Assert.Equal("90_Fornitura.pdf written DatiFattura.pdf written Ricevuta.pdf written", leaves.PrintSupply90(folder));
             Directory.Delete(folder, true);
+        }
+
+        [Fact]
+        public void StampaFornituraTelematicaIVAPrintsEachSupplyWithItsOwnTotals()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            var leaves = (ProgramLeaves)domain.Value.CreateInstanceAndUnwrap(typeof(ProgramLeaves).Assembly.FullName, typeof(ProgramLeaves).FullName);
+            string[] texts = leaves.PrintVATFileTwice(folder);
+            Directory.Delete(folder, true);
+            Assert.Equal(texts[0], texts[1]); // the second supply's totals are not added to the first's
         }
 
         [Fact]

@@ -153,6 +153,17 @@ namespace eFiscali.Tests
                 return levels;
             }
 
+            /// <summary>The seeded model 01 of GRP01, which has no levels (093): its levels' characters, which an item's code is checked against.</summary>
+            public int LevelsCharactersOfAModelWithoutLevels()
+            {
+                Connection connection;
+                InfoSystem infoSystem;
+                Connect(out connection, out infoSystem);
+                var model = new BalanceSheetModelBS(connection, infoSystem);
+                model.Read(new BalanceSheetModelKey("01", "GRP01"));
+                return model.SumOfLevelsCharactersNumber();
+            }
+
             /// <summary>A new note of AZ01 with its description and structure, saved: its number (the notes' sequence, after the seeded 1 and 2).</summary>
             public int SaveNewNote()
             {
@@ -283,6 +294,12 @@ namespace eFiscali.Tests
         {
             Display.Ensure();
             Assert.Equal(1, ProgramDomain.Create<ProgramXbrlForms>().LevelsOfASecondNewModel());
+        }
+
+        [Fact]
+        public void AModelWithoutLevelsHasNoLevelsCharacters()
+        {
+            Assert.Equal(0, ProgramDomain.Create<ProgramXbrlForms>().LevelsCharactersOfAModelWithoutLevels());
         }
 
         [Fact]

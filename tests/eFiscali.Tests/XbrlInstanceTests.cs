@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Xml.Linq;
@@ -46,6 +47,34 @@ namespace eFiscali.Tests
                 new XbrlFileHeader(instance).Write(file, "2026-01-15 10:00:00");
                 new XbrlFileBody(instance).Write(file, taxonomy);
                 return File.ReadAllText(file);
+            }
+
+            /// <summary>A formula item's amount (ItemBalanceSheetBS.EvaluateFormula, as the situation's calculation of its formula items uses it) over a situation given in memory: AA01 100, BB02 30, CC03 20.</summary>
+            public string FormulaAmount(string formula)
+            {
+                ILogin login = LoginFactory.CreateILoginInstance();
+                var connection = new Connection();
+                var infoSystem = new InfoSystem();
+                var elabSystem = new BatchProcessInfoSystem();
+                login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ01", ref connection, ref infoSystem, ref elabSystem);
+
+                var data = new AccountSituationCEEDataSet(true, true);
+                var situation = data.AccountSituationCEE.NewRow();
+                situation["CompanyCode"] = "AZ01"; situation["CompanyGroupCode"] = "G1"; situation["BalanceSheetModelCode"] = "MIC"; situation["AccountSituationCode"] = "S25";
+                data.AccountSituationCEE.Rows.Add(situation);
+                AddItem(data, 1, "AA01", 100m, false);
+                AddItem(data, 2, "BB02", 30m, false);
+                AddItem(data, 3, "CC03", 20m, false);
+                foreach (System.Data.DataRow row in data.AccountSituationCEERows.Rows)
+                {
+                    row["BalanceSheetCEEAccount"] = row["BalanceSheetCEERoundedUnitAccount"]; row["AdjustmentAmount"] = 0m;
+                }
+                var balanceSheet = new AccountSituationCEEBS(connection, infoSystem);
+                balanceSheet.DocumentAlrilixDataSet = data;
+
+                string error = null;
+                ItemAccount amount = new ItemBalanceSheetBS(connection, infoSystem).EvaluateFormula(formula, ref error, balanceSheet);
+                return error + ((decimal)amount.BalanceSheetCEEAccount).ToString("0.##", CultureInfo.InvariantCulture) + "/" + ((decimal)amount.BalanceSheetCEERoundedUnitAccount).ToString("0.##", CultureInfo.InvariantCulture);
             }
 
             private static void AddItem(AccountSituationCEEDataSet data, int line, string item, decimal amount, bool changeSign)
@@ -115,6 +144,13 @@ namespace eFiscali.Tests
             var facts = root.Elements().Where(e => e.Name.Namespace == itcc)
                 .Select(e => e.Name.LocalName + "=" + e.Value + "@" + (string)e.Attribute("contextRef") + "/" + (string)e.Attribute("unitRef") + "/" + (string)e.Attribute("decimals"));
             Assert.Equal(new[] { "CreditiVersoSoci=1500@i_01-01-2025/EUR/0", "RisultatoEsercizio=-250@d_01-01-2025/EUR/0" }, facts);
+        }
+
+        [Fact]
+        public void AFormulaIsEvaluatedFromLeftToRight()
+        {
+            // AA01 - BB02 + CC03 = (100 - 30) + 20, not 100 - (30 + 20)
+            Assert.Equal("90/90", ProgramDomain.Create<ProgramXbrl>().FormulaAmount("AA01-BB02+CC03"));
         }
     }
 }
