@@ -62,18 +62,12 @@ namespace BelriVel.Framework.BaseBusiness
                     if (!this.internalDictionary.ContainsKey(culture))
                     {
                         StringDictionary stringDictionary = new StringDictionary();
-                        lock (this.internalDictionary)
-                        {
-                            this.internalDictionary.Add(culture, stringDictionary);
-                            stringDictionary.Add(resourceID, translation);
-                        }
+                        this.internalDictionary.Add(culture, stringDictionary);
+                        stringDictionary.Add(resourceID, translation);
                     }
                     else if (!this.internalDictionary[culture].ContainsKey(resourceID))
                     {
-                        lock (this.internalDictionary)
-                        {
-                            this.internalDictionary[culture].Add(resourceID, translation);
-                        }
+                        this.internalDictionary[culture].Add(resourceID, translation);
                     }
                 }
             }

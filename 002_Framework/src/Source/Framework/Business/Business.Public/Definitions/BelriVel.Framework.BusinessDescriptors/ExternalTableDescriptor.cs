@@ -528,12 +528,7 @@ namespace BelriVel.Framework.BusinessDescriptors
             }
             set
             {
-                revision++;
-                if (!externalTableDescriptorDict.Contains(key))
-                {
-                    keyList.Add(key);
-                }
-                externalTableDescriptorDict[key] = value;
+                ((System.Collections.IDictionary)this)[key] = value;
             }
         }
 
