@@ -36,6 +36,7 @@ namespace BelriVel.Framework.BasePresentations
 		public void SetCurrenList(ISupportEdit list)
 		{
 			this.currentList = list;
+			this.isActive = list != null;
 			stack++;
 			OnCurrentListChange();
 		}
