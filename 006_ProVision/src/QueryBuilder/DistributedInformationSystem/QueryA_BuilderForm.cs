@@ -97,6 +97,7 @@ namespace BelriVel.Framework.QueryBuilder.UserInterfaces
 		{
 			if (!ignoreNeedSave)
 				e.Cancel = !queryBuilder.SaveIfNeed();
+			ignoreNeedSave = false;
 			base.OnClosing(e);
 		}
 
