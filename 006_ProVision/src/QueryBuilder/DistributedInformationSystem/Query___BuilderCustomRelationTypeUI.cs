@@ -222,7 +222,7 @@ namespace BelriVel.Framework.QueryBuilder.UserInterfaces
 			// customType
 			// 
 			resources.ApplyResources(this.customType, "customType");
-			this.customType.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
+			this.customType.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
 			this.customType.Name = "customType";
 			this.customType.SyncWithCurrencyManager = false;
 			this.customType.ValueChanged += new System.EventHandler(this.customType_ValueChanged);
