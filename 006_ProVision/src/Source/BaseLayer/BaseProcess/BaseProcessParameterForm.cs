@@ -48,6 +48,7 @@ namespace BelriVel.Framework.BaseProcess
     {
       InitializeComponent();
       processQueryExecutorInputParameters.ExecutorParameterConfirmed += processQueryExecutorInputParameters_QueryExecutorInputParametersChanged;
+      this.Disposed += OnDisposed;
     }
 
     public override ExecutableQuery Query
@@ -82,6 +83,7 @@ namespace BelriVel.Framework.BaseProcess
       if (queryExecutor != null) {
         queryExecutor.Dispose();
         queryExecutor = null;
+        IsAllData = true;
       }
     }
 
@@ -164,6 +166,9 @@ namespace BelriVel.Framework.BaseProcess
             f2QueryExecutor.Dispose();
             IsAllData = true;
           } else {
+            if (queryExecutor != null) {
+              queryExecutor.Dispose();
+            }
             queryExecutor = f2QueryExecutor;
           }
           Data = AddData(queryDataTableResultSet, queryResultSet);
