@@ -114,7 +114,10 @@ namespace BelriVel.Framework.GridControls
       band.SortedColumns.Clear();
       foreach (AlrilixUltraGridColumnInfo columnInfo in columnsCollection)
       {
-        band.SortedColumns.Add(columnInfo.Key, columnInfo.SortIndicator == SortIndicator.Descending, columnInfo.IsGroupByColumn);
+        if (columnInfo.SortIndicator == SortIndicator.Ascending || columnInfo.SortIndicator == SortIndicator.Descending || columnInfo.IsGroupByColumn)
+        {
+          band.SortedColumns.Add(columnInfo.Key, columnInfo.SortIndicator == SortIndicator.Descending, columnInfo.IsGroupByColumn);
+        }
       }
     }
   }
