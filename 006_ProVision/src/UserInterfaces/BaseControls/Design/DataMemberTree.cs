@@ -42,7 +42,8 @@ namespace BelriVel.Framework.BaseControls.Design
             this.associatedControl = associatedControl;
             this.windowsFormsEditorService = windowsFormsEditorService;
             hasComplexBinding = associatedControl is IProvidesDataMemberDataSource;
-            dataSource = (((IProvidesMasterBinding)associatedControl).MasterBindingSource.DataSource as Type);
+            var masterBindingSource = ((IProvidesMasterBinding)associatedControl).MasterBindingSource;
+            dataSource = masterBindingSource != null ? (masterBindingSource.DataSource as Type) : null;
             FillTreeView();
         }
 
