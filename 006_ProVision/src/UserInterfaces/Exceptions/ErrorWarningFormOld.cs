@@ -387,7 +387,7 @@ namespace BelriVel.Framework.Exceptions
 
         protected override void OnShown(EventArgs e)
         {
-            if (BaseAlrilixException == null && BaseAlrilixExceptionList == null && SystemException == null)
+            if (BaseAlrilixException == null && BaseAlrilixExceptionList == null && SystemException == null && AlrilixExceptionInstance == null)
             {
                 btClose.Visible = false;
                 btDetails.Visible = false;
