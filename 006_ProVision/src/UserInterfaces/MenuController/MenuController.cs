@@ -182,8 +182,10 @@ namespace BelriVel.Framework.Menu
 				InternalPerformAction(action, parameter);
                 return true;
 			}
-			catch 
+			catch (Exception ex)
 			{
+				ErrorWarningForm ewf = new ErrorWarningForm();
+				ewf.ShowDialog(ex);
 				return false;
 			}
 		}
@@ -938,7 +940,7 @@ namespace BelriVel.Framework.Menu
             string workingDir = null;
             try
             {
-                workingDir = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase);
+                workingDir = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
             }
             catch
             {
