@@ -146,7 +146,7 @@ namespace BelriVel.Framework.Utilities
                 return;
             }
 
-            string helpFile = HelpFileDefault;
+            string helpFile = SystemSettings.HelpFiles[HelpFileDefault];
             if (!string.IsNullOrEmpty(helpFile))
             {
                 Help.ShowHelp(null, System.IO.Path.GetFullPath(helpFile), HelpNavigator.Index);
@@ -177,6 +177,11 @@ namespace BelriVel.Framework.Utilities
             if (parentForm is Form)
             {
                 context.form = ((Form)parentForm).Name;
+            }
+
+            if (field != null)
+            {
+                context.field = field.Alias;
             }
 
             ShowHelp(sender, field, context, parentForm);
