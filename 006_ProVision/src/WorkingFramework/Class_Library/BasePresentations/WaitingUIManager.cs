@@ -122,12 +122,14 @@ namespace BelriVel.Framework.BasePresentations
         public void StartVoid(DoOperationVoid m)
         {
             this.operationVoidToThread = m;
+            this.operationValueReturnToThread = null;
             this.InternalStart();
         }
 
         public void StartValueReturn(DoOperationValueReturn m)
         {
             this.operationValueReturnToThread = m;
+            this.operationVoidToThread = null;
             this.InternalStart();
         }
 
