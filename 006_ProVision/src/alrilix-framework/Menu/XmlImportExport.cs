@@ -1013,6 +1013,16 @@ namespace BelriVel.Framework.Menu
 			catch
 			{
 				result = ImportState.Aborted;
+				this.AddToLog(ImportItem.Preferred, result, element.Identity, element.Description.Value);
+				if (oldElement != null)
+				{
+					// il gruppo rimosso sopra viene riscritto
+					oldElement.Version = null;
+					foreach (PreferredLeaf query in oldElement)
+						query.Version = null;
+					this.PreferredSerializator.SerializePreferredRic(oldElement);
+				}
+				throw;
 			}
 			#endregion
 
