@@ -87,12 +87,14 @@ namespace BelriVel.Framework.Desktop
                 {
                     param.Value = Parameters.First(a => a.ParameterName == param.IdParameter).Value;
                 }
-                if (TotalResults < 0)
+                object[] parameterValues = ExecutableQuery.QueryParameters.Cast<QueryParameter>().Select(p => (object) p.Value).ToArray();
+                if (TotalResults < 0 || countedParameterValues == null || !parameterValues.SequenceEqual(countedParameterValues))
                 {
                     using (var queryExecutor = new QueryExecutor(QueryHelper.GetQueryToExecute(ExecutableQuery.QueryParameters, ExecutableQuery), ApplicationSession.ConnectionInstance, ApplicationSession.InfoSystemInstance))
                     {
                         TotalResults = queryExecutor.Count();
                     }
+                    countedParameterValues = parameterValues;
                 }
                 ExecutableQuery.Query.FinalizeDeserialization(ApplicationSession.ConnectionInstance, ApplicationSession.InfoSystemInstance);
                 using (var queryExecutor = new QueryExecutor(QueryHelper.GetQueryToExecute(ExecutableQuery.QueryParameters, ExecutableQuery), ApplicationSession.ConnectionInstance, ApplicationSession.InfoSystemInstance))
@@ -296,6 +298,8 @@ namespace BelriVel.Framework.Desktop
         private IUserInterface defaultForm;
         // colonne del risultato, calcolate alla prima esecuzione
         private List<PortableResultColumn> portableResultColumns;
+        // valori dei parametri usati per il calcolo di TotalResults
+        private object[] countedParameterValues;
 
         private void Dispose(bool disposing)
         {
