@@ -19,6 +19,8 @@ namespace BelriVel.Framework.Desktop
         private static volatile List<object> openedForms = new List<object>();
         private static Thread thread;
         private static FormLauncher instance;
+        private static readonly object instanceLock = new object();
+        private static readonly AutoResetEvent instanceCreated = new AutoResetEvent(false);
 
         private FormLauncher()
         {
@@ -31,17 +33,20 @@ namespace BelriVel.Framework.Desktop
         {
             get
             {
-                if (instance == null)
+                lock (instanceLock)
                 {
-                    thread = new Thread(new ThreadStart(RunFormLauncher));
-                    thread.TrySetApartmentState(ApartmentState.STA);
-                    thread.CurrentCulture = System.Threading.Thread.CurrentThread.CurrentCulture;
-                    thread.CurrentUICulture = System.Threading.Thread.CurrentThread.CurrentCulture;
-                    thread.Start();
-                    System.Threading.Thread.Sleep(500);
-                }
+                    if (instance == null)
+                    {
+                        thread = new Thread(new ThreadStart(RunFormLauncher));
+                        thread.TrySetApartmentState(ApartmentState.STA);
+                        thread.CurrentCulture = System.Threading.Thread.CurrentThread.CurrentCulture;
+                        thread.CurrentUICulture = System.Threading.Thread.CurrentThread.CurrentCulture;
+                        thread.Start();
+                        instanceCreated.WaitOne();
+                    }
 
-                return instance;
+                    return instance;
+                }
             }
         }
         static void OnChildFormClosed(object sender, System.EventArgs e)
@@ -98,8 +103,11 @@ namespace BelriVel.Framework.Desktop
         [STAThread]
         private static void RunFormLauncher()
         {
-            instance = new FormLauncher();
-            Application.Run(Instance);
+            FormLauncher launcher = new FormLauncher();
+            IntPtr handle = launcher.Handle;
+            instance = launcher;
+            instanceCreated.Set();
+            Application.Run(launcher);
         }
 
         public static void Exit()
