@@ -137,7 +137,7 @@ namespace BelriVel.eFiscali.ImportSource
             Field field = (Field)obj;
 
             // Ingnora se maiuscolo o minuscolo
-            return String.Compare(field.Name, this.Name, true);
+            return String.Compare(this.Name, field.Name, true);
         }
         #endregion
     }
