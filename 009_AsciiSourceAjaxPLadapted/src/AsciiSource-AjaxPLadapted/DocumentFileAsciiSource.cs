@@ -195,6 +195,11 @@ namespace BelriVel.eFiscali.ImportAsciiSource
 						documentElement.Add (previousDocumentElement);
 
 						previousElements.Remove (previousDocumentElement);
+
+						foreach (DocumentFile child in documentFile.ChildFiles)
+						{
+							CreateDetails (child, key);
+						}
 					}
 				}
 			}
