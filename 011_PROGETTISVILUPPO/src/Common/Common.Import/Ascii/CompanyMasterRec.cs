@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Text;
 
 using BelriVel.eFiscali.AsciiDataImport;
@@ -786,7 +787,7 @@ namespace BelriVel.eFiscali.Common.Import.Ascii
                     if (!string.IsNullOrEmpty(data))
                     {
                         data = data.Replace(decimalCharOri, decimalCharNew);
-                        val = decimal.Parse(data);
+                        val = decimal.Parse(data, new NumberFormatInfo { NumberDecimalSeparator = decimalCharNew, NumberGroupSeparator = decimalCharOri });
                     }
                 }
                 catch (Exception error)
@@ -817,7 +818,7 @@ namespace BelriVel.eFiscali.Common.Import.Ascii
                     if (!string.IsNullOrEmpty(data))
                     {
                         data = data.Replace(decimalCharOri, decimalCharNew);
-                        val = decimal.Parse(data);
+                        val = decimal.Parse(data, new NumberFormatInfo { NumberDecimalSeparator = decimalCharNew, NumberGroupSeparator = decimalCharOri });
                     }
                 }
                 catch (Exception error)
