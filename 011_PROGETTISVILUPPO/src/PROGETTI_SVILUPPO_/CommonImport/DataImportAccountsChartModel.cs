@@ -82,7 +82,17 @@ namespace BelriVel.eFiscali.Common.Import
                 }
                 catch (Exception ex)
                 {
-                    logMessage = string.Format("Record : {0} {1} Gruppo {2} Modello piano dei conti {3}", accountsChartModelRec.Record.Number, ex.Message, accountsChartModelRec.CompanyGroupCode, accountsChartModelRec.ModelCode);
+                    object companyGroupCode = null;
+                    object modelCode = null;
+                    try
+                    {
+                        companyGroupCode = accountsChartModelRec.CompanyGroupCode;
+                        modelCode = accountsChartModelRec.ModelCode;
+                    }
+                    catch (Exception)
+                    {
+                    }
+                    logMessage = string.Format("Record : {0} {1} Gruppo {2} Modello piano dei conti {3}", accountsChartModelRec.Record.Number, ex.Message, companyGroupCode, modelCode);
                     LogWriter.Instance.Add(infoSystem.UserName, LogType.Error, logMessage);
                 }
             }
