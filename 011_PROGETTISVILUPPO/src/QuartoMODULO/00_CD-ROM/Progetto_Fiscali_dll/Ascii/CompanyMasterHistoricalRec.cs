@@ -808,7 +808,7 @@ namespace BelriVel.eFiscali.Common.Import.Ascii
                     if (!string.IsNullOrEmpty(strVal))
                     {
                         strVal = strVal.Replace(decimalCharOri, decimalCharNew);
-                        val = System.Decimal.Parse(strVal);
+                        val = System.Decimal.Parse(strVal, new System.Globalization.NumberFormatInfo { NumberDecimalSeparator = decimalCharNew, NumberGroupSeparator = decimalCharOri });
                     }
                 }
                 catch (Exception e)
@@ -839,7 +839,7 @@ namespace BelriVel.eFiscali.Common.Import.Ascii
                     if (!string.IsNullOrEmpty(strVal))
                     {
                         strVal = strVal.Replace(decimalCharOri, decimalCharNew);
-                        val = System.Decimal.Parse(strVal);
+                        val = System.Decimal.Parse(strVal, new System.Globalization.NumberFormatInfo { NumberDecimalSeparator = decimalCharNew, NumberGroupSeparator = decimalCharOri });
                     }
                 }
                 catch (Exception e)
