@@ -228,6 +228,12 @@ namespace BelriVel.Framework.Generated.DL
 				{ 
 				    if (dSet.FW_UserLicensor[index].AllowMultiLicensor != true)
 					{
+						if (sessionGlobalConnection != null)
+						{
+							sessionGlobalConnection.BreakConnection();
+							sessionGlobalConnection.Dispose();
+							sessionGlobalConnection = null;
+						}
 						sessionGlobalConnection = this.CreateConnection(connection, infoSystem, transaction);
 						sessionGlobalConnection.Open();						
 						BSs.UsersBS users = (BSs.UsersBS)BusinessObjects.BusinessObjectFactory.CreateInstance(typeof(BSs.UsersBS).FullName,
@@ -419,8 +425,8 @@ namespace BelriVel.Framework.Generated.DL
 		{
 			if (reader != null)
 				reader.Dispose();
+			sessionconnection.Close();
 		}
-		sessionconnection.Close();
 	}
 	
 	#region Constructores
