@@ -109,7 +109,10 @@ namespace BelriVel.Framework.Generated.BS {
                 }
             }
             #endregion
+            try {
             base.SaveInternal(ref warningToIngore, fromSaveAndNew);
+            }
+            finally {
             #region Decript TB
             eds = this.DocumentAlrilixDataSet;
             if ((eds != null)) {
@@ -129,6 +132,7 @@ namespace BelriVel.Framework.Generated.BS {
                 }
             }
             #endregion
+            }
         }
         #endregion
         
