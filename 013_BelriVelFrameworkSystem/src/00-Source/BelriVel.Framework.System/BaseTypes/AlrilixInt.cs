@@ -509,6 +509,8 @@ namespace BelriVel.Framework.BaseTypes
 
         public double ToDouble(IFormatProvider provider)
         {
+            if (!m_HasValue)
+                throw new InvalidOperationException("null value extraction");
             return Convert.ToDouble(m_Val);
         }
 
