@@ -499,7 +499,7 @@ namespace BelriVel.Framework.DataProvider
                 System.Data.OleDb.OleDbException exception = e as System.Data.OleDb.OleDbException;
                 foreach (System.Data.OleDb.OleDbError error in exception.Errors)
                 {
-                    if (error.NativeError == 0xa2b)
+                    if ((error.NativeError == 0xa43) || (error.NativeError == 0xa29))
                     {
                         return new AlrilixException(DataBaseErrors.DUPLICATED_KEY, e);
                     }
@@ -511,7 +511,7 @@ namespace BelriVel.Framework.DataProvider
                 System.Data.SqlClient.SqlException exception = e as System.Data.SqlClient.SqlException;
                 foreach (System.Data.SqlClient.SqlError error in exception.Errors)
                 {
-                    if (error.Number == 0xa2b)
+                    if ((error.Number == 0xa43) || (error.Number == 0xa29))
                     {
                         return new AlrilixException(DataBaseErrors.DUPLICATED_KEY, e);
                     }
