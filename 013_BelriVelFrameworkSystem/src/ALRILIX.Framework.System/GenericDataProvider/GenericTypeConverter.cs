@@ -144,7 +144,7 @@ namespace BelriVel.Framework.GenericDataProvider
               //SystemType                  DbType           SqlDbType       OLEDbType                      ODBCType                     OracleDbType
                 {SystemTypes.System_bool,DbType.Boolean,SqlDbType.Bit,OleDbType.Boolean,    OdbcType.Bit,              null},
                 {SystemTypes.System_byte,DbType.Byte,SqlDbType.TinyInt,OleDbType.UnsignedTinyInt,    OdbcType.TinyInt,                 null},
-                {SystemTypes.System_byteArray,DbType.Binary,SqlDbType.Timestamp,OleDbType.DBTimeStamp,    OdbcType.Timestamp,              null},
+                {SystemTypes.System_byteArray,DbType.Binary,SqlDbType.Timestamp,OleDbType.Binary,    OdbcType.Timestamp,              null},
                 {SystemTypes.System_char,null,null, OleDbType.Char,                                  OdbcType.Char,                   null},
                 {SystemTypes.System_DateTime,DbType.DateTime,SqlDbType.DateTime,OleDbType.Date,              OdbcType.DateTime,               null},
                 {SystemTypes.System_Decimal,DbType.Decimal,SqlDbType.Decimal,OleDbType.Decimal,             OdbcType.Numeric,                null},
@@ -298,7 +298,7 @@ namespace BelriVel.Framework.GenericDataProvider
 
             indexOleDbType.Add(OleDbType.Boolean, 0);
             indexOleDbType.Add(OleDbType.UnsignedTinyInt, 1);
-            indexOleDbType.Add(OleDbType.DBTimeStamp, 2);
+            indexOleDbType.Add(OleDbType.DBTimeStamp, 4);
             indexOleDbType.Add(OleDbType.Char, 3);
             indexOleDbType.Add(OleDbType.Date, 4);
             indexOleDbType.Add(OleDbType.Decimal, 5);
