@@ -130,7 +130,7 @@ namespace BelriVel.Framework.DataProvider
         /// <returns></returns>
         public AlrilixDivisa GetAlrilixDivisa(string name)
         {
-            if (this[name] == DBNull.Value) //Evita al forma colonna[indice]
+            if (this[name] == null || this[name] == DBNull.Value) //Evita al forma colonna[indice]
                 return AlrilixDivisa.Null;
 
             AlrilixDivisa ret = new AlrilixDivisa(this[name]);
@@ -150,7 +150,7 @@ namespace BelriVel.Framework.DataProvider
         /// <returns></returns>
         public AlrilixUnit GetAlrilixUnit(string name)
         {
-            if (this[name] == DBNull.Value) //Evita al forma colonna[indice]
+            if (this[name] == null || this[name] == DBNull.Value) //Evita al forma colonna[indice]
                 return AlrilixUnit.Null;
 
             AlrilixUnit ret = new AlrilixUnit(this[name]);
