@@ -73,7 +73,7 @@ namespace BelriVel.Framework.Serialization
 
                         foreach (PropertyInfo currentPropertyInfo in instancePropertyInfos)
                         {
-                            if (currentPropertyInfo.Name.CompareTo(pi.Name) == 0)
+                            if (currentPropertyInfo.CanWrite && currentPropertyInfo.Name.CompareTo(pi.Name) == 0)
                             {
                                 currentType.InvokeMember(currentPropertyInfo.Name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.SetProperty, null, this, new object[] { tempValue });
                                 break;
