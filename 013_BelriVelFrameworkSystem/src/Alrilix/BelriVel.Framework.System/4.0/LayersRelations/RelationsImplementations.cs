@@ -215,9 +215,24 @@ namespace BelriVel.Framework.LayersRelations
 			if (relations.ContainsKey(originalBSFName))
 			{
 				Relation rel = (Relation) relations[originalBSFName];
+				Dictionary<String, String> savedIndex = new Dictionary<String, String>(this.indexByUI);
 				this.Remove(rel);
 				rel.BSFName = newBSFName;
-				this.Add(rel);
+				try
+				{
+					this.Add(rel);
+				}
+				catch
+				{
+					if (relations.ContainsKey(newBSFName) && relations[newBSFName] == rel)
+					{
+						relations.Remove(newBSFName);
+					}
+					rel.BSFName = originalBSFName;
+					relations.Add(originalBSFName, rel);
+					this.indexByUI = savedIndex;
+					throw;
+				}
 			}
 			else
 			{
