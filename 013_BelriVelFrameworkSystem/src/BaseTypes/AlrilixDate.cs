@@ -303,8 +303,7 @@ namespace BelriVel.Framework.BaseTypes
         public static bool operator <(AlrilixDate dt1, AlrilixDate dt2)
         {
             bool b = false;
-            if (dt1.m_HasValue && dt2.m_HasValue)
-                b = dt1.m_Dt < dt2.m_Dt;
+            b = dt1.CompareToAlrilixDate(dt2) < 0;
             return b;
         }
 
@@ -318,8 +317,7 @@ namespace BelriVel.Framework.BaseTypes
         public static bool operator <=(AlrilixDate dt1, AlrilixDate dt2)
         {
             bool b = false;
-            if (dt1.m_HasValue && dt2.m_HasValue)
-                b = dt1.m_Dt <= dt2.m_Dt;
+            b = dt1.CompareToAlrilixDate(dt2) <= 0;
             return b;
         }
 
@@ -333,8 +331,7 @@ namespace BelriVel.Framework.BaseTypes
         public static bool operator >(AlrilixDate dt1, AlrilixDate dt2)
         {
             bool b = false;
-            if (dt1.m_HasValue && dt2.m_HasValue)
-                b = dt1.m_Dt > dt2.m_Dt;
+            b = dt1.CompareToAlrilixDate(dt2) > 0;
             return b;
         }
 
@@ -348,8 +345,7 @@ namespace BelriVel.Framework.BaseTypes
         public static bool operator >=(AlrilixDate dt1, AlrilixDate dt2)
         {
             bool b = false;
-            if (dt1.m_HasValue && dt2.m_HasValue)
-                b = dt1.m_Dt >= dt2.m_Dt;
+            b = dt1.CompareToAlrilixDate(dt2) >= 0;
             return b;
         }
 
