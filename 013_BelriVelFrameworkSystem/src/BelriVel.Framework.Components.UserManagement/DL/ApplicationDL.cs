@@ -159,7 +159,11 @@ namespace BelriVel.Framework.Components.UserManagement.DL
             {
                 comm.Connection = connection;
                 comm.SetStatement(select,connection);
-                ret = comm.ExecuteReader().Read();
+                using (AlrilixDataReader reader = comm.ExecuteReader())
+                {
+                    ret = reader.Read();
+                    reader.Close();
+                }
             }
             return ret;
         }
