@@ -46,6 +46,7 @@ namespace BelriVel.Framework.DataProvider
 		/// <param name="dbLayerToUse">Layer to use from the database. ADO.NET provider or OLEDb provider</param>
 		public AlrilixCommand(string cmdText, DataBaseLayer dbLayerToUse, OleDBProvider provider) : base (dbLayerToUse,provider)
 		{			
+			this.CommandText = cmdText;
 		}
 		
 		/// <summary>
