@@ -33,6 +33,7 @@ namespace BelriVel.Framework.DataProvider
         public AlrilixDbCommand(string cmdText, DataBaseLayer dbLayerToUse, OleDBProvider provider) : 
                 base(dbLayerToUse, provider)
 		{
+			this.CommandText = cmdText;
 		}
 
         public AlrilixDbCommand(DataBaseLayer dbLayerToUse) : 
@@ -70,7 +71,9 @@ namespace BelriVel.Framework.DataProvider
 
         public new AlrilixDataReader ExecuteReader(CommandBehavior behavior)
         {
-            return new AlrilixDataReader(base.ExecuteReader(behavior)); ;
+            return providesFieldType != null ?
+                new AlrilixDataReader(base.ExecuteReader(behavior), providesFieldType) :
+                new AlrilixDataReader(base.ExecuteReader(behavior));
         }
 
         public new AlrilixParameterCollection Parameters
