@@ -201,9 +201,12 @@ namespace BelriVel.Framework.DataProvider
             AlrilixDataSet alrilixDs = (AlrilixDataSet)base.Clone();
             alrilixDs.InitVars();
             alrilixDs.SchemaSerializationMode = this.SchemaSerializationMode;
-            foreach(AlrilixDataTable dt in this.Tables)
-                if(alrilixDs.Tables.Contains(dt.TableName))
+            foreach(DataTable t in this.Tables)
+            {
+                AlrilixDataTable dt = t as AlrilixDataTable;
+                if(dt != null && alrilixDs.Tables.Contains(dt.TableName))
                     ((AlrilixDataTable)alrilixDs.Tables[dt.TableName]).AddColumnTypeCache(dt.ProvidesFieldType);
+            }
             return alrilixDs;
         }
 
