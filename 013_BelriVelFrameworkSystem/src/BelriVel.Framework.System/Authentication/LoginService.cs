@@ -447,6 +447,8 @@ namespace BelriVel.Framework.Authentication
                 ConfigureApplications(sessionInfo);
 
                 UpdateSessionInfoData(sessionInfo);
+                // la connessione appartiene ora alla nuova sessione
+                connection = null;
                 return sessionInfo;
             }
             finally
