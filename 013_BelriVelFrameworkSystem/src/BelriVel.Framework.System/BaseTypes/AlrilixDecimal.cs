@@ -231,6 +231,7 @@ namespace BelriVel.Framework.BaseTypes
                         KeepConsistent();
                         return;
                     }
+                    m_HasValue = false;
                 }
                 else
                 {
@@ -259,7 +260,12 @@ namespace BelriVel.Framework.BaseTypes
                 {
                     Type ActualType = obj.GetType();
                     if (ActualType == typeof(AlrilixDecimal))
-                        return Assign((decimal)(AlrilixDecimal)obj);
+                    {
+                        if (((AlrilixDecimal)obj).IsNull)
+                            m_HasValue = false;
+                        else
+                            return Assign((decimal)(AlrilixDecimal)obj);
+                    }
                     else if (ActualType == typeof(decimal))
                         return Assign((decimal)obj);
                     else
