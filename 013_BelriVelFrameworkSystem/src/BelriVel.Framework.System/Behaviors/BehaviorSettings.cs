@@ -307,7 +307,7 @@ namespace BelriVel.Framework.Behaviors
 				SoapFormatter serializer = new SoapFormatter();
 				MemoryStream serializationBuffer = new MemoryStream();
 				serializer.Serialize(serializationBuffer, this.Value);   
-				return System.Text.Encoding.Default.GetString(serializationBuffer.GetBuffer());
+				return System.Text.Encoding.Default.GetString(serializationBuffer.ToArray());
 			}
 			set 
 			{ 
