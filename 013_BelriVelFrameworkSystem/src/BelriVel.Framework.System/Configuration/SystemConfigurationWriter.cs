@@ -70,6 +70,7 @@ namespace BelriVel.Framework.Configuration
             {
                 DeleteStatement stmt = new DeleteStatement("FW_ApplicationConfigurations");
                 stmt.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "Name", CompareOperators.EqualTo, configurationName);
+                stmt.ClausesList.AddCompareToValue(BinaryLogicalOperators.And, "ApplicationCode", CompareOperators.EqualTo, applicationCode);
 
                 alrilixCommand.SetStatement(stmt, connection);
                 alrilixCommand.Transaction = transaction;
