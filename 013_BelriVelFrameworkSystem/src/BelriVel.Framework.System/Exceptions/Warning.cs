@@ -235,8 +235,8 @@ namespace BelriVel.Framework.Exceptions
         /// <returns>Hash code value</returns>
         public override int GetHashCode()
         {
-            return base.GetHashCode()
-                ^ (int)this.genericWarning;
+            return ((int)this.warningCode)
+                ^ this.rowNumber;
         }
 
         /// <summary>
@@ -296,6 +296,16 @@ namespace BelriVel.Framework.Exceptions
 
                 object otherVal = obiPI.GetValue(obj, null);
                 object thisVal = pi.GetValue(this, null);
+                if (thisVal == null || otherVal == null)
+                {
+                    if (thisVal != otherVal)
+                    {
+                        return false;
+                    }
+
+                    continue;
+                }
+
                 if (thisVal is System.IComparable == false)
                 {
                     // not compare this property because not a simple value
