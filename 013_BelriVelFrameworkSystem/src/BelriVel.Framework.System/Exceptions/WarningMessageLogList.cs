@@ -384,7 +384,7 @@ namespace BelriVel.Framework.Exceptions
         {
             if (this.markAllWarningAsIgnored)
             {
-                for (int i = 0; (i < this.WarningAsErrorList.Count); i++)
+                for (int i = this.WarningAsErrorList.Count - 1; (i >= 0); i--)
                 {
                     this.WarningAsErrorList[i].Ignored = true;
                 }
@@ -668,7 +668,7 @@ namespace BelriVel.Framework.Exceptions
 
         protected internal string WarningAsErrorMessage(int index)
         {
-            return this.warningAsErrorList[0].Message;
+            return this.warningAsErrorList[index].Message;
         }
         /// <summary>Message enumerator</summary>
         public class WarningMessageLogListEnumerator : System.Collections.IEnumerator
