@@ -159,17 +159,23 @@ namespace BelriVel.Framework.Factory
         {
             if (!cacheXmlPopulated)
             {
-                if (cacheXmlPopulating)
+                lock (syncRoot)
                 {
-                    factoryXmlSync.WaitOne(); //Attendo il termine della valorizzazione della cache
-                    return;
+                    if (!cacheXmlPopulated)
+                    {
+                        cacheXmlPopulating = true;
+                        try
+                        {
+                            XmlReader.PopulateCache(ref cache);
+                            cacheXmlPopulated = true;
+                        }
+                        finally
+                        {
+                            cacheXmlPopulating = false;
+                            factoryXmlSync.Set();
+                        }
+                    }
                 }
-
-                cacheXmlPopulating = true;
-                XmlReader.PopulateCache(ref cache);
-                cacheXmlPopulated = true;
-                cacheXmlPopulating = false;
-                factoryXmlSync.Set();
             }
         }
         #endregion
@@ -591,17 +597,14 @@ namespace BelriVel.Framework.Factory
         /// </summary>
         private static Assembly GetAssemblyFromCache(string specializedAssembly)
         {
-            if (!assembliesCache.ContainsKey(specializedAssembly))
+            lock (syncAssembliesCache)
             {
-                lock (syncAssembliesCache)
+                if (!assembliesCache.ContainsKey(specializedAssembly))
                 {
-                    if (!assembliesCache.ContainsKey(specializedAssembly))
-                    {
-                        assembliesCache.Add(specializedAssembly, Assembly.Load(specializedAssembly));
-                    }
+                    assembliesCache.Add(specializedAssembly, Assembly.Load(specializedAssembly));
                 }
+                return assembliesCache[specializedAssembly];
             }
-            return assembliesCache[specializedAssembly];
         }
 
         #endregion
