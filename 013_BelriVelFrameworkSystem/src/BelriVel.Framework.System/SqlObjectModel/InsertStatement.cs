@@ -45,7 +45,7 @@ namespace BelriVel.Framework.SqlObjectModel
 
         public QualifiedParameter AddColumn(QualifiedColumnName column, Type dataType, object value, string parameterName = null)
         {
-            ArgumentNullCheck(value, "dataType", "AddColumn");
+            ArgumentNullCheck(dataType, "dataType", "AddColumn");
 
             #region Determine a parameter name
 
@@ -85,7 +85,7 @@ namespace BelriVel.Framework.SqlObjectModel
 
         public QualifiedParameter AddColumn(string tableName, string columName, Type dataType, object value, string parameterName = null)
         {
-            ArgumentNullCheck(value, "dataType", "AddColumn");
+            ArgumentNullCheck(dataType, "dataType", "AddColumn");
 
             #region Determine a parameter name
 
@@ -118,7 +118,7 @@ namespace BelriVel.Framework.SqlObjectModel
 
         public QualifiedParameter AddColumn(string columName, Type dataType, object value, string parameterName = null)
         {
-            ArgumentNullCheck(value, "dataType", "AddColumn");
+            ArgumentNullCheck(dataType, "dataType", "AddColumn");
 
             #region Determine a parameter name
 
