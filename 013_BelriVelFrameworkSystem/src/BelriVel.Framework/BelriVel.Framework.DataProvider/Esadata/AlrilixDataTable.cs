@@ -409,7 +409,9 @@ namespace BelriVel.Framework.DataProvider
                 AlrilixDataRow row = (AlrilixDataRow)e.Row;
                 object dbV = row.SystemValueToAlrilixValue(e.Column.ColumnName, e.ProposedValue);
                 object oldProposedVal = dbV;
-                this.FireColumnChanging(new AlrilixDataColumnChangeEventArgs(row, e.Column, dbV));
+                AlrilixDataColumnChangeEventArgs args = new AlrilixDataColumnChangeEventArgs(row, e.Column, dbV);
+                this.FireColumnChanging(args);
+                dbV = args.ProposedValue;
                 if (oldProposedVal != dbV)
                 {
                     e.ProposedValue = AlrilixTypeConverter.Value2SystemTypeValue(dbV);
