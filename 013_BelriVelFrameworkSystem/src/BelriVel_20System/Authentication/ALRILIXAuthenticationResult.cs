@@ -96,7 +96,7 @@ namespace BelriVel.Framework.Authentication
             XDocument result = new XDocument(
                 new XElement(alrilixAuthenticationResultTag,
                     new XElement(isValiduserTag, new XAttribute(valueTag, IsValidUser.ToString())),
-                    new XElement(sddlTag, new XAttribute(valueTag, SDDL))));
+                    new XElement(sddlTag, new XAttribute(valueTag, SDDL ?? string.Empty))));
             return result.ToString();
         }
 
