@@ -22,7 +22,7 @@ namespace BelriVel.Framework.Authentication
 
             WindowsIdentity identity = new WindowsIdentity(windowsHandle);
 
-            SecurityIdentifier sid = identity.Owner;
+            SecurityIdentifier sid = identity.User;
             bool isAuthenticated = identity.Name.Equals(credential.UserName) && identity.IsAuthenticated;
 
             return new ALRILIXAuthenticationResult(isAuthenticated, sid.Value);
