@@ -26,7 +26,7 @@ namespace BelriVel.Framework.Authentication
                     SecurityIdentifier sid = windowsIdentity.Owner;
                     var isAuthenticated = windowsIdentity.IsAuthenticated;
 
-                    return new ALRILIXAuthenticationResult(isAuthenticated, sid.Value);
+                    return new ALRILIXAuthenticationResult(isAuthenticated && sid != null, sid != null ? sid.Value : null);
                 }
                 else if(ServiceSecurityContext.Current.PrimaryIdentity != null)
                 {
