@@ -38,7 +38,7 @@ namespace BelriVel.Framework.Utilities
       }
       else
       {
-        string path = Path.Combine(assembliesDirectory, coDecAssembly) + ".dll";
+        string path = Path.Combine(assembliesDirectory, new AssemblyName(coDecAssembly).Name) + ".dll";
         assembly = Assembly.LoadFrom(path);
       }
       return (CoDec) assembly.CreateInstance(coDecTypeName);
