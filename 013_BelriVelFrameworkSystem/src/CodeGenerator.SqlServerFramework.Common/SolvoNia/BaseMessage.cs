@@ -49,7 +49,11 @@ namespace BelriVel.Framework.SolvoNia
 
         [DataMember]
         [Obsolete("NOT USE THIS PROPERTY, IS ONLY FOR WCF PURPOSE.", true)]
-        internal CodeValueCollection CodesAndValuesWS { get; set; }
+        internal CodeValueCollection CodesAndValuesWS
+        {
+            get { return CodesAndValues; }
+            set { CodesAndValues = value; }
+        }
         public CodeValueCollection CodesAndValues { get; private set; }
 
         
