@@ -83,15 +83,16 @@ namespace BelriVel.Framework.Environment
           {
             if (plugInstancesList == null)
             {
-              plugInstancesList = new EnvironmentPlugInsInstance();
+              EnvironmentPlugInsInstance instList = new EnvironmentPlugInsInstance();
 
               foreach (EnvironmentPlugInInfo plugInfo in PlugList.Values())
               {
                 IEnvironmentPlugIn plug = (IEnvironmentPlugIn)Factory.Factory.CreateInstance(plugInfo.FullTypeName, null, null, new object[] { });
 
                 EnvironmentPlugInInstance plugInst = new EnvironmentPlugInInstance(plugInfo, plug);
-                plugInstancesList.Add(plugInst);
+                instList.Add(plugInst);
               }
+              plugInstancesList = instList;
             } // if plugInstancesList == nul
           } // lock
         } // if plugInstancesList == nul
@@ -120,15 +121,16 @@ namespace BelriVel.Framework.Environment
         {
           if (groupVariables == null)
           {
-            groupVariables = new EnvironmentGroupsVariables();
+            EnvironmentGroupsVariables grpList = new EnvironmentGroupsVariables();
             EnvironmentPlugInsInstance plugInsInstance = PlugInstancesList;
             foreach (EnvironmentPlugInInstance plugPlugInInstance in plugInsInstance.Values())
             {
               EnvironmentGroupVariables envVars =
                 new EnvironmentGroupVariables(plugPlugInInstance.PlugInInstace.EnvironmentName, plugPlugInInstance.PlugInInstace.GetEnvironmentDescription(connection, infoSys));
               envVars.Variables = plugPlugInInstance.PlugInInstace.GetVariables(connection, infoSys);
-              groupVariables.Add(envVars);
+              grpList.Add(envVars);
             } // foreach plugPlugInInstance
+            groupVariables = grpList;
           } // if !=null
         } // lock
       } // if !=null
@@ -149,7 +151,7 @@ namespace BelriVel.Framework.Environment
         {
           if (variables == null)
           {
-            variables = new EnvironmentGroupVariableList();
+            EnvironmentGroupVariableList varList = new EnvironmentGroupVariableList();
             EnvironmentGroupsVariables grpsVars = GetGroupVariables(connection, infoSys);
             foreach (EnvironmentGroupVariables grpVars in grpsVars.Values())
             {
@@ -157,9 +159,10 @@ namespace BelriVel.Framework.Environment
               {
                 EnvironmentGroupVariable envGrpVar = new EnvironmentGroupVariable(grpVars.GroupName, grpVars.GroupDescription);
                 envGrpVar.Variable = var;
-                variables.Add(envGrpVar);
+                varList.Add(envGrpVar);
               }
             }
+            variables = varList;
           }
         }
       }
