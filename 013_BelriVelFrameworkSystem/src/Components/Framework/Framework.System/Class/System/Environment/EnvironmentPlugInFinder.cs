@@ -47,9 +47,10 @@ namespace BelriVel.Framework.Environment
 
         if (plugInList != null)
         {
-          foreach (XmlElement curElement in plugInList.ChildNodes)
+          foreach (XmlNode curNode in plugInList.ChildNodes)
           {
-            if (curElement.Name.CompareTo(EnvironmentPlugInFinder.ELEMENT_PLUGIN) == 0)
+            XmlElement curElement = curNode as XmlElement;
+            if (curElement != null && curElement.Name.CompareTo(EnvironmentPlugInFinder.ELEMENT_PLUGIN) == 0)
             {
               string className = curElement.GetAttribute(ATTR_CLASSNAME);
               string assemblyName = curElement.GetAttribute(ATTR_ASSEMBLYNAME);
