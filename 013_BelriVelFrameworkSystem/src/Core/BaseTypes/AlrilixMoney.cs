@@ -377,7 +377,9 @@ namespace BelriVel.Framework.BaseTypes
 		/// <returns><c>AlrilixMoney</c> Divisione tra gli importi.</returns>
 		public static AlrilixMoney operator / (AlrilixDecimal number, AlrilixMoney moneyValue)
 		{
-			return Divide (moneyValue, number);
+			if (moneyValue.IsNull || number.IsNull)
+				return Divide (moneyValue, number);
+			return new AlrilixMoney (number / moneyValue.amount, moneyValue.currency);
 		}
 
 
