@@ -46,7 +46,9 @@ namespace BelriVel.Framework.Exceptions
 
         protected ExceptionMessagesContainer(SerializationInfo info, StreamingContext context)
             : base(info, context)
-        { }
+        {
+            this.Messages = (BaseMessageList)info.GetValue("Messages", typeof(BaseMessageList));
+        }
 
         [SecurityPermission(SecurityAction.LinkDemand, Flags = SecurityPermissionFlag.SerializationFormatter)]
         public override void GetObjectData(SerializationInfo info, StreamingContext context)
