@@ -202,7 +202,7 @@ namespace BelriVel.Framework.SolvoNia
 
                 BaseMessageList messageList = new BaseMessageList();
                 var resultItems = this.MessagesAndContexts.
-                    TakeWhile(item =>
+                    Where(item =>
                     {
                         return item.Context.Name == contextName &&
                         object.ReferenceEquals(item.Context.Owner, owner) &&
@@ -231,7 +231,7 @@ namespace BelriVel.Framework.SolvoNia
                 this.ComposeAllMessages();
 
                 BaseMessageList messageList = new BaseMessageList();
-                var resultItems = this.MessagesAndContexts.TakeWhile(this.StandardQuery);
+                var resultItems = this.MessagesAndContexts.Where(this.StandardQuery);
                 MessageAndContextList mcToRemove = new MessageAndContextList();
                 foreach (MessageAndContext mc in resultItems)
                 {
