@@ -43,7 +43,7 @@ namespace BelriVel.Framework.DataProvider
 			{ SystemTypes.System_DateTime,  DbType.Date,                  SqlDbType.DateTime,         OleDbType.DBDate,           AlrilixDbTypes.AlrilixDate,      OdbcType.Date,             null },
 			{ null,                         DbType.SByte,                 null,                       OleDbType.TinyInt,          AlrilixDbTypes.UnManaged,    null,                      null },
 			{ null,                         DbType.StringFixedLength,     SqlDbType.NChar,            OleDbType.WChar,            AlrilixDbTypes.UnManaged,    OdbcType.NChar,            null },
-			{ SystemTypes.System_DateTime,  DbType.Time,                  SqlDbType.Int,              OleDbType.Integer,          AlrilixDbTypes.AlrilixTime,      OdbcType.Time,             null },
+			{ SystemTypes.System_Int32,     DbType.Time,                  SqlDbType.Int,              OleDbType.Integer,          AlrilixDbTypes.AlrilixTime,      OdbcType.Time,             null },
 			{ null,                         DbType.VarNumeric,            null,                       OleDbType.VarNumeric,       AlrilixDbTypes.UnManaged,    null,                      null },
 			{ SystemTypes.System_byteArray, DbType.Binary,                SqlDbType.VarBinary,        OleDbType.VarBinary,        AlrilixDbTypes.UnManaged,    OdbcType.Binary,           null },
 			{ SystemTypes.System_Int64,     DbType.Int64,                 SqlDbType.BigInt,           OleDbType.BigInt,           AlrilixDbTypes.AlrilixInterval,  OdbcType.BigInt,           null },
@@ -468,10 +468,10 @@ namespace BelriVel.Framework.DataProvider
 				return new AlrilixDecimal(value);
 
 			if (t == typeof(AlrilixUnit))
-				return (string)value;
+				return new AlrilixUnit((string)value);
 		
 			if (t == typeof(AlrilixDivisa))
-				return (string)value;
+				return new AlrilixDivisa((string)value);
 
 			return value;
 	    }
