@@ -67,7 +67,7 @@ namespace BelriVel.Framework.Configuration
 
     public static class Remoting
     {
-        private static bool configured = false;
+        private static volatile bool configured = false;
         private static object synk = new object();
         private static Dictionary<string, System.Runtime.Remoting.WellKnownClientTypeEntry> wkosDictionary = new Dictionary<string, System.Runtime.Remoting.WellKnownClientTypeEntry>();
         private static Dictionary<string, System.Runtime.Remoting.ActivatedClientTypeEntry> caosDictionary = new Dictionary<string, System.Runtime.Remoting.ActivatedClientTypeEntry>();
@@ -83,7 +83,6 @@ namespace BelriVel.Framework.Configuration
                 {
                     if (!configured)
                     {
-                        configured = true;
                         XmlDocument doc = new XmlDocument();
                         doc.XmlResolver = null;
                         doc.Load(FactorySettings.XmlRemotingFileName);
@@ -119,6 +118,7 @@ namespace BelriVel.Framework.Configuration
                                         url);
 
                                     caosDictionary.Add(obj.TypeName, obj);
+                                    RemotingConfiguration.RegisterActivatedClientType(obj);
                                 }
                             }
                         }
@@ -131,20 +131,33 @@ namespace BelriVel.Framework.Configuration
                             if (channelRef.Equals("tcp"))
                             {
                                 TcpChannel ch = new TcpChannel();
-                                tcpcDictionary.Add(ch.ChannelName, ch);
+                                if (!tcpcDictionary.ContainsKey(ch.ChannelName))
+                                {
+                                    tcpcDictionary.Add(ch.ChannelName, ch);
+                                    ChannelServices.RegisterChannel(ch, false);
+                                }
                             }
                             else if (channelRef.Equals("http"))
                             {
                                 HttpChannel ch = new HttpChannel();
-                                httpcDictionary.Add(ch.ChannelName, ch);
+                                if (!httpcDictionary.ContainsKey(ch.ChannelName))
+                                {
+                                    httpcDictionary.Add(ch.ChannelName, ch);
+                                    ChannelServices.RegisterChannel(ch, false);
+                                }
                             }
                             else if (channelRef.Equals("ipc"))
                             {
                                 IpcChannel ch = new IpcChannel();
-                                ipccDictionary.Add(ch.ChannelName, ch);
+                                if (!ipccDictionary.ContainsKey(ch.ChannelName))
+                                {
+                                    ipccDictionary.Add(ch.ChannelName, ch);
+                                    ChannelServices.RegisterChannel(ch, false);
+                                }
                             }
 
                         }
+                        configured = true;
                     }
                 }
             }
