@@ -1180,7 +1180,7 @@ namespace BelriVel.Framework.Connections
                     {
                         //seguimos bajando para poder controlar las conexiones y errores que hemos de cerrar
                         //la conexión de una determinada manera
-                        this.overflowConnectionCounter--;
+                        this.overflowConnectionCounter = checked(this.overflowConnectionCounter - 1);
                     }
                     catch (Exception E)
                     {
@@ -1361,16 +1361,20 @@ namespace BelriVel.Framework.Connections
             
             //cerramos En la base de datos todo lo que sea asincrono
             Monitor.Enter(this);
-            //controlamos el modo de gestion de las conexiones por la configuracion del servidor
-            if (SystemSettings.ConnectionMode == ConnectionModes.NonPooling)
+            try
             {
-                //miramos si estamos abiertos y el cantador es 1 y cerramos
-                if (this.State == ConnectionState.Open && this.connectionCounter == 1)
-                { base.Close(); }
-                //descrmentamos el contador
-                DecreaseConnectionCounter();
+                //controlamos el modo de gestion de las conexiones por la configuracion del servidor
+                if (SystemSettings.ConnectionMode == ConnectionModes.NonPooling)
+                {
+                    //miramos si estamos abiertos y el cantador es 1 y cerramos
+                    if (this.State == ConnectionState.Open && this.connectionCounter == 1)
+                    { base.Close(); }
+                    //descrmentamos el contador
+                    DecreaseConnectionCounter();
+                }
             }
-            Monitor.Exit(this);
+            finally
+            { Monitor.Exit(this); }
         }
 
         /// <summary>
@@ -1542,7 +1546,7 @@ namespace BelriVel.Framework.Connections
         /// <param name="reader">XmlTextReader Type Object for new instance.</param>
         void System.Xml.Serialization.IXmlSerializable.ReadXml(System.Xml.XmlReader reader)
         {
-            string xml = reader.ReadString();
+            string xml = reader.ReadElementString();
             this.Constructor();
             LoadXML(xml);
         }
