@@ -222,6 +222,7 @@ namespace BelriVel.Framework.BaseTypes
 			m_Dt			= m_Dt.AddHours(hour);
 			m_Dt			= m_Dt.AddMinutes(minute);
 			m_Dt			= m_Dt.AddSeconds(second);
+			m_HasValue		= true;
 			return this ;
 		}
 
