@@ -271,9 +271,9 @@ namespace BelriVel.Framework.BaseTypes
 		{
 			if (this.name != null)
 			{
-				return this.name.GetHashCode();
+				return StringComparer.CurrentCultureIgnoreCase.GetHashCode(this.name);
 			}
-			return string.Empty.GetHashCode();
+			return StringComparer.CurrentCultureIgnoreCase.GetHashCode(string.Empty);
 		}
 
 		public static bool operator ==(AlrilixUnit leftUnit, AlrilixUnit rightUnit)
