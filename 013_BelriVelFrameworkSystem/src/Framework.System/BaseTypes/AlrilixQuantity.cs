@@ -459,7 +459,7 @@ namespace BelriVel.Framework.BaseTypes
 
         public static AlrilixQuantity Parse(string quantityName)
         {
-            return AlrilixQuantity.Parse(quantityName, NumberStyles.None, null);
+            return AlrilixQuantity.Parse(quantityName, NumberStyles.Number, null);
         }
 
 
