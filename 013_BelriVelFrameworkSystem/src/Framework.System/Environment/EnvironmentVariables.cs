@@ -66,6 +66,7 @@ namespace BelriVel.Framework.Environment {
         public override void GetObjectData(SerializationInfo info, StreamingContext context) {
             base.GetObjectData(info, context);
             info.AddValue("description", description);
+            info.AddValue("pluginName", pluginName);
         }
         #endregion
 
@@ -77,6 +78,9 @@ namespace BelriVel.Framework.Environment {
         /// <param name="context">Contesto.</param>
         public EnvironmentVariable(SerializationInfo info, StreamingContext context) : base(info, context) {
             description = info.GetString("description");
+            foreach (SerializationEntry entry in info) {
+                if (entry.Name == "pluginName") pluginName = (string)entry.Value;
+            }
         }
         #endregion
     }
@@ -114,6 +118,26 @@ namespace BelriVel.Framework.Environment {
         private EnvironmentVariableValue() { }
 
         /// <summary>
+        /// Costruttore per la serializzazione.
+        /// </summary>
+        /// <param name="info">Info.</param>
+        /// <param name="context">Contesto.</param>
+        protected EnvironmentVariableValue(SerializationInfo info, StreamingContext context) : base(info, context) {
+            value = info.GetValue("value", typeof(object));
+        }
+
+        /// <summary>
+        /// Metodo per ottenere le informazioni per la serializzazione.
+        /// </summary>
+        /// <param name="info">Info.</param>
+        /// <param name="context">Contesto.</param>
+        [SecurityPermission(SecurityAction.LinkDemand, Flags = SecurityPermissionFlag.SerializationFormatter)]
+        public override void GetObjectData(SerializationInfo info, StreamingContext context) {
+            base.GetObjectData(info, context);
+            info.AddValue("value", value);
+        }
+
+        /// <summary>
         /// Costruttore.
         /// </summary>
         /// <param name="envVar">Variabile d'ambiente.</param>
@@ -146,6 +170,28 @@ namespace BelriVel.Framework.Environment {
         #endregion
 
         private EnvironmentGroupVariables() { }
+
+        /// <summary>
+        /// Costruttore per la serializzazione.
+        /// </summary>
+        /// <param name="info">Info.</param>
+        /// <param name="context">Contesto.</param>
+        protected EnvironmentGroupVariables(SerializationInfo info, StreamingContext context) : base(info, context) {
+            groupDescription = info.GetString("groupDescription");
+            variables = (EnvironmentVariables)info.GetValue("variables", typeof(EnvironmentVariables));
+        }
+
+        /// <summary>
+        /// Metodo per ottenere le informazioni per la serializzazione.
+        /// </summary>
+        /// <param name="info">Info.</param>
+        /// <param name="context">Contesto.</param>
+        [SecurityPermission(SecurityAction.LinkDemand, Flags = SecurityPermissionFlag.SerializationFormatter)]
+        public override void GetObjectData(SerializationInfo info, StreamingContext context) {
+            base.GetObjectData(info, context);
+            info.AddValue("groupDescription", groupDescription);
+            info.AddValue("variables", variables);
+        }
 
         #region PROPERTIES
         /// <summary>
