@@ -99,8 +99,10 @@ namespace BelriVel.Framework.Utilities {
 
         private Dictionary<TKey, TValue> InternalDictionary {
             get {
-                if(!customDeserialized && elements != null)
+                if(!customDeserialized && elements != null) {
                     BuildDictionary();
+                    elements = null;
+                }
                 return internalDictionary;
             }
         }
