@@ -150,13 +150,13 @@ namespace BelriVel.Framework.GenericDataProvider
 			else
 			{
 				this.dbLayerToUse = GenericDbFactory.GetDataBaseLayerFromObject( selectConnection );
-				this.oleProviderType = GenericDbFactory.GetOleDbProviderFromObject( ( DbCommand ) selectCommand );
+				this.oleProviderType = GenericDbFactory.GetOleDbProviderFromObject( selectConnection );
 				this.idbDataAdapter = GenericDbFactory.CreateDataAdapter( this.dbLayerToUse );
 			}
 
-			selectCommand = new GenericCommand( selectCommandText, this.dbLayerToUse );
+			selectCommand = new GenericCommand( selectCommandText, selectConnection );
 
-			this.idbDataAdapter.SelectCommand = selectCommand;
+			this.idbDataAdapter.SelectCommand = selectCommand.NetCommand;
 		}
 
         /// <summary>
@@ -432,7 +432,7 @@ namespace BelriVel.Framework.GenericDataProvider
         /// </summary>
 		public override int Update( DataSet dataSet )
 		{
-			return this.idbDataAdapter.Update( dataSet );
+			return base.Update( dataSet );
 		}
 
         /// <summary>
