@@ -127,6 +127,18 @@ namespace BelriVel.Framework.AlrilixThreading
 
         private AlrilixThread m_alrilixThread;
 
+        private bool m_asyncCommandPending;
+
+        private void WaitAsyncCommandOver()
+        {
+            if (m_asyncCommandPending)
+            {
+                alrilixThreadEvents.WaitCommandOverEvent();
+                alrilixThreadEvents.ResetCommandOverEvent();
+                m_asyncCommandPending = false;
+            }
+        }
+
         public void Start()
         {
             if (m_alrilixThread != null && !IsRunning)
@@ -147,6 +159,8 @@ namespace BelriVel.Framework.AlrilixThreading
         {
             if ((m_alrilixThread != null) && IsRunning)
             {
+                WaitAsyncCommandOver();
+
                 /* segnala l'evento */
                 alrilixThreadEvents.SignalCommandStartEvent();
 
@@ -164,6 +178,7 @@ namespace BelriVel.Framework.AlrilixThreading
             {
                 /* segnala l'evento */
                 alrilixThreadEvents.SignalCommandStartEvent();
+                m_asyncCommandPending = true;
             }
         }
 
@@ -171,6 +186,8 @@ namespace BelriVel.Framework.AlrilixThreading
         {
             if ((m_alrilixThread != null) && IsRunning)
             {
+                WaitAsyncCommandOver();
+
                 /* segnala l'evento */
                 alrilixThreadEvents.SignalStopEvent();
                 /* aspetta che l'operazione finisca */
