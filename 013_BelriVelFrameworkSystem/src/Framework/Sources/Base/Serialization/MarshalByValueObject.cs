@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.Reflection;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Soap;
 
 namespace BelriVel.Framework.Serialization
@@ -46,6 +48,7 @@ namespace BelriVel.Framework.Serialization
 				stream.Position = 0;
 
 				SoapFormatter f = new SoapFormatter();
+				f.Binder = new FieldTypeBinder(this.GetType());
 				obj = (object) f.Deserialize(stream);
 
 				w.Close();
@@ -105,5 +108,40 @@ namespace BelriVel.Framework.Serialization
 		}
 
 		#endregion
+
+		/// <summary>
+		/// Restricts the types read from a soap string to the field types of the target object.
+		/// </summary>
+		private sealed class FieldTypeBinder : SerializationBinder
+		{
+			private readonly Type rootType;
+			private readonly HashSet<Type> allowed = new HashSet<Type>();
+
+			public FieldTypeBinder(Type rootType)
+			{
+				this.rootType = rootType;
+				AddType(rootType);
+			}
+
+			private void AddType(Type t)
+			{
+				while (t != null && t.HasElementType) t = t.GetElementType();
+				if (t == null || !allowed.Add(t)) return;
+				foreach (FieldInfo fi in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
+					AddType(fi.FieldType);
+				AddType(t.BaseType);
+			}
+
+			public override Type BindToType(string assemblyName, string typeName)
+			{
+				Type t = Type.GetType(typeName + ", " + assemblyName, false);
+				Type e = t;
+				while (e != null && e.HasElementType) e = e.GetElementType();
+				if (e != null && (allowed.Contains(e) || e.IsPrimitive || e.IsEnum || e == typeof(string)
+					|| e.Assembly == rootType.Assembly || e.Assembly == typeof(MarshalByValueObject).Assembly))
+					return t;
+				throw new SerializationException("Type not allowed: " + typeName);
+			}
+		}
     }
 }
