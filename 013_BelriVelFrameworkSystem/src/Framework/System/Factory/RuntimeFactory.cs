@@ -87,7 +87,7 @@ private static readonly object padLock = new object();
         public static void RegisterType<T>(string key, Type type)
         {
             // added here to make sure even if this signature is used we can use any Resolve signature
-            RegisterType(type.FullName, typeof(T), type);
+            if (key != type.FullName && !IsRegistered(type.FullName, typeof(T))) RegisterType(type.FullName, typeof(T), type);
             //This should be for any kind of instancing
             RegisterType(key, typeof(T), type);
         }
