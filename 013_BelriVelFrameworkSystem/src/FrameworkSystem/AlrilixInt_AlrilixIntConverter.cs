@@ -31,12 +31,15 @@ namespace BelriVel.Framework.BaseTypes {
 
         public override bool CanConvertTo(ITypeDescriptorContext context, Type destinationType) {
 
-            return true;
+            return destinationType == typeof(string) || base.CanConvertTo(context, destinationType);
         }
 
         public override object ConvertTo(ITypeDescriptorContext context, CultureInfo culture, object value, Type destinationType) {
 
-            return value.ToString();
+            if (destinationType == typeof(string) && value != null) {
+                return value.ToString();
+            }
+            return base.ConvertTo(context, culture, value, destinationType);
         }
     }
 }
