@@ -377,7 +377,7 @@ namespace BelriVel.Framework.BaseTypes {
 		    bool toRet = (0 == CompareToNumber(obj, out argumentIsNotComparable));
 		    return toRet;
 		}
-    	public override int GetHashCode()   {return m_Val.GetHashCode(); }
+    	public override int GetHashCode()   {return m_HasValue ? m_Val.GetHashCode() : 0; }
         #endregion
         #region Metodi specifici di IComparable
         /// <summary>
