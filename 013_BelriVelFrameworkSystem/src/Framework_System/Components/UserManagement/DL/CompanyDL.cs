@@ -26,7 +26,10 @@ namespace BelriVel.Framework.Components.UserManagement.DL
             {
                 cmd.Connection = connection;
                 cmd.SetStatement(select, connection);
-                bool result = cmd.ExecuteReader().Read();
+                AlrilixDataReader reader = cmd.ExecuteReader();
+                bool result = reader.Read();
+                reader.Close();
+                reader.Dispose();
                 return result;
             }
         }
