@@ -6,7 +6,7 @@ namespace BelriVel.Framework.BaseTypes {
              int[] values = SplitMaskedValue(value);
 
              if (values.Length > 3) {
-                 return new AlrilixInterval(new TimeSpan(values[0], values[1], values[2], values[3])) { Format = AlrilixIntervalInputMask.DayHourMinuteSecondMSecond };
+                 return new AlrilixInterval(new TimeSpan(values[0], values[1], values[2], values[3])) { Format = AlrilixIntervalInputMask.DayHourMinuteSecond };
              }
              else
                  throw new System.FormatException("Formato non riconosciuto");
