@@ -99,6 +99,7 @@ namespace BelriVel.Framework.DataProvider
 				System.Data.DbType type = ALRILIXSpecializedTypeConverter.Instance.AlrilixTypeToDBType(alrilixDBType,currentDatabaseLayer,CurrentOleDbProviderType);
 				ConstructorNameAndTypeAndLayer(argparameterName, type, dbLayer);
 				alrilixValue = value;
+				Value = value;
 				AlrilixDbTypes alrilixDBTypeStyle = AlrilixTypeConverter.GetAlrilixDbTypeEnum(value.GetType());
 				if (alrilixDBTypeStyle != AlrilixDbTypes.UnManaged)
 				{
