@@ -158,6 +158,7 @@ namespace BelriVel.Framework.GenericDataProvider
 
 		public override bool Contains(object value)
 		{
+			if (value is GenericParameter) { return idataParameterCollection.Contains(((GenericParameter)value).NetIDataParameter); }
 			return idataParameterCollection.Contains(value);
 		}
 
@@ -171,6 +172,7 @@ namespace BelriVel.Framework.GenericDataProvider
 		public override int IndexOf(object value)
 		{
 			if(value == null){throw new ArgumentNullException();}
+			if (value is GenericParameter) { return idataParameterCollection.IndexOf(((GenericParameter)value).NetIDataParameter); }
 			return idataParameterCollection.IndexOf(value);
 		}
 
