@@ -175,7 +175,7 @@ namespace BelriVel.Framework.BaseTypes
 			m_HasValue = true;
 			this.precision = precision;
 			long mtsVal = milliseconds * 10000; // Tempo nella rappresentazione di TimeSpan
-			if (mtsVal < 0)
+			if (mtsVal / 10000 != milliseconds)
 				throw new OverflowException("AlrilixInterval");
             m_Intvl = CreateConsistentTimeSpan(precision, mtsVal);
 		}
@@ -874,7 +874,7 @@ namespace BelriVel.Framework.BaseTypes
 		{
 			if (!m_HasValue)
 				throw new InvalidOperationException("null value extraction");
-			byte b = Convert.ToByte(m_Intvl);
+			byte b = Convert.ToByte(Value);
 			return b;
 		}
 		/// <summary>
@@ -907,7 +907,7 @@ namespace BelriVel.Framework.BaseTypes
 		{
 			if (!m_HasValue)
 				throw new InvalidOperationException("null value extraction");
-			decimal d = Convert.ToDecimal(m_Intvl);
+			decimal d = Convert.ToDecimal(Value);
 			return d;
 		}
 		/// <summary>
@@ -918,7 +918,7 @@ namespace BelriVel.Framework.BaseTypes
 		{
 			if (!m_HasValue)
 				throw new InvalidOperationException("null value extraction");
-			double d = Convert.ToDouble(m_Intvl);
+			double d = Convert.ToDouble(Value);
 			return d;
 		}
 		/// <summary>
@@ -929,7 +929,7 @@ namespace BelriVel.Framework.BaseTypes
 		{
 			if (!m_HasValue)
 				throw new InvalidOperationException("null value extraction");
-			short i = Convert.ToInt16(m_Intvl);
+			short i = Convert.ToInt16(Value);
 			return i;
 		}
 		/// <summary>
@@ -940,7 +940,7 @@ namespace BelriVel.Framework.BaseTypes
 		{
 			if (!m_HasValue)
 				throw new InvalidOperationException("null value extraction");
-			int i = Convert.ToInt32(m_Intvl);
+			int i = Convert.ToInt32(Value);
 			return i;
 		}
 		/// <summary>
@@ -961,7 +961,7 @@ namespace BelriVel.Framework.BaseTypes
 		{
 			if (!m_HasValue)
 				throw new InvalidOperationException("null value extraction");
-			sbyte sb = Convert.ToSByte(m_Intvl);
+			sbyte sb = Convert.ToSByte(Value);
 			return sb;
 		}
 		/// <summary>
@@ -972,7 +972,7 @@ namespace BelriVel.Framework.BaseTypes
 		{
 			if (!m_HasValue)
 				throw new InvalidOperationException("null value extraction");
-			float f = Convert.ToSingle(m_Intvl);
+			float f = Convert.ToSingle(Value);
 			return f;
 		}
 		/// <summary>
@@ -1002,7 +1002,7 @@ namespace BelriVel.Framework.BaseTypes
 		{
 			if (!m_HasValue)
 				throw new InvalidOperationException("null value extraction");
-			ushort us = Convert.ToUInt16(m_Intvl);
+			ushort us = Convert.ToUInt16(Value);
 			return us;
 		}
 		/// <summary>
@@ -1013,7 +1013,7 @@ namespace BelriVel.Framework.BaseTypes
 		{
 			if (!m_HasValue)
 				throw new InvalidOperationException("null value extraction");
-			uint i = Convert.ToUInt32(m_Intvl);
+			uint i = Convert.ToUInt32(Value);
 			return i;
 		}
 		/// <summary>
@@ -1024,7 +1024,7 @@ namespace BelriVel.Framework.BaseTypes
 		{
 			if (!m_HasValue)
 				throw new InvalidOperationException("null value extraction");
-			ulong i = Convert.ToUInt64(m_Intvl);
+			ulong i = Convert.ToUInt64(Value);
 			return i;
 		}
 		/// <summary>
