@@ -69,7 +69,7 @@ namespace BelriVel.Framework.BaseTypes
 		public bool IsOverflow(AlrilixInterval value)
 		{
 			string s = formatBehaveStrategy.Format(value);
-			return s.Length > formatBehaveStrategy.InputMask.Length;
+			return s.Length > formatBehaveStrategy.InputMask.Replace(@"\", string.Empty).Length;
 		}
 		/// <summary>
 		/// Restituisce il valore dell'intervallo formattato.
