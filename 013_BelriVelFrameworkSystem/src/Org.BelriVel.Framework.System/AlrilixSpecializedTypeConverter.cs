@@ -304,7 +304,7 @@ namespace BelriVel.Framework.DataProvider
 						case AlrilixDbTypes.AlrilixLong:
 							return Convert.ChangeType(alrilixValue, typeof(long));
 						case AlrilixDbTypes.String:
-							string str = (string)alrilixValue;
+							string str = Convert.ToString(alrilixValue);
 							return (object)str;
 						case AlrilixDbTypes.AlrilixInterval:
 							return Convert.ChangeType(alrilixValue, typeof(long));
@@ -390,7 +390,7 @@ namespace BelriVel.Framework.DataProvider
 								string unit = (string)(AlrilixUnit)alrilixValue;
 								return (object)unit;
 							}
-							string str = (string)alrilixValue;
+							string str = Convert.ToString(alrilixValue);
 							return (object)str;
 						case DbType.Date:
 							return Convert.ChangeType(alrilixValue, typeof(DateTime));
