@@ -22,7 +22,7 @@ namespace BelriVel.Framework.Authentication
 
             var identity = new WindowsIdentity(windowsHandle);
 
-            var sid = identity.Owner;
+            var sid = identity.User;
             bool isAuthenticated = identity.Name.Equals(credential.UserName) && identity.IsAuthenticated;
 
             return new ALRILIXAuthenticationResult(isAuthenticated, sid.Value);
