@@ -22,7 +22,7 @@ namespace BelriVel.Framework.Authentication
             if (ServiceSecurityContext.Current != null)
             {
                 string s = ServiceSecurityContext.Current.WindowsIdentity.Name;
-                var sid = ServiceSecurityContext.Current.WindowsIdentity.Owner;
+                var sid = ServiceSecurityContext.Current.WindowsIdentity.User;
                 if (ServiceSecurityContext.Current.WindowsIdentity.IsAuthenticated)
                 {
                     return new ALRILIXAuthenticationResult(true, sid.Value);
