@@ -169,7 +169,7 @@ namespace BelriVel.Framework.DataProvider {
 			OracleDbType dataType = OracleDbType.NVarchar2;
 			if (indexval != null) {
 				index = (int)indexval;
-				dataType = (OracleDbType)conversionTable[index, 5];
+				dataType = (OracleDbType)conversionTable[index, 6];
 			} else {
 				throw new ArgumentOutOfRangeException(alrilixType.ToString());
 			}
