@@ -195,7 +195,8 @@ namespace BelriVel.Framework.Sockets
 			}
 			else
 			{
-				throw new SocketException((int)e.SocketError);
+				// the error is reported to subscribers through e.SocketError
+				this.OnConnected(e);
 			}
 		}
 		
@@ -273,7 +274,7 @@ namespace BelriVel.Framework.Sockets
 		/// <returns></returns>
 		public string GetMessageFromSocketAsyncEventArgs(SocketAsyncEventArgs e)
 		{
-			return Encoding.UTF8.GetString(e.Buffer, 0, e.Buffer.Length);
+			return Encoding.UTF8.GetString(e.Buffer, e.Offset, e.BytesTransferred);
 		}
 
 		/// <summary>
@@ -287,6 +288,10 @@ namespace BelriVel.Framework.Sockets
 			e.SetBuffer(buffer, 0, buffer.Length);
 			Socket latestSocket = ((Socket)e.UserToken);
 			bool IsPendingOperation = latestSocket.SendAsync(e);
+			if (!IsPendingOperation)
+			{
+				this.ProcessSend(e);
+			}
 			return IsPendingOperation;
 		}
 
@@ -304,6 +309,10 @@ namespace BelriVel.Framework.Sockets
 			latestConnect.Completed += new EventHandler<SocketAsyncEventArgs>(this.SocketEventArgCompleted);
 			latestConnect.SetBuffer(buffer, 0, buffer.Length);
 			bool IsPendingOperation = this.Manager.SendAsync(latestConnect);
+			if (!IsPendingOperation)
+			{
+				this.ProcessSend(latestConnect);
+			}
 			return IsPendingOperation;
 		}
 
