@@ -31,9 +31,9 @@ namespace BelriVel.Framework.GenericDataProvider
                 {
                     throw new ArgumentOutOfRangeException(il.ToString(), "Isolation level not supported. (Isolation levels supported: ReadCommitted, Serializable, ReadUncommitted) ");
                 }
-                if (connection.DBLayer != Configuration.DataBaseLayer.SqlClient &&
-                    (connection.DBLayer != Configuration.DataBaseLayer.OleDb || connection.OleDbProviderType == Configuration.OleDBProvider.SQLOleDb) &&
-                    (connection.DBLayer != Configuration.DataBaseLayer.OleDb || connection.OleDbProviderType == Configuration.OleDBProvider.SQLNCLI1))
+                if (il == IsolationLevel.ReadUncommitted && connection.DBLayer != Configuration.DataBaseLayer.SqlClient &&
+                    (connection.DBLayer != Configuration.DataBaseLayer.OleDb || connection.OleDbProviderType != Configuration.OleDBProvider.SQLOleDb) &&
+                    (connection.DBLayer != Configuration.DataBaseLayer.OleDb || connection.OleDbProviderType != Configuration.OleDBProvider.SQLNCLI1))
                 {
                     throw new ArgumentOutOfRangeException(il.ToString(), "Isolation level not supported. (Isolation levels supported: ReadCommitted, Serializable) ");
                 }
@@ -234,7 +234,8 @@ namespace BelriVel.Framework.GenericDataProvider
             {
                 try
                 {
-                    idbTransaction.Commit();
+                    if (System.Transactions.Transaction.Current == null)
+                        idbTransaction.Commit();
                 }
                 catch (Exception ex)
                 {
