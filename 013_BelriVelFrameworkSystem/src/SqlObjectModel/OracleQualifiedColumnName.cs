@@ -35,7 +35,9 @@ namespace BelriVel.Framework.SqlObjectModel
             }
             else
             {
-                sbString.AppendFormat("\"{0}\"", this.ColumnAlias);
+                if (!this.Table.IsEmpty)
+                { this.Table.ToSqlUsing(sbString).Append("."); }
+                sbString.AppendFormat("\"{0}\"", this.ColumnName);
             }
             this.SqlUsing = sbString.ToString();
 
