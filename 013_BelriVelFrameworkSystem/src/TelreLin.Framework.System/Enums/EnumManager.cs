@@ -121,6 +121,7 @@ namespace BelriVel.Framework.Enums
             this.culture = culture;
             this.EnumInstance = enumObject;
             this.baseEnumType = enumObject.GetType();
+            this.actualEnumType = this.baseEnumType;
             this.CreateArrayLists(false);
         }
 
@@ -238,7 +239,7 @@ namespace BelriVel.Framework.Enums
                 {
                     enumType = enumType.GetGenericArguments()[0];
                 }
-                alrilixInt = (short)Enum.ToObject(enumType, value);
+                alrilixInt = Convert.ToInt16(Enum.ToObject(enumType, value));
             }
             return alrilixInt;
         }
