@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace BelriVel.Framework.Utilities
 {
@@ -10,11 +11,16 @@ namespace BelriVel.Framework.Utilities
 
         public static string DateTimeToString(DateTime dt)
         {
-            return dt.ToString("dd\"/\"MM\"/\"yyyy hh\":\"mm\":\"ss");
+            return dt.ToString("dd\"/\"MM\"/\"yyyy HH\":\"mm\":\"ss", CultureInfo.InvariantCulture);
         }
 
         public static DateTime StringToDateTime(string st)
         {
+            DateTime result;
+            if (DateTime.TryParseExact(st, "dd\"/\"MM\"/\"yyyy HH\":\"mm\":\"ss", CultureInfo.InvariantCulture, DateTimeStyles.None, out result))
+            {
+                return result;
+            }
             return Convert.ToDateTime(st);
         }
 
