@@ -29,7 +29,7 @@ namespace BelriVel.Framework.Gdpr.TsId
 
         private LocalUserMapping FindLocalUserMapping(TsIdAccount tsIdAccount, bool isEUser)
         {
-            if (this.IsEqualToLastLocalUserMappingFound(tsIdAccount.Name))
+            if (this.IsEqualToLastLocalUserMappingFound(tsIdAccount.Name) && this.lastLocalUserMappingFound.IsEUser == isEUser)
             {
                 return this.lastLocalUserMappingFound;
             }
@@ -114,6 +114,7 @@ namespace BelriVel.Framework.Gdpr.TsId
                 this.sessionConnection.Open();
                 command.SetStatement(statement, this.sessionConnection);
                 command.ExecuteNonQuery();
+                this.lastLocalUserMappingFound = null;
             }
         }
 
