@@ -448,7 +448,7 @@ namespace BelriVel.Framework.BaseTypes
                 }
             }
             else if (ReferenceEquals(obj, DBNull.Value))
-                retval = 1;
+                retval = m_HasValue ? 1 : 0;
             else if (obj == null)
             {
                 if (!m_HasValue)
@@ -573,6 +573,8 @@ namespace BelriVel.Framework.BaseTypes
 
         public decimal ToDecimal(IFormatProvider provider)
         {
+            if (!m_HasValue)
+                throw new InvalidOperationException("null value extraction");
             return Convert.ToDecimal(m_Val);
         }
         public object ToType(Type conversionType, IFormatProvider provider)
