@@ -256,7 +256,7 @@ namespace BelriVel.Framework.BaseTypes
 
         public override bool Equals(object obj)
         {
-            return obj == null ? !m_HasValue : this.CompareTo(obj) == 0 ? true : false;
+            return obj == null ? !m_HasValue : (obj is AlrilixTime || obj is DateTime || obj is DBNull) && this.CompareTo(obj) == 0;
         }
         public static Boolean operator == (AlrilixTime tl, AlrilixTime tr)
         {
