@@ -424,10 +424,9 @@ namespace BelriVel.Framework.BatchProcessings.UI {
         }
 
         private void DeleteAllCompletedJobs() {
-            foreach (UltraGridRow row in JobsGrid.Rows) {
-                if (InfoSystemInstance.CompanyName.Equals(row.Cells["CompanyName"].Value) &&
-                    JobStatus.Completed.Equals(row.Cells["JobStatus"].Value)) {
-                    BatchQueueManager.Instance(ConnectionInstance).DeleteJob((Guid)row.Cells["JobId"].Value);
+            foreach (QueuedJobInfo job in BatchQueueManager.Instance(ConnectionInstance).GetJobs(new JobStatus[] { JobStatus.Completed })) {
+                if (InfoSystemInstance.CompanyName.Equals(job.CompanyName)) {
+                    BatchQueueManager.Instance(ConnectionInstance).DeleteJob(job.JobId);
                 }
             }
         }
