@@ -75,7 +75,7 @@ namespace BelriVel.eFiscali.Messages
         #region Collection Methods
         public void AddWarningsWithNoCheckExistence(WarningMessageLogList warnMessLogList)
         {
-            int i = warnMessLogList.WarningAsErrorsCount;
+            int i = this.warnMessLogList.WarningAsErrorsCount;
             foreach (Warning warn in warnMessLogList)
             {
 
@@ -97,12 +97,12 @@ namespace BelriVel.eFiscali.Messages
         {
             foreach (Warning warn in warnMessLogList)
             {
-                if (warn != null)
-                    Add(warn);
-                else if (warn is Log)
+                if (warn is Log)
                     Add((Log)warn);
                 else if (warn is Messaging)
                     Add((Warning)(Messaging)warn);
+                else if (warn != null)
+                    Add(warn);
             }
         }
 
