@@ -47,6 +47,7 @@ namespace BelriVel.eFiscali.Messages
         ValidateCompany_CarriedOutIntermediaryFiscalCodeNotValid = (int)ApplicationErrors.BLFileValidation_CarriedOutIntermediaryFiscalCodeNotValid,
         ValidateRow_ForeignStateCodeNotInBlackList = (int)ApplicationErrors.BLFileValidation_ForeignStateCodeRowNotInBlackList,
         ValidateCompany_CarriedOutIntermediaryVATRegNoNotValid = (int)ApplicationErrors.BLFileValidation_CarriedOutIntermediaryVATRegNoNotValid,
+        ValidateCompany_SubscriberVATRegNoNotValid = (int)ApplicationErrors.BLFileValidation_SubscriberVATRegNoNotValid,
         ValidateCompany_IntermediaryVATRegNoNotValid = (int)ApplicationErrors.BLFileValidation_IntermediaryVATRegNoNotValid,
         ValidateRow_AllValueToZero = (int)ApplicationErrors.BLFileValidation_AllValueToZero,
         ValidateRow_FiscalCodeVATRegNoRowNotValid = (int)ApplicationErrors.BLFileValidation_FiscalCodeVATRegNoRowNotValid,

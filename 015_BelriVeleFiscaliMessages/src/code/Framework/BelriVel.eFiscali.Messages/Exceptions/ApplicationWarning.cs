@@ -332,7 +332,7 @@ namespace BelriVel.eFiscali.Exceptions
     public class SubscriberVATRegNoNotValid : ApplicationWarning
     {
         public SubscriberVATRegNoNotValid(string mess)
-            : base((int)ApplicationWarnings.ValidateCompany_SubscriberFiscalCodeNotValid, mess) { }
+            : base((int)ApplicationWarnings.ValidateCompany_SubscriberVATRegNoNotValid, mess) { }
     }
 
     public class PositionCodeNotPresentWarning : ApplicationWarning
