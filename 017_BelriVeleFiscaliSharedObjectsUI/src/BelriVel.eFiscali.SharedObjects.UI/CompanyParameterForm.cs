@@ -100,7 +100,8 @@ namespace BelriVel.eFiscali.SharedObjects.UI
 				foreach (UserCompanyParameter parameter in this.parameters)
 				{
 					string value = this.isPath ? PathSelector.ToFull((string)parameter.Value) : (string)parameter.Value;
-					this.gridCompanies.Rows.Add(parameter.CompanyCode, value);
+					int rowIndex = this.gridCompanies.Rows.Add(parameter.CompanyCode, value);
+					this.gridCompanies.Rows[rowIndex].Tag = parameter;
 				}
 			}
 
@@ -117,7 +118,7 @@ namespace BelriVel.eFiscali.SharedObjects.UI
 			if (row == null)
 				return;
 
-			string path = (string)row.Cells[1].Value;
+			string path = row.Cells[1].Value as string;
 			if (this.isDirectory)
 			{
 				row.Cells[1].Value = PathChooser.Choose(path);
@@ -138,10 +139,11 @@ namespace BelriVel.eFiscali.SharedObjects.UI
 			this.gridCompanies.EndEdit();
 			if (this.parameters != null)
 			{
-				for (int i = 0; i < this.parameters.Count; i++)
+				foreach (DataGridViewRow row in this.gridCompanies.Rows)
 				{
-					string value = (string)this.gridCompanies.Rows[i].Cells[1].Value;
-					this.parameters[i].Value = this.isPath ? PathSelector.FromFull(value) : value;
+					UserCompanyParameter parameter = (UserCompanyParameter)row.Tag;
+					string value = row.Cells[1].Value as string;
+					parameter.Value = this.isPath ? PathSelector.FromFull(value) : value;
 				}
 				this.configurations.SetCompanyParameterValues(this.parameters, this.parameterName);
 			}
