@@ -269,7 +269,7 @@ namespace BelriVel.eFiscali.SharedObjects.UI
         {
             base.OnRunElaboration(e);
 
-            if (SuppliesSelectedCount <= 0)
+            if (dtSupplies == null || SuppliesSelectedCount <= 0)
             {
                 e.Cancel = true;
                 NoSuppliesSelectedMessage message = new NoSuppliesSelectedMessage();
