@@ -52,6 +52,8 @@ namespace BelriVel.eFiscali.SharedObjects.UI
 		private ApplicationModules applModule;
 		private bool useIntegratedEMode;
 		private bool loaded;
+		// La griglia dei tipi viene riempita dai parametri dell'azienda corrente
+		private bool showingCompanyTypes;
 		private List<DocumentDefinition> documentDefinitions = new List<DocumentDefinition>();
 		// Parametri (tipi di archivio compresi) di ogni azienda sorgente
 		private readonly Dictionary<string, CompanyImportParams> companiesParams = new Dictionary<string, CompanyImportParams>();
@@ -399,14 +401,22 @@ namespace BelriVel.eFiscali.SharedObjects.UI
 			if (companyRow == null || companyRow.Cells["SourceCompany"].Value == null || !companiesParams.TryGetValue((string)companyRow.Cells["SourceCompany"].Value, out companyParams))
 				return;
 
-			foreach (DataGridViewRow row in dgwImportType.Rows)
+			showingCompanyTypes = true;
+			try
 			{
-				DataTypeParams param = companyParams.GetDataType((string)row.Cells["typeName"].Value);
-				if (param == null)
-					continue;
-				row.Cells["select"].Value = param.IsSelectedForImport;
-				row.Cells["overwrite"].Value = param.Overwrite;
-				UpdateGridCustomData(companyRow.Index, row, param);
+				foreach (DataGridViewRow row in dgwImportType.Rows)
+				{
+					DataTypeParams param = companyParams.GetDataType((string)row.Cells["typeName"].Value);
+					if (param == null)
+						continue;
+					row.Cells["select"].Value = param.IsSelectedForImport;
+					row.Cells["overwrite"].Value = param.Overwrite;
+					UpdateGridCustomData(companyRow.Index, row, param);
+				}
+			}
+			finally
+			{
+				showingCompanyTypes = false;
 			}
 		}
 
@@ -427,7 +437,7 @@ namespace BelriVel.eFiscali.SharedObjects.UI
 
 		private void dgwImportType_CellValueChanged(object sender, DataGridViewCellEventArgs e)
 		{
-			if (loaded && e.RowIndex >= 0 && dgwImportCompanies.CurrentRow != null)
+			if (loaded && !showingCompanyTypes && e.RowIndex >= 0 && dgwImportCompanies.CurrentRow != null)
 				ApplyTypeToImport((string)dgwImportCompanies.CurrentRow.Cells["SourceCompany"].Value, e.RowIndex);
 		}
 
