@@ -18,6 +18,7 @@ namespace BelriVel.eFiscali.UI
         private bool internalOperation = false;
         private bool selected;
         private bool originalDisableContextMenu = false;
+        private bool groupSelected;
 
         private ContextMenuStrip selectDeselectContextMenuStrip;
         #endregion
@@ -114,11 +115,11 @@ namespace BelriVel.eFiscali.UI
 
                     if (row.Tag != null)
                     {
-                        selected = (bool)row.Tag;
+                        groupSelected = (bool)row.Tag;
                     }
                     else
                     {
-                        selected = false;
+                        groupSelected = false;
                     }
 
                     this.selectDeselectContextMenuStrip.Show(senderGrid, e.Location);
@@ -160,8 +161,11 @@ namespace BelriVel.eFiscali.UI
             UltraGridGroupByRow clickedRow = selectDeselectContextMenuStrip.Tag as UltraGridGroupByRow;
             if (clickedRow != null)
             {
+                bool headerSelected = selected;
+                selected = groupSelected;
                 this.SetRowCheckState(clickedRow);
                 clickedRow.Tag = !selected;
+                selected = headerSelected;
             }
         }
         /// <summary>
