@@ -265,6 +265,7 @@ namespace BelriVel.eFiscali.SharedObjects.UI {
         public bool SelectNextNodeByLikeValue(string value) {
             bool applied = false;
             Node foundNode = this.FindNextNodeByLikeValue(value);
+            Node firstNode = foundNode;
             while((foundNode != null) && (!applied)) {
                 UltraTreeNode tNode = FindNode(this.treeView.Nodes, foundNode.Key);
                 if(tNode != null) {
@@ -274,6 +275,11 @@ namespace BelriVel.eFiscali.SharedObjects.UI {
                     } else {
                         foundNode = this.FindNextNodeByLikeValue(foundNode, value);
                     }
+                } else {
+                    foundNode = this.FindNextNodeByLikeValue(foundNode, value);
+                }
+                if(foundNode == firstNode) {
+                    break;
                 }
             }
             return applied;
