@@ -114,7 +114,8 @@ namespace BelriVel.eFiscali.SharedObjects.BS
 				{
 					if (fiscalCode != null)
 					{
-						if (physicalPerson)
+						if (physicalPerson && !datatable[i].IsNull("FirstName") && !datatable[i].IsNull("FamilyName") &&
+							!datatable[i].IsNull("BirthCityCode") && !datatable[i].IsNull("BirthDate"))
 						{
 							PhysicalPerson checkFiscalCodeConsistency = new PhysicalPerson();
 							checkFiscalCodeConsistency.FirstName = (string)datatable[i]["FirstName"];
@@ -269,7 +270,7 @@ namespace BelriVel.eFiscali.SharedObjects.BS
 			if (parameters.ResultsToPrint == ResultsToPrint.OnlyWithError)
 				filter =
 					"WrongVATRegNo + MissingVATRegNo + DuplicatedVATRegNo + WrongFiscalCode + MissingFiscalCode + DuplicatedFiscalCode + " +
-					"NotConsistencyFiscalCode > 0";
+					"NotConsistencyFiscalCode + NotCommercialSubjectVATRegNo > 0";
 			else
 				filter = String.Empty;
 
