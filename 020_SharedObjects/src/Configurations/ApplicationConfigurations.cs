@@ -1577,7 +1577,7 @@ namespace BelriVel.eFiscali.Configurations
       {
         LoadEGlobalParameters();
 
-        if (globalParameters.ContainsKey(ParameterNameEPathDocNi))
+        if (globalParameters != null && globalParameters.ContainsKey(ParameterNameEPathDocNi))
         {
           pathXbrlInstance = globalParameters[ParameterNameEPathDocNi];
         }
@@ -1623,7 +1623,7 @@ namespace BelriVel.eFiscali.Configurations
 
           pathXbrlInstance = (string)companyParameter.Value;
 
-          if(string.IsNullOrEmpty(pathXbrlInstance))
+          if(string.IsNullOrEmpty(pathXbrlInstance) && eLogin != null)
           {
             pathXbrlInstance = eLogin.GetParameterValue(ParameterNameEPathDocNi);
           }
