@@ -134,6 +134,8 @@ namespace BelriVel.eFiscali.Configurations
 					throw;
 				}
 			}
+			// Rilegge la tabella per allineare gli stati delle righe.
+			this.Read(connection);
 		}
 		/// <summary>
 		/// Legge la tabella dal database.

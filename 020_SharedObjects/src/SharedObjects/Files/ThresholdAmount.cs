@@ -134,6 +134,11 @@ namespace BelriVel.eFiscali.Configurations
 			}
 			base.RemoveItem(index);
 		}
+		protected override void ClearItems()
+		{
+			this.deletedList.Clear();
+			base.ClearItems();
+		}
 		public IEnumerable<ThresholdAmount> GetAllItem()
 		{
 			// Recupera tutti gli item non cancellati ma non in attesa di salvataggio.
