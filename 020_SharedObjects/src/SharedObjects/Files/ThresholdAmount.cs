@@ -289,6 +289,11 @@ namespace BelriVel.eFiscali.Configurations
 					{
 						newTransaction.Commit();
 					}
+					// Le righe salvate tornano allo stato letto.
+					foreach (ThresholdAmount elem in this.list)
+					{
+						elem.State = ThresholdAmount.ThresholdAmountState.Readed;
+					}
 				}
 				catch
 				{
