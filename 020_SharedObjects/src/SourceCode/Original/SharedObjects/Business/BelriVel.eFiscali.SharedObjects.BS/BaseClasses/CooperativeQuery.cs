@@ -10,6 +10,7 @@ using System.Data;
 using BelriVel.Framework.BusinessDescriptors;
 using BelriVel.Framework.Descriptors;
 using System.Data.Common;
+using System.Text.RegularExpressions;
 using BelriVel.Framework.Exceptions;
 using BelriVel.Framework.BaseBusinessStateFull;
 
@@ -132,7 +133,7 @@ namespace BelriVel.eFiscali.SharedObjects.BS
                     if (commandText.Contains(alrilixParameter.ParameterName + " ")) {
                         commandText = commandText.Replace(alrilixParameter.ParameterName + " ", newParameterValue + " ");
                     } else {
-                        commandText = commandText.Replace(alrilixParameter.ParameterName, newParameterValue);
+                        commandText = Regex.Replace(commandText, Regex.Escape(alrilixParameter.ParameterName) + @"(?!\w)", m => newParameterValue);
                     }
                 }
             }
