@@ -96,8 +96,11 @@ namespace BelriVel.ELoaders.UI
 
         public void SaveConfig(BaseLoadSettings settings)
         {
-            settings.Service.StartupDelayInSec = long.Parse(_startupDelay.Text);
-            settings.Service.IterationPeriodInSec = long.Parse(_period.Text);
+            long value;
+            if (long.TryParse(_startupDelay.Text, out value))
+                settings.Service.StartupDelayInSec = value;
+            if (long.TryParse(_period.Text, out value))
+                settings.Service.IterationPeriodInSec = value;
         }
     }
 }
