@@ -44,7 +44,10 @@ namespace BelriVel.ELoaders.ETustenaLoader.EntityToDataSet
                 gOrd.HeadElement.SetFieldValue("ind_clifor_c", bitId[0]);
                 gOrd.HeadElement.SetFieldValue("cod_clifor_c", bitId[1]);
             }
-            catch { }
+            catch (Exception ex)
+            {
+                throw new InvalidOperationException("Codice cliente non valido: " + gOrd.HeadElement.GetFieldStringValue("cod_clifor_c"), ex);
+            }
 
 
             res = EDataReader.ExecuteScalar("SELECT GT13_CODICEGE FROM GT13_DESTINATARI WHERE GT13_ID=@P0",
