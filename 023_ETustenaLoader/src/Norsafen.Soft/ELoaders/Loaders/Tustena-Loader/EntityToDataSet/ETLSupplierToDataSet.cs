@@ -57,8 +57,10 @@ namespace BelriVel.ELoaders.ETustenaLoader.EntityToDataSet
                     object res = EDataReader.ExecuteScalar("SELECT dat_obsoleto FROM CO_CLIFOR WHERE ind_clifor=@P0 AND cod_clifor=@P1", pars, LoginObj.Connection, CurrentTransaction);
 
                     //se non è gia stato segnato come obsoleto lo segno ora
-                    if (res == null)
+                    if (res == null || res == DBNull.Value)
                         ent.PartyEntity.HeadElement.SetFieldValue("dat_obsoleto", DateTime.Today);
+                    else
+                        ent.PartyEntity.HeadElement.SetFieldValue("dat_obsoleto", res);
                 }
                 else
                 {
