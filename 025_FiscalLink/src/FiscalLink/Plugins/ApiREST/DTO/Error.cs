@@ -54,6 +54,10 @@ namespace LorbeZo.FiscalLink.Plugins.ApiREST.DTO
             {
                 result = new Exception(response.ErrorMessage);
             }
+            else
+            {
+                result = new Exception((int)response.StatusCode + " - " + response.StatusDescription);
+            }
             return result;
         }
 
