@@ -15,7 +15,7 @@ namespace LorbeZo.Diagnostic
         public static void WriteResponse(IRestResponse response)
         {
             Logger.Instance.WriteInfo("REST response: " + (int)response.StatusCode + " " + response.StatusDescription +
-                " " + response.ResponseUri + "\n" + response.Content);
+                " " + response.ResponseUri + " (" + response.ContentLength + " bytes)");
         }
     }
 }
