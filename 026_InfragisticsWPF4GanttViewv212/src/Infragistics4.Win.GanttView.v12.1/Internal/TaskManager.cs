@@ -199,6 +199,12 @@ namespace Infragistics.Win.UltraWinGanttView.Internal
             else
             {
                 this.control.CalendarInfoAttached -= new EventHandler<UltraScheduleControlBase.CalendarInfoAttachedEventArgs>(this.OnCalendarInfoAttached);
+
+                if (null != this.CalendarInfo)
+                {
+                    this.CalendarInfo.Tasks.CollectionChanged -= this.TasksCollectionChangedHandler;
+                    this.CalendarInfo.Tasks.SubObjectPropChanged -= this.TasksCollectionSubObjectPropChangeHandler;
+                }
             }
         }
 
