@@ -69,6 +69,10 @@ namespace BelriVel.eFiscali.ConfigAdmin
 		void InsertFullPathName(System.Xml.XmlDocument doc)
 		{
 			string fullPathName = (string)Registry.GetValue(Registry.LocalMachine + @"\SOFTWARE\BelriVel\e/fiscali_3", "Path", null);
+			if (fullPathName == null)
+			{
+				return;
+			}
 
 			// applySettings
 			string[] pathKeyNames = new string[] 
