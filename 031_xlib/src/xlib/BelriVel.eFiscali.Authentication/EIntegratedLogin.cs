@@ -119,6 +119,8 @@ namespace BelriVel.eFiscali.Authentication
 				throw;
 			}
 
+			systemConnection.Close();
+
 			// Inserisce i codici applicazione disponibili
 			applications = new StringCollection();
 			applicationsDescriptions = new StringCollection();
@@ -453,6 +455,8 @@ namespace BelriVel.eFiscali.Authentication
 				sessionConnection.Close();
 				throw;
 			}
+
+			sessionConnection.Close();
 		}
 
 
