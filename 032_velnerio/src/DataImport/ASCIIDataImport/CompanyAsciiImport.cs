@@ -256,7 +256,14 @@ namespace BelriVel.eFiscali.AsciiDataImport
 			//Controllo se è già stata caricato l'assembly
 			if (!this.Assemblies.ContainsKey(dataTypeParams.ImportingAssembly))
 			{
-				assembly = Assembly.Load(dataTypeParams.ImportingAssembly);
+				try
+				{
+					assembly = Assembly.Load(dataTypeParams.ImportingAssembly);
+				}
+				catch (System.IO.FileNotFoundException)
+				{
+					assembly = null;
+				}
 				//Salvo l'assembly per poterlo riusare per altri tipi
 				if (assembly != null)
 				{
