@@ -64,6 +64,7 @@ namespace BelriVel.eFiscali.DataImport
       this.CompanyGroup = companyImportParams.CompanyGroup;
       this.CustSupplInVATAttachment = companyImportParams.CustSupplInVATAttachment;
       this.CustSupplInBlacklist = companyImportParams.CustSupplInBlacklist;
+      this.ReImportVATRows = companyImportParams.ReImportVATRows;
       this.Model = companyImportParams.Model;
       this.ApplicationModule = companyImportParams.ApplicationModule;
       this.DateFrom = companyImportParams.DateFrom;
