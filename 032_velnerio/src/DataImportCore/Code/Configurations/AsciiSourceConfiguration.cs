@@ -22,6 +22,8 @@ namespace BelriVel.eFiscali.DataImport.AsciiConfigurations
     private Connection connection;
     private AsciiSourceConfigurationDL sourceConfigurationDL;
     private List<DocumentDefinition> documentDefinitionsCaching;
+    private ASCIIFormatType cachedAsciiFormatType;
+    private ApplicationModules cachedApplModule;
 
     #endregion Private fields
 
@@ -58,9 +60,13 @@ namespace BelriVel.eFiscali.DataImport.AsciiConfigurations
     /// <returns>La documentazione dell'ASCII</returns>
     public List<DocumentDefinition> GetDocumentDefinitions(ASCIIFormatType asciiFormatType, ApplicationModules applModule)
     {
-      if (documentDefinitionsCaching == null)
+      if (documentDefinitionsCaching == null ||
+          !object.Equals(cachedAsciiFormatType, asciiFormatType) ||
+          !object.Equals(cachedApplModule, applModule))
       {
         documentDefinitionsCaching = sourceConfigurationDL.GetDocumentDefinitions(connection, asciiFormatType, applModule);
+        cachedAsciiFormatType = asciiFormatType;
+        cachedApplModule = applModule;
       }
       return documentDefinitionsCaching;
     }
