@@ -42,8 +42,8 @@ namespace BelriVel.eFiscali.ObjectsLibrary.TelematicSupplies
         {
             get
             {
-                this.ReadNext();
-                char[] recType = encoding.GetChars(this.recBufferByte, 0, 1);
+                byte[] nextRecBufferByte = this.ReadNext();
+                char[] recType = encoding.GetChars(nextRecBufferByte, 0, 1);
                 return recType[0].ToString();
             }
         }
@@ -177,9 +177,9 @@ namespace BelriVel.eFiscali.ObjectsLibrary.TelematicSupplies
         /// <returns></returns>
         public bool Seek(int recordNumber)
         {
-            long ret = this.Seek((recordNumber * lenRecord), SeekOrigin.Begin);
+            long ret = this.Seek(((recordNumber - 1) * (long)lenRecord), SeekOrigin.Begin);
             currentRecordNumber = recordNumber - 1;
-            return (ret >= lenRecord);
+            return (ret >= 0);
         }
 
         public void Write(byte[] array, int offset, int count)
