@@ -122,7 +122,8 @@ namespace BelriVel.eFiscali.ObjectsLibrary
         public FwCompany Retrieve(FwCompanyKey key, GenericTransaction transaction)
         {
             this.transaction = transaction;
-            return Retrieve(key);
+            try { return Retrieve(key); }
+            finally { this.transaction = null; }
         }
 
         public void Delete(FwCompanyKey companyKey)
@@ -151,19 +152,22 @@ namespace BelriVel.eFiscali.ObjectsLibrary
         public void Delete(FwCompanyKey companyKey, GenericTransaction transaction)
         {
             this.transaction = transaction;
-            Delete(companyKey);
+            try { Delete(companyKey); }
+            finally { this.transaction = null; }
         }
 
         public void Create(FwCompany company, GenericTransaction transaction)
         {
             this.transaction = transaction;
-            Create(company);
+            try { Create(company); }
+            finally { this.transaction = null; }
         }
 
         public void Update(FwCompany company, GenericTransaction transaction)
         {
             this.transaction = transaction;
-            Update(company);
+            try { Update(company); }
+            finally { this.transaction = null; }
         }
 
         public void Update(FwCompany company)
