@@ -134,6 +134,8 @@ namespace BelriVel.eFiscali.ObjectsLibrary
 					newSysCon.Close();
 					newSysCon.Dispose();
 				}
+
+				throw;
 			}
 
 			return applicationList.AsReadOnly();
