@@ -35,8 +35,18 @@ namespace BelriVel.eFiscali.ObjectsLibrary
 				int? current = ReadValue();
 				if (current == null)
 				{
-					Insert(1);
-					return 1;
+					try
+					{
+						Insert(1);
+						return 1;
+					}
+					catch (Exception)
+					{
+						// Un altro client ha creato la riga nel frattempo: riprova con l'aggiornamento
+						if (ReadValue() == null)
+							throw;
+						continue;
+					}
 				}
 				// Aggiorna solo se nessun altro ha preso il valore nel frattempo, altrimenti riprova
 				if (Update(current.Value, current.Value + 1))
