@@ -290,7 +290,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
         // Evento relativo al campo codice cliente/fornitore in InvoiceDataReceived
         void alrilixUltraGridInvoiceDataReceived_SettingCellValueOnError(object sender, SetCellValueOnErrorEventArgs arg)
         {
-            ManageSettingCellValueOnErrorEvent(arg, "VATInvoiceDataReceived", "CustSupplCode", CustSupplType.Customer);
+            ManageSettingCellValueOnErrorEvent(arg, "VATInvoiceDataReceived", "CustSupplCode", CustSupplType.Supplier);
         }
 
         private void ManageSettingCellValueOnErrorEvent(SetCellValueOnErrorEventArgs arg, string tableAlias, string custSupplCodeFieldName, CustSupplType custSupplType)
