@@ -1862,7 +1862,7 @@ partial class BLCountryCommunicationForm
 		appearance14.ForeColor = System.Drawing.SystemColors.WindowText;
 		this.alrilixTEAtecoCode.Appearance = appearance14;
 		this.alrilixTEAtecoCode.BackColor = System.Drawing.SystemColors.Window;
-		this.alrilixTEAtecoCode.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "VATRegNo", true));
+		this.alrilixTEAtecoCode.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "AtecoCode", true));
 		this.alrilixTEAtecoCode.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
 		this.alrilixTEAtecoCode.ForeColor = System.Drawing.SystemColors.WindowText;
 		this.alrilixTEAtecoCode.Location = new System.Drawing.Point(452, 44);
@@ -2059,7 +2059,7 @@ partial class BLCountryCommunicationForm
 		appearance17.ForeColor = System.Drawing.SystemColors.WindowText;
 		this.alrilixDTProcEndDate.Appearance = appearance17;
 		this.alrilixDTProcEndDate.BackColor = System.Drawing.SystemColors.Window;
-		this.alrilixDTProcEndDate.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "BirthDate", true));
+		this.alrilixDTProcEndDate.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "ProcEndDate", true));
 		this.alrilixDTProcEndDate.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
 		this.alrilixDTProcEndDate.ForeColor = System.Drawing.SystemColors.WindowText;
 		this.alrilixDTProcEndDate.Location = new System.Drawing.Point(489, 182);
@@ -2085,7 +2085,7 @@ partial class BLCountryCommunicationForm
 		appearance18.ForeColor = System.Drawing.SystemColors.WindowText;
 		this.alrilixDTProcStartDate.Appearance = appearance18;
 		this.alrilixDTProcStartDate.BackColor = System.Drawing.SystemColors.Window;
-		this.alrilixDTProcStartDate.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "BirthDate", true));
+		this.alrilixDTProcStartDate.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "ProcStartDate", true));
 		this.alrilixDTProcStartDate.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
 		this.alrilixDTProcStartDate.ForeColor = System.Drawing.SystemColors.WindowText;
 		this.alrilixDTProcStartDate.Location = new System.Drawing.Point(165, 182);
@@ -2112,7 +2112,7 @@ partial class BLCountryCommunicationForm
 		appearance19.ForeColor = System.Drawing.SystemColors.WindowText;
 		this.alrilixTESubscriberCompanyName.Appearance = appearance19;
 		this.alrilixTESubscriberCompanyName.BackColor = System.Drawing.SystemColors.Window;
-		this.alrilixTESubscriberCompanyName.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "CompanyName", true));
+		this.alrilixTESubscriberCompanyName.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "SubscriberCompanyName", true));
 		this.alrilixTESubscriberCompanyName.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
 		this.alrilixTESubscriberCompanyName.ForeColor = System.Drawing.SystemColors.WindowText;
 		this.alrilixTESubscriberCompanyName.Location = new System.Drawing.Point(263, 156);
@@ -2198,7 +2198,7 @@ partial class BLCountryCommunicationForm
 		appearance20.ForeColor = System.Drawing.SystemColors.WindowText;
 		this.alrilixTEResidenceProvince.Appearance = appearance20;
 		this.alrilixTEResidenceProvince.BackColor = System.Drawing.SystemColors.Window;
-		this.alrilixTEResidenceProvince.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "BirthProvince", true));
+		this.alrilixTEResidenceProvince.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "ResidenceProvince", true));
 		this.alrilixTEResidenceProvince.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
 		this.alrilixTEResidenceProvince.ForeColor = System.Drawing.SystemColors.WindowText;
 		this.alrilixTEResidenceProvince.Location = new System.Drawing.Point(515, 100);
@@ -2225,7 +2225,7 @@ partial class BLCountryCommunicationForm
 		appearance21.ForeColor = System.Drawing.SystemColors.WindowText;
 		this.alrilixTEResidenceCity.Appearance = appearance21;
 		this.alrilixTEResidenceCity.BackColor = System.Drawing.SystemColors.Window;
-		this.alrilixTEResidenceCity.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "BirthCity", true));
+		this.alrilixTEResidenceCity.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "ResidenceCity", true));
 		this.alrilixTEResidenceCity.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
 		this.alrilixTEResidenceCity.ForeColor = System.Drawing.SystemColors.WindowText;
 		this.alrilixTEResidenceCity.Location = new System.Drawing.Point(263, 102);
@@ -2252,7 +2252,7 @@ partial class BLCountryCommunicationForm
 		appearance22.ForeColor = System.Drawing.SystemColors.WindowText;
 		this.alrilixTESubscriberBirthProvince.Appearance = appearance22;
 		this.alrilixTESubscriberBirthProvince.BackColor = System.Drawing.SystemColors.Window;
-		this.alrilixTESubscriberBirthProvince.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "BirthProvince", true));
+		this.alrilixTESubscriberBirthProvince.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "SubscriberBirthProvince", true));
 		this.alrilixTESubscriberBirthProvince.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
 		this.alrilixTESubscriberBirthProvince.ForeColor = System.Drawing.SystemColors.WindowText;
 		this.alrilixTESubscriberBirthProvince.Location = new System.Drawing.Point(740, 72);
@@ -2279,7 +2279,7 @@ partial class BLCountryCommunicationForm
 		appearance23.ForeColor = System.Drawing.SystemColors.WindowText;
 		this.alrilixDTSubscriberBirthDate.Appearance = appearance23;
 		this.alrilixDTSubscriberBirthDate.BackColor = System.Drawing.SystemColors.Window;
-		this.alrilixDTSubscriberBirthDate.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "BirthDate", true));
+		this.alrilixDTSubscriberBirthDate.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "SubscriberBirthDate", true));
 		this.alrilixDTSubscriberBirthDate.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
 		this.alrilixDTSubscriberBirthDate.ForeColor = System.Drawing.SystemColors.WindowText;
 		this.alrilixDTSubscriberBirthDate.Location = new System.Drawing.Point(99, 72);
@@ -2305,7 +2305,7 @@ partial class BLCountryCommunicationForm
 		appearance24.ForeColor = System.Drawing.SystemColors.WindowText;
 		this.alrilixTESubscriberBirthCity.Appearance = appearance24;
 		this.alrilixTESubscriberBirthCity.BackColor = System.Drawing.SystemColors.Window;
-		this.alrilixTESubscriberBirthCity.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "BirthCity", true));
+		this.alrilixTESubscriberBirthCity.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "SubscriberBirthCity", true));
 		this.alrilixTESubscriberBirthCity.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
 		this.alrilixTESubscriberBirthCity.ForeColor = System.Drawing.SystemColors.WindowText;
 		this.alrilixTESubscriberBirthCity.Location = new System.Drawing.Point(447, 72);
@@ -2324,7 +2324,7 @@ partial class BLCountryCommunicationForm
 		appearance25.ForeColor = System.Drawing.SystemColors.WindowText;
 		this.alrilixCBSubscriberBirthSex.Appearance = appearance25;
 		this.alrilixCBSubscriberBirthSex.BackColor = System.Drawing.SystemColors.Window;
-		this.alrilixCBSubscriberBirthSex.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "BirthSex", true));
+		this.alrilixCBSubscriberBirthSex.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "SubscriberBirthSex", true));
 		this.alrilixCBSubscriberBirthSex.DisplayMember = "Description";
 		this.alrilixCBSubscriberBirthSex.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
 		this.alrilixCBSubscriberBirthSex.ForeColor = System.Drawing.SystemColors.WindowText;
@@ -2358,7 +2358,7 @@ partial class BLCountryCommunicationForm
 		appearance26.ForeColor = System.Drawing.SystemColors.WindowText;
 		this.alrilixTESubscriberFamilyName.Appearance = appearance26;
 		this.alrilixTESubscriberFamilyName.BackColor = System.Drawing.SystemColors.Window;
-		this.alrilixTESubscriberFamilyName.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "FamilyName", true));
+		this.alrilixTESubscriberFamilyName.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "SubscriberFamilyName", true));
 		this.alrilixTESubscriberFamilyName.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
 		this.alrilixTESubscriberFamilyName.ForeColor = System.Drawing.SystemColors.WindowText;
 		this.alrilixTESubscriberFamilyName.Location = new System.Drawing.Point(69, 46);
@@ -2385,7 +2385,7 @@ partial class BLCountryCommunicationForm
 		appearance27.ForeColor = System.Drawing.SystemColors.WindowText;
 		this.alrilixTESubscriberFirstName.Appearance = appearance27;
 		this.alrilixTESubscriberFirstName.BackColor = System.Drawing.SystemColors.Window;
-		this.alrilixTESubscriberFirstName.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "FirstName", true));
+		this.alrilixTESubscriberFirstName.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "SubscriberFirstName", true));
 		this.alrilixTESubscriberFirstName.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
 		this.alrilixTESubscriberFirstName.ForeColor = System.Drawing.SystemColors.WindowText;
 		this.alrilixTESubscriberFirstName.Location = new System.Drawing.Point(345, 46);
@@ -2528,7 +2528,7 @@ partial class BLCountryCommunicationForm
 		appearance28.ForeColor = System.Drawing.SystemColors.WindowText;
 		this.alrilixCBCommitmentType.Appearance = appearance28;
 		this.alrilixCBCommitmentType.BackColor = System.Drawing.SystemColors.Window;
-		this.alrilixCBCommitmentType.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "CreationType", true));
+		this.alrilixCBCommitmentType.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "CommitmentType", true));
 		this.alrilixCBCommitmentType.DisplayMember = "Description";
 		this.alrilixCBCommitmentType.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
 		this.alrilixCBCommitmentType.ForeColor = System.Drawing.SystemColors.WindowText;
@@ -2554,7 +2554,7 @@ partial class BLCountryCommunicationForm
 		appearance29.ForeColor = System.Drawing.SystemColors.WindowText;
 		this.alrilixDTCommitmentDate.Appearance = appearance29;
 		this.alrilixDTCommitmentDate.BackColor = System.Drawing.SystemColors.Window;
-		this.alrilixDTCommitmentDate.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "ReportGenerationDate", true));
+		this.alrilixDTCommitmentDate.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "CommitmentDate", true));
 		this.alrilixDTCommitmentDate.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
 		this.alrilixDTCommitmentDate.ForeColor = System.Drawing.SystemColors.WindowText;
 		this.alrilixDTCommitmentDate.Location = new System.Drawing.Point(213, 71);
