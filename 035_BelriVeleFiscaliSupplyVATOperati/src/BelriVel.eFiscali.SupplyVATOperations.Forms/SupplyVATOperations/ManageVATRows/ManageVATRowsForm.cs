@@ -105,7 +105,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
                 case "ReasonCode_NEW":
                     if (!ValueChecker.Equals(queryData.ActiveCell.Value, queryData.ActiveCell.Row.Cells["VATAttachmentRow_0_ReasonCode"].Value))
                     {
-                        AccountingRsnKey key = FillKeyAccountingRsn((string)queryData.ActiveCell.Value, queryData.ActiveRow);
+                        AccountingRsnKey key = FillKeyAccountingRsn(queryData.ActiveCell.Value as string, queryData.ActiveRow);
                         accountingRsnBS.Read(key);
 
                         if (accountingRsnBS.CurrentKey == null)
