@@ -101,7 +101,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
 
         protected override void OnAddSupply(TelematicVATFileBS supply, ref bool cancel)
         {
-            if (allowModifyGeneratedVatFile.IsFalse && supply.CreationType == VATFileCreationType.Imported)
+            if (allowModifyGeneratedVatFile.IsFalse && supply.CreationType == VATFileCreationType.Generated)
                 cancel = true;
         }
 
@@ -195,7 +195,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
                     IntermediaryKey intermediaryKey =
                         new IntermediaryKey();
                     intermediaryKey.IntermediaryCode = (string)this.alrilixEditIntermediaryCode.Value;
-                    intermediaryKey.VATYear = GlobalParam.Instance.CurrentYear;
+                    intermediaryKey.VATYear = (AlrilixInt)this.alrilixNEditYear.Value;
 
                     this.intermediaryBS.Read(intermediaryKey);
 
