@@ -959,7 +959,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             appearance5.ForeColor = System.Drawing.SystemColors.WindowText;
             this.alrilixTEFiscalAddressProvince.Appearance = appearance5;
             this.alrilixTEFiscalAddressProvince.BackColor = System.Drawing.SystemColors.Window;
-            this.alrilixTEFiscalAddressProvince.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "BirthProvince", true));
+            this.alrilixTEFiscalAddressProvince.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "FiscalAddressProvince", true));
             this.alrilixTEFiscalAddressProvince.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
             this.alrilixTEFiscalAddressProvince.ForeColor = System.Drawing.SystemColors.WindowText;
             this.alrilixTEFiscalAddressProvince.Location = new System.Drawing.Point(685, 43);
@@ -987,7 +987,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             appearance21.ForeColor = System.Drawing.SystemColors.WindowText;
             this.alrilixTEFiscalAddressCity.Appearance = appearance21;
             this.alrilixTEFiscalAddressCity.BackColor = System.Drawing.SystemColors.Window;
-            this.alrilixTEFiscalAddressCity.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "BirthCity", true));
+            this.alrilixTEFiscalAddressCity.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "FiscalAddressCity", true));
             this.alrilixTEFiscalAddressCity.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
             this.alrilixTEFiscalAddressCity.ForeColor = System.Drawing.SystemColors.WindowText;
             this.alrilixTEFiscalAddressCity.Location = new System.Drawing.Point(152, 43);
@@ -1401,7 +1401,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             appearance90.ForeColor = System.Drawing.SystemColors.WindowText;
             this.alrilixCBCommitmentType.Appearance = appearance90;
             this.alrilixCBCommitmentType.BackColor = System.Drawing.SystemColors.Window;
-            this.alrilixCBCommitmentType.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "CreationType", true));
+            this.alrilixCBCommitmentType.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "CommitmentType", true));
             this.alrilixCBCommitmentType.DisplayMember = "Description";
             this.alrilixCBCommitmentType.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
             this.alrilixCBCommitmentType.ForeColor = System.Drawing.SystemColors.WindowText;
@@ -1427,7 +1427,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             appearance92.ForeColor = System.Drawing.SystemColors.WindowText;
             this.alrilixDTCommitmentDate.Appearance = appearance92;
             this.alrilixDTCommitmentDate.BackColor = System.Drawing.SystemColors.Window;
-            this.alrilixDTCommitmentDate.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "ReportGenerationDate", true));
+            this.alrilixDTCommitmentDate.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "CommitmentDate", true));
             this.alrilixDTCommitmentDate.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
             this.alrilixDTCommitmentDate.ForeColor = System.Drawing.SystemColors.WindowText;
             this.alrilixDTCommitmentDate.Location = new System.Drawing.Point(213, 69);
