@@ -145,13 +145,16 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             {
                 System.IO.StreamReader sr = new System.IO.StreamReader(path);
                 string line = sr.ReadLine();
-                string[] dataSplit = line.Split(splits);
-                DateTime DatePeriodBeginDate = (DateTime) UtilityAsciiImport.ConvertInAlrilixDateTime(dataSplit[0]);
+                string[] dataSplit = line == null ? new string[0] : line.Split(splits);
+                if (dataSplit.Length >= 2)
+                {
+                    DateTime DatePeriodBeginDate = (DateTime) UtilityAsciiImport.ConvertInAlrilixDateTime(dataSplit[0]);
 
-                DateTime DatePeriodEndDate = (DateTime) UtilityAsciiImport.ConvertInAlrilixDateTime(dataSplit[1]);
+                    DateTime DatePeriodEndDate = (DateTime) UtilityAsciiImport.ConvertInAlrilixDateTime(dataSplit[1]);
 
-                row.Cells[this.PeriodBeginDateColumnName].Value = new AlrilixDate(DatePeriodBeginDate);
-                row.Cells[this.PeriodEndDateColumnName].Value = new AlrilixDate(DatePeriodEndDate);
+                    row.Cells[this.PeriodBeginDateColumnName].Value = new AlrilixDate(DatePeriodBeginDate);
+                    row.Cells[this.PeriodEndDateColumnName].Value = new AlrilixDate(DatePeriodEndDate);
+                }
                 sr.Close();
             }
             else
