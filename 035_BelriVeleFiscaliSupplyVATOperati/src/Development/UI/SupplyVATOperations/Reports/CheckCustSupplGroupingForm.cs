@@ -74,6 +74,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI.Reports
                 reportParams.AddCompanyCode(company);
             }
 
+            this.outputFile = Path.Combine(
+                BelriVel.eFiscali.Environment.GlobalParam.Instance.ReportPathOutput, reportName.Replace(".pdf", "_" + System.DateTime.Now.ToString("yyyyMMddHHmmss") + ".pdf"));
             reportParams.OutputFile = this.outputFile;
         }
 
