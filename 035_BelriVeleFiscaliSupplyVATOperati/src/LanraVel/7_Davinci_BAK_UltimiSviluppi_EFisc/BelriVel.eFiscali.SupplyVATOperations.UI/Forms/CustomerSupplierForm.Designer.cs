@@ -876,7 +876,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             // alrilixCheckEditVATDataExclusion
             // 
             this.alrilixCheckEditVATDataExclusion.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.alrilixCheckEditVATDataExclusion.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "BLExclusion", true));
+            this.alrilixCheckEditVATDataExclusion.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "VATDataExclusion", true));
             this.alrilixCheckEditVATDataExclusion.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
             this.alrilixCheckEditVATDataExclusion.ForeColor = System.Drawing.SystemColors.WindowText;
             this.alrilixCheckEditVATDataExclusion.Location = new System.Drawing.Point(150, 191);
@@ -1629,7 +1629,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             appearance43.ForeColor = System.Drawing.SystemColors.WindowText;
             this.alrilixDateTimeEditDeputyBirthDate.Appearance = appearance43;
             this.alrilixDateTimeEditDeputyBirthDate.BackColor = System.Drawing.SystemColors.Window;
-            this.alrilixDateTimeEditDeputyBirthDate.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "BirthDate", true));
+            this.alrilixDateTimeEditDeputyBirthDate.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "DeputyBirthDate", true));
             this.alrilixDateTimeEditDeputyBirthDate.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
             this.alrilixDateTimeEditDeputyBirthDate.ForeColor = System.Drawing.SystemColors.WindowText;
             this.alrilixDateTimeEditDeputyBirthDate.Location = new System.Drawing.Point(138, 65);
@@ -1656,7 +1656,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             appearance44.ForeColor = System.Drawing.SystemColors.WindowText;
             this.alrilixTextEditDeputyBirthCity.Appearance = appearance44;
             this.alrilixTextEditDeputyBirthCity.BackColor = System.Drawing.SystemColors.Window;
-            this.alrilixTextEditDeputyBirthCity.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "BirthCity", true));
+            this.alrilixTextEditDeputyBirthCity.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "DeputyBirthCity", true));
             this.alrilixTextEditDeputyBirthCity.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
             this.alrilixTextEditDeputyBirthCity.ForeColor = System.Drawing.SystemColors.WindowText;
             this.alrilixTextEditDeputyBirthCity.Location = new System.Drawing.Point(138, 92);
@@ -1684,7 +1684,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             appearance45.ForeColor = System.Drawing.SystemColors.WindowText;
             this.alrilixTextEditDeputyBirthProvince.Appearance = appearance45;
             this.alrilixTextEditDeputyBirthProvince.BackColor = System.Drawing.SystemColors.Window;
-            this.alrilixTextEditDeputyBirthProvince.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "BirthProvince", true));
+            this.alrilixTextEditDeputyBirthProvince.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "DeputyBirthProvince", true));
             this.alrilixTextEditDeputyBirthProvince.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
             this.alrilixTextEditDeputyBirthProvince.ForeColor = System.Drawing.SystemColors.WindowText;
             this.alrilixTextEditDeputyBirthProvince.Location = new System.Drawing.Point(138, 119);
@@ -1712,7 +1712,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             appearance46.ForeColor = System.Drawing.SystemColors.WindowText;
             this.alrilixTextEditDeputyISOCode.Appearance = appearance46;
             this.alrilixTextEditDeputyISOCode.BackColor = System.Drawing.SystemColors.Window;
-            this.alrilixTextEditDeputyISOCode.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "BirthISOCode", true));
+            this.alrilixTextEditDeputyISOCode.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "DeputyISOCode", true));
             this.alrilixTextEditDeputyISOCode.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
             this.alrilixTextEditDeputyISOCode.ForeColor = System.Drawing.SystemColors.WindowText;
             this.alrilixTextEditDeputyISOCode.Location = new System.Drawing.Point(138, 146);
@@ -1732,7 +1732,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             appearance47.ForeColor = System.Drawing.SystemColors.WindowText;
             this.alrilixTextEditDeputyFamilyName.Appearance = appearance47;
             this.alrilixTextEditDeputyFamilyName.BackColor = System.Drawing.SystemColors.Window;
-            this.alrilixTextEditDeputyFamilyName.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "FamilyName", true));
+            this.alrilixTextEditDeputyFamilyName.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "DeputyFamilyName", true));
             this.alrilixTextEditDeputyFamilyName.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
             this.alrilixTextEditDeputyFamilyName.ForeColor = System.Drawing.SystemColors.WindowText;
             this.alrilixTextEditDeputyFamilyName.Location = new System.Drawing.Point(138, 12);
@@ -1760,7 +1760,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             appearance48.ForeColor = System.Drawing.SystemColors.WindowText;
             this.alrilixTextEditDeputyFirstName.Appearance = appearance48;
             this.alrilixTextEditDeputyFirstName.BackColor = System.Drawing.SystemColors.Window;
-            this.alrilixTextEditDeputyFirstName.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "FirstName", true));
+            this.alrilixTextEditDeputyFirstName.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "DeputyFirstName", true));
             this.alrilixTextEditDeputyFirstName.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
             this.alrilixTextEditDeputyFirstName.ForeColor = System.Drawing.SystemColors.WindowText;
             this.alrilixTextEditDeputyFirstName.Location = new System.Drawing.Point(138, 39);
