@@ -1444,7 +1444,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             appearance12.ForeColor = System.Drawing.SystemColors.WindowText;
             this.alrilixTEAtecoCode.Appearance = appearance12;
             this.alrilixTEAtecoCode.BackColor = System.Drawing.SystemColors.Window;
-            this.alrilixTEAtecoCode.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "VATRegNo", true));
+            this.alrilixTEAtecoCode.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "AtecoCode", true));
             this.alrilixTEAtecoCode.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
             this.alrilixTEAtecoCode.ForeColor = System.Drawing.SystemColors.WindowText;
             this.alrilixTEAtecoCode.Location = new System.Drawing.Point(560, 40);
@@ -1550,7 +1550,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             appearance15.ForeColor = System.Drawing.SystemColors.WindowText;
             this.alrilixTextEditSubscriberCompanyName.Appearance = appearance15;
             this.alrilixTextEditSubscriberCompanyName.BackColor = System.Drawing.SystemColors.Window;
-            this.alrilixTextEditSubscriberCompanyName.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "CompanyName", true));
+            this.alrilixTextEditSubscriberCompanyName.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "SubscriberCompanyName", true));
             this.alrilixTextEditSubscriberCompanyName.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
             this.alrilixTextEditSubscriberCompanyName.ForeColor = System.Drawing.SystemColors.WindowText;
             this.alrilixTextEditSubscriberCompanyName.Location = new System.Drawing.Point(122, 13);
@@ -1599,7 +1599,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             appearance35.ForeColor = System.Drawing.SystemColors.WindowText;
             this.alrilixTextEditSubscriberBirthProvince.Appearance = appearance35;
             this.alrilixTextEditSubscriberBirthProvince.BackColor = System.Drawing.SystemColors.Window;
-            this.alrilixTextEditSubscriberBirthProvince.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "BirthProvince", true));
+            this.alrilixTextEditSubscriberBirthProvince.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "SubscriberBirthProvince", true));
             this.alrilixTextEditSubscriberBirthProvince.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
             this.alrilixTextEditSubscriberBirthProvince.ForeColor = System.Drawing.SystemColors.WindowText;
             this.alrilixTextEditSubscriberBirthProvince.Location = new System.Drawing.Point(739, 45);
@@ -1626,7 +1626,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             appearance45.ForeColor = System.Drawing.SystemColors.WindowText;
             this.alrilixDateTimeEditSubscriberBirthDate.Appearance = appearance45;
             this.alrilixDateTimeEditSubscriberBirthDate.BackColor = System.Drawing.SystemColors.Window;
-            this.alrilixDateTimeEditSubscriberBirthDate.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "BirthDate", true));
+            this.alrilixDateTimeEditSubscriberBirthDate.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "SubscriberBirthDate", true));
             this.alrilixDateTimeEditSubscriberBirthDate.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
             this.alrilixDateTimeEditSubscriberBirthDate.ForeColor = System.Drawing.SystemColors.WindowText;
             this.alrilixDateTimeEditSubscriberBirthDate.Location = new System.Drawing.Point(98, 45);
@@ -1652,7 +1652,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             appearance44.ForeColor = System.Drawing.SystemColors.WindowText;
             this.alrilixTextEditSubscriberBirthCity.Appearance = appearance44;
             this.alrilixTextEditSubscriberBirthCity.BackColor = System.Drawing.SystemColors.Window;
-            this.alrilixTextEditSubscriberBirthCity.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "BirthCity", true));
+            this.alrilixTextEditSubscriberBirthCity.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "SubscriberBirthCity", true));
             this.alrilixTextEditSubscriberBirthCity.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
             this.alrilixTextEditSubscriberBirthCity.ForeColor = System.Drawing.SystemColors.WindowText;
             this.alrilixTextEditSubscriberBirthCity.Location = new System.Drawing.Point(446, 45);
@@ -1671,7 +1671,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             appearance36.ForeColor = System.Drawing.SystemColors.WindowText;
             this.alrilixComboBoxSubscriberBirthSex.Appearance = appearance36;
             this.alrilixComboBoxSubscriberBirthSex.BackColor = System.Drawing.SystemColors.Window;
-            this.alrilixComboBoxSubscriberBirthSex.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "BirthSex", true));
+            this.alrilixComboBoxSubscriberBirthSex.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "SubscriberBirthSex", true));
             this.alrilixComboBoxSubscriberBirthSex.DisplayMember = "Description";
             this.alrilixComboBoxSubscriberBirthSex.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
             this.alrilixComboBoxSubscriberBirthSex.ForeColor = System.Drawing.SystemColors.WindowText;
@@ -1705,7 +1705,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             appearance37.ForeColor = System.Drawing.SystemColors.WindowText;
             this.alrilixTextEditSubscriberFamilyName.Appearance = appearance37;
             this.alrilixTextEditSubscriberFamilyName.BackColor = System.Drawing.SystemColors.Window;
-            this.alrilixTextEditSubscriberFamilyName.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "FamilyName", true));
+            this.alrilixTextEditSubscriberFamilyName.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "SubscriberFamilyName", true));
             this.alrilixTextEditSubscriberFamilyName.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
             this.alrilixTextEditSubscriberFamilyName.ForeColor = System.Drawing.SystemColors.WindowText;
             this.alrilixTextEditSubscriberFamilyName.Location = new System.Drawing.Point(68, 19);
@@ -1733,7 +1733,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             appearance38.ForeColor = System.Drawing.SystemColors.WindowText;
             this.alrilixTextEditSubscriberFirstName.Appearance = appearance38;
             this.alrilixTextEditSubscriberFirstName.BackColor = System.Drawing.SystemColors.Window;
-            this.alrilixTextEditSubscriberFirstName.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "FirstName", true));
+            this.alrilixTextEditSubscriberFirstName.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "SubscriberFirstName", true));
             this.alrilixTextEditSubscriberFirstName.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
             this.alrilixTextEditSubscriberFirstName.ForeColor = System.Drawing.SystemColors.WindowText;
             this.alrilixTextEditSubscriberFirstName.Location = new System.Drawing.Point(344, 19);
@@ -1779,7 +1779,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             appearance16.ForeColor = System.Drawing.SystemColors.WindowText;
             this.alrilixDTProcEndDate.Appearance = appearance16;
             this.alrilixDTProcEndDate.BackColor = System.Drawing.SystemColors.Window;
-            this.alrilixDTProcEndDate.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "BirthDate", true));
+            this.alrilixDTProcEndDate.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "ProcEndDate", true));
             this.alrilixDTProcEndDate.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
             this.alrilixDTProcEndDate.ForeColor = System.Drawing.SystemColors.WindowText;
             this.alrilixDTProcEndDate.Location = new System.Drawing.Point(646, 44);
@@ -1805,7 +1805,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             appearance17.ForeColor = System.Drawing.SystemColors.WindowText;
             this.alrilixDTProcStartDate.Appearance = appearance17;
             this.alrilixDTProcStartDate.BackColor = System.Drawing.SystemColors.Window;
-            this.alrilixDTProcStartDate.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "BirthDate", true));
+            this.alrilixDTProcStartDate.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "ProcStartDate", true));
             this.alrilixDTProcStartDate.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
             this.alrilixDTProcStartDate.ForeColor = System.Drawing.SystemColors.WindowText;
             this.alrilixDTProcStartDate.Location = new System.Drawing.Point(646, 18);
@@ -1930,7 +1930,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             appearance18.ForeColor = System.Drawing.SystemColors.WindowText;
             this.alrilixCBCommitmentType.Appearance = appearance18;
             this.alrilixCBCommitmentType.BackColor = System.Drawing.SystemColors.Window;
-            this.alrilixCBCommitmentType.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "CreationType", true));
+            this.alrilixCBCommitmentType.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "CommitmentType", true));
             this.alrilixCBCommitmentType.DisplayMember = "Description";
             this.alrilixCBCommitmentType.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
             this.alrilixCBCommitmentType.ForeColor = System.Drawing.SystemColors.WindowText;
@@ -1956,7 +1956,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             appearance19.ForeColor = System.Drawing.SystemColors.WindowText;
             this.alrilixDTCommitmentDate.Appearance = appearance19;
             this.alrilixDTCommitmentDate.BackColor = System.Drawing.SystemColors.Window;
-            this.alrilixDTCommitmentDate.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "ReportGenerationDate", true));
+            this.alrilixDTCommitmentDate.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "CommitmentDate", true));
             this.alrilixDTCommitmentDate.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
             this.alrilixDTCommitmentDate.ForeColor = System.Drawing.SystemColors.WindowText;
             this.alrilixDTCommitmentDate.Location = new System.Drawing.Point(214, 80);
