@@ -578,7 +578,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             // alrilixCheckEditIn3000Euro
             // 
             this.alrilixCheckEditIn3000Euro.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.alrilixCheckEditIn3000Euro.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "InConsideration", true));
+            this.alrilixCheckEditIn3000Euro.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "InC3", true));
             this.alrilixCheckEditIn3000Euro.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
             this.alrilixCheckEditIn3000Euro.ForeColor = System.Drawing.SystemColors.WindowText;
             this.alrilixCheckEditIn3000Euro.Location = new System.Drawing.Point(10, 278);
