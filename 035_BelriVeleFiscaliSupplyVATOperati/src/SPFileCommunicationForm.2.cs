@@ -247,8 +247,12 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             alrilixTEProtocolDocNumber.ReadOnly = BusinessStateFullTyped.SPFileHeads[0].GetFieldState(nameof(Objects.SPFileHead.ProtocolDocNumber)) == Framework.BaseBusiness.FieldStates.ReadOnly;
         }
 
+        private object formatTypeShown;
+
         private void alrilixCBFormatType_Validating(object sender, CancelEventArgs e)
         {
+            if (formatTypeShown != null && Equals(alrilixCBFormatType.Value, formatTypeShown))
+                return;
             if (Framework.Exceptions.ErrorWarningForm.ShowStandardDialog(MessageBoxButtons.YesNo, MessageBoxIcon.Question, "Attenzione: la modifica di questo parametro porterà alla perdita dei dati di dettaglio attualmente presenti nella comunicazione. Continuare?") == DialogResult.No)
             {
                 e.Cancel = true;
@@ -257,12 +261,15 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
 
         private void alrilixCBFormatType_Validated(object sender, EventArgs e)
         {
+            if (formatTypeShown != null && Equals(alrilixCBFormatType.Value, formatTypeShown))
+                return;
             SetTabDetails();
         }
 
         private void SetTabDetails()
         {
             tabDetails.TabPages.Clear();
+            formatTypeShown = alrilixCBFormatType.Value;
             if ((Enumerations.FormatType)alrilixCBFormatType.Value == Enumerations.FormatType.Analitico)
                 tabDetails.TabPages.Add(Analitico);
             else if ((Enumerations.FormatType)alrilixCBFormatType.Value == Enumerations.FormatType.Aggregato)
