@@ -150,6 +150,12 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
 
         protected override void OnWorkCompleted(RunWorkerCompletedEventArgs e)
         {
+            base.OnWorkCompleted(e);
+            if (e.Error != null)
+            {
+                BelriVel.eFiscali.SharedObjects.UI.MessageView.Show(MessageView.Level.Error, e.Error.Message);
+                return;
+            }
             //Visualizzazione risultati al completamento operazione
             MessagesLogListDisplayForm msgLog = new MessagesLogListDisplayForm(repResMgr, (string)null);
             msgLog.Show();
