@@ -502,7 +502,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             // 
             // alrilixComboC3Type
             // 
-            this.alrilixComboC3Type.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "OperationType", true));
+            this.alrilixComboC3Type.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "C3Type", true));
             this.alrilixComboC3Type.DisplayMember = "Description";
             this.alrilixComboC3Type.Location = new System.Drawing.Point(180, 352);
             this.alrilixComboC3Type.MasterBindingSource = this.businessBindingSource;
@@ -536,7 +536,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             appearance37.ForeColor = System.Drawing.SystemColors.WindowText;
             this.alrilixComboBoxVATNatureType.Appearance = appearance37;
             this.alrilixComboBoxVATNatureType.BackColor = System.Drawing.SystemColors.Window;
-            this.alrilixComboBoxVATNatureType.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "BLType", true));
+            this.alrilixComboBoxVATNatureType.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "VATNatureType", true));
             this.alrilixComboBoxVATNatureType.DisplayMember = "Description";
             this.alrilixComboBoxVATNatureType.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
             this.alrilixComboBoxVATNatureType.ForeColor = System.Drawing.SystemColors.WindowText;
