@@ -277,7 +277,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
 
         private void alrilixTECompanyCode_Validating(object sender, CancelEventArgs e)
         {
-            if(String.IsNullOrEmpty(alrilixTECompanyCode.Text ))
+            if(!String.IsNullOrEmpty(alrilixTECompanyCode.Text ))
               if (!this.BusinessStateFullInstanceTyped.CheckCompanyCodeChange((string)alrilixTECompanyCode.Value))
               {
                 this.BusinessStateFullInstance.WarningMessageLogListToIgnore.Add(new CompanyChangeNotPermitted());
