@@ -484,6 +484,9 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
 						{
 							this.queryData.ActiveCell.Row.Cells[COLUMN_SELECTED].Value = true;
 						}
+
+						this.UpdateRelatedRows(this.queryData.ActiveCell.Column.Key);
+
 						break;
 
 					#endregion
@@ -559,7 +562,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
 
 		private void UpdateRelatedRows(string fieldName)
 		{
-			var rows = queryData.Rows.Where(p => (int)p.Cells["VATData_0_DocCumulative"].Value == (int)queryData.ActiveRow.Cells["VATData_0_DocCumulative"].Value &&
+			var rows = queryData.Rows.GetAllNonGroupByRows().Where(p => (int)p.Cells["VATData_0_DocCumulative"].Value == (int)queryData.ActiveRow.Cells["VATData_0_DocCumulative"].Value &&
 				                                     (int)p.Cells["VATDataRows_1_DocCumulativeRow"].Value != (int)queryData.ActiveRow.Cells["VATDataRows_1_DocCumulativeRow"].Value);
 			foreach (var row in rows)
 			{
