@@ -387,6 +387,9 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI.Reports {
 					bool isReportONE;
 					isReportONE = SPFileCommunicationPrint.BuildPdfReport((SPFileCommunicationPrintParams)e.Argument);
 					e.Result = isReportONE;
+					if (!isReportONE) {
+						return;
+					}
 
 					//----------------------
 					if (((SPFileCommunicationPrintParams)e.Argument).PrintFileOption) {
