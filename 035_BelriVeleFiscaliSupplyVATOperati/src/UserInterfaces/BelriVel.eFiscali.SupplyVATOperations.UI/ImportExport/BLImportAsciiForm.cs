@@ -603,7 +603,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
         {
             if (dgwImportCompanies.Columns[e.ColumnIndex].Name.Equals("DestinationCompany"))
             {
-                if (dgwImportCompanies.Rows[e.RowIndex].Cells["SourceCompany"].Value != dgwImportCompanies.Rows[e.RowIndex].Cells["DestinationCompany"].Value)
+                if (!object.Equals(dgwImportCompanies.Rows[e.RowIndex].Cells["SourceCompany"].Value, dgwImportCompanies.Rows[e.RowIndex].Cells["DestinationCompany"].Value))
                 {
                     AlrilixDate _wholeImport = AlrilixDate.Null;
 
