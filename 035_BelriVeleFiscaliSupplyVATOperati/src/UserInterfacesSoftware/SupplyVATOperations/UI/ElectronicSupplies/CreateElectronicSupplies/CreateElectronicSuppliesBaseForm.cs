@@ -198,6 +198,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
 			elabParams.CommitmentKind = this.getCommitmentTypeComboBoxSelection();
 			elabParams.CommitmentDate = new AlrilixDate(this.alrilixDateTimeEditCommitmentDate.Value);
 			int elaborationYear=(int)(AlrilixInt)this.alrilixIntEditYear.Value;
+			elabParams.VatYear = elaborationYear;
 			System.Collections.ObjectModel.ReadOnlyCollection<string> companyIdList=base.GetAllSelectedCompanies();
 			elabParams.AddCompanies(companyIdList);
 		}
