@@ -36,6 +36,8 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI {
 
         private IContainer components;
 
+        private object cellValueBeforeEdit;
+
         private TabControl tabVATRows;
         private TabPage tabPage1;
         private AlrilixUltraGrid alrilixUltraGridVATRows;
@@ -202,6 +204,10 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI {
         private void alrilixUltraGridVATRows_AfterRowUpdate(object sender, RowEventArgs e) {
         }
 
+        private void alrilixUltraGridVATRows_BeforeEnterEditMode(object sender, CancelEventArgs e) {
+            this.cellValueBeforeEdit = this.alrilixUltraGridVATRows.ActiveCell != null ? this.alrilixUltraGridVATRows.ActiveCell.Value : null;
+        }
+
         private void alrilixUltraGridVATRows_BeforeRowsDeleted(object sender, BeforeRowsDeletedEventArgs e) {
             this.BusinessStateFullInstanceTyped.TotalVATAmount -= (AlrilixDecimal)e.Rows[0].Cells[this.BusinessStateFullInstanceTyped.Definition.VATDataRows_VATAmount.Alias].Value;
             this.BusinessStateFullInstanceTyped.TotalVATTaxable -= (AlrilixDecimal)e.Rows[0].Cells[this.BusinessStateFullInstanceTyped.Definition.VATDataRows_VATTaxable.Alias].Value;
@@ -212,12 +218,12 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI {
             if (this.alrilixUltraGridVATRows.ActiveRow != null) {
                 if (this.alrilixUltraGridVATRows.ActiveCell.DataChanged) {
                     if (this.alrilixUltraGridVATRows.ActiveCell.Column.Key.Equals(this.BusinessStateFullInstanceTyped.Definition.VATDataRows_VATAmount.Alias)) {
-                        this.BusinessStateFullInstanceTyped.TotalVATAmount -= (AlrilixDecimal)this.alrilixUltraGridVATRows.ActiveCell.OriginalValue;
+                        this.BusinessStateFullInstanceTyped.TotalVATAmount -= (AlrilixDecimal)this.cellValueBeforeEdit;
                         this.BusinessStateFullInstanceTyped.TotalVATAmount += (AlrilixDecimal)this.alrilixUltraGridVATRows.ActiveCell.Value;
                         this.BusinessStateFullInstanceTyped.TotalDoc = this.BusinessStateFullInstanceTyped.TotalVATAmount + this.BusinessStateFullInstanceTyped.TotalVATTaxable;
                     }
                     if (this.alrilixUltraGridVATRows.ActiveCell.Column.Key.Equals(this.BusinessStateFullInstanceTyped.Definition.VATDataRows_VATTaxable.Alias)) {
-                        this.BusinessStateFullInstanceTyped.TotalVATTaxable -= (AlrilixDecimal)this.alrilixUltraGridVATRows.ActiveCell.OriginalValue;
+                        this.BusinessStateFullInstanceTyped.TotalVATTaxable -= (AlrilixDecimal)this.cellValueBeforeEdit;
                         this.BusinessStateFullInstanceTyped.TotalVATTaxable += (AlrilixDecimal)this.alrilixUltraGridVATRows.ActiveCell.Value;
                         this.BusinessStateFullInstanceTyped.TotalDoc = this.BusinessStateFullInstanceTyped.TotalVATAmount + this.BusinessStateFullInstanceTyped.TotalVATTaxable;
                     }
@@ -510,6 +516,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI {
             this.alrilixUltraGridVATRows.Size = new System.Drawing.Size(1072, 181);
             this.alrilixUltraGridVATRows.TabIndex = 0;
             this.alrilixUltraGridVATRows.AfterExitEditMode += new System.EventHandler(this.alrilixUltraGridVATRows_AfterExitEditMode);
+            this.alrilixUltraGridVATRows.BeforeEnterEditMode += new System.ComponentModel.CancelEventHandler(this.alrilixUltraGridVATRows_BeforeEnterEditMode);
             this.alrilixUltraGridVATRows.AfterRowUpdate += new Infragistics.Win.UltraWinGrid.RowEventHandler(this.alrilixUltraGridVATRows_AfterRowUpdate);
             this.alrilixUltraGridVATRows.BeforeRowsDeleted += new Infragistics.Win.UltraWinGrid.BeforeRowsDeletedEventHandler(this.alrilixUltraGridVATRows_BeforeRowsDeleted);
             // 
