@@ -323,6 +323,10 @@ namespace BelriVel.eFiscali.SupplyVatOperations.Import
             CompanyKey companyKey = new CompanyKey();
             companyKey.CompanyCode = dataImportParams.CompanyCode;
             companyKey.VATYear = companyRec.VATYear;
+            if (dataImportParams.SourceApplType == SharedObjects.Enumerations.SourceApplType.ESATAX)
+            {
+                companyKey.VATYear = dataImportParams.Year;
+            }
             return companyKey;
         }
         #endregion
