@@ -767,11 +767,11 @@ namespace BelriVel.eFiscali.SupplyVatOperations.Import.Ascii
 
 				try
 				{
-					if (!string.IsNullOrEmpty(this.FiscalCode.Trim()))
+					if (!string.IsNullOrEmpty((this.FiscalCode ?? string.Empty).Trim()))
 					{
 						sValue = this.FiscalCode;
 					}
-					else if (!string.IsNullOrEmpty(this.VATRegNo.Trim()))
+					else if (!string.IsNullOrEmpty((this.VATRegNo ?? string.Empty).Trim()))
 					{
 						sValue = this.VATRegNo;
 					}
