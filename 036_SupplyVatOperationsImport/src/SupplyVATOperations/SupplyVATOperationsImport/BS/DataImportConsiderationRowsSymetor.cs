@@ -124,15 +124,16 @@ namespace BelriVel.eFiscali.SupplyVatOperations.Import.Ascii
 
 
             //importare se non si tratta di categorie fiscali non rilevanti (vedere specifiche di scaricamento)
-            bool isVATRegisterThatShouldNotBeImported = int.Parse((string)considerationRowRec.Record[14].Value) == (int)VATRegisterCategory.SALE
+            bool isVATRegisterThatShouldNotBeImported = string.IsNullOrWhiteSpace((string)considerationRowRec.Record[14].Value)
+                                        ||  string.Compare((string)considerationRowRec.Record[14].Value, "blank", true) == 0
+                                        || int.Parse((string)considerationRowRec.Record[14].Value) == (int)VATRegisterCategory.SALE
                                         || int.Parse((string)considerationRowRec.Record[14].Value) == (int)VATRegisterCategory.SHOPPING
                                         || int.Parse((string)considerationRowRec.Record[14].Value) == (int)VATRegisterCategory.PURCHASE_SALE
                                         || int.Parse((string)considerationRowRec.Record[14].Value) == (int)VATRegisterCategory.CASH_RECEIPTS
                                         || int.Parse((string)considerationRowRec.Record[14].Value) == (int)VATRegisterCategory.SALE_GOLD_AND_UNMINTED_SILVER
                                         || int.Parse((string)considerationRowRec.Record[14].Value) == (int)VATRegisterCategory.SHOPPING_MONETARY_GOLD_MONETARY_UNMINTED_SILVER
                                         || int.Parse((string)considerationRowRec.Record[14].Value) == (int)VATRegisterCategory.SHOPPING_PURCHASE
-                                        || int.Parse((string)considerationRowRec.Record[14].Value) == (int)VATRegisterCategory.SHOPPING_SALE
-                                        ||  string.Compare((string)considerationRowRec.Record[14].Value, "blank", true) == 0;
+                                        || int.Parse((string)considerationRowRec.Record[14].Value) == (int)VATRegisterCategory.SHOPPING_SALE;
 
 
             bool result = base.ValidateRecord(dataImportParams, considerationRowRec);
