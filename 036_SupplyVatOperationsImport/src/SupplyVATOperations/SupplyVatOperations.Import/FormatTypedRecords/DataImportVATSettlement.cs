@@ -147,7 +147,7 @@ namespace BelriVel.eFiscali.SupplyVatOperations.Import
                 {
                     try
                     {
-                        Objects.VATSettlementKey vatSettlementKey = new Objects.VATSettlementKey(vatSettlementRowRec.CompanyCode, vatSettlementRowRec.VATYear, vatSettlementRowRec.VATSettlementGroup, vatSettlementRowRec.VATPeriodicity, vatSettlementRowRec.ReferenceMonth, vatSettlementRowRec.ReferenceQuarter, vatSettlementRowRec.VATActivityCode);
+                        Objects.VATSettlementKey vatSettlementKey = new Objects.VATSettlementKey(dataImportParams.CompanyCode, vatSettlementRowRec.VATYear, vatSettlementRowRec.VATSettlementGroup, vatSettlementRowRec.VATPeriodicity, vatSettlementRowRec.ReferenceMonth, vatSettlementRowRec.ReferenceQuarter, vatSettlementRowRec.VATActivityCode);
 
                         vatSettlementBS.Read(vatSettlementKey);
 
