@@ -952,7 +952,7 @@ namespace BelriVel.eFiscali.SupplyVatOperations.Import.Ascii
             #region Date section
             private bool IsValidRow(IVATAttachmentRowRec vatAttachmentRowRec)
             {
-                bool valid = false;
+                bool valid = true;
                 if (FilterByYear)
                 {
                     valid = IsValidYear(vatAttachmentRowRec);
