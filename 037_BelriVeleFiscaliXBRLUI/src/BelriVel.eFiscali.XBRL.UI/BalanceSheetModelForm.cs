@@ -229,6 +229,7 @@ namespace BelriVel.eFiscali.XBRL.UI
                     this.BusinessStateFullTyped.HeadingCharacterDimension = (AlrilixInt)(int)size;
                     this.BusinessStateFullTyped.HeadingBoldLettersFlag = HeadingAndFootFontDialog.Font.Bold;
                     this.BusinessStateFullTyped.HeadingItalicsFlag = HeadingAndFootFontDialog.Font.Italic;
+                    this.BusinessStateFullTyped.HeadingUnderlinedFlag = HeadingAndFootFontDialog.Font.Underline;
                     this.StateFormManager.Validated();
                 }
             }
@@ -378,6 +379,7 @@ namespace BelriVel.eFiscali.XBRL.UI
                             modelLevel.CharacterDimension = (AlrilixInt)(int)size;
                             modelLevel.BoldLettersFlag = HeadingAndFootFontDialog.Font.Bold;
                             modelLevel.ItalicsFlag = HeadingAndFootFontDialog.Font.Italic;
+                            modelLevel.UnderlinedFlag = HeadingAndFootFontDialog.Font.Underline;
                             this.StateFormManager.Validated();
                         }
                     }
