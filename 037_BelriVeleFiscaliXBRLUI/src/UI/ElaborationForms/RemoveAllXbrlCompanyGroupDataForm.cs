@@ -76,7 +76,7 @@ namespace BelriVel.eFiscali.XBRL.UI
             base.OnClosing(e);
 
             // Chiude la connessione copia se viene chiusa la form
-            if (cnnCopy != null)
+            if (cnnCopy != null && !e.Cancel)
                 cnnCopy.Close();
         }        
 
