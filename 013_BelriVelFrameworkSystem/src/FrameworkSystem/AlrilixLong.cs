@@ -443,7 +443,7 @@ namespace BelriVel.Framework.BaseTypes {
                 }
             }
             else if (obj == DBNull.Value) {
-                value = 1;
+                value = m_HasValue ? 1 : 0;
             } else if (obj == null) {
                 if (m_HasValue == false) {
                     value = 0;

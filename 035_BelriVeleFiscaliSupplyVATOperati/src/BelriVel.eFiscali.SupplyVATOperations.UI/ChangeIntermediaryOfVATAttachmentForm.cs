@@ -95,7 +95,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             base.OnClosing(e);
 
             // Chiudo la connessione
-            if (this.cnnClone != null)
+            if (this.cnnClone != null && !e.Cancel)
                 this.cnnClone.Close();
         }
 

@@ -104,7 +104,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
 			base.OnClosing (e);
 			
 			// Rilascio oggetti
-			if (cnnClone != null)
+			if (cnnClone != null && !e.Cancel)
 			{
 				cnnClone.Close();
 			}

@@ -227,7 +227,7 @@ namespace BelriVel.eFiscali.Xbrl.Import.Ascii
                 {
                     String locationBalanceSheetCEEAccountAux = (String)record[fieldIndex].Value;
                     locationBalanceSheetCEEAccountAux = locationBalanceSheetCEEAccountAux.Replace(decimalCharOri, decimalCharNew);
-                    locationBalanceSheetCEEAccount = (AlrilixDecimal)Decimal.Parse(locationBalanceSheetCEEAccountAux);
+                    locationBalanceSheetCEEAccount = (AlrilixDecimal)Decimal.Parse(locationBalanceSheetCEEAccountAux, new System.Globalization.NumberFormatInfo { NumberDecimalSeparator = decimalCharNew, NumberGroupSeparator = decimalCharOri });
                 }
                 catch (Exception ex)
                 {

@@ -48,7 +48,7 @@ namespace BelriVel.Framework.SqlObjectModel
 
         public QualifiedParameter AddColumn(QualifiedColumnName column,System.Type dataType, object value, string parameterName = null)
         {
-            ArgumentNullCheck(value, "dataType", "AddColumn");
+            ArgumentNullCheck(dataType, "dataType", "AddColumn");
             if (parameterName == null)
                 parameterName = column.ColumnName;
             QualifiedParameter parameter = CreateParameter(parameterName, dataType, value);
@@ -77,7 +77,7 @@ namespace BelriVel.Framework.SqlObjectModel
 
         public QualifiedParameter AddColumn(string tableName, string columName, System.Type dataType, object value, string parameterName = null)
         {
-            ArgumentNullCheck(value, "dataType", "AddColumn");
+            ArgumentNullCheck(dataType, "dataType", "AddColumn");
             if (parameterName == null)
                 parameterName = columName;
             QualifiedParameter parameter = CreateParameter(parameterName, dataType, value);
@@ -100,7 +100,7 @@ namespace BelriVel.Framework.SqlObjectModel
 
         public QualifiedParameter AddColumn(string columName, System.Type dataType, object value, string parameterName = null)
         {
-            ArgumentNullCheck(value, "dataType", "AddColumn");
+            ArgumentNullCheck(dataType, "dataType", "AddColumn");
             if (parameterName == null)
                 parameterName = columName;
             QualifiedParameter parameter = CreateParameter(parameterName, dataType, value);

@@ -23,7 +23,7 @@ namespace BelriVel.Framework.Authentication
                 if(ServiceSecurityContext.Current.WindowsIdentity != null)
                 {
                     WindowsIdentity windowsIdentity = ServiceSecurityContext.Current.WindowsIdentity;
-                    SecurityIdentifier sid = windowsIdentity.Owner;
+                    SecurityIdentifier sid = windowsIdentity.User;
                     var isAuthenticated = windowsIdentity.IsAuthenticated;
 
                     return new ALRILIXAuthenticationResult(isAuthenticated && sid != null, sid != null ? sid.Value : null);
@@ -34,7 +34,7 @@ namespace BelriVel.Framework.Authentication
                     if (iidentity.IsAuthenticated && iidentity is WindowsIdentity)
                     {
                         var identity = (WindowsIdentity)iidentity;
-                        SecurityIdentifier sid = identity.Owner;
+                        SecurityIdentifier sid = identity.User;
 
                         return new ALRILIXAuthenticationResult(true, sid.Value);
                     }

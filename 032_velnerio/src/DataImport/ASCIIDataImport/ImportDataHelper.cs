@@ -35,7 +35,7 @@ namespace BelriVel.eFiscali.AsciiDataImport
 		{
 			string alrilixDecimalString = decimalValue.Replace(decimalCharOri, decimalCharNew);
 			AlrilixDecimal alrilixDecimal = new AlrilixDecimal(19, 6, AlrilixDecimal.DefaultRounding);
-			alrilixDecimal.Assign(decimal.Parse(alrilixDecimalString));
+			alrilixDecimal.Assign(decimal.Parse(alrilixDecimalString, new System.Globalization.NumberFormatInfo { NumberDecimalSeparator = decimalCharNew, NumberGroupSeparator = decimalCharOri }));
 
 			return alrilixDecimal;
 		}

@@ -144,7 +144,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI.Reports
         protected override void OnClosing(CancelEventArgs e)
         {
             base.OnClosing(e);
-            if (this.cnnClone != null)
+            if (this.cnnClone != null && !e.Cancel)
             {
                 this.cnnClone.Close();
             }

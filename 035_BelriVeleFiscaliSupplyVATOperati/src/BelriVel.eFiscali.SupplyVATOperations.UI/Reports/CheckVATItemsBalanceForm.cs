@@ -115,7 +115,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI.Reports
         {
             base.OnClosing(e);
 
-            if (this.cnnClone != null)
+            if (this.cnnClone != null && !e.Cancel)
             {
                 this.cnnClone.Close();
             }

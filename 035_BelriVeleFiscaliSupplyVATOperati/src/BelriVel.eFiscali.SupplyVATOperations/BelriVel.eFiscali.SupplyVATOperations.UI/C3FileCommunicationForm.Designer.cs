@@ -1272,7 +1272,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             appearance97.ForeColor = System.Drawing.SystemColors.WindowText;
             this.alrilixTEAtecoCode.Appearance = appearance97;
             this.alrilixTEAtecoCode.BackColor = System.Drawing.SystemColors.Window;
-            this.alrilixTEAtecoCode.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "VATRegNo", true));
+            this.alrilixTEAtecoCode.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.businessBindingSource, "AtecoCode", true));
             this.alrilixTEAtecoCode.Font = new System.Drawing.Font("Microsoft Sans Serif", 8F);
             this.alrilixTEAtecoCode.ForeColor = System.Drawing.SystemColors.WindowText;
             this.alrilixTEAtecoCode.Location = new System.Drawing.Point(722, 21);

@@ -97,7 +97,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
         protected override void OnClosing(System.ComponentModel.CancelEventArgs e)
         {
             base.OnClosing(e);
-            if (cnnClone != null)
+            if (cnnClone != null && !e.Cancel)
                 cnnClone.Close();
         }
 

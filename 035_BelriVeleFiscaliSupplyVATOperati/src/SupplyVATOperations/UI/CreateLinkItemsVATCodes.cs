@@ -79,7 +79,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
         {
             base.OnClosing(e);
 
-            if (this.cnnClone != null)
+            if (this.cnnClone != null && !e.Cancel)
                 this.cnnClone.Close();
         }
 

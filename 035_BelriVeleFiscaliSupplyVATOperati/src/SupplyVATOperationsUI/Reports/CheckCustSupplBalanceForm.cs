@@ -161,7 +161,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI.Reports
         {
             base.OnClosing(e);
 
-            if (cnnClone != null)
+            if (cnnClone != null && !e.Cancel)
                 cnnClone.Close();
         }
         #endregion

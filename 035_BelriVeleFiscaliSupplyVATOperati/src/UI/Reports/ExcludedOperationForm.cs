@@ -147,7 +147,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI.Reports {
 
             base.OnClosing(e);
 
-            if (cnnClone != null) {
+            if (cnnClone != null && !e.Cancel) {
                 cnnClone.Close();
             }
         }

@@ -116,7 +116,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
 
             /// Controllo di aver inizializzato "cnnClone" anche perche "OnClosing" viene 
             /// chiamato anche in caso di errore di "OnLoad" (Es.: se manca un parametro all'interno del sistema informativo)
-            if (cnnClone != null)
+            if (cnnClone != null && !e.Cancel)
             {
                 if (telematicFileBS != null)
                     telematicFileBS.ProgressChanged -= telematicFileBS_ProgressChanged;

@@ -64,7 +64,7 @@ namespace BelriVel.eFiscali.XBRL.UI
             base.OnClosing(e);
 
             // Chiude la connessione eventualmente ancora aperta
-            if (elabCnn != null)
+            if (elabCnn != null && !e.Cancel)
                 elabCnn.Close();
         }
 

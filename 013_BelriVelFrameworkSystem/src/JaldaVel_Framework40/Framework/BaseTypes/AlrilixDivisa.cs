@@ -165,7 +165,7 @@ namespace BelriVel.Framework.BaseTypes {
 			bool retVal;
 
 			if (obj != null)
-				retVal = (CompareTo(obj) == 0);
+				retVal = (obj is AlrilixDivisa || obj is DBNull) && (CompareTo(obj) == 0);
 			else
 				retVal = this.IsNull;
 			return retVal;
@@ -224,7 +224,7 @@ namespace BelriVel.Framework.BaseTypes {
 				else
 					retVal = -1;
 			} else if (obj == DBNull.Value) {
-				retVal = 1;
+				retVal = IsNull ? 0 : 1;
 			} else if (obj == null) {
 				if (IsNull)
 					retVal = 0;

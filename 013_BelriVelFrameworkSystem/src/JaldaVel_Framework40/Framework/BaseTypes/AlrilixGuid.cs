@@ -96,7 +96,7 @@ namespace BelriVel.Framework.BaseTypes {
 				else
 					return -1;
 			} else if (obj == DBNull.Value) {
-				retVal = 1;
+				retVal = m_HasValue ? 1 : 0;
 			} else if (obj == null) {
 
 				if (!m_HasValue)
@@ -137,7 +137,7 @@ namespace BelriVel.Framework.BaseTypes {
 			bool retVal;
 
 			if (obj != null)
-				retVal = (this.CompareTo(obj) == 0);
+				retVal = (obj is AlrilixGuid || obj is Guid || obj is DBNull || obj is System.String) && (this.CompareTo(obj) == 0);
 			else
 				retVal = !m_HasValue;
 			return retVal;

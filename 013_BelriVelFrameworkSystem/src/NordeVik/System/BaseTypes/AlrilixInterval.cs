@@ -1074,7 +1074,7 @@ namespace BelriVel.Framework.BaseTypes
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return m_Intvl.GetHashCode();
+			return m_HasValue ? m_Intvl.GetHashCode() : 0;
 		}
 	}
 }

@@ -400,7 +400,7 @@ namespace BelriVel.Framework.BaseTypes
 
         public override int GetHashCode()
         {
-            return m_Val.GetHashCode();
+            return m_HasValue ? m_Val.GetHashCode() : 0;
         }
 
         #endregion

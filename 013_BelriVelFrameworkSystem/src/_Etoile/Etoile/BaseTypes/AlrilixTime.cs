@@ -269,7 +269,7 @@ namespace BelriVel.Framework.BaseTypes
 
         public override int GetHashCode()
         {
-            return m_Dt.GetHashCode();
+            return m_HasValue ? m_Dt.GetHashCode() : 0;
         }
         #endregion
         #region iComparable Members
@@ -294,7 +294,7 @@ namespace BelriVel.Framework.BaseTypes
             }
             else if (ReferenceEquals((obj), DBNull.Value))
             {
-                retval = 1;
+                retval = m_HasValue ? 1 : 0;
             }
             else if (obj == null)
             {

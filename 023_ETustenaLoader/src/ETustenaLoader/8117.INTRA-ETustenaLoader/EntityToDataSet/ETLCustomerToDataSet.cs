@@ -50,9 +50,13 @@ namespace BelriVel.ELoaders.ETustenaLoader.EntityToDataSet
                 {
                     string[] pars = new string[2] { e.PartyEntity.HeadElement.GetFieldStringValue("ind_clifor"), e.PartyEntity.HeadElement.GetFieldStringValue("cod_clifor") };
                     object res = EDataReader.ExecuteScalar("SELECT dat_obsoleto FROM CO_CLIFOR WHERE ind_clifor=@P0 AND cod_clifor=@P1", pars, base.LoginObj.Connection, base.CurrentTransaction);
-                    if (res == null)
+                    if (res == null || res == DBNull.Value)
                     {
                         e.PartyEntity.HeadElement.SetFieldValue("dat_obsoleto", DateTime.Today);
+                    }
+                    else
+                    {
+                        e.PartyEntity.HeadElement.SetFieldValue("dat_obsoleto", res);
                     }
                 }
                 else

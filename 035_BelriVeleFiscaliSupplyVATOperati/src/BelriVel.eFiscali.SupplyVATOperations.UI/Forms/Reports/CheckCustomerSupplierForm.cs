@@ -159,7 +159,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI.Reports
             base.OnClosing(e);
 
             // Close connection.
-            if (this.cnnClone != null)
+            if (this.cnnClone != null && !e.Cancel)
             {
                 this.cnnClone.Close();
             }

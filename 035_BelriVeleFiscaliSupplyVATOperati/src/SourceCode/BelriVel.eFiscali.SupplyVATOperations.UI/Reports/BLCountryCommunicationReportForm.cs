@@ -150,7 +150,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI.Reports
         {
             base.OnClosing(e);
 
-            if (cnnClone != null)
+            if (cnnClone != null && !e.Cancel)
                 cnnClone.Close();
         }
 

@@ -188,7 +188,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI.Reports {
         protected override void OnClosing(CancelEventArgs e) {
             base.OnClosing(e);
 
-            if (cnnClone != null) {
+            if (cnnClone != null && !e.Cancel) {
                 cnnClone.Close();
             }
         }

@@ -287,7 +287,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI.Reports {
 
 		protected override void OnClosing(System.ComponentModel.CancelEventArgs e) {
 			base.OnClosing(e);
-			if (cnnClone != null) {
+			if (cnnClone != null && !e.Cancel) {
 				cnnClone.Close();
 			}
 		}

@@ -90,7 +90,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
         {
             base.OnClosing(e);
 
-            if (cnnClone != null)
+            if (cnnClone != null && !e.Cancel)
                 cnnClone.Close();
         }
 

@@ -245,6 +245,7 @@ namespace BelriVel.eFiscali.XBRL.UI
                         accountSituationCEEHeading.CharacterDimension = (AlrilixInt)(int)(decimal)decimalValue;
                         accountSituationCEEHeading.BoldLettersFlag = (AlrilixBool)this.fontDialogHeadingSettings.Font.Bold;
                         accountSituationCEEHeading.ItalicsFlag = (AlrilixBool)this.fontDialogHeadingSettings.Font.Italic;
+                        accountSituationCEEHeading.UnderlinedFlag = (AlrilixBool)this.fontDialogHeadingSettings.Font.Underline;
 
                         // Faccio la convalida
                         this.StateFormManager.Validated();

@@ -104,7 +104,7 @@ namespace BelriVel.eFiscali.XBRL.UI
         {
             base.OnClosing(e);
 
-            if (elabCnn != null)
+            if (elabCnn != null && !e.Cancel)
             {
                 elabCnn.Close();
             }

@@ -104,7 +104,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
             //Invoco il metodo della classe base
             base.OnClosing(e);
 
-            if (cnnClone != null)
+            if (cnnClone != null && !e.Cancel)
                 cnnClone.Close();
         }
 

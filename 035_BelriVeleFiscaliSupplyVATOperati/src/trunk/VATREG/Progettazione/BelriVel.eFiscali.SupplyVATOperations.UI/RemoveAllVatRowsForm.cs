@@ -69,7 +69,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
         protected override void OnClosing(CancelEventArgs e)
         {
             base.OnClosing(e);
-            if (cnnClone != null)
+            if (cnnClone != null && !e.Cancel)
                 cnnClone.Close();
         }
 

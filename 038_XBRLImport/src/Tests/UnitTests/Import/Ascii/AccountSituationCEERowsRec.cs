@@ -153,7 +153,7 @@ namespace BelriVel.eFiscali.Xbrl.Import.Ascii
                 {
                     string alfa = (string) record[index].Value; 
                     alfa = alfa.Replace(decimalCharOri, decimalCharNew);
-                    result = decimal.Parse(alfa);
+                    result = decimal.Parse(alfa, new System.Globalization.NumberFormatInfo { NumberDecimalSeparator = decimalCharNew, NumberGroupSeparator = decimalCharOri });
                 }
                 catch (Exception ex)
                 {
@@ -182,7 +182,7 @@ namespace BelriVel.eFiscali.Xbrl.Import.Ascii
                     if (string.IsNullOrEmpty(alfa) == false)
                     {  
                        alfa = alfa.Replace(decimalCharOri, decimalCharNew);
-                       result = decimal.Parse(alfa);
+                       result = decimal.Parse(alfa, new System.Globalization.NumberFormatInfo { NumberDecimalSeparator = decimalCharNew, NumberGroupSeparator = decimalCharOri });
                     }
                 }
                 catch (Exception ex)
@@ -212,7 +212,7 @@ namespace BelriVel.eFiscali.Xbrl.Import.Ascii
                     if (string.IsNullOrEmpty(alfa) == false)
                     {  
                        alfa = alfa.Replace(decimalCharOri, decimalCharNew);
-                       result = decimal.Parse(alfa);
+                       result = decimal.Parse(alfa, new System.Globalization.NumberFormatInfo { NumberDecimalSeparator = decimalCharNew, NumberGroupSeparator = decimalCharOri });
                     }
                 }
                 catch (Exception ex)

@@ -165,7 +165,7 @@ using BelriVel.PdfReport.Exceptions;
         {
             base.OnClosing(e);
 
-            if (this.cnnClone != null)
+            if (this.cnnClone != null && !e.Cancel)
                 this.cnnClone.Close();
         }
         

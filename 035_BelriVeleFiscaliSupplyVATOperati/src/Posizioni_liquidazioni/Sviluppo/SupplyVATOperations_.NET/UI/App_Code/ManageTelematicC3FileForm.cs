@@ -99,7 +99,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
 		protected override void OnClosing(CancelEventArgs e)
 		{
 			base.OnClosing(e);
-			if (this.cnnClone != null)
+			if (this.cnnClone != null && !e.Cancel)
 			{
 				this.telematicFileBS.ProgressChanged -= new ProgressElaborationEventHandler(telematicFileBS_ProgressChanged);
 				this.cnnClone.Close();

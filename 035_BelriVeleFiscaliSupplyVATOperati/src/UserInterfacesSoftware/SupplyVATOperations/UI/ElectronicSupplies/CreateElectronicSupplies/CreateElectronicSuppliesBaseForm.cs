@@ -136,7 +136,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
 		protected override void OnClosing(System.ComponentModel.CancelEventArgs e)
 		{
 			base.OnClosing(e);
-			if (this.cnnClone != null) { this.cnnClone.Close(); }
+			if (this.cnnClone != null && !e.Cancel) { this.cnnClone.Close(); }
 		}
 		#endregion
 		#region Elaboration

@@ -662,7 +662,7 @@ namespace BelriVel.eFiscali.SupplyVatOperations.Import
             if (vatAttachmentRowRec.HaveC3UsageType || vatAttachmentRowRec.HaveVATSubjectType || vatAttachmentRowRec.HaveGroupingCode || vatAttachmentRowRec.HaveReceiptPaymentType || vatAttachmentRowRec.HavePaymentType)
             {
                 UpdateStatement updateStatement = new UpdateStatement(vatAttachmentRowBS.Definition.VATAttachmentRow.DBName);
-                updateStatement.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, vatAttachmentRowBS.Definition.VATAttachmentRow_CompanyCode.DBName, CompareOperators.EqualTo, vatAttachmentRowRec.CompanyCode);
+                updateStatement.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, vatAttachmentRowBS.Definition.VATAttachmentRow_CompanyCode.DBName, CompareOperators.EqualTo, companyBS.CompanyCode);
                 updateStatement.ClausesList.AddCompareToValue(BinaryLogicalOperators.And, vatAttachmentRowBS.Definition.VATAttachmentRow_VATYear.DBName, CompareOperators.EqualTo, vatAttachmentRowRec.VATYear);
                 updateStatement.ClausesList.AddCompareToValue(BinaryLogicalOperators.And, vatAttachmentRowBS.Definition.VATAttachmentRow_RecordingDate.DBName, CompareOperators.EqualTo, vatAttachmentRowRec.RecordingDate);
                 updateStatement.ClausesList.AddCompareToValue(BinaryLogicalOperators.And, vatAttachmentRowBS.Definition.VATAttachmentRow_RecordingNumber.DBName, CompareOperators.EqualTo, vatAttachmentRowRec.RecordingNumber);
