@@ -46,6 +46,22 @@ namespace eFiscali.Tests
         }
 
         [Fact]
+        public void CompanyMasterShareCapitalKeepsItsDecimalsInACultureWithTheDotAsDecimalMark()
+        {
+            var master = new CompanyMasterRec { Record = ReadLine("2024;AZ01;Azienda" + new string(';', 25) + "1000.50") };
+            System.Globalization.CultureInfo previous = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
+            try
+            {
+                Assert.Equal(1000.50m, (decimal)master.CorporationStock);
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = previous;
+            }
+        }
+
+        [Fact]
         public void XbrlAccountSituationRowGivesItsFieldsAndItsAmountInTheItalianCulture()
         {
             var row = new BelriVel.eFiscali.Xbrl.Import.Ascii.AccountSituationCEERowsRec();
@@ -67,6 +83,16 @@ namespace eFiscali.Tests
             {
                 System.Threading.Thread.CurrentThread.CurrentCulture = previous;
             }
+        }
+
+        [Fact]
+        public void ASymetorConsiderationRowWithABlankRegisterCategoryIsImported()
+        {
+            var row = new BelriVel.eFiscali.SupplyVatOperations.Import.Ascii.ConsiderationRowTrgsRec { Record = ReadLine("20240315;1;0;;;;;4;1" + new string(';', 34)) };
+            var parameters = new BelriVel.eFiscali.DataImport.DataImportParams(new BelriVel.eFiscali.DataImport.CompanyImportParams())
+                { PeriodBeginDate = new BelriVel.Framework.BaseTypes.AlrilixDate(2024, 1, 1), PeriodEndDate = new BelriVel.Framework.BaseTypes.AlrilixDate(2024, 12, 31) };
+
+            Assert.True(new BelriVel.eFiscali.SupplyVatOperations.Import.Ascii.DataImportConsiderationRowsSymetor(null, null).ValidateRecord(parameters, row));
         }
     }
 }

@@ -46,5 +46,33 @@ namespace eFiscali.Tests
                 "/configuration/userSettings/BelriVel.eFiscali.ObjectsLibrary.Environment.eFiscaliSettings/setting[@name='IntegratedWithE']/value").InnerText);
             Assert.NotNull(doc.SelectSingleNode("/configuration/HelpSettings"));
         }
+
+        [Fact]
+        public void UpdateConfigWithNoInstallFolderInTheRegistryStillSavesTheSettings()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "configadmin-" + Path.GetRandomFileName());
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "eFiscali_3.exe.config"), "<configuration><appSettings /></configuration>");
+            object installed = Registry.GetValue(Registry.LocalMachine + @"\SOFTWARE\BelriVel\e/fiscali_3", "Path", null);
+            string previous = Directory.GetCurrentDirectory();
+            Directory.SetCurrentDirectory(dir);
+            try
+            {
+                if (installed != null)
+                    using (RegistryKey key = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\BelriVel\e/fiscali_3", true))
+                        key.DeleteValue("Path");
+                new BelriVel.eFiscali.ConfigAdmin.ConfigAdmin().UpdateConfig();
+            }
+            finally
+            {
+                Directory.SetCurrentDirectory(previous);
+                if (installed != null)
+                    Registry.SetValue(Registry.LocalMachine + @"\SOFTWARE\BelriVel\e/fiscali_3", "Path", installed);
+            }
+
+            var doc = new XmlDocument();
+            doc.Load(Path.Combine(dir, "eFiscali_3.exe.config"));
+            Assert.Equal("EnvPlugIn.xml", ((XmlElement)doc.SelectSingleNode("/configuration/appSettings/add[@key='SystemSettings.EnvironmentPlugInFileName']")).GetAttribute("value"));
+        }
     }
 }

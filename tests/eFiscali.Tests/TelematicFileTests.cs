@@ -180,5 +180,17 @@ namespace eFiscali.Tests
             Assert.True(report.IsEmpty);
             Assert.False(report.ThereAreErrorsOrWarnings);
         }
+
+        [Fact]
+        public void LogsOfAMessageListAreReportedAsLogsNotWarnings()
+        {
+            var messages = new BelriVel.Framework.Exceptions.WarningMessageLogList();
+            messages.Add(new CreateVATFileElabSucceededLog("AZ01", "1"));
+            var report = new ReportResultManager();
+            report.Add(messages);
+            Assert.Equal(1, report.Count);
+            Assert.Equal(0, report.WarningsCount);
+            Assert.False(report.ThereAreWarnings);
+        }
     }
 }

@@ -84,6 +84,32 @@ namespace eFiscali.Tests
         }
 
         [Fact]
+        public void DismissedSupplier_WithNoDateInENet_IsMarkedObsoleteToday()
+        {
+            LoginObjects lo = Login();
+            DataRow supplier = lo.Connection.Database.Tables["GT02_CLIENTIFORNITORI"].Select("GT02_ID = 20")[0];
+            supplier["GT02_CODICEGE"] = "F|000003";
+            supplier["GT02_FLGDISMESSO"] = "1";
+            lo.Connection.Database.Tables["CO_CLIFOR"].Rows.Add("F", "000003", DBNull.Value);
+            Entity entity;
+            EntityBizData data = Convert(lo, ETLSupplier.Tag, out entity);
+            Assert.Equal(DateTime.Today, ((ExtEntityData)data).ExtenderEntityData.EntityDataSet.Tables["CO_CLIFOR"].Rows[0]["dat_obsoleto"]);
+        }
+
+        [Fact]
+        public void DismissedCustomer_KeepsTheDateItWasMadeObsoleteInENet()
+        {
+            LoginObjects lo = Login();
+            DataRow customer = lo.Connection.Database.Tables["GT02_CLIENTIFORNITORI"].Select("GT02_ID = 10")[0];
+            customer["GT02_CODICEGE"] = "C|000001";
+            customer["GT02_FLGDISMESSO"] = "1";
+            lo.Connection.Database.Tables["CO_CLIFOR"].Rows[0]["dat_obsoleto"] = new DateTime(2020, 3, 31);
+            Entity entity;
+            EntityBizData data = Convert(lo, ETLCustomer.Tag, out entity);
+            Assert.Equal(new DateTime(2020, 3, 31), ((ExtEntityData)data).ExtenderEntityData.EntityDataSet.Tables["CO_CLIFOR"].Rows[0]["dat_obsoleto"]);
+        }
+
+        [Fact]
         public void Agent_IsConvertedToPersonalDataAndAgent()
         {
             Entity entity;
@@ -120,6 +146,13 @@ namespace eFiscali.Tests
             Assert.Equal("INS", head["cod_stato_doc"]);
             Assert.Equal(2, data.EntityDataSet.Tables["OR_ORDINIR"].Rows.Count);
             Assert.Equal("A", data.EntityDataSet.Tables["OR_ORDINIR"].Rows[0]["ind_tiporiga"]);
+        }
+
+        [Fact]
+        public void Order_WhoseCustomerIsNotInENet_IsRefused()
+        {
+            Entity entity;
+            Assert.Throws<InvalidOperationException>(() => Convert(Login(), ETLOrder.Tag, out entity));
         }
 
         [Fact]

@@ -93,6 +93,27 @@ namespace eFiscali.Tests
                 return rows;
             }
 
+            /// <summary>Dati IVA, New of year 2024, a row inserted: its VAT amount typed 100, then 150 in the same row; the document's total VAT amount.</summary>
+            public string EditAVATAmountTwice()
+            {
+                InfoSystem infoSystem;
+                var form = new VATDataForm(Login(out infoSystem), infoSystem);
+                BelriVel.eFiscali.Environment.GlobalParam.Instance.CurrentYear = 2024; // the seed's VAT year
+                var grid = (BelriVel.Framework.GridControls.AlrilixUltraGrid)typeof(VATDataForm).GetField("alrilixUltraGridVATRows", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                form.Show();
+                typeof(BelriVel.Framework.BasePresentations.BaseForm).GetMethod("New", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+                grid.MakeAction(BelriVel.Framework.Behaviors.GridActions.InsertRow);
+                grid.ActiveCell = grid.Rows[0].Cells[form.BusinessStateFullTyped.Definition.VATDataRows_VATAmount.Alias];
+                var closer = new Timer { Interval = 3000 }; // an error dialog is closed, so the test fails rather than waits
+                closer.Tick += delegate { foreach (Form open in Application.OpenForms.Cast<Form>().Where(open => open.Modal).ToList()) open.Close(); };
+                closer.Start();
+                foreach (string typed in new[] { "100", "150" }) { grid.BeginEdit(true); grid.EditingControl.Text = typed; grid.EndEdit(); }
+                closer.Dispose();
+                string total = form.BusinessStateFullTyped.TotalVATAmount.ToString();
+                form.Dispose();
+                return total;
+            }
+
             /// <summary>Comunicazioni dati IVA, New: two modules added by the modules grid's Insert (their number, a key the form doesn't show);
             /// each module's number.</summary>
             public string InsertTwoCommunicationModules()
@@ -189,6 +210,12 @@ namespace eFiscali.Tests
         {
             // the grid's Insert gives each row the next number (the key: a second row numbered as the first was refused) and the group, NOT NULL
             Assert.Equal("1 GRP01, 2 GRP01", ProgramDomain.Create<ProgramArchiveEdit>().InsertTwoVATDataRows());
+        }
+
+        [Fact]
+        public void AVATAmountEditedTwiceCountsOnceInTheTotal()
+        {
+            Assert.Equal("150,0000000", ProgramDomain.Create<ProgramArchiveEdit>().EditAVATAmountTwice());
         }
 
         [Fact]

@@ -70,5 +70,21 @@ namespace eFiscali.Tests
                 Directory.Delete(folder, true);
             }
         }
+
+        [Fact]
+        public void AnEmptyConsiderationsFileLeavesItsCompanyListed()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "vat-import-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            try
+            {
+                File.WriteAllText(Path.Combine(folder, "AZ01COR"), ""); // the considerations' file the form reads the period from, empty
+                Assert.StartsWith("AZ01 ", ProgramDomain.Create<ProgramImport>().ListAndImport(1, folder));
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
     }
 }
