@@ -109,7 +109,7 @@ namespace eFiscali.Tests
                 closer.Start();
                 foreach (string typed in new[] { "100", "150" }) { grid.BeginEdit(true); grid.EditingControl.Text = typed; grid.EndEdit(); }
                 closer.Dispose();
-                string total = form.BusinessStateFullTyped.TotalVATAmount.ToString();
+                string total = ((decimal)form.BusinessStateFullTyped.TotalVATAmount).ToString("G29", System.Globalization.CultureInfo.InvariantCulture);
                 form.Dispose();
                 return total;
             }
@@ -215,7 +215,7 @@ namespace eFiscali.Tests
         [Fact]
         public void AVATAmountEditedTwiceCountsOnceInTheTotal()
         {
-            Assert.Equal("150,0000000", ProgramDomain.Create<ProgramArchiveEdit>().EditAVATAmountTwice());
+            Assert.Equal("150", ProgramDomain.Create<ProgramArchiveEdit>().EditAVATAmountTwice());
         }
 
         [Fact]
