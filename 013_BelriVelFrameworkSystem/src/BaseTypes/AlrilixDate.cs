@@ -302,9 +302,7 @@ namespace BelriVel.Framework.BaseTypes
         /// <returns></returns>
         public static bool operator <(AlrilixDate dt1, AlrilixDate dt2)
         {
-            bool b = false;
-            b = dt1.CompareToAlrilixDate(dt2) < 0;
-            return b;
+            return dt1.CompareToAlrilixDate(dt2) < 0;
         }
 
         /// <summary>
@@ -316,9 +314,7 @@ namespace BelriVel.Framework.BaseTypes
         /// <returns></returns>
         public static bool operator <=(AlrilixDate dt1, AlrilixDate dt2)
         {
-            bool b = false;
-            b = dt1.CompareToAlrilixDate(dt2) <= 0;
-            return b;
+            return dt1.CompareToAlrilixDate(dt2) <= 0;
         }
 
         /// <summary>
@@ -330,9 +326,7 @@ namespace BelriVel.Framework.BaseTypes
         /// <returns></returns>
         public static bool operator >(AlrilixDate dt1, AlrilixDate dt2)
         {
-            bool b = false;
-            b = dt1.CompareToAlrilixDate(dt2) > 0;
-            return b;
+            return dt1.CompareToAlrilixDate(dt2) > 0;
         }
 
         /// <summary>
@@ -344,9 +338,7 @@ namespace BelriVel.Framework.BaseTypes
         /// <returns></returns>
         public static bool operator >=(AlrilixDate dt1, AlrilixDate dt2)
         {
-            bool b = false;
-            b = dt1.CompareToAlrilixDate(dt2) >= 0;
-            return b;
+            return dt1.CompareToAlrilixDate(dt2) >= 0;
         }
 
         /// <summary>

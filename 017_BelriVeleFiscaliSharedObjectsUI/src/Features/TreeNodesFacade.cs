@@ -268,18 +268,14 @@ namespace BelriVel.eFiscali.SharedObjects.UI {
             Node firstNode = foundNode;
             while((foundNode != null) && (!applied)) {
                 UltraTreeNode tNode = FindNode(this.treeView.Nodes, foundNode.Key);
-                if(tNode != null) {
-                    if(tNode.Visible) {
-                        this.SelectNode(foundNode.Key);
-                        applied = true;
-                    } else {
-                        foundNode = this.FindNextNodeByLikeValue(foundNode, value);
-                    }
+                if((tNode != null) && tNode.Visible) {
+                    this.SelectNode(foundNode.Key);
+                    applied = true;
                 } else {
                     foundNode = this.FindNextNodeByLikeValue(foundNode, value);
-                }
-                if(foundNode == firstNode) {
-                    break;
+                    if(foundNode == firstNode) {
+                        break;
+                    }
                 }
             }
             return applied;

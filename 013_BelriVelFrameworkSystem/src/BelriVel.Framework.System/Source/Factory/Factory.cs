@@ -105,10 +105,6 @@ namespace BelriVel.Framework.Factory
 
         private static volatile bool cacheXmlPopulated = false;
 
-        private static volatile bool cacheXmlPopulating = false;
-
-        private static System.Threading.AutoResetEvent factoryXmlSync = new AutoResetEvent(false);
-
         #endregion
 
         #region AssembliesCache
@@ -163,17 +159,8 @@ namespace BelriVel.Framework.Factory
                 {
                     if (!cacheXmlPopulated)
                     {
-                        cacheXmlPopulating = true;
-                        try
-                        {
-                            XmlReader.PopulateCache(ref cache);
-                            cacheXmlPopulated = true;
-                        }
-                        finally
-                        {
-                            cacheXmlPopulating = false;
-                            factoryXmlSync.Set();
-                        }
+                        XmlReader.PopulateCache(ref cache);
+                        cacheXmlPopulated = true;
                     }
                 }
             }
@@ -190,18 +177,12 @@ namespace BelriVel.Framework.Factory
             {
                 SetAllLicensorCacheNotPopulated();
 
-                if (cacheXmlPopulating)
-                {
-                    factoryXmlSync.WaitOne(); //Attendo il termine della valorizzazione della cache
-                    cache.Reset();
-                }
-                else if (cacheXmlPopulated)
+                if (cacheXmlPopulated)
                 {
                     cache.Reset();
                 }
 
                 cacheXmlPopulated = false;
-                cacheXmlPopulating = false;
             }
         }
 
