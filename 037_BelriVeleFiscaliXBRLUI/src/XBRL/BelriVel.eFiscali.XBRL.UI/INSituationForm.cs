@@ -214,9 +214,16 @@ namespace BelriVel.eFiscali.XBRL.UI
                     AlrilixDataReader dataReader = base.BusinessStateFullInstanceTyped.StandardTextBlockTagValue(base.BusinessStateFullInstanceTyped.StructureCode, treeNodesController.SelectedNode.TagName, treeNodesController.SelectedNode.TagContext, treeNodesController.SelectedNode.ChartId);
                     if (dataReader != null)
                     {
-                        if (dataReader.Read())
+                        try
                         {
-                            CopyValue((string)dataReader[INStructure_definition.INStructureRows_TagValue.Alias], null);
+                            if (dataReader.Read())
+                            {
+                                CopyValue((string)dataReader[INStructure_definition.INStructureRows_TagValue.Alias], null);
+                            }
+                        }
+                        finally
+                        {
+                            dataReader.Dispose();
                         }
                     }
                     break;
