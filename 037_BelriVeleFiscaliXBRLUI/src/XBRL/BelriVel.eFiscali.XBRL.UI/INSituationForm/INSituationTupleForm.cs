@@ -217,7 +217,8 @@ namespace BelriVel.eFiscali.XBRL.UI
 
                 tempColumn.Header.Column.Width = 120;
 
-                SetTupleTotalsCell(tempColumn, cellTag);
+                if (cellTag != null)
+                    SetTupleTotalsCell(tempColumn, cellTag);
             }
         }
 
@@ -487,7 +488,7 @@ namespace BelriVel.eFiscali.XBRL.UI
 
                 //Aggiorno i totali sulla tupleTotal
                 var tupleTotal = (XBRLObjects.INSituationRows.TupleTotals)alrilixGridTupleTotals.DataSource;
-                tupleTotal.UpdateColumnTotal(tupleRow, cell, false, e.Cell.Row.IsAddRow ? (decimal)e.Cell.Value : 0);
+                tupleTotal.UpdateColumnTotal(tupleRow, cell, false, e.Cell.Row.IsAddRow && e.Cell.Value != null && e.Cell.Value != DBNull.Value ? Convert.ToDecimal(e.Cell.Value) : 0);
             }
         }
 
