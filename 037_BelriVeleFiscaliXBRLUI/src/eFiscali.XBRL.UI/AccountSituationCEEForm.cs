@@ -436,7 +436,7 @@ namespace BelriVel.eFiscali.XBRL.UI
                     Messages.ReportResultManager reportResultManager = new Messages.ReportResultManager();
                     BS.AccountSituationCEEBSParams accountSituationCEEParams = new BS.AccountSituationCEEBSParams();
                     accountSituationCEEParams.InSituationProgr = situationProgr;
-                    accountSituationCEEParams.InSituationProgrPrev = situationProgr;
+                    accountSituationCEEParams.InSituationProgrPrev = situationProgrPrevious;
                     BusinessStateFullTyped.CreateXbrlInstance(reportResultManager, accountSituationCEEParams);
                     BelriVel.eFiscali.SharedObjects.UI.MessagesLogListDisplayForm messagesListForm =
                         new BelriVel.eFiscali.SharedObjects.UI.MessagesLogListDisplayForm(reportResultManager, null);
