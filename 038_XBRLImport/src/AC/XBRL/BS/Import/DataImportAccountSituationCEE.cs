@@ -372,7 +372,7 @@ namespace BelriVel.eFiscali.Xbrl.Import
         private void ImportRecAccountSituationCEEArea(IAccountSituationCEEAreaRec accountSituationCEEAreaRec, DataImportParams dataImportParams)
         {
             AccountSituationCEEArea accountSituationCEEArea = accountSituationCEEBS.AccountSituationCEEAreas.NewItem();
-            accountSituationCEEArea.CompanyGroupCode = accountSituationCEEAreaRec.CompanyGroupCode;
+            accountSituationCEEArea.CompanyGroupCode = accountSituationCEEBS.CompanyGroupCode;
             accountSituationCEEArea.BalanceSheetModelCode = accountSituationCEEAreaRec.BalanceSheetModelCode;
             accountSituationCEEArea.CompanyCode = dataImportParams.CompanyCode;
             accountSituationCEEArea.AccountSituationCode = accountSituationCEEAreaRec.AccountSituationCode;
@@ -389,6 +389,10 @@ namespace BelriVel.eFiscali.Xbrl.Import
 
                 foreach (AccountSituationCEERows accountSituationCEERows in accountSituationCEEBS.AccountSituationCEERowss)
                 {
+                    if (accountSituationCEERows.LineNumber != accountSituationCEELocationRec.LineNumber ||
+                        accountSituationCEERows.BalanceSheetItemCode != accountSituationCEELocationRec.BalanceSheetItemCode)
+                        continue;
+
                     if (!ImportRecExistAccountSituationCEELocation(accountSituationCEERows, accountSituationCEELocationRec, dataImportParams))
                         ImportRecAccountSituationCEELocation(accountSituationCEERows, accountSituationCEELocationRec, dataImportParams);
                 }
@@ -415,7 +419,7 @@ namespace BelriVel.eFiscali.Xbrl.Import
         private void ImportRecAccountSituationCEELocation(AccountSituationCEERows accountSituationCEERows, IAccountSituationCEELocationRec accountSituationCEELocationRec, DataImportParams dataImportParams)
         {
             AccountSituationCEELocation accountSituationCEELocation = accountSituationCEERows.AccountSituationCEELocations.NewItem();
-            accountSituationCEELocation.CompanyGroupCode = accountSituationCEELocationRec.CompanyGroupCode;
+            accountSituationCEELocation.CompanyGroupCode = accountSituationCEEBS.CompanyGroupCode;
             accountSituationCEELocation.BalanceSheetModelCode = accountSituationCEELocationRec.BalanceSheetModelCode;
             accountSituationCEELocation.CompanyCode = dataImportParams.CompanyCode;
             accountSituationCEELocation.AccountSituationCode = accountSituationCEELocationRec.AccountSituationCode;
