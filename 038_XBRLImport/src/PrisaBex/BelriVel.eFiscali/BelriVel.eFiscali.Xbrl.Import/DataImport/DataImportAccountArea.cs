@@ -156,8 +156,8 @@ namespace BelriVel.eFiscali.Xbrl.Import
 
                 try
                 {
-                    // Importazione
-                    if (ImportRecAccountArea(accountArea, dataImportParams))
+                    // Validazione e importazione
+                    if (ValidateRecord(dataImportParams, accountArea) && ImportRecAccountArea(accountArea, dataImportParams))
                         totalRecordWritten++;
                 }
                 catch (Exception e)
