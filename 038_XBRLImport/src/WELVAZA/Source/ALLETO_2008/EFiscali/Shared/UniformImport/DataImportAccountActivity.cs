@@ -131,9 +131,11 @@ namespace BelriVel.eFiscali.Xbrl.Import
                 document = this.source.Current;
                 documentElement = document["AccountActivity"];
                 accountActivityRec.Record = documentElement[0];
+                string activityCode = String.Empty;
                 try
                 {
                     exec = false;
+                    activityCode = accountActivityRec.ActivityCode;
                     exec = this.ImportRecAccountActivity(accountActivityRec, dataImportParams);
                     if (exec)
                     {
@@ -161,7 +163,7 @@ namespace BelriVel.eFiscali.Xbrl.Import
                 {
                     messageLog = String.Format("Record : {0} {1} Azienda {2} Attività {3}", accountActivityRec.Record.Number, ex.Message,
                                                                    dataImportParams.CompanyCode,
-                                                                   accountActivityRec.ActivityCode);
+                                                                   activityCode);
                     LogWriter.Instance.Add(this.infoSystem.UserName, LogType.DeepLevelInformation, messageLog);    
 			    }
             }
