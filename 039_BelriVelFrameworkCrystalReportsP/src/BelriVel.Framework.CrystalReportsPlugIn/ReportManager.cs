@@ -30,10 +30,12 @@ namespace BelriVel.Framework.CrystalReportsPlugIn {
 
         public static void PrintReport(string reportFileName, DataSet data, string printerName, List<LayoutParameter> layoutParameters, BelriVel.Framework.Connections.Connection connection, BelriVel.Framework.AlrilixSystem.InfoSystem infoSystem , int copies = 1) {
             try {
-                ReportDocument report = PrepareReport(reportFileName, data, layoutParameters, connection, infoSystem);
-                if (report != null) {
-                    report.PrintOptions.PrinterName = printerName;
-                    report.PrintToPrinter(copies, false, 0, 0);
+                using (ReportDocument report = PrepareReport(reportFileName, data, layoutParameters, connection, infoSystem)) {
+                    if (report != null) {
+                        report.PrintOptions.PrinterName = printerName;
+                        report.PrintToPrinter(copies, false, 0, 0);
+                        report.Close();
+                    }
                 }
             }
             catch (Exception ex) {
@@ -44,13 +46,13 @@ namespace BelriVel.Framework.CrystalReportsPlugIn {
         public static ReportDocument PrepareReport(string reportFileName, DataSet data, List<LayoutParameter> layoutParameters, BelriVel.Framework.Connections.Connection connection, BelriVel.Framework.AlrilixSystem.InfoSystem infoSystem) {
             try {
                 ReportDocument report = new ReportDocument();
+                report.Load(reportFileName);
                 if (data != null) {
-                    report.Load(reportFileName);
                     report.SetDataSource(data);
-                    SetLayoutParameters(layoutParameters, report);
-                    ReportConnectionManager connectionManager = Factory.Factory.CreateInstance<ReportConnectionManager>(null, null);
-                    connectionManager.ApplyConnections(report, connection, infoSystem);
                 }
+                SetLayoutParameters(layoutParameters, report);
+                ReportConnectionManager connectionManager = Factory.Factory.CreateInstance<ReportConnectionManager>(null, null);
+                connectionManager.ApplyConnections(report, connection, infoSystem);
                 return report;
             }
             catch (Exception ex) {

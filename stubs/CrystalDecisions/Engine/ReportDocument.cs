@@ -1,6 +1,6 @@
 // Stand-in for CrystalDecisions.CrystalReports.Engine: a report loaded from its file. No report engine stands
 // behind it: the file's definition gives the parameter fields, tables and subreports, the data set given by
-// SetDataSource is kept, and printing prints the report's name, parameter values and data.
+// SetDataSource is kept until Close, and printing prints the report's name, parameter values and data.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -13,7 +13,7 @@ using CrystalDecisions.Shared;
 
 namespace CrystalDecisions.CrystalReports.Engine
 {
-    public class ReportDocument
+    public class ReportDocument : IDisposable
     {
         public ReportDocument()
         {
@@ -79,6 +79,17 @@ namespace CrystalDecisions.CrystalReports.Engine
         public void SetDataSource(DataSet dataSet)
         {
             DataSource = dataSet;
+        }
+
+        /// <summary>Releases the data set the report keeps.</summary>
+        public void Close()
+        {
+            DataSource = null;
+        }
+
+        public void Dispose()
+        {
+            Close();
         }
 
         public void SetParameterValue(string name, object val)
