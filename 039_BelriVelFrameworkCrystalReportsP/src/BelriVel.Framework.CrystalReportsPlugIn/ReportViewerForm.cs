@@ -457,7 +457,7 @@ namespace BelriVel.Framework.CrystalReportsPlugIn
                 }
                 else
                 {
-                    this.Data.DataTable.DefaultView.RowFilter += " and " + SelectColumnName + " = true";
+                    this.Data.DataTable.DefaultView.RowFilter = "(" + this.Data.DataTable.DefaultView.RowFilter + ") and " + SelectColumnName + " = true";
                 }
             }
         }
