@@ -63,6 +63,13 @@ namespace System.Data.EADynamicTables
                 myCon.Open();
 
                 cmd.ExecuteNonQuery();
+
+                DeleteStatement keySql = new DeleteStatement(m_TableNameFKeys);
+                keySql.ClausesList.AddCompareToValue(BinaryLogicalOperators.And, FKEYIDKey,
+                    CompareOperators.EqualTo, fKeyId);
+                cmd.SetStatement(keySql, base.CurrentSessionInfo.ConnectionManager.Connection);
+                cmd.Transaction = base.CurrentSessionInfo.ConnectionManager.Transaction;
+                cmd.ExecuteNonQuery();
                                
                 return EADataLayerErrors.NoError;
             }
