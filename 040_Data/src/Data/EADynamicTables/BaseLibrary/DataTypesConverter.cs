@@ -75,7 +75,7 @@ namespace System.Data.EADynamicTables
             case "System.Byte"  :   return(EADataTypes.Int);
             case "System.Int64" :   return(EADataTypes.Long);
             case "System.String":   
-                if (maxLenght < 255)
+                if (maxLenght >= 0 && maxLenght < 255)
                     return(EADataTypes.String);
                 else
                     return(EADataTypes.Text);
