@@ -16,9 +16,11 @@ namespace System.Data.EADynamicTables
 
         public bool RemoveRowsByRowGroupIds(BelriVel.Framework.BaseTypes.AlrilixGuid[] rowsToRemove, ALRILIX.EADoc.SysObject.EADocMessageManager messageManager)
         {
+            bool result = true;
             foreach (BelriVel.Framework.BaseTypes.AlrilixGuid item in rowsToRemove)
-                RemoveRowsByRowGroupId(item, messageManager);
-            return(true);
+                if (!RemoveRowsByRowGroupId(item, messageManager))
+                    result = false;
+            return(result);
         }
         public bool RemoveRowsByRowGroupId(BelriVel.Framework.BaseTypes.AlrilixGuid rowToRemove, ALRILIX.EADoc.SysObject.EADocMessageManager messageManager)
         {
