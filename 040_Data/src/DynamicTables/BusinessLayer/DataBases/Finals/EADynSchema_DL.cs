@@ -785,7 +785,8 @@ namespace System.Data.EADynamicTables
                 command.Transaction = this.CurrentSessionInfo.ConnectionManager.Transaction;
 
 
-                myCon.Open();
+                if (myCon.State != ConnectionState.Open)
+                    myCon.Open();
                 command.ExecuteNonQuery();
 
                 return EADataLayerErrors.NoError;
@@ -852,7 +853,8 @@ namespace System.Data.EADynamicTables
                 command.Transaction = this.CurrentSessionInfo.ConnectionManager.Transaction;
 
 
-                myCon.Open();
+                if (myCon.State != ConnectionState.Open)
+                    myCon.Open();
                 command.ExecuteNonQuery();
 
                 return EADataLayerErrors.NoError;
