@@ -138,7 +138,7 @@ namespace System.Data.EADynamicTables
 			{
 				// Forzo il mio schema sorgente
 				if(sourceSchema == null)
-					sourceSchema = new EADynSchema<T>(base.CurrentSessionInfo, sourceSchema.ParentTable, this.sourceSchemaId);
+					sourceSchema = new EADynSchema<T>(base.CurrentSessionInfo, new EADynTable<T>(base.CurrentSessionInfo, this.sourceTableId), this.sourceSchemaId);
 
 				return this.sourceSchema; 
 			}
@@ -288,6 +288,13 @@ namespace System.Data.EADynamicTables
 				this.destTable = new EADynTable<T>(base.CurrentSessionInfo, this.destTableId);
 				this.destTable.SetCurrentSchema(this.destSchemaId);
 				this.destTable.RefreshData();
+
+				foreach(EADynFKey<T>.EAColumnCouple coupleFromUs in this.columnCouples) 
+				{
+					coupleFromUs.DestColumn = this.destTable.CurrentSchema.GetColumn(coupleFromUs.DestColumnId);	
+					if(coupleFromUs.DestColumn == null)
+						throw new EAFKDestinationColumnIdNotFound();				
+				}
 			}
 
 			// Applico il filtro per vedere se sono tutte le righe su cui si applica la constraint sono state
@@ -321,7 +328,7 @@ namespace System.Data.EADynamicTables
 					j = 0;
 				}
 			}
-			if(i <= SourceTable.Rows.Count && j == destTable.Rows.Count)
+			if(i < SourceTable.Rows.Count && j == destTable.Rows.Count)
 				return false;
 			
 
