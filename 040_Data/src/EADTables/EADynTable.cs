@@ -454,7 +454,7 @@ namespace System.Data.EADynamicTables
                                 string fromStatement = extTableName.Substring(extTableName.ToUpper().IndexOf("FROM"));
                                 return "SELECT Count(*) " +fromStatement;    //il tableName contiene direttamente l'sql
                             }
-                            else return  " SELECT * FROM "+ extTableName;  
+                            else return  " SELECT Count(*) FROM "+ extTableName;  
                         default:
                             return "";
                     }
@@ -650,7 +650,19 @@ namespace System.Data.EADynamicTables
             }
             foreach(DataRow row in tablesDL.Tables[0].Rows)
             {
-                LoadSingleSchema((int)row["SchemaId"]);
+                int schemaId = (int)row["SchemaId"];
+                bool alreadyLoaded = false;
+                foreach(EADynSchema<T> curr in dynamicSchemas)
+                {
+                    if (curr.SchemaId == schemaId)
+                    {
+                        alreadyLoaded = true;
+                    }
+                }
+                if (!alreadyLoaded)
+                {
+                    LoadSingleSchema(schemaId);
+                }
             }
             this.allSchemaLoaded = true;
         }
@@ -1524,7 +1536,7 @@ namespace System.Data.EADynamicTables
                 TblId = NewTableId; //inizializziamo il newtableId, nota che l'ovverlord di new table id NON viene effettuato nella versione browser
             }
             tablesDL.SaveNewTableDefinition(
-                tblId, TableName, defaultSchema.SchemaId,
+                tblId, TableName, defaultSchema != null ? defaultSchema.SchemaId : 0,
                 description,
                 azBased,
                 hasValidation,
