@@ -52,6 +52,7 @@ namespace System.Data.EADynamicTables
             columnsList = new ArrayList();
             schemaIndexes = new ArrayList();
             schemaForKeys = new ArrayList();
+            referencedForKeys = new ArrayList();
             dbStatus = DBStatus.NEW;
 
             schemaDL = new EADynSchema_DL(sessionInfo);
@@ -75,9 +76,8 @@ namespace System.Data.EADynamicTables
         //*****************************************************************************************
         public EADynSchema(BelriVel.Framework.Authentication.SessionInfo sessionInfo, EADynTable<T> parentTable, EADynSchema<T> parentSchema) : this(sessionInfo, parentTable)
         {
-            if (parentSchema == null)
-                schemaId = 0;
-            else this.ParentSchema = parentSchema;
+            if (parentSchema != null)
+                this.ParentSchema = parentSchema;
             dbStatus = DBStatus.NEW;
         }
 
@@ -395,7 +395,7 @@ namespace System.Data.EADynamicTables
                 {
                     var curColumn = (EADynCol<T>)columnsList[ii];
                     if (curColumn.ColumnNumber >= columnToAdd.ColumnNumber || (!curColumn.FixedColumn))
-                        if (idx == -1)
+                        if (idx == this.columnsList.Count)
                             idx = ii;
                 }
                 if (columnToAdd.ColId == 0)
