@@ -37,7 +37,7 @@ namespace EAGenericDBMethod
             StringBuilder sbWhere = new StringBuilder(" WHERE ");
             if (cdAziBased)
             {
-                sbWhere.Append("(DYND_ROWS.CDAZI = ?) AND ");
+                sbWhere.AppendFormat("({0}.CDAZI = ?) AND ", factory.GetTableName("DYND_ROWS"));
             }
             StringBuilder sbGroup = new StringBuilder(" GROUP BY ");
             
