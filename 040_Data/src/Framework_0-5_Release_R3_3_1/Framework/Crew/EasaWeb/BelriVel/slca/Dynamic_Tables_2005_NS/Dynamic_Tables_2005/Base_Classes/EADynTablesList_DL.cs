@@ -54,8 +54,8 @@ namespace System.Data.EADynamicTables
 		public void MoveNext()
 		{
 			curIndex++;
-			if (curIndex>MaxRows)
-				curIndex = MaxRows;
+			if (curIndex>MaxRows - 1)
+				curIndex = MaxRows - 1;
 		}
 		public void MovePrevious()
 		{
@@ -65,7 +65,7 @@ namespace System.Data.EADynamicTables
 		}
 		public void MoveLast()
 		{
-			curIndex = MaxRows;
+			curIndex = MaxRows - 1;
 		}
 		public int MaxRows
 		{
