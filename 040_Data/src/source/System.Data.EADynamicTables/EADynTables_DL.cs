@@ -419,7 +419,7 @@ namespace System.Data.EADynamicTables
             dynTbTable.Columns.Add(tblIdFieldName, typeof(int));
             base.Tables.Add(dynTbTable);
 
-            //select DYND_TABLES.TBLNAME, DYND_TABLES.DESCRIPTION, DYND_TABLES.TBLID  from DYND_TABLES group by TBLNAME
+            //select DYND_TABLES.TBLNAME, DYND_TABLES.DESCRIPTION, DYND_TABLES.TBLID  from DYND_TABLES group by TBLNAME, DESCRIPTION, TBLID
 
             try
             {
@@ -429,6 +429,8 @@ namespace System.Data.EADynamicTables
                 selectStatement.SelectsList.AddField("DYND_TABLES", descriptionFieldName);
                 selectStatement.SelectsList.AddField("DYND_TABLES", tblIdFieldName);
                 selectStatement.GroupByList.AddElement(tblNameFieldName);
+                selectStatement.GroupByList.AddElement(descriptionFieldName);
+                selectStatement.GroupByList.AddElement(tblIdFieldName);
 
                 AlrilixDataUtilities.FillDataTableInternal(selectStatement, (BaseConnection)myCon, CurrentSessionInfo.ConnectionManager.Transaction, dynTbTable);
 
@@ -528,7 +530,8 @@ namespace System.Data.EADynamicTables
                 using (AlrilixCommand deleteCmd = new AlrilixCommand())
                 {
                     deleteCmd.SetStatement(unChk, (BelriVel.Framework.GenericDataProvider.GenericConnection)this.CurrentSessionInfo.ConnectionManager.Connection, (BelriVel.Framework.AlrilixSystem.InfoSystem)null, tx);
-                    deleteCmd.Transaction = CurrentSessionInfo.ConnectionManager.Transaction;
+                    if (tx == null)
+                        deleteCmd.Transaction = CurrentSessionInfo.ConnectionManager.Transaction;
                     myCon.Open();
                     deleteCmd.ExecuteNonQuery();
                 }
