@@ -332,7 +332,13 @@ namespace BelriVel.Framework.OracleProvider
         {
             Hashtable index = this.MapDbTypeToSpecificType();
 
-            OracleDbType oracleDbType = (OracleDbType)index[dbType];
+            object specificType = index[dbType];
+            if (specificType == null)
+            {
+                parameter.DbType = dbType;
+                return;
+            }
+            OracleDbType oracleDbType = (OracleDbType)specificType;
             ((OracleParameter)parameter).OracleDbType = oracleDbType;
         }
 
