@@ -67,7 +67,11 @@ namespace QueryAliasConverter
                 Dictionary<BusinessElement, string> dicOperation;
                 dicOperation = new Dictionary<BusinessElement, string>();
 
+                Dictionary<BusinessElement, string> dicBusiness;
+                dicBusiness = new Dictionary<BusinessElement, string>();
+
                 string localBusiness;
+                string parentBusiness;
                 
                 foreach (BusinessElement element in query.Root)
                 {
@@ -85,12 +89,15 @@ namespace QueryAliasConverter
                             element.Alias = data.GetAlias(element.Business, element.Alias);
                             break;
                         case BusinessElementType.Field: //Campo
+                            if (!dicBusiness.TryGetValue(element.Parent, out parentBusiness))
+                                parentBusiness = element.Parent.Business;
                             if (string.IsNullOrEmpty(element.LocalAlias))
-                                element.LocalAlias = data.GetAlias(element.Parent.Business, element.Alias);
+                                element.LocalAlias = data.GetAlias(parentBusiness, element.Alias);
                             else
-                                element.LocalAlias = data.GetAlias(element.Parent.Business, element.LocalAlias);
+                                element.LocalAlias = data.GetAlias(parentBusiness, element.LocalAlias);
                             break;
                     }
+                    dicBusiness[element] = element.Business;
                     element.Business = data.GetAlias(element.Business);
                 }
 
