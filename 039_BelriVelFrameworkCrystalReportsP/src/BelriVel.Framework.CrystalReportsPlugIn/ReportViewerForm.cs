@@ -364,7 +364,7 @@ namespace BelriVel.Framework.CrystalReportsPlugIn
                     }
                     else
                     {
-                        rowsNotSelect = this.Data.DataTable.Select(this.Data.DataTable.DefaultView.RowFilter + " and " + SelectColumnName + " = true");
+                        rowsNotSelect = this.Data.DataTable.Select("(" + this.Data.DataTable.DefaultView.RowFilter + ") and " + SelectColumnName + " = true");
                     }
                     if (rowsNotSelect.Length > 0)
                     {

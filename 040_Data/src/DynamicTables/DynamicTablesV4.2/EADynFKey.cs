@@ -148,7 +148,7 @@ namespace System.Data.EADynamicTables
 		{
 			get 
 			{ 
-				return this.sourceSchema.ParentTable; 
+				return this.SourceSchema.ParentTable; 
 			}
 		}
 

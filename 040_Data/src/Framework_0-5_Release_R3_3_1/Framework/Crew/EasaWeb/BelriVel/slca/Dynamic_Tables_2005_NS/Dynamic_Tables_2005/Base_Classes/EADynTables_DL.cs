@@ -55,7 +55,8 @@ namespace System.Data.EADynamicTables
 				AlrilixCommand myCmd = new AlrilixCommand();
 				myCmd.SetStatement(delStmt, CurrentSessionInfo.ConnectionManager.Connection);
 				myCmd.Transaction = CurrentSessionInfo.ConnectionManager.Transaction;
-				myCon.Open();
+				if (myCon.State != ConnectionState.Open)
+					myCon.Open();
 				myCmd.ExecuteNonQuery();
 
 				return ALRILIX.EATools.ErrorClasses.EADataLayerErrors.NoError;
