@@ -127,6 +127,24 @@ namespace eFiscali.Tests
                 return leaf.Leaf.BusinessName;
             }
 
+            /// <summary>PutLeaf's leaf with a field of its table, on the table's business as the query builder adds it; its identity.</summary>
+            public Guid PutLeafWithField()
+            {
+                infoSystem.ApplicationCode = "TESTCONV";
+                MenuLeafElement leaf = new MenuManager().CreateQuery("Nazioni");
+                NationsQuery(leaf).Root.AddChild(new BusinessElement { Type = BusinessElementType.Field, Alias = "Description", Description = "Descrizione", Business = OldBusiness });
+                new LeafSerializator(connection, infoSystem).SerializeLeaf(leaf);
+                return leaf.Identity;
+            }
+
+            public string ReadLeafFieldAlias(Guid code)
+            {
+                var serializator = new LeafSerializator(connection, infoSystem);
+                MenuLeafElement leaf = serializator.DeserializeLeaf(code);
+                serializator.RemoveLeaf(leaf);
+                return ((Query)leaf.Leaf).Root.Childs[0].LocalAlias;
+            }
+
             /// <summary>
             /// Old relations of TESTREL (as 013's RelationsSerializerOld keeps them) converted by the tool's conversion; the
             /// relations read back from FW_BS_UI_Map. The tool is a window whose constructor runs the logon and the message
@@ -213,6 +231,20 @@ namespace eFiscali.Tests
                 Guid leaf = tools.PutLeaf();
                 int exitCode = Run("QueryAliasConverter", Server, "efiscali", "efiscali", "efiscali", aliases, Log());
                 return exitCode + " " + tools.ReadLeafBusiness(leaf);
+            }));
+        }
+
+        [Fact]
+        public void QueryAliasConverterRenamesTheFieldsOfARenamedBusiness()
+        {
+            string aliases = Path.Combine(Path.GetTempPath(), "eFiscali.QueryFieldAliases.xml");
+            File.WriteAllText(aliases, "<AliasConverter AliasConverterVersion=\"1\" ApplicationCode=\"TESTCONV\"><BusinessName Alias=\"" + OldBusiness
+                + "\" NewAlias=\"" + NewBusiness + "\"><ElementAlias Alias=\"Description\" NewAlias=\"NationDescription\" /></BusinessName></AliasConverter>");
+            Assert.Equal("0 NationDescription", InProgramDomain(tools =>
+            {
+                Guid leaf = tools.PutLeafWithField();
+                int exitCode = Run("QueryAliasConverter", Server, "efiscali", "efiscali", "efiscali", aliases, Log());
+                return exitCode + " " + tools.ReadLeafFieldAlias(leaf);
             }));
         }
 

@@ -46,6 +46,23 @@ namespace eFiscali.Tests
                 situation.Read(new AccountSituationCEEKey { CompanyCode = "AZ01", CompanyGroupCode = "GRP01", BalanceSheetModelCode = "CEE16", AccountSituationCode = situationCode });
                 return situation.CurrentKey != null && situation.AccountSituationDescription == "Situazione importata";
             }
+
+            public string LocationsOfTheRows(string folder, string situationCode)
+            {
+                if (!ImportSituation(folder, situationCode))
+                    return "not imported";
+                ILogin login = LoginFactory.CreateILoginInstance();
+                var connection = new Connection();
+                var infoSystem = new InfoSystem();
+                var elabSystem = new BatchProcessInfoSystem();
+                login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ01", ref connection, ref infoSystem, ref elabSystem);
+                var situation = (AccountSituationCEEBS)BusinessObjectFactory.CreateInstance(typeof(AccountSituationCEEBS).FullName, connection, infoSystem);
+                situation.Read(new AccountSituationCEEKey { CompanyCode = "AZ01", CompanyGroupCode = "GRP01", BalanceSheetModelCode = "CEE16", AccountSituationCode = situationCode });
+                string result = "";
+                foreach (AccountSituationCEERows row in situation.AccountSituationCEERowss)
+                    result += row.BalanceSheetItemCode + ":" + row.AccountSituationCEELocations.Count + " ";
+                return result.Trim();
+            }
         }
 
         [Fact]
@@ -58,6 +75,25 @@ namespace eFiscali.Tests
             try
             {
                 Assert.True(ProgramDomain.Create<ProgramImport>().ImportSituation(folder, code));
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
+        public void ALocationOfTheSituationFileGoesUnderItsOwnRowOnly()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "xbrl-import-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            string code = "8" + new Random().Next(1000, 9999);
+            File.WriteAllText(Path.Combine(folder, "TRBX_AZ01_2024_SITCEE"), code + ";CEE16;;;GRP01;;20240101;20241231;Situazione importata;;0;0;0;0;;;;;;\r\n");
+            File.WriteAllText(Path.Combine(folder, "TRBX_AZ01_2024_SITDET"), code + ";GRP01;1;CEE16;A01;100;0;100;0\r\n" + code + ";GRP01;2;CEE16;B01;200;0;200;0\r\n");
+            File.WriteAllText(Path.Combine(folder, "TRBX_AZ01_2024_SITLOC"), code + ";CEE16;GRP01;1;A01;01;1;100\r\n");
+            try
+            {
+                Assert.Equal("A01:1 B01:0", ProgramDomain.Create<ProgramImport>().LocationsOfTheRows(folder, code));
             }
             finally
             {
