@@ -13,6 +13,7 @@ namespace BelriVel.eFiscali.Common.Import.Ascii
     {
         private const string decimalCharOri = ".";
         private const string decimalCharNew = ",";
+        private static readonly NumberFormatInfo decimalFormat = new NumberFormatInfo { NumberDecimalSeparator = decimalCharNew, NumberGroupSeparator = decimalCharOri };
 
         #region Properties
 
@@ -787,7 +788,7 @@ namespace BelriVel.eFiscali.Common.Import.Ascii
                     if (!string.IsNullOrEmpty(data))
                     {
                         data = data.Replace(decimalCharOri, decimalCharNew);
-                        val = decimal.Parse(data, new NumberFormatInfo { NumberDecimalSeparator = decimalCharNew, NumberGroupSeparator = decimalCharOri });
+                        val = decimal.Parse(data, decimalFormat);
                     }
                 }
                 catch (Exception error)
@@ -818,7 +819,7 @@ namespace BelriVel.eFiscali.Common.Import.Ascii
                     if (!string.IsNullOrEmpty(data))
                     {
                         data = data.Replace(decimalCharOri, decimalCharNew);
-                        val = decimal.Parse(data, new NumberFormatInfo { NumberDecimalSeparator = decimalCharNew, NumberGroupSeparator = decimalCharOri });
+                        val = decimal.Parse(data, decimalFormat);
                     }
                 }
                 catch (Exception error)

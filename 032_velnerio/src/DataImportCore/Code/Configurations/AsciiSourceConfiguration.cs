@@ -61,8 +61,8 @@ namespace BelriVel.eFiscali.DataImport.AsciiConfigurations
     public List<DocumentDefinition> GetDocumentDefinitions(ASCIIFormatType asciiFormatType, ApplicationModules applModule)
     {
       if (documentDefinitionsCaching == null ||
-          !object.Equals(cachedAsciiFormatType, asciiFormatType) ||
-          !object.Equals(cachedApplModule, applModule))
+          cachedAsciiFormatType != asciiFormatType ||
+          cachedApplModule != applModule)
       {
         documentDefinitionsCaching = sourceConfigurationDL.GetDocumentDefinitions(connection, asciiFormatType, applModule);
         cachedAsciiFormatType = asciiFormatType;

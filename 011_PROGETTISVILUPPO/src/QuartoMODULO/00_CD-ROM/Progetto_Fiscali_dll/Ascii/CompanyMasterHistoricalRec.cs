@@ -10,6 +10,7 @@ namespace BelriVel.eFiscali.Common.Import.Ascii
     {
         private const string decimalCharOri = ".";
         private const string decimalCharNew = ",";
+        private static readonly System.Globalization.NumberFormatInfo decimalFormat = new System.Globalization.NumberFormatInfo { NumberDecimalSeparator = decimalCharNew, NumberGroupSeparator = decimalCharOri };
 
         private IRecord record;
         public IRecord Record
@@ -808,7 +809,7 @@ namespace BelriVel.eFiscali.Common.Import.Ascii
                     if (!string.IsNullOrEmpty(strVal))
                     {
                         strVal = strVal.Replace(decimalCharOri, decimalCharNew);
-                        val = System.Decimal.Parse(strVal, new System.Globalization.NumberFormatInfo { NumberDecimalSeparator = decimalCharNew, NumberGroupSeparator = decimalCharOri });
+                        val = System.Decimal.Parse(strVal, decimalFormat);
                     }
                 }
                 catch (Exception e)
@@ -839,7 +840,7 @@ namespace BelriVel.eFiscali.Common.Import.Ascii
                     if (!string.IsNullOrEmpty(strVal))
                     {
                         strVal = strVal.Replace(decimalCharOri, decimalCharNew);
-                        val = System.Decimal.Parse(strVal, new System.Globalization.NumberFormatInfo { NumberDecimalSeparator = decimalCharNew, NumberGroupSeparator = decimalCharOri });
+                        val = System.Decimal.Parse(strVal, decimalFormat);
                     }
                 }
                 catch (Exception e)

@@ -11,6 +11,7 @@ namespace BelriVel.eFiscali.Xbrl.Import.Ascii
     {
         private const string decimalCharOri = ".";
         private const string decimalCharNew = ",";
+        private static readonly System.Globalization.NumberFormatInfo decimalFormat = new System.Globalization.NumberFormatInfo { NumberDecimalSeparator = decimalCharNew, NumberGroupSeparator = decimalCharOri };
         private BelriVel.eFiscali.ImportSource.IRecord record;
         public BelriVel.eFiscali.ImportSource.IRecord Record
         {
@@ -153,7 +154,7 @@ namespace BelriVel.eFiscali.Xbrl.Import.Ascii
                 {
                     string alfa = (string) record[index].Value; 
                     alfa = alfa.Replace(decimalCharOri, decimalCharNew);
-                    result = decimal.Parse(alfa, new System.Globalization.NumberFormatInfo { NumberDecimalSeparator = decimalCharNew, NumberGroupSeparator = decimalCharOri });
+                    result = decimal.Parse(alfa, decimalFormat);
                 }
                 catch (Exception ex)
                 {
@@ -182,7 +183,7 @@ namespace BelriVel.eFiscali.Xbrl.Import.Ascii
                     if (string.IsNullOrEmpty(alfa) == false)
                     {  
                        alfa = alfa.Replace(decimalCharOri, decimalCharNew);
-                       result = decimal.Parse(alfa, new System.Globalization.NumberFormatInfo { NumberDecimalSeparator = decimalCharNew, NumberGroupSeparator = decimalCharOri });
+                       result = decimal.Parse(alfa, decimalFormat);
                     }
                 }
                 catch (Exception ex)
@@ -212,7 +213,7 @@ namespace BelriVel.eFiscali.Xbrl.Import.Ascii
                     if (string.IsNullOrEmpty(alfa) == false)
                     {  
                        alfa = alfa.Replace(decimalCharOri, decimalCharNew);
-                       result = decimal.Parse(alfa, new System.Globalization.NumberFormatInfo { NumberDecimalSeparator = decimalCharNew, NumberGroupSeparator = decimalCharOri });
+                       result = decimal.Parse(alfa, decimalFormat);
                     }
                 }
                 catch (Exception ex)
