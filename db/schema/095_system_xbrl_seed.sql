@@ -1,4 +1,4 @@
--- The XBRL elaborations' data (Bilancio XBRL > Elaborazioni, issue 20) and the ASCII imports' configuration (078_system_import.sql).
+-- The XBRL elaborations' data (Bilancio XBRL > Elaborazioni) and the ASCII imports' configuration (078_system_import.sql).
 -- A CEE balance model whose code holds "16" (004 CopyAllXbrlDataService copies only those) with three items; a target group for
 -- its copy; a CEE situation of each company (AZ01, and AZ02 of 094_system_companies_seed.sql) on that model, its code zero-filled
 -- to five digits as 004 AccountSituationCEEDL.FillSituationCode fills what the user types, with a row for each item; AZ02's other

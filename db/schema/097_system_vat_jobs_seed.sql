@@ -1,4 +1,4 @@
--- The VAT module's jobs (issue 21 part B): what the elaborations and the sending need beyond 076 and the VAT seed.
+-- The VAT module's jobs: what the elaborations and the sending need beyond 076 and the VAT seed.
 -- The 2006 telematic VAT file's tables get the row version the framework compares on update and delete (see
 -- 010_sessions_framework.sql), as the other tables of 076 have it.
 ALTER TABLE VATFileDataHead ADD Version RAW(16);

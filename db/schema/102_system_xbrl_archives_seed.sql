@@ -1,4 +1,4 @@
--- The XBRL archives' forms (Bilancio XBRL > Archivi, issue 18): the notes' structure 01 and its taxonomy, which the seeded
+-- The XBRL archives' forms (Bilancio XBRL > Archivi): the notes' structure 01 and its taxonomy, which the seeded
 -- notes (INSituation of 093 and 095) name and their save checks; the structures' alternative charts, which the notes' form
 -- reads on Save (004 INSituationDL.AlternativeProspects: pairs of charts of a structure not to be both filled), none here.
 DROP TABLE IF EXISTS INAlternativeChartId;

@@ -12,7 +12,7 @@ using Xunit;
 namespace eFiscali.Tests
 {
     /// <summary>
-    /// The archive forms' New / edit / Save (issue 18), through the pieces the forms join: a text editor bound as the
+    /// The archive forms' New / edit / Save, through the pieces the forms join: a text editor bound as the
     /// forms bind it (006 AlrilixCommonEventHandlers), and a company group (CompanyGroupBS) saved as the form saves it, in
     /// the seeded database (db/schema/075: Version kept by the data layer, required columns NOT NULL).
     /// </summary>

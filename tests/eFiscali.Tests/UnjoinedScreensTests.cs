@@ -13,7 +13,7 @@ using Xunit;
 namespace eFiscali.Tests
 {
     /// <summary>
-    /// The screens that no menu leaf opened (issue 29, item 2), made as their leaves make them: an archive (Intermediari, the leaf's
+    /// The screens that no menu leaf opened, made as their leaves make them: an archive (Intermediari, the leaf's
     /// form by the factory), a parameters window (Parametri IVA) and a process (Creazione comunicazioni black list).
     /// </summary>
     public class UnjoinedScreensTests

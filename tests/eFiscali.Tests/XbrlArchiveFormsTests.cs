@@ -15,7 +15,7 @@ using Xunit;
 namespace eFiscali.Tests
 {
     /// <summary>
-    /// The XBRL archive forms (Bilancio XBRL > Archivi, issue 18) as the menu makes them, on the seeded database: a grid bound to a
+    /// The XBRL archive forms (Bilancio XBRL > Archivi) as the menu makes them, on the seeded database: a grid bound to a
     /// member of the form's business (006 AlrilixUltraGrid over the grid stand-in), the notes' form with its HTML editors, and a
     /// seeded note saved (db/schema/102: its structure).
     /// </summary>
@@ -133,7 +133,7 @@ namespace eFiscali.Tests
                 return layout;
             }
 
-            /// <summary>The balance sheet models' form shown, New and a level inserted by the Livelli grid's Insert, then New again and Insert (issue 40): the levels of the model now in the form.</summary>
+            /// <summary>The balance sheet models' form shown, New and a level inserted by the Livelli grid's Insert, then New again and Insert: the levels of the model now in the form.</summary>
             public int LevelsOfASecondNewModel()
             {
                 Connection connection;
