@@ -27,7 +27,7 @@ namespace eFiscali.Tests
             /// <summary>The supplies' forms (SuppliesElaborationForm) and the UI.Reports namespace, which the factory did not make; the
             /// prints and checks that read their report folder from the application configurations (db/schema/100) and the two forms
             /// whose designer code sets the index of the tab control's shared page.</summary>
-            private static readonly string[] Mended = { "UI.ExportVATFileForm", "UI.Reports.CheckTelematicVATFileForm", "UI.Reports.TelematicVATFileReportForm",
+            private static readonly string[] CheckedForms = { "UI.ExportVATFileForm", "UI.Reports.CheckTelematicVATFileForm", "UI.Reports.TelematicVATFileReportForm",
                 "UI.ChangeIntermediaryOfVATAttachmentForm", "UI.Reports.CheckC3CommunicationDataForm", "UI.Reports.CheckVATAttachDataForm",
                 "UI.Reports.CheckSPCommunicationDataForm", "UI.Reports.CheckBLCountryCommunicationDataForm", "UI.Reports.VATFileComunicationReportForm",
                 "UI.Reports.SPFileCommunicationReportForm", "UI.Reports.BLCountryCommunicationReportForm", "UI.Reports.VATInvoiceDataReportForm",
@@ -50,7 +50,7 @@ namespace eFiscali.Tests
                     foreach (MenuLeafDictionaryElement leaf in ((MenuLeafDictionary)tab).Values)
                     {
                         var process = leaf.Data as ProcessLeafData;
-                        if (process == null || !Mended.Any(form => process.DefaultForm.EndsWith(form)))
+                        if (process == null || !CheckedForms.Any(form => process.DefaultForm.EndsWith(form)))
                             continue;
                         try
                         {
