@@ -32,7 +32,7 @@ namespace eFiscali.Tests
                 List<Guid> menus = serializer.GetAssociatedMenuToApplication(connection, infoSystem, "EFISCALI");
                 MenuTree tree = serializer.DeserializeMenuRic(connection, infoSystem, menus.Single());
                 MenuTab archives = tree.Root.Childs.Single(node => node.Description == "Operazioni IVA").Tabs.OrderBy(tab => tab.Position).First();
-                MenuLeafElement leaf = ((MenuLeafDictionary)archives).Values.First(element => element.Leaf is Query).MenuLeaf;
+                MenuLeafElement leaf = archives.Values.First(element => element.Leaf is Query).MenuLeaf;
 
                 string file = Path.GetTempFileName();
                 var importExport = new XmlImportExport(connection, infoSystem);

@@ -29,7 +29,7 @@ namespace eFiscali.Tests
                 List<Guid> menuIds = menus.GetAssociatedMenuToApplication(connection, infoSystem, "EFISCALI");
                 MenuTree tree = menus.DeserializeMenuRic(connection, infoSystem, menuIds.Single());
                 MenuTab tab = tree.Root.Childs.Single(node => node.Description == "Anagrafiche").Tabs.First();
-                MenuLeafDictionaryElement leaf = ((MenuLeafDictionary)tab).Values.First();
+                MenuLeafDictionaryElement leaf = tab.Values.First();
 
                 var manager = new PreferredGroupManager();
                 var serializator = new PreferredSerializator(connection, infoSystem);
@@ -62,7 +62,7 @@ namespace eFiscali.Tests
                 List<Guid> menuIds = menus.GetAssociatedMenuToApplication(connection, infoSystem, "EFISCALI");
                 MenuTree tree = menus.DeserializeMenuRic(connection, infoSystem, menuIds.Single());
                 MenuTab tab = tree.Root.Childs.Single(node => node.Description == "Anagrafiche").Tabs.First();
-                MenuLeafDictionaryElement leaf = ((MenuLeafDictionary)tab).Values.First();
+                MenuLeafDictionaryElement leaf = tab.Values.First();
 
                 var manager = new PreferredGroupManager();
                 var serializator = new PreferredSerializator(connection, infoSystem);

@@ -39,7 +39,7 @@ namespace eFiscali.Tests
                 ParameterItem<ConfigurationsManager>.Instance(connection, infoSystem).GetElement("QueryPaginated");
                 using (var form = new ConfigurationsForm(connection, infoSystem))
                 {
-                    var grid = (Control)form.Controls.Find("dataGrid", true).Single();
+                    var grid = form.Controls.Find("dataGrid", true).Single();
                     return string.Join(",", ((List<UserConfigurationElement>)grid.GetType().GetProperty("DataSource").GetValue(grid)).Select(e => e.Name));
                 }
             }

@@ -40,7 +40,7 @@ namespace eFiscali.Tests
                 login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", company, ref connection, ref infoSystem, ref elabSystem);
                 GlobalParam.Instance.CurrentYear = 2024; // the year the main window selects
                 connection.Open();
-                return (T)(object)BusinessObjectFactory.CreateInstance(typeof(T).FullName, connection, infoSystem);
+                return (T)BusinessObjectFactory.CreateInstance(typeof(T).FullName, connection, infoSystem);
             }
 
             private static List<int> CreateFor(ITelematicSupply communication, string company, ReportResultManager log = null)

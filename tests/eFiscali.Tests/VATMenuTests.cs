@@ -42,7 +42,7 @@ namespace eFiscali.Tests
                 var missing = new List<string>();
                 foreach (MenuTab tab in vat.Tabs.OrderBy(tab => tab.Position))
                 {
-                    MenuLeafDictionaryElement[] leaves = ((MenuLeafDictionary)tab).Values;
+                    MenuLeafDictionaryElement[] leaves = tab.Values;
                     tabs.Add(tab.Description + " " + leaves.Length);
                     foreach (MenuLeafDictionaryElement leaf in leaves)
                     {

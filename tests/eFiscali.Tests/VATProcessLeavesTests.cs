@@ -47,14 +47,14 @@ namespace eFiscali.Tests
                 var failed = new List<string>();
                 foreach (MenuTab tab in tree.Root.Childs.Single(node => node.Description == "Operazioni IVA").Tabs)
                 {
-                    foreach (MenuLeafDictionaryElement leaf in ((MenuLeafDictionary)tab).Values)
+                    foreach (MenuLeafDictionaryElement leaf in tab.Values)
                     {
                         var process = leaf.Data as ProcessLeafData;
                         if (process == null || !CheckedForms.Any(form => process.DefaultForm.EndsWith(form)))
                             continue;
                         try
                         {
-                            ((IDisposable)(IProcessForm)BelriVel.Framework.Factory.Factory.CreateInstance(process.DefaultForm, connection, null, connection, infoSystem)).Dispose();
+                            ((IProcessForm)BelriVel.Framework.Factory.Factory.CreateInstance(process.DefaultForm, connection, null, connection, infoSystem)).Dispose();
                         }
                         catch (Exception e)
                         {

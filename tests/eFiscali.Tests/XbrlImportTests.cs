@@ -37,7 +37,7 @@ namespace eFiscali.Tests
                 {
                     DataTypeName = "SITCEE", CompanyCode = "AZ01", SourceCompanyCode = "AZ01", Year = 2024, SourceId = SourceId.Ascii,
                     SourceApplType = SourceApplType.ESATTO, ApplicationModule = ApplicationModules.Xbrl,
-                    PeriodBeginDate = new AlrilixDate((short)2024, (short)1, (short)1), PeriodEndDate = new AlrilixDate((short)2024, (short)12, (short)31)
+                    PeriodBeginDate = new AlrilixDate(2024, 1, 1), PeriodEndDate = new AlrilixDate(2024, 12, 31)
                 };
                 connection.Open();
                 new DataImportAccountSituationCEEStd(connection, infoSystem).Execute(parameters);

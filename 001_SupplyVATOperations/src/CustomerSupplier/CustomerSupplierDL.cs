@@ -62,7 +62,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
             AlrilixCommand cmd = new AlrilixCommand();
             try
             {
-                cmd.SetStatement(select, (GenericConnection)connection, infoSystem);
+                cmd.SetStatement(select, connection, infoSystem);
                 return cmd.ExecuteReader();
             }
             finally
@@ -80,7 +80,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
             AlrilixCommand cmd = new AlrilixCommand();
             try
             {
-                cmd.SetStatement(update, (GenericConnection)connection, infoSystem, transaction);
+                cmd.SetStatement(update, connection, infoSystem, transaction);
                 cmd.ExecuteNonQuery();
             }
             finally
@@ -151,7 +151,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
             AlrilixCommand cmd = new AlrilixCommand();
             try
             {
-                cmd.SetStatement(delete, (GenericConnection)connection);
+                cmd.SetStatement(delete, connection);
                 cmd.Transaction = transaction;
                 cmd.ExecuteNonQuery();
             }
@@ -239,7 +239,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
         {
             type = companyName = fiscalCode = vatRegNo = null;
             AlrilixCommand cmd = new AlrilixCommand();
-            cmd.SetStatement(select, (GenericConnection)connection);
+            cmd.SetStatement(select, connection);
             cmd.Transaction = transaction;
             AlrilixDataReader reader = cmd.ExecuteReader();
             try

@@ -22,7 +22,7 @@ namespace BelriVel.Framework.BaseControls
             GenericFieldDescriptor field = GetFieldDescriptor(control);
             if (field == null || field.Alias != fieldName)
                 return false;
-            return string.IsNullOrEmpty(elementName) || ((IBaseElementDescriptor)field.ParentTable).Alias == elementName;
+            return string.IsNullOrEmpty(elementName) || field.ParentTable.Alias == elementName;
         }
     }
 }

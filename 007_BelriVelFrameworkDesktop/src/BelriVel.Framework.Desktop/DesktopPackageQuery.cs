@@ -87,7 +87,7 @@ namespace BelriVel.Framework.Desktop
                 {
                     param.Value = Parameters.First(a => a.ParameterName == param.IdParameter).Value;
                 }
-                object[] parameterValues = ExecutableQuery.QueryParameters.Cast<QueryParameter>().Select(p => (object) p.Value).ToArray();
+                object[] parameterValues = ExecutableQuery.QueryParameters.Cast<QueryParameter>().Select(p => p.Value).ToArray();
                 if (TotalResults < 0 || countedParameterValues == null || !parameterValues.SequenceEqual(countedParameterValues))
                 {
                     using (var queryExecutor = new QueryExecutor(QueryHelper.GetQueryToExecute(ExecutableQuery.QueryParameters, ExecutableQuery), ApplicationSession.ConnectionInstance, ApplicationSession.InfoSystemInstance))

@@ -187,7 +187,7 @@ namespace BelriVel.ENetFramework.BusinessInterop
         static object Next(DataTable table, string col, Type type)
         {
             long max = table.Columns.Contains(col) ? table.Rows.Cast<DataRow>().Select(r => { long n; return long.TryParse(r[col].ToString(), out n) ? n : 0; }).DefaultIfEmpty(0).Max() : 0;
-            return type == typeof(string) ? (object)(max + 1).ToString("000000") : To(max + 1, type);
+            return type == typeof(string) ? (max + 1).ToString("000000") : To(max + 1, type);
         }
     }
 }

@@ -624,10 +624,9 @@ namespace BelriVel.eFiscali.XBRL.BS
 				{
 					if (weHaveToCommitTransaction.IsTrue)
 					{
-						IDisposable disposableTransaction = (object)this.TransactionInstance as IDisposable;
-						if (disposableTransaction != null)
+						if (this.TransactionInstance != null)
 						{
-							disposableTransaction.Dispose();
+							this.TransactionInstance.Dispose();
 						}
 						this.TransactionInstance = null;
 					}

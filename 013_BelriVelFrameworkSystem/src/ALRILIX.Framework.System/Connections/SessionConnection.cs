@@ -92,7 +92,7 @@ namespace BelriVel.Framework.Connections
 
         public override object Clone()
         {
-            return new SessionConnection((BaseConnection)this);
+            return new SessionConnection(this);
         }
 
         #endregion

@@ -385,10 +385,9 @@ namespace BelriVel.Framework.QueryBuilder
 						this.connectionInstance.Close();
 					}
 
-					IDisposable disposableCommand = this.commandInstance as IDisposable;
-					if (disposableCommand != null)
+					if (this.commandInstance != null)
 					{
-						disposableCommand.Dispose();
+						this.commandInstance.Dispose();
 					}
 				}
 			}

@@ -227,7 +227,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI
         {
             if (e.KeyCode == Keys.F6 && queryData.ActiveRow != null)
             {
-                ShowLookUpReasonCode((string)(queryData.ActiveRow.Cells["ReasonCode_NEW"].Text), queryData.ActiveRow);
+                ShowLookUpReasonCode(queryData.ActiveRow.Cells["ReasonCode_NEW"].Text, queryData.ActiveRow);
             }
         }
         #endregion

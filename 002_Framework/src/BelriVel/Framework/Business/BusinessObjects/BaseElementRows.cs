@@ -79,7 +79,7 @@ namespace BelriVel.Framework.BusinessObjects
 
         protected BaseElementRows(TDataTable dataTable, bool autoPopulateRows, IBaseElementItemRow parent, IBusinessObject businessObject)
         {
-            this.Initialize(dataTable, parent, businessObject as IEntityHost);
+            this.Initialize(dataTable, parent, businessObject);
             this.associatedBusiness = businessObject;
             if (autoPopulateRows)
             {
@@ -99,7 +99,7 @@ namespace BelriVel.Framework.BusinessObjects
 
         protected BaseElementRows(TDataTable dataTable, TRow[] rows, IBaseElementItemRow parent, IBusinessObject businessObject)
         {
-            this.Initialize(dataTable, parent, businessObject as IEntityHost);
+            this.Initialize(dataTable, parent, businessObject);
             this.associatedBusiness = businessObject;
             this.PopulateRows(rows);
         }
@@ -199,7 +199,7 @@ namespace BelriVel.Framework.BusinessObjects
                 {
                     continue;
                 }
-                row[keyColumn] = keyColumn.DataType == typeof(string) ? (object)string.Empty : this.NextKeyValue(keyColumn);
+                row[keyColumn] = keyColumn.DataType == typeof(string) ? string.Empty : this.NextKeyValue(keyColumn);
             }
             // a child row belongs to its parent's row: the relation's columns take the parent's key
             if (this.parent != null && this.parent.AssociatedRow != null)
@@ -478,7 +478,7 @@ namespace BelriVel.Framework.BusinessObjects
         {
             get
             {
-                IBusinessStateFullProperties business = this.associatedBusiness as IBusinessStateFullProperties;
+                IBusinessStateFullProperties business = this.associatedBusiness;
                 return business != null && business.StateManager != null ? business.StateManager.CurrentBusinessState : null;
             }
         }

@@ -413,7 +413,7 @@ this.CheckMaxBlacklistDateAllowed(this.ReferenceMonth, this.ReferenceQuarter)
 		{
 			if (key != null)
 			{
-				int maxSizeBirthCity = ((BLCountryCommunicationED)this.Definition).BLFileDataRows_BirthCity.Length;
+				int maxSizeBirthCity = this.Definition.BLFileDataRows_BirthCity.Length;
 				this.NationBS.Read(key);
 				if (this.NationBS.CountryArea != CountryArea.Null)
 				{
@@ -470,7 +470,7 @@ this.CheckMaxBlacklistDateAllowed(this.ReferenceMonth, this.ReferenceQuarter)
 		{
 			if (key != null)
 			{
-				int maxSizeBirthCity = ((BLCountryCommunicationED)this.Definition).SPFileRowsBL_BirthCity.Length;
+				int maxSizeBirthCity = this.Definition.SPFileRowsBL_BirthCity.Length;
 				this.NationBS.Read(key);
 				if (this.NationBS.CountryArea != CountryArea.Null)
 				{
@@ -857,26 +857,26 @@ this.CheckMaxBlacklistDateAllowed(this.ReferenceMonth, this.ReferenceQuarter)
 			
 			this.CompanyCode = companyBS.CompanyCode;
 			
-			this.FiscalCode = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.FiscalCode, ((SupplyVATOperations.ED.BLCountryCommunicationED)this.Definition).BLFileDataHead_FiscalCode.Length);
-			this.VATRegNo = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.VATRegNo, ((SupplyVATOperations.ED.BLCountryCommunicationED)this.Definition).BLFileDataHead_VATRegNo.Length);
+			this.FiscalCode = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.FiscalCode, this.Definition.BLFileDataHead_FiscalCode.Length);
+			this.VATRegNo = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.VATRegNo, this.Definition.BLFileDataHead_VATRegNo.Length);
 			
-			this.EMail = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.EMail, ((SupplyVATOperations.ED.BLCountryCommunicationED)this.Definition).BLFileDataHead_EMail.Length);
-			this.PhoneNumber = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.PhoneNumber, ((SupplyVATOperations.ED.BLCountryCommunicationED)this.Definition).BLFileDataHead_PhoneNumber.Length);
-			this.FaxNumber = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.FaxNumber, ((SupplyVATOperations.ED.BLCountryCommunicationED)this.Definition).BLFileDataHead_FaxNumber.Length);
+			this.EMail = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.EMail, this.Definition.BLFileDataHead_EMail.Length);
+			this.PhoneNumber = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.PhoneNumber, this.Definition.BLFileDataHead_PhoneNumber.Length);
+			this.FaxNumber = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.FaxNumber, this.Definition.BLFileDataHead_FaxNumber.Length);
 			
 			if (companyBS.PhysicalPerson.IsTrue)
 			{
-				this.FamilyName = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.FamilyName, ((SupplyVATOperations.ED.BLCountryCommunicationED)this.Definition).BLFileDataHead_FamilyName.Length);
-				this.FirstName = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.FirstName, ((SupplyVATOperations.ED.BLCountryCommunicationED)this.Definition).BLFileDataHead_FirstName.Length);
+				this.FamilyName = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.FamilyName, this.Definition.BLFileDataHead_FamilyName.Length);
+				this.FirstName = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.FirstName, this.Definition.BLFileDataHead_FirstName.Length);
 				this.BirthSex = companyBS.BirthSex;
 				this.BirthDate = companyBS.BirthDate;
-				this.BirthCity = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.BirthCity, ((SupplyVATOperations.ED.BLCountryCommunicationED)this.Definition).BLFileDataHead_BirthCity.Length);
-				this.BirthProvince = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.BirthProvince, ((SupplyVATOperations.ED.BLCountryCommunicationED)this.Definition).BLFileDataHead_BirthProvince.Length);
+				this.BirthCity = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.BirthCity, this.Definition.BLFileDataHead_BirthCity.Length);
+				this.BirthProvince = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.BirthProvince, this.Definition.BLFileDataHead_BirthProvince.Length);
 			}
 			else
 			{
-				this.CompanyName = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.CompanyName, ((SupplyVATOperations.ED.BLCountryCommunicationED)this.Definition).BLFileDataHead_CompanyName.Length);
-				this.JuridicalNature = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.JuridicalNature, ((SupplyVATOperations.ED.BLCountryCommunicationED)this.Definition).BLFileDataHead_JuridicalNature.Length);
+				this.CompanyName = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.CompanyName, this.Definition.BLFileDataHead_CompanyName.Length);
+				this.JuridicalNature = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.JuridicalNature, this.Definition.BLFileDataHead_JuridicalNature.Length);
 				this.BirthSex = null;
 			}
 			
@@ -885,30 +885,30 @@ this.CheckMaxBlacklistDateAllowed(this.ReferenceMonth, this.ReferenceQuarter)
 				NationBS.Read(companyBS.ForeignStateISOCode);
 				if (NationBS.CurrentKey != null)
 				{
-					this.ForeignStateResidence = TelematicFileGenerator.NormalizeFieldValueSize(NationBS.NationName, ((SupplyVATOperations.ED.BLCountryCommunicationED)this.Definition).BLFileDataHead_ForeignStateResidence.Length);
-					this.ForeignStateCode = TelematicFileGenerator.NormalizeFieldValueSize(NationBS.NationCode, ((SupplyVATOperations.ED.BLCountryCommunicationED)this.Definition).BLFileDataHead_ForeignStateCode.Length);
-					this.ForeignStateVATRegNo = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.ForeignStateISOCode, ((SupplyVATOperations.ED.BLCountryCommunicationED)this.Definition).BLFileDataHead_ForeignStateVATRegNo.Length);
+					this.ForeignStateResidence = TelematicFileGenerator.NormalizeFieldValueSize(NationBS.NationName, this.Definition.BLFileDataHead_ForeignStateResidence.Length);
+					this.ForeignStateCode = TelematicFileGenerator.NormalizeFieldValueSize(NationBS.NationCode, this.Definition.BLFileDataHead_ForeignStateCode.Length);
+					this.ForeignStateVATRegNo = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.ForeignStateISOCode, this.Definition.BLFileDataHead_ForeignStateVATRegNo.Length);
 				}
 			}
 			
-			this.SubscriberFiscalCode = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.SubscriberFiscalCode, ((SupplyVATOperations.ED.BLCountryCommunicationED)this.Definition).BLFileDataHead_SubscriberFiscalCode.Length);
+			this.SubscriberFiscalCode = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.SubscriberFiscalCode, this.Definition.BLFileDataHead_SubscriberFiscalCode.Length);
 			
-			this.PositionCode = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.PositionCode, ((SupplyVATOperations.ED.BLCountryCommunicationED)this.Definition).BLFileDataHead_PositionCode.Length);
-			this.RegistrantFiscalCode = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.RegistrantFiscalCode, ((SupplyVATOperations.ED.BLCountryCommunicationED)this.Definition).BLFileDataHead_RegistrantFiscalCode.Length);
+			this.PositionCode = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.PositionCode, this.Definition.BLFileDataHead_PositionCode.Length);
+			this.RegistrantFiscalCode = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.RegistrantFiscalCode, this.Definition.BLFileDataHead_RegistrantFiscalCode.Length);
 			
-			this.SubscriberFamilyName = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.SubscriberFamilyName, ((SupplyVATOperations.ED.BLCountryCommunicationED)this.Definition).BLFileDataHead_SubscriberFamilyName.Length);
-			this.SubscriberFirstName = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.SubscriberFirstName, ((SupplyVATOperations.ED.BLCountryCommunicationED)this.Definition).BLFileDataHead_SubscriberFirstName.Length);
+			this.SubscriberFamilyName = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.SubscriberFamilyName, this.Definition.BLFileDataHead_SubscriberFamilyName.Length);
+			this.SubscriberFirstName = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.SubscriberFirstName, this.Definition.BLFileDataHead_SubscriberFirstName.Length);
 			this.SubscriberBirthSex = companyBS.SubscriberBirthSex;
 			this.SubscriberBirthDate = companyBS.SubscriberBirthDate;
-			this.SubscriberBirthCity = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.SubscriberBirthCity, ((SupplyVATOperations.ED.BLCountryCommunicationED)this.Definition).BLFileDataHead_SubscriberBirthCity.Length);
-			this.SubscriberBirthProvince = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.SubscriberBirthProvince, ((SupplyVATOperations.ED.BLCountryCommunicationED)this.Definition).BLFileDataHead_SubscriberBirthProvince.Length);
-			this.ResidenceCity = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.ResidenceCity, ((SupplyVATOperations.ED.BLCountryCommunicationED)this.Definition).BLFileDataHead_ResidenceCity.Length);
-			this.ResidenceProvince = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.ResidenceProvince, ((SupplyVATOperations.ED.BLCountryCommunicationED)this.Definition).BLFileDataHead_ResidenceProvince.Length);
-			this.ResidenceZIPCode = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.ResidenceZIPCode, ((SupplyVATOperations.ED.BLCountryCommunicationED)this.Definition).BLFileDataHead_ResidenceZIPCode.Length);
-			this.ResidenceAddress = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.ResidenceAddress, ((SupplyVATOperations.ED.BLCountryCommunicationED)this.Definition).BLFileDataHead_ResidenceAddress.Length);
-			this.SubscriberPhoneNumber = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.SubscriberPhoneNumber, ((SupplyVATOperations.ED.BLCountryCommunicationED)this.Definition).BLFileDataHead_SubscriberPhoneNumber.Length);
-            this.SubscriberCompanyName = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.SubscriberCompanyName, ((SupplyVATOperations.ED.BLCountryCommunicationED)this.Definition).BLFileDataHead_SubscriberCompanyName.Length);
-            this.AtecoCode = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.Ateco2007Code, ((SupplyVATOperations.ED.BLCountryCommunicationED)this.Definition).BLFileDataHead_AtecoCode.Length);
+			this.SubscriberBirthCity = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.SubscriberBirthCity, this.Definition.BLFileDataHead_SubscriberBirthCity.Length);
+			this.SubscriberBirthProvince = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.SubscriberBirthProvince, this.Definition.BLFileDataHead_SubscriberBirthProvince.Length);
+			this.ResidenceCity = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.ResidenceCity, this.Definition.BLFileDataHead_ResidenceCity.Length);
+			this.ResidenceProvince = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.ResidenceProvince, this.Definition.BLFileDataHead_ResidenceProvince.Length);
+			this.ResidenceZIPCode = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.ResidenceZIPCode, this.Definition.BLFileDataHead_ResidenceZIPCode.Length);
+			this.ResidenceAddress = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.ResidenceAddress, this.Definition.BLFileDataHead_ResidenceAddress.Length);
+			this.SubscriberPhoneNumber = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.SubscriberPhoneNumber, this.Definition.BLFileDataHead_SubscriberPhoneNumber.Length);
+            this.SubscriberCompanyName = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.SubscriberCompanyName, this.Definition.BLFileDataHead_SubscriberCompanyName.Length);
+            this.AtecoCode = TelematicFileGenerator.NormalizeFieldValueSize(companyBS.Ateco2007Code, this.Definition.BLFileDataHead_AtecoCode.Length);
             this.ProcStartDate = companyBS.ProcStartDate;
             this.ProcEndDate = companyBS.ProcEndDate;
 
