@@ -1117,7 +1117,7 @@ namespace BelriVel.eFiscali.XBRL.BS
                         balanceSheetModelBS.Read(balanceSheetModelKey);
                         if (balanceSheetModelBS.CurrentKey != null)
                         {
-                            if (balanceSheetModelBS.HasXblrModelLinked((string)fieldValue) == false)
+                            if (balanceSheetModelBS.HasXbrlModelLinked((string)fieldValue) == false)
                             {
                                 applicationException = new XbrlBalanceModelCodeNotLinkedException(this.BalanceSheetModelCode, (string)fieldValue);
                                 baseExceptionList.Add(applicationException);

@@ -221,7 +221,7 @@ namespace BelriVel.eFiscali.XBRL.BS
         /// </summary>
         /// <param name="balanceSheetCodeXbrlLinked">Elemento XBRL associato</param>
         /// <returns>Esito verifica</returns>
-        public bool HasXblrModelLinked(string balanceSheetCodeXbrlLinked)
+        public bool HasXbrlModelLinked(string balanceSheetCodeXbrlLinked)
         {
             // Chiave primaria dell'oggetto BalanceSheetLinkedXBRLModel
             BalanceSheetLinkedXBRLModelKey primaryKey = new BalanceSheetLinkedXBRLModelKey();
