@@ -2614,7 +2614,7 @@ namespace BelriVel.eFiscali.XBRL.BS
             //IINSituationRowInfoItem
             public object GetTagValueNoHtml()
             {
-                return this.row.GetTagValueNotml();
+                return this.row.GetTagValueNoHtml();
             }
 
             //IINSituationRowInfoItem

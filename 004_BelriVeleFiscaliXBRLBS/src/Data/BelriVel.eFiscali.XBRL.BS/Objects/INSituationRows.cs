@@ -897,7 +897,7 @@ namespace BelriVel.eFiscali.XBRL.Objects
 		/// <summary>
 		/// Ottiene il valore del tag in formato NO HTML
 		/// </summary>
-		public string GetTagValueNotml()
+		public string GetTagValueNoHtml()
 		{
 			string result = TagValueNoHtml;
 			return result;
