@@ -1933,14 +1933,14 @@ namespace Infragistics.Win.UltraWinGanttView.Grid
                 {
                     // The number of days per week depends on the working hour mode of the tasks.
                     // 
-                    TimeSpanDaysPerWeek xineDaysPerWeek;
+                    TimeSpanDaysPerWeek daysPerWeek;
                     UltraCalendarInfo calendarInfo = this.ganttView.CalendarInfo;
                     if ( calendarInfo.TaskWorkingHourMode == TaskWorkingHourMode.WorkDays )
-                        xineDaysPerWeek = (TimeSpanDaysPerWeek)calendarInfo.WorkDaysPerWeek;
+                        daysPerWeek = (TimeSpanDaysPerWeek)calendarInfo.WorkDaysPerWeek;
                     else
-                        xineDaysPerWeek = TimeSpanDaysPerWeek.SevenDays;
+                        daysPerWeek = TimeSpanDaysPerWeek.SevenDays;
 
-                    timeSpanInfo.DaysPerWeek = xineDaysPerWeek;
+                    timeSpanInfo.DaysPerWeek = daysPerWeek;
 
                     if ( null == info )
                         info = timeSpanInfo;
