@@ -423,15 +423,15 @@ namespace BelriVel.Framework.BaseTypes
 				value = Null;
 				return true;
 			}
-			bool lixo;
-			if (bool.TryParse(stringValue, out lixo))
+			bool parsed;
+			if (bool.TryParse(stringValue, out parsed))
 			{
-				value = new AlrilixBool(lixo);
+				value = new AlrilixBool(parsed);
 				return true;
 			}
 			else
 			{
-				value = new AlrilixBool(lixo);
+				value = new AlrilixBool(parsed);
 				return false;
 			}
 		}
