@@ -192,12 +192,12 @@ namespace BelriVel.Framework.Gdpr.TsId
 					if (reader.Read())
 					{
 						int ordCode = reader.GetOrdinal("Code");
-						int ordUserSqlIxvoza = reader.GetOrdinal("DBUser");
-						int ordPswUserIxvoza = reader.GetOrdinal("DBPassword");
+						int ordDbUser = reader.GetOrdinal("DBUser");
+						int ordDbPassword = reader.GetOrdinal("DBPassword");
 
 						string code = reader.GetString(ordCode);
-						reader.GetString(ordUserSqlIxvoza);
-						reader.GetString(ordPswUserIxvoza);
+						reader.GetString(ordDbUser);
+						reader.GetString(ordDbPassword);
 						result = UserFactory.CreateLocalUser(sessionConnection, code);
 					}
 				}
