@@ -18,7 +18,7 @@ namespace BelriVel.eFiscali.Configurations
 	{
 		private Periodicity periodicity;
 		private AlrilixDate		initialValidityDate;
-		private AlrilixDecimal	iaxableThreshold;
+		private AlrilixDecimal	taxableThreshold;
 		private AlrilixDecimal	cashThreshold;
 		/// <summary>
 		/// State
@@ -71,8 +71,8 @@ namespace BelriVel.eFiscali.Configurations
 		/// </summary>
 		public AlrilixDecimal TaxableThreshold
 		{
-			get { return iaxableThreshold; }
-			set { iaxableThreshold = value; this.Dirty(); }
+			get { return taxableThreshold; }
+			set { taxableThreshold = value; this.Dirty(); }
 		}
 		/// <summary>
 		/// CashThreshold
@@ -86,11 +86,11 @@ namespace BelriVel.eFiscali.Configurations
 		/// Stato.
 		/// </summary>
 		public ThresholdAmountState State {get;set;}
-		internal ThresholdAmount(Periodicity periodicity, AlrilixDate initialValidityDate, AlrilixDecimal iaxableThreshold, AlrilixDecimal cashThreshold)
+		internal ThresholdAmount(Periodicity periodicity, AlrilixDate initialValidityDate, AlrilixDecimal taxableThreshold, AlrilixDecimal cashThreshold)
 		{
 			this.Periodicity = periodicity;
 			this.InitialValidityDate = initialValidityDate;
-			this.iaxableThreshold = iaxableThreshold;
+			this.taxableThreshold = taxableThreshold;
 			this.cashThreshold = cashThreshold;
 			this.State = ThresholdAmountState.Readed;
 		}
