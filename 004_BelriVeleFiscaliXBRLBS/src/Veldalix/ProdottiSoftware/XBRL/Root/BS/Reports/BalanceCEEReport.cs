@@ -430,9 +430,9 @@ namespace BelriVel.eFiscali.XBRL.BS.Reports
             // Intestazioni
             accountSituationCEEBs.AccountSituationCEEHeadings.ApplySort(accountSituationCEEBs.DocumentAlrilixDataSet.AccountSituationCEEHeading.HeadingLineNumberColumn.ColumnName, ListSortDirection.Ascending);
 
-            foreach (AccountSituationCEEHeading heag in accountSituationCEEBs.AccountSituationCEEHeadings)
+            foreach (AccountSituationCEEHeading ceeHeading in accountSituationCEEBs.AccountSituationCEEHeadings)
             {
-                switch (heag.HeadingTypeIndicator)
+                switch (ceeHeading.HeadingTypeIndicator)
                 {
                     case HeadingTypeIndicator.IntestazionePrimaPagina:
                         heading = reportDataSource.BalanceCEEReportHeader;
@@ -451,7 +451,7 @@ namespace BelriVel.eFiscali.XBRL.BS.Reports
                         break;
                 }
 
-                heading.AddNewRow(heag.LineDescription, (int)heag.AlignmentIndicator, heag.CharacterType, (int)heag.CharacterDimension, (bool)heag.BoldLettersFlag, (bool)heag.ItalicsFlag, (bool)heag.UnderlinedFlag);
+                heading.AddNewRow(ceeHeading.LineDescription, (int)ceeHeading.AlignmentIndicator, ceeHeading.CharacterType, (int)ceeHeading.CharacterDimension, (bool)ceeHeading.BoldLettersFlag, (bool)ceeHeading.ItalicsFlag, (bool)ceeHeading.UnderlinedFlag);
             }
 
         }
