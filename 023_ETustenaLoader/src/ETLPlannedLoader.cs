@@ -22,19 +22,19 @@ namespace BelriVel.ELoaders.ETustenaLoader
             Singleton<SysLogWriter>.Instance.Write(new DetailedSysLogElement("ETLPlannedLoader", "Connecting to main company.", String.Empty));
 
             LoginStoredParams prms = LoginStoredParams.DeSerializeFromFile();
-            ENetFramework.Logins.LoginObjects lopbj = AlrilixILogin.DirectLogin(prms);
-            if (!lopbj.IsConnected)
+            ENetFramework.Logins.LoginObjects loginObjects = AlrilixILogin.DirectLogin(prms);
+            if (!loginObjects.IsConnected)
             {
                 Exception exc = new CannotConnectToCompanyException(prms.Company);
                 Singleton<SysLogWriter>.Instance.Write(new ExcDebugLogElement("ETLPlannedLoader", "Connecting to company " + prms.Company, exc));
                 throw exc;
             }
 
-            var compMngr = (MultiCompanyLoginManagement)CompanyManagementFactory.CreateBaseLoginCompanyManagement(default(LoginToEType), lopbj);
-            Singleton<SysLogWriter>.Instance.Write(new DetailedSysLogElement("ETLPlannedLoader", "Connected", "Main company " + lopbj.InfoSystem.CompanyName + "."));
+            var compMngr = (MultiCompanyLoginManagement)CompanyManagementFactory.CreateBaseLoginCompanyManagement(default(LoginToEType), loginObjects);
+            Singleton<SysLogWriter>.Instance.Write(new DetailedSysLogElement("ETLPlannedLoader", "Connected", "Main company " + loginObjects.InfoSystem.CompanyName + "."));
             DataTable dt=EDataReader.ReadDataTable("SELECT * FROM TS_AZIENDE "+
                      " INNER JOIN GT01_TRASCODIFICHE ON (TS_AZIENDE.cod_azienda = GT01_TRASCODIFICHE.GT01_DITTA " +
-                     " AND 1 = GT01_TRASCODIFICHE.GT01_TIPO)", lopbj.Connection);
+                     " AND 1 = GT01_TRASCODIFICHE.GT01_TIPO)", loginObjects.Connection);
             foreach (DataRow dr in dt.Rows)
             {
                 Singleton<SysLogWriter>.Instance.Write(new DetailedSysLogElement("ETLPlannedLoader", "Syncronizing", "Company " + dr["cod_azienda"].ToString() + "."));
