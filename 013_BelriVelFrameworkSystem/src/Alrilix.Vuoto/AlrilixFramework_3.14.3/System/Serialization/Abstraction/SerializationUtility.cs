@@ -80,13 +80,13 @@ namespace BelriVel.Framework.Serialization
         {
             MemoryStream stream = new MemoryStream();
 
-            BinaryFormatter bframe = new BinaryFormatter();
+            BinaryFormatter formatter = new BinaryFormatter();
 
-            bframe.Serialize(stream, original);
+            formatter.Serialize(stream, original);
 
             stream.Position = 0;
 
-            return (T)bframe.Deserialize(stream);
+            return (T)formatter.Deserialize(stream);
         }
 
         #endregion
