@@ -243,8 +243,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Objects
             var o = from x in this
                    group x by x.CustSupplCode into g
                    select g.First();
-            var pippo = o.ToList();
-            return pippo.Count;
+            return o.ToList().Count;
         }
         protected VATInvoiceDataIssueds()
         {
