@@ -186,7 +186,7 @@ namespace BelriVel.Framework.Menu
         /// <returns>La lista delle identità dei menù associati.</returns>
         protected virtual Object InternalGetAssociatedMenu(Connection connection, InfoSystem infoSystem, GenericTransaction trx, params Object[] args)
         {
-            List<Guid> houses = new List<Guid>();
+            List<Guid> menuCodes = new List<Guid>();
 
             if (args.Length == 3)
             {
@@ -201,11 +201,11 @@ namespace BelriVel.Framework.Menu
 
                 foreach (AlrilixDataReader reader in base.ExecuteIteratorDataReader(connection.InternalSystemConnection, trx, selectSt))
                 {
-                    houses.Add((Guid)(AlrilixGuid)reader[MENU_CODE]);
+                    menuCodes.Add((Guid)(AlrilixGuid)reader[MENU_CODE]);
                 }
             }
 
-            return houses;
+            return menuCodes;
         }
 
         /// <summary>
