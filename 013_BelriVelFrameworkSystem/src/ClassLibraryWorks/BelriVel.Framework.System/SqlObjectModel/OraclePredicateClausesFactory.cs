@@ -20,9 +20,9 @@ namespace BelriVel.Framework.SqlObjectModel
         /// <returns></returns>
         public override ClausesGroup CreateClausesGroup(string groupName)
         {
-            OracleCompositeClause christmasTree = new OracleCompositeClause(this.ParentStatement, groupName);
+            OracleCompositeClause compositeClause = new OracleCompositeClause(this.ParentStatement, groupName);
 
-            return christmasTree;
+            return compositeClause;
         }
     }
 }

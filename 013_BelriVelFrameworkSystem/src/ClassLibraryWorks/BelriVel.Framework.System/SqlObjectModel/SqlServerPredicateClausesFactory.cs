@@ -17,9 +17,9 @@ namespace BelriVel.Framework.SqlObjectModel
         /// <param name="groupName">Name of the group.</param>
         public override ClausesGroup CreateClausesGroup(string groupName)
         {
-            SqlServerCompositeClause christmasTree = new SqlServerCompositeClause(this.ParentStatement, groupName);
+            SqlServerCompositeClause compositeClause = new SqlServerCompositeClause(this.ParentStatement, groupName);
 
-            return christmasTree;
+            return compositeClause;
         }
     }
 }
