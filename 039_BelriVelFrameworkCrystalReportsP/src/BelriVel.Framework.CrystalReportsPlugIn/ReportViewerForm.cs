@@ -90,7 +90,7 @@ namespace BelriVel.Framework.CrystalReportsPlugIn
         /// </summary>
         private string reportName;
         private string xmlSchemaFileName;
-        private string cyrstalReportName;
+        private string crystalReportName;
         private string dataSetName;
 
         private ReportOutputType outputType = ReportOutputType.ViewReport;
@@ -599,7 +599,7 @@ namespace BelriVel.Framework.CrystalReportsPlugIn
         {
             bool valueHasData = value != null && value.DataTable != null && value.DataTable.Count > 0;
             this.OnPrePrint(valueHasData ? value.InfoFields : null, ref this.datasetReport, true);
-            this.ViewReport(this.cyrstalReportName, this.datasetReport, layoutParameters, this.ConnectionInstance, this.InfoSystemInstance);
+            this.ViewReport(this.crystalReportName, this.datasetReport, layoutParameters, this.ConnectionInstance, this.InfoSystemInstance);
             this.OnPostPrint(valueHasData ? value.InfoFields : null, this.datasetReport, true);
         }
 
@@ -609,7 +609,7 @@ namespace BelriVel.Framework.CrystalReportsPlugIn
             
             this.OnPrePrint(valueHasData ? value.InfoFields : null, ref this.datasetReport, false);
 
-            if (ReportManager.PrintReport(this.cyrstalReportName, this.datasetReport, layoutParameters, askForPrinter, this.ConnectionInstance, this.InfoSystemInstance))
+            if (ReportManager.PrintReport(this.crystalReportName, this.datasetReport, layoutParameters, askForPrinter, this.ConnectionInstance, this.InfoSystemInstance))
             {
                 this.OnPostPrint(valueHasData ? value.InfoFields : null, this.datasetReport, false);
             }
@@ -673,7 +673,7 @@ namespace BelriVel.Framework.CrystalReportsPlugIn
             this.reportName = name;
             if (!this.DesignMode)
             {
-                this.cyrstalReportName = GetCrystalReportName(this.reportName);
+                this.crystalReportName = GetCrystalReportName(this.reportName);
                 this.dataSetName = GetDataSetName(this.reportName);
                 this.xmlSchemaFileName = GetSchemaFileName(this.reportName);
             }
@@ -1055,7 +1055,7 @@ namespace BelriVel.Framework.CrystalReportsPlugIn
             DialogResult result = MessageBox.Show(this, message, this.Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (result == DialogResult.Yes)
             {
-                string fileName = Path.GetFullPath(this.cyrstalReportName);
+                string fileName = Path.GetFullPath(this.crystalReportName);
                 if (File.Exists(fileName))
                 {
                     System.Diagnostics.Process.Start(fileName);
@@ -1152,7 +1152,7 @@ namespace BelriVel.Framework.CrystalReportsPlugIn
             this.OnPrePrint(this.Data.InfoFields, ref this.datasetReport, false);
             List<LayoutParameter> layoutParameters = GetLayoutParameters();
 
-            ReportManager.PrintReport(this.cyrstalReportName, this.datasetReport, printerName, layoutParameters, this.ConnectionInstance, this.InfoSystemInstance);
+            ReportManager.PrintReport(this.crystalReportName, this.datasetReport, printerName, layoutParameters, this.ConnectionInstance, this.InfoSystemInstance);
             this.OnPostPrint(this.Data.InfoFields, this.datasetReport, false);
         }
 
@@ -1162,7 +1162,7 @@ namespace BelriVel.Framework.CrystalReportsPlugIn
             this.OnPrePrint(queryResult.InfoFields, ref this.datasetReport, false);
             List<LayoutParameter> layoutParameters = GetLayoutParameters();
 
-            ReportManager.PrintReport(this.cyrstalReportName, this.datasetReport, string.Empty, layoutParameters, this.ConnectionInstance, this.InfoSystemInstance);
+            ReportManager.PrintReport(this.crystalReportName, this.datasetReport, string.Empty, layoutParameters, this.ConnectionInstance, this.InfoSystemInstance);
             this.OnPostPrint(queryResult.InfoFields, this.datasetReport, false);
         }
 
