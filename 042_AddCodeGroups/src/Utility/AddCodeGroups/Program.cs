@@ -27,7 +27,7 @@ namespace AddCodeGroup
 				return;
 			}
 			AddALRILIXCodeGroup();
-			AddInfragisticesCodeGroup();
+			AddInfragisticsCodeGroup();
 			AddSharpPDFCodeGroup();
 			AddO2SolutionPDFCodeGroup();
 			AddOracleGroup();
@@ -43,7 +43,7 @@ namespace AddCodeGroup
 
 			AddCodeGroup(_rgbKeyPublic, "e/", "BelriVel S.p.A. - Codegroup di e/");
 		}
-		private static void AddInfragisticesCodeGroup()
+		private static void AddInfragisticsCodeGroup()
 		{
 
 			// Placeholder: strong-name public key blob
