@@ -285,7 +285,7 @@ namespace BelriVel.Framework.QueryBuilder
 					{
 						try
 						{
-                            elementValue.Value = AlrilixTypeConverter.Parse((string)string.Empty + elementValue.Value, elementValue.Type);
+                            elementValue.Value = AlrilixTypeConverter.Parse(string.Empty + elementValue.Value, elementValue.Type);
 						}
 						catch
 						{}

@@ -74,7 +74,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.BS
 
 		public int GetMaxDocCumulative(string companyCode, int year)
 		{
-			int result = (int) 0;
+			int result = 0;
 
 			SelectStatement selectStatement = new BelriVel.Framework.SqlDom.SelectStatement();
 

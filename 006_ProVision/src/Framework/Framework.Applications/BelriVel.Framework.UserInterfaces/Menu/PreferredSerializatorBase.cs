@@ -67,8 +67,8 @@ namespace BelriVel.Framework.Menu
             if (args.Length == 4)
             {
                 Guid RicIdentity = (Guid)args[0];
-                string table = ((string)"") + args[1];
-                string remapCode = ((string)"") + args[2];
+                string table = "" + args[1];
+                string remapCode = "" + args[2];
                 object value = args[3];
 
                 DeleteStatement deleteDetail = new DeleteStatement(table);
@@ -111,8 +111,8 @@ namespace BelriVel.Framework.Menu
             List<Guid> result = new List<Guid>();
             if (args.Length == 3)
             {
-                string table = ((string)"") + args[0];
-                string remapCode = ((string)"") + args[1];
+                string table = "" + args[0];
+                string remapCode = "" + args[1];
                 object value = args[2];
 
                 SelectStatement select = new SelectStatement();
@@ -150,7 +150,7 @@ namespace BelriVel.Framework.Menu
             if (args.Length == 2)
             {
                 Guid RicIdentity = (Guid)args[0];
-                string table = ((string)"") + args[1];
+                string table = "" + args[1];
 
                 DeleteStatement deleteDetail = new DeleteStatement(table);
                 deleteDetail.ClausesList.AddCompareToValue(BinaryLogicalOperators.And, PREFERRED_CODE, CompareOperators.Equal, RicIdentity);
