@@ -252,7 +252,7 @@ namespace BelriVel.eFiscali.Xbrl.Import.Ascii
             {
                 //---Inizializzazione variabili---
                 int index = 7;
-                NegativeNumbersIndicator result = (NegativeNumbersIndicator)1;
+                NegativeNumbersIndicator result = NegativeNumbersIndicator.ConParentesi;
                 try
                 {
                     string valoreString = (string)this.record[index].Value;
