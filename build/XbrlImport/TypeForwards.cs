@@ -1,6 +1,6 @@
-// BelriVel.eFiscali.XbrlImport: the assembly the program loads by file name (038_XBRLImport's ASCII imports: 032 FactoryCompanyImport loads its protection
+// BelriVel.eFiscali.XbrlImport: the assembly the program loads by file name (part 038's ASCII imports: 032 FactoryCompanyImport loads its protection
 // key class, 032 CompanyASCIIImport the importing classes that ImpASCIIDocuments names). The classes are built once, in
-// the library BelriVel.eFiscali (035/037's forms use them directly): this assembly forwards each public type of 038_XBRLImport there.
+// the library BelriVel.eFiscali (035/037's forms use them directly): this assembly forwards each public type of part 038 there.
 using System.Runtime.CompilerServices;
 
 [assembly: TypeForwardedTo(typeof(BelriVel.eFiscali.Xbrl.Import.Ascii.AccountActivityRec))]
