@@ -5,19 +5,21 @@ namespace BelriVel.Framework.Utilities
 {
     public class Convertions
     {
+        private const string DateTimeFormat = "dd\"/\"MM\"/\"yyyy HH\":\"mm\":\"ss";
+
         private Convertions()
         {
         }
 
         public static string DateTimeToString(DateTime dt)
         {
-            return dt.ToString("dd\"/\"MM\"/\"yyyy HH\":\"mm\":\"ss", CultureInfo.InvariantCulture);
+            return dt.ToString(DateTimeFormat, CultureInfo.InvariantCulture);
         }
 
         public static DateTime StringToDateTime(string st)
         {
             DateTime result;
-            if (DateTime.TryParseExact(st, "dd\"/\"MM\"/\"yyyy HH\":\"mm\":\"ss", CultureInfo.InvariantCulture, DateTimeStyles.None, out result))
+            if (DateTime.TryParseExact(st, DateTimeFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out result))
             {
                 return result;
             }
