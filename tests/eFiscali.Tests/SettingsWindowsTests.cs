@@ -1,9 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Authentication;
+using BelriVel.Framework.Behaviors;
 using BelriVel.Framework.Configuration;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.UserInterfaces;
@@ -13,7 +15,8 @@ namespace eFiscali.Tests
 {
     /// <summary>
     /// Gestione > Impostazioni (006 ConfigurationsForm) opens after a leaf has read a setting the database has no row for
-    /// (006 ExecutorController's QueryPaginated), and Gestione > Comportamenti (006 BehaviorUI) closes.
+    /// (006 ExecutorController's QueryPaginated), and Gestione > Comportamenti (006 BehaviorUI) closes; 013 BehaviorsRepository keeps each id's
+    /// behaviours in a file of its own.
     /// </summary>
     public class SettingsWindowsTests
     {
@@ -53,6 +56,35 @@ namespace eFiscali.Tests
                 form.Close();
                 return form.IsDisposed;
             }
+        }
+
+        public class ProgramBehaviors : MarshalByRefObject
+        {
+            /// <summary>Saves the behaviours of two ids, then reads the first again from its file.</summary>
+            public string IdReadBack()
+            {
+                foreach (string id in new[] { "grid", "menu" })
+                {
+                    BehaviorsRepository.Instance.AddBehavior(BehaviorsRepository.NewBehavior(id));
+                    BehaviorsRepository.Instance.SaveById(id);
+                }
+                BehaviorsRepository.Instance.RemoveFromCollection("grid");
+                return BehaviorsRepository.Instance.GetBehaviorById("grid").Id;
+            }
+        }
+
+        [Fact]
+        public void TheBehaviorsOfTwoIdsAreKeptApart()
+        {
+            string here = Path.GetDirectoryName(new Uri(typeof(ProgramBehaviors).Assembly.CodeBase).LocalPath);
+            string folder = Path.Combine(Path.GetTempPath(), "eFiscali.behaviors." + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            string config = Path.Combine(folder, "eFiscali_3.exe.config");
+            File.WriteAllText(config, File.ReadAllText(Path.Combine(here, "eFiscali_3.exe.config"))
+                .Replace("value=\"Behaviors.xml\"", "value=\"" + Path.Combine(folder, "Behaviors.xml") + "\""));
+            var driver = (ProgramBehaviors)AppDomain.CreateDomain("eFiscali behaviors", null, new AppDomainSetup { ApplicationBase = here, ConfigurationFile = config })
+                .CreateInstanceAndUnwrap(typeof(ProgramBehaviors).Assembly.FullName, typeof(ProgramBehaviors).FullName);
+            Assert.Equal("grid", driver.IdReadBack());
         }
 
         [Fact]

@@ -604,7 +604,7 @@ namespace BelriVel.Framework.Behaviors
 		{
 			string actualFile =  SystemSettings.BehaviorsFile;
 			actualFile = Path.ChangeExtension(actualFile, serializationStrategyInstance.FileExtension);
-			return actualFile;
+			return actualFile.Insert(actualFile.Length - Path.GetExtension(actualFile).Length, id);
 		}
 
 		private static SerializationStrategy GetConfiguredStrategy()
