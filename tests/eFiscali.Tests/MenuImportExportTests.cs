@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Authentication;
@@ -14,7 +15,7 @@ namespace eFiscali.Tests
 {
     /// <summary>
     /// 006 XmlImportExport (the main window's ExportLeaf / ImportLeaf): a seeded query leaf exported to a file reads back
-    /// from it (the serialized leaf kept as text whose round trip keeps every byte).
+    /// from it (the serialized leaf kept as text whose round trip keeps every byte); a menu tree serialized reads back whole.
     /// </summary>
     public class MenuImportExportTests
     {
@@ -64,6 +65,19 @@ namespace eFiscali.Tests
                 string rootRow = string.Format("SELECT '{0}', '{1}', ", tree.Root.GetMenuId(), tree.Root.Identity);
                 return rootRow + "NULL, | " + script.First(line => line.StartsWith(rootRow));
             }
+        }
+
+        [Fact]
+        public void AMenuTreeKeepsItsContentThroughSerialization()
+        {
+            var tree = new MenuTree(Guid.NewGuid());
+            tree.Descriptions.Set(16, "Menu di prova");
+            tree.Position = 3;
+            var stream = new MemoryStream();
+            new BinaryFormatter().Serialize(stream, tree);
+            stream.Position = 0;
+            var read = (MenuTree)new BinaryFormatter().Deserialize(stream);
+            Assert.Equal(tree.Identity + " Menu di prova 3", read.Identity + " " + read.Descriptions.Get(16) + " " + read.Position);
         }
 
         [Fact]

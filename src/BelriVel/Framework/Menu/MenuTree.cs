@@ -181,6 +181,11 @@ namespace BelriVel.Framework.Menu
             if (version == 1)
                 accessPolicyInfo = (AccessPolicyInformation) info.GetValue(
                     "accessPolicyInfo", typeof (AccessPolicyInformation));
+            root = (MenuNode) info.GetValue("root", typeof (MenuNode));
+            descriptions = (LocalizedString) info.GetValue("descriptions", typeof (LocalizedString));
+            isEditable = info.GetBoolean("isEditable");
+            position = info.GetInt32("position");
+            this.version = (byte[]) info.GetValue("version", typeof (byte[]));
         }
 
         [SecurityPermission(SecurityAction.LinkDemand,
@@ -189,6 +194,11 @@ namespace BelriVel.Framework.Menu
         {
             info.AddValue("serialization_version", 1);
             info.AddValue("accessPolicyInfo", accessPolicyInfo);
+            info.AddValue("root", root);
+            info.AddValue("descriptions", descriptions, typeof (LocalizedString));
+            info.AddValue("isEditable", isEditable);
+            info.AddValue("position", position);
+            info.AddValue("version", version, typeof (byte[]));
         }
 
         #endregion
