@@ -7,13 +7,15 @@ using BelriVel.Framework.BaseTypes;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.Menu;
 using BelriVel.Framework.QueryBuilder;
+using BelriVel.Framework.QueryBuilder.UserInterfaces;
 using Xunit;
 
 namespace eFiscali.Tests
 {
     /// <summary>
     /// The query builder (006 QueryBuilder, opened by EditLeaf) adds a filter clause to a leaf's query as its clauses' grid does
-    /// when a field of the business is dropped on it (the clause compares the field with a value), then the value typed in.
+    /// when a field of the business is dropped on it (the clause compares the field with a value), then the value typed in;
+    /// its tree of the business' elements (006 BusinessElementTree) asks for a node's elements when the node is expanded.
     /// </summary>
     public class QueryBuilderTests
     {
@@ -67,6 +69,20 @@ namespace eFiscali.Tests
                 DataTable rows = new QueryExecutor(new ExecutableQuery(query).GetSimpleInstance(), connection, infoSystem).ReadDataTable().DataTable;
                 return string.Join(", ", rows.Rows.Cast<DataRow>().Select(row => row.Table.Columns.Cast<DataColumn>()
                     .Select(column => "" + row[column]).First(value => value == "Italia" || value == "San Marino")).OrderBy(nation => nation));
+            }
+        }
+
+        [Fact]
+        public void ATreeMadeInCodeAsksForTheElementsOfANodeExpanded()
+        {
+            Display.Ensure();
+            using (var tree = new BusinessElementTree())
+            {
+                BusinessElement expanded = null;
+                tree.NodeExpanded += (sender, node) => expanded = node;
+                tree.SetRootElement(new BusinessElement { Alias = "Nations", Description = "Nazioni", Type = BusinessElementType.ELEMENT_TYPE_TABLE });
+                tree.Nodes[0].Expanded = true;
+                Assert.Equal("Nations", expanded == null ? null : expanded.Alias);
             }
         }
 

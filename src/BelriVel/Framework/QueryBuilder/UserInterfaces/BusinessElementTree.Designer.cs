@@ -18,14 +18,14 @@ namespace BelriVel.Framework.QueryBuilder.UserInterfaces
         public BusinessElementTree()
         {
             InitializeComponent();
+
+            this.BeforeExpand += new BeforeNodeChangedEventHandler(this.event_BeforeExpand);
         }
 
         public BusinessElementTree(System.ComponentModel.IContainer container)
             : this()
         {
             container.Add(this);
-
-            this.BeforeExpand += new BeforeNodeChangedEventHandler(this.event_BeforeExpand);
         }
 
         void event_BeforeExpand(object sender, CancelableNodeEventArgs e)
