@@ -525,6 +525,7 @@ namespace BelriVel.Framework.Menu
 		private MenuTab GetTab(XmlElement element, List<MenuLeafElement> leafList)
 		{
 			System.Runtime.Serialization.Formatters.Binary.BinaryFormatter formatter1 = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+			formatter1.Binder = new BelriVel.Framework.Serialization.FrameworkTypesBinder();
 
 			MenuTab tab = new MenuTab((Guid)AlrilixGuid.Parse(element.GetAttribute("TabCode")));
 			tab.IsEditable = !(bool)AlrilixBool.Parse(element.GetAttribute("Standard"));
@@ -603,6 +604,7 @@ namespace BelriVel.Framework.Menu
 		private MenuLeafElement GetMenuLeaf(XmlElement element, out List<BelriVel.Framework.Menu.LookUpSerializatorQueryLookUpInfo> lookUpList)
 		{
 			System.Runtime.Serialization.Formatters.Binary.BinaryFormatter formatter1 = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+			formatter1.Binder = new BelriVel.Framework.Serialization.FrameworkTypesBinder();
 			lookUpList = new List<BelriVel.Framework.Menu.LookUpSerializatorQueryLookUpInfo>();
 
 			MenuLeafData leafData = null;
@@ -653,6 +655,7 @@ namespace BelriVel.Framework.Menu
 		private MenuNode GetMenuNode(XmlElement nodes, List<MenuLeafElement> leafList)
 		{
 			System.Runtime.Serialization.Formatters.Binary.BinaryFormatter formatter1 = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+			formatter1.Binder = new BelriVel.Framework.Serialization.FrameworkTypesBinder();
 
 			MenuNode root = null;
 			ParentDictionary parentDictionary = new ParentDictionary();
@@ -715,6 +718,7 @@ namespace BelriVel.Framework.Menu
 			if (nodes.ChildNodes.Count > 0)
 			{
 				System.Runtime.Serialization.Formatters.Binary.BinaryFormatter formatter1 = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+				formatter1.Binder = new BelriVel.Framework.Serialization.FrameworkTypesBinder();
 
 				XmlElement element = (XmlElement)nodes.ChildNodes[0];
 				Guid identity = (Guid)AlrilixGuid.Parse(element.GetAttribute(TAG_NODES_ATTRIBUTE));
@@ -734,6 +738,7 @@ namespace BelriVel.Framework.Menu
 		private BelriVel.Framework.Menu.PreferredGroup GetPreferred(XmlElement nodes, List<MenuLeafElement> leafList)
 		{
 			System.Runtime.Serialization.Formatters.Binary.BinaryFormatter formatter1 = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+			formatter1.Binder = new BelriVel.Framework.Serialization.FrameworkTypesBinder();
 
 			PreferredGroup xmlPreferred = null;
 			if (nodes.ChildNodes.Count > 0)
