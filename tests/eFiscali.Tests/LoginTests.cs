@@ -1,11 +1,14 @@
 using System;
 using System.IO;
+using System.Runtime.Serialization.Formatters.Binary;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Authentication;
 using BelriVel.Framework.Connections;
+using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.Exceptions;
 using BelriVel.Framework.Generated.BS;
 using BelriVel.Framework.Generated.Objects;
+using BelriVel.Framework.SqlDom;
 using Xunit;
 
 namespace eFiscali.Tests
@@ -50,7 +53,7 @@ namespace eFiscali.Tests
 
     /// <summary>
     /// The program's login (013 Login, as the login window uses it) and a business object (012 UsersBS) against the database db/create sets up and seeds
-    /// (user ADMIN, password "admin", licensor LIC, application EFISCALI, company AZ01). It runs with the program's own
+    /// (user ADMIN, password "admin", licensor LIC, application EFISCALI, company AZ01), and a session stored in FW_Sessions read back by 013 LoginService. It runs with the program's own
     /// configuration (build/eFiscali/App.config: the Oracle layer on MariaDB), in the program's application domain (ProgramDomain).
     /// </summary>
     public class LoginTests
@@ -95,6 +98,58 @@ namespace eFiscali.Tests
                 again.Read(key);
                 return again.Description;
             }
+        }
+
+        public class SessionReader : LoginService
+        {
+            public SessionInfo Read(Connection connection)
+            {
+                return GetSessionInfoFromSessionID(connection);
+            }
+        }
+
+        public class ProgramSession : MarshalByRefObject
+        {
+            /// <summary>Logs ADMIN in, stores its session, or an object of another type, in the sessions table and reads it
+            /// back as the login service does; returns the session's user, or the error and whether the other object was built.</summary>
+            public string StoreAndReadSession(bool anotherType)
+            {
+                ILogin login = LoginFactory.CreateILoginInstance();
+                var connection = new Connection();
+                var infoSystem = new InfoSystem();
+                var elabSystem = new BatchProcessInfoSystem();
+                login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ01", ref connection, ref infoSystem, ref elabSystem);
+                var stream = new MemoryStream();
+                new BinaryFormatter().Serialize(stream, anotherType ? (object)new ForeignObject() : SessionInfo.CreateSessionInfoInstace(connection, null, infoSystem, elabSystem));
+                using (var sessionConn = new SessionConnection(connection))
+                {
+                    sessionConn.Open();
+                    var update = new UpdateStatement("FW_Sessions");
+                    update.UpdatesList.SetValueToField("SessionInfo", stream.ToArray());
+                    update.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, "ID", CompareOperators.EqualTo, connection.IDSession);
+                    using (var command = new AlrilixCommand())
+                    {
+                        command.SetStatement(update, sessionConn);
+                        command.ExecuteNonQuery();
+                    }
+                }
+                ForeignObject.Built = false;
+                try
+                {
+                    return new SessionReader().Read(connection).System.UserName;
+                }
+                catch (Exception ex)
+                {
+                    return ex.GetType().Name + " built " + ForeignObject.Built;
+                }
+            }
+        }
+
+        [Fact]
+        public void AStoredSessionReadsBackAnObjectOfAnotherTypeIsNotBuilt()
+        {
+            Assert.Equal("ADMIN", ProgramDomain.Create<ProgramSession>().StoreAndReadSession(false));
+            Assert.EndsWith("built False", ProgramDomain.Create<ProgramSession>().StoreAndReadSession(true));
         }
 
         private static T InProgramDomain<T>(Func<ProgramLogin, T> action)

@@ -610,6 +610,7 @@ namespace BelriVel.Framework.Authentication
                         {
                             stream.Position = 0;
                             BinaryFormatter format = new BinaryFormatter();
+                            format.Binder = new BelriVel.Framework.Serialization.FrameworkTypesBinder();
                             sessionInfo = (SessionInfo)(format.Deserialize(stream));
                         }
                     }
