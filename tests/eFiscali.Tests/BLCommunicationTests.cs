@@ -4,6 +4,7 @@ using BelriVel.eFiscali.Environment;
 using BelriVel.eFiscali.Messages;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 using BelriVel.eFiscali.SupplyVATOperations.BS;
+using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Authentication;
 using BelriVel.Framework.BaseTypes;
@@ -45,6 +46,34 @@ namespace eFiscali.Tests
                     messages.Add(element.Message);
                 return string.Join("\n", messages);
             }
+
+            private BLCountryCommunicationBS NewCommunication()
+            {
+                ILogin login = LoginFactory.CreateILoginInstance();
+                var connection = new Connection();
+                var infoSystem = new InfoSystem();
+                var elabSystem = new BatchProcessInfoSystem();
+                login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ01", ref connection, ref infoSystem, ref elabSystem);
+                connection.Open();
+                var communication = (BLCountryCommunicationBS)BusinessObjectFactory.CreateInstance(typeof(BLCountryCommunicationBS).FullName, connection, infoSystem);
+                communication.New();
+                return communication;
+            }
+
+            /// <summary>A row of the model with a customer and a supplier as read, its customer code then cleared: its company name.</summary>
+            public string ClearCustomerOfRowWithSupplier()
+            {
+                SPFileRowsBL row = NewCommunication().SPFileRowsBLs.NewItem();
+                row.Customer_PhysicalPerson = row.Supplier_PhysicalPerson = false;
+                row.Customer_BLExclusion = row.Supplier_BLExclusion = false;
+                row.Customer_CompanyName = "Cliente di San Marino";
+                row.Supplier_CompanyName = "Fornitore di prova";
+                row.CustSupplCodeS = "F0001";
+                row.CustSupplCodeC = "C0002";
+                string before = row.CompanyName;
+                row.CustSupplCodeC = null;
+                return before + "|" + row.CompanyName;
+            }
         }
 
         [Fact]
@@ -61,6 +90,12 @@ namespace eFiscali.Tests
             string result = ProgramDomain.Create<ProgramBLCommunication>().Create();
             Assert.StartsWith("0\n", result);
             Assert.Contains("I dati di Comunicazione Dati IVA e Esterometro non sono coerenti: AZ01", result);
+        }
+
+        [Fact]
+        public void ARowWhoseCustomerIsClearedTakesItsSupplier()
+        {
+            Assert.Equal("Cliente di San Marino|Fornitore di prova", ProgramDomain.Create<ProgramBLCommunication>().ClearCustomerOfRowWithSupplier());
         }
     }
 }

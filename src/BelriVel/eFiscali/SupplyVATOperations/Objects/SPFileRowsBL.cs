@@ -1714,14 +1714,14 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Objects
 			{
 				if (string.IsNullOrEmpty(CustSupplCodeC))
 				{
-					fieldAlias = "CustSupplCodeC";
+					fieldAlias = "CustSupplCodeS";
 				}
 			}
 			else
 			{
 				if (string.IsNullOrEmpty(CustSupplCodeS))
 				{
-					fieldAlias = "CustSupplCodeS";
+					fieldAlias = "CustSupplCodeC";
 				}
 			}
 
@@ -1731,7 +1731,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Objects
 			{
 				if (!string.IsNullOrEmpty(CustSupplCodeC) || (string.IsNullOrEmpty(CustSupplCodeC) && string.IsNullOrEmpty(CustSupplCodeS)))
 				{
-					if (Customer_PhysicalPerson)
+					if (Customer_PhysicalPerson.IsTrue)
 					{
 						FamilyName = Customer_FamilyName;
 						FirstName = Customer_FirstName;
@@ -1863,7 +1863,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Objects
 			{
 				if (!string.IsNullOrEmpty(CustSupplCodeS) || (string.IsNullOrEmpty(CustSupplCodeC) && string.IsNullOrEmpty(CustSupplCodeS)))
 				{
-					if (Supplier_PhysicalPerson)
+					if (Supplier_PhysicalPerson.IsTrue)
 					{
 						FamilyName = Supplier_FamilyName;
 						FirstName = Supplier_FirstName;
