@@ -60,6 +60,18 @@ namespace eFiscali.Tests
                 return communication;
             }
 
+            /// <summary>A row of the model filled from a black-list subject with neither customer nor supplier code: its company name and city.</summary>
+            public string FillFromSubjectWithoutCode()
+            {
+                BLCountryCommunicationBS communication = NewCommunication();
+                BLFileDataRows subject = communication.BLFileDataRowss.NewItem();
+                subject.CompanyName = "Societa di San Marino";
+                subject.ResidenceCity = "Serravalle";
+                SPFileRowsBL row = communication.SPFileRowsBLs.NewItem();
+                row.FillFrom(subject);
+                return row.CompanyName + " " + row.LegalCity;
+            }
+
             /// <summary>A row of the model with a customer and a supplier as read, its customer code then cleared: its company name.</summary>
             public string ClearCustomerOfRowWithSupplier()
             {
@@ -90,6 +102,12 @@ namespace eFiscali.Tests
             string result = ProgramDomain.Create<ProgramBLCommunication>().Create();
             Assert.StartsWith("0\n", result);
             Assert.Contains("I dati di Comunicazione Dati IVA e Esterometro non sono coerenti: AZ01", result);
+        }
+
+        [Fact]
+        public void ARowFilledFromASubjectWithoutCodeTakesItsName()
+        {
+            Assert.Equal("Societa di San Marino Serravalle", ProgramDomain.Create<ProgramBLCommunication>().FillFromSubjectWithoutCode());
         }
 
         [Fact]

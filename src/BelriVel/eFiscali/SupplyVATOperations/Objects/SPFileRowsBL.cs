@@ -1539,9 +1539,10 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Objects
 			CustomerSupplierBS customerSupplierBS = BelriVel.Framework.Factory.Factory.CreateInstance<CustomerSupplierBS> (((IBusinessStateFullProperties)associateBusiness).ConnectionInstance, null,
 													((IBusinessStateFullProperties)associateBusiness).ConnectionInstance , ((IBusinessStateFullProperties)associateBusiness).InfoSystemInstance);
 
-			CustomerSupplierKey key = new CustomerSupplierKey();
+			CustomerSupplierKey key = null;
 			if (!string.IsNullOrEmpty(bLFileDataRows.SupplCode))
 			{
+				key = new CustomerSupplierKey();
 				key.CompanyCode = bLFileDataRows.SupplCompanyCode;
 				key.VATYear = bLFileDataRows.SupplVATYear;
 				key.SourceApplType = bLFileDataRows.SupplSourceApplType.Value;
@@ -1550,6 +1551,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Objects
 			}
 			else if (!string.IsNullOrEmpty(bLFileDataRows.CustCode))
 			{
+				key = new CustomerSupplierKey();
 				key.CompanyCode = bLFileDataRows.CustCompanyCode;
 				key.VATYear = bLFileDataRows.CustVATYear;
 				key.SourceApplType = bLFileDataRows.CustSourceApplType.Value;
