@@ -6,6 +6,7 @@ using BelriVel.eFiscali.Environment;
 using BelriVel.eFiscali.Messages;
 using BelriVel.eFiscali.SupplyVATOperations.BS;
 using BelriVel.eFiscali.SupplyVATOperations.ED;
+using BelriVel.eFiscali.SupplyVATOperations.Objects;
 using BelriVel.Framework.AlrilixSystem;
 using BelriVel.Framework.Authentication;
 using BelriVel.Framework.BaseTypes;
@@ -83,6 +84,21 @@ namespace eFiscali.Tests
                 return ExportTo(communication, CreateFor(communication, "AZ02"), folder);
             }
 
+            /// <summary>A black-list row of a new spesometro with a customer and a supplier as read, its customer code then cleared: its company name.</summary>
+            public string ClearCustomerOfBlackListRowWithSupplier()
+            {
+                var communication = Business<SPFileCommunicationBS>("AZ02");
+                communication.New();
+                SPFileRowsBL1 row = communication.SPFileRowsBL1s.NewItem();
+                row.Customer_CompanyName = "Cliente di prova";
+                row.Supplier_CompanyName = "Fornitore di prova";
+                row.CustSupplCodeS = "F0001";
+                row.CustSupplCodeC = "C0001";
+                string before = row.CompanyName;
+                row.CustSupplCodeC = null;
+                return before + "|" + row.CompanyName;
+            }
+
             public string Create()
             {
                 var log = new ReportResultManager();
@@ -125,6 +141,12 @@ namespace eFiscali.Tests
             int[] createdAndRows = ProgramDomain.Create<ProgramC3Communication>().CreateSP();
             Assert.Equal(2, createdAndRows.Length);
             Assert.Equal(1, createdAndRows[1]);
+        }
+
+        [Fact]
+        public void ABlackListRowWhoseCustomerIsClearedTakesItsSupplier()
+        {
+            Assert.Equal("Cliente di prova|Fornitore di prova", ProgramDomain.Create<ProgramC3Communication>().ClearCustomerOfBlackListRowWithSupplier());
         }
 
         [Fact]

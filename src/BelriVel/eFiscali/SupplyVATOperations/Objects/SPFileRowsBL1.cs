@@ -1407,13 +1407,13 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Objects
             {
                 if (string.IsNullOrEmpty(CustSupplCodeC))
                 {
-                    fieldAlias = "CustSupplCodeC";
+                    fieldAlias = "CustSupplCodeS";
                 }
             }
             else
             if (string.IsNullOrEmpty(CustSupplCodeS))
             {
-                fieldAlias = "CustSupplCodeS";
+                fieldAlias = "CustSupplCodeC";
             }
 
             NationKey nationKey = null;
