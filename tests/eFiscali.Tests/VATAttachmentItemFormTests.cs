@@ -57,12 +57,30 @@ namespace eFiscali.Tests
                 item.Read(key);
                 return state + " " + string.Join(",", item.VATCodeVATAttachmentLinks.Select(l => l.VATCode));
             }
+
+            /// <summary>The items of 2024 that Copia dati anno precedente copies into 2025, where the seed has none: their codes.</summary>
+            public string NewItemsOf2025()
+            {
+                ILogin login = LoginFactory.CreateILoginInstance();
+                var connection = new Connection();
+                var infoSystem = new InfoSystem();
+                var elabSystem = new BatchProcessInfoSystem();
+                login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ01", ref connection, ref infoSystem, ref elabSystem);
+                var item = new VATAttachmentItemBS(connection, infoSystem);
+                return string.Join(",", item.GetNewVATAttachmentItem(2024, 2025).Select(i => i.ItemCode).OrderBy(c => c));
+            }
         }
 
         [Fact]
         public void ALinkRowDeletedInTheGridIsSaved()
         {
             Assert.Equal("modified 22", ProgramDomain.Create<ProgramItemLinks>().DeleteALinkRowAndSave());
+        }
+
+        [Fact]
+        public void ThePreviousYearsItemsMissingFromTheYearAreNew()
+        {
+            Assert.Equal("BL-1,C3-1,OP-1", ProgramDomain.Create<ProgramItemLinks>().NewItemsOf2025());
         }
     }
 }

@@ -69,9 +69,9 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 			SelectStatementDescriptor selectExists = new SelectStatementDescriptor();
 			selectExists.ClauseListDescriptor.AddCompareToValueDescriptor(BinaryLogicalOperators.None, entityDefinition.VATAttachmentItem_VATYear, CompareOperators.Equal, currentYear);
 			selectExists.FromListDescriptor.AddElementDescriptor(entityDefinition.VATAttachmentItem);
-			selectExists.SelectsList.AddValue(1);
+			selectExists.SelectListDescriptor.AddFieldDescriptor(entityDefinition.VATAttachmentItem_ItemCode);
 
-			selectStatement.ClauseListDescriptor.AddExists(BinaryLogicalOperators.AndWithParenthesis, selectExists);
+			selectStatement.ClauseListDescriptor.AddInDescriptor(BinaryLogicalOperators.AndNot, entityDefinition.VATAttachmentItem, entityDefinition.VATAttachmentItem_ItemCode, selectExists);
 
 			AlrilixCommand cmd = null;
 			AlrilixDataReader reader = null;
