@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using BelriVel.eFiscali.SharedObjects.Enumerations;
 using BelriVel.eFiscali.SupplyVATOperations.BS;
 using BelriVel.eFiscali.SupplyVATOperations.Objects;
@@ -171,6 +172,40 @@ namespace eFiscali.Tests
                     transaction.Rollback();
                 }
             }
+
+            /// <summary>Copia dati anno precedente's intermediaries, AZ01's registers and locations of 2024 not yet in 2025, once 2025 has
+            /// the intermediary INT02, AZ01's register 01 and location 01 (taken out again): the seeded codes of each.</summary>
+            public string NewOf2025BesideTheExisting()
+            {
+                ILogin login = LoginFactory.CreateILoginInstance();
+                var connection = new Connection();
+                var infoSystem = new InfoSystem();
+                var elabSystem = new BatchProcessInfoSystem();
+                login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ01", ref connection, ref infoSystem, ref elabSystem);
+                connection.Open();
+                var command = new AlrilixCommand();
+                Action<string> run = text => { command.SetStatement(new UnCheckedStatement(text), connection); command.ExecuteNonQuery(); };
+                run("INSERT INTO Intermediary (IntermediaryCode, IntermediaryName, VATYear) VALUES ('INT02', 'Studio Bianchi', 2025)");
+                run("INSERT INTO VATRegister (CompanyCode, VATRegisterId, VATYear, SourceApplType, VATRegisterType, InVATAttachment, InConsideration, InBlackList, InC3, InVATData, VATSystem74) VALUES ('AZ01', '01', 2025, 0, 0, 0, 0, 0, 0, 0, 0)");
+                run("INSERT INTO Location (CompanyCode, LocationCode, LocationName, VATYear) VALUES ('AZ01', '01', 'Sede di AZ01', 2025)");
+                try
+                {
+                    var intermediaries = (IntermediaryBS)BusinessObjectFactory.CreateInstance(typeof(IntermediaryBS).FullName, connection, infoSystem, null);
+                    var registers = (VATRegisterBS)BusinessObjectFactory.CreateInstance(typeof(VATRegisterBS).FullName, connection, infoSystem, null);
+                    var locations = (LocationBS)BusinessObjectFactory.CreateInstance(typeof(LocationBS).FullName, connection, infoSystem, null);
+                    // only the seeded codes: other tests add rows of 2024
+                    var seeded = new[] { "INT01", "INT02", "01", "A1", "V1", "Unica" };
+                    return string.Join(",", intermediaries.GetNewIntermediaries(2024, 2025).Select(i => i.IntermediaryCode).Where(seeded.Contains)) + ";"
+                        + string.Join(",", registers.GetNewVATRegisters("AZ01", 2024).Select(r => r.VATRegisterId).Where(seeded.Contains).OrderBy(c => c)) + ";"
+                        + string.Join(",", locations.GetNewLocation(2024, "AZ01").Select(l => l.LocationCode).Where(seeded.Contains).OrderBy(c => c));
+                }
+                finally
+                {
+                    run("DELETE FROM Intermediary WHERE IntermediaryCode = 'INT02' AND VATYear = 2025");
+                    run("DELETE FROM VATRegister WHERE CompanyCode = 'AZ01' AND VATRegisterId = '01' AND VATYear = 2025");
+                    run("DELETE FROM Location WHERE CompanyCode = 'AZ01' AND LocationCode = '01' AND VATYear = 2025");
+                }
+            }
         }
 
         [Fact]
@@ -196,6 +231,12 @@ namespace eFiscali.Tests
         public void RemovingTheImportedVATDataOfAPeriodKeepsTheDocumentsEnteredByHand()
         {
             Assert.Equal("2 False;", ProgramDomain.Create<ProgramVAT>().RemoveImportedVATDataOfAPeriod());
+        }
+
+        [Fact]
+        public void ThePreviousYearsRowsMissingFromTheYearAreNew()
+        {
+            Assert.Equal("INT01;A1,V1;Unica", ProgramDomain.Create<ProgramVAT>().NewOf2025BesideTheExisting());
         }
 
         [Fact]

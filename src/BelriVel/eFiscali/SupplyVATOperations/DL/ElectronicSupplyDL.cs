@@ -331,9 +331,9 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
                 SelectStatement subSelect = new SelectStatement();
                 subSelect.ClausesList.AddCompareToValue(BinaryLogicalOperators.NONE, "VATYear", CompareOperators.Equal, currentYear);
                 subSelect.FromsList.AddElement(IntermediaryDL.intermediaryTableName);
-                subSelect.SelectsList.AddValue(1);
+                subSelect.SelectsList.AddField(IntermediaryDL.intermediaryTableName, "IntermediaryCode");
 
-                selectStatement.ClausesList.AddExists(BinaryLogicalOperators.ANDNOT, subSelect);
+                selectStatement.ClausesList.AddIn(BinaryLogicalOperators.ANDNOT, IntermediaryDL.intermediaryTableName, "IntermediaryCode", subSelect);
 
                 command.SetStatement(selectStatement, connection);
 
@@ -587,9 +587,9 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
                 subSelect.ClausesList.AddCompareToValue(BinaryLogicalOperators.NONE, "VATYear", CompareOperators.Equal, vatYear + 1);
                 subSelect.ClausesList.AddCompareToValue(BinaryLogicalOperators.AND, "CompanyCode", CompareOperators.Equal, companyCode);
                 subSelect.FromsList.AddElement(physicalTableName);
-                subSelect.SelectsList.AddValue(1);
+                subSelect.SelectsList.AddField(physicalTableName, "LocationCode");
 
-                selectStatement.ClausesList.AddExists(BinaryLogicalOperators.ANDNOT, subSelect);
+                selectStatement.ClausesList.AddIn(BinaryLogicalOperators.ANDNOT, physicalTableName, "LocationCode", subSelect);
 
                 command.SetStatement(selectStatement, connection);
 

@@ -114,8 +114,10 @@ namespace BelriVel.eFiscali.SupplyVATOperations.DL
 				SelectStatement existingRegisterStatement = new SelectStatement();
 				existingRegisterStatement.ClausesList.AddCompareToValue(BinaryLogicalOperators.None,"VATYear",CompareOperators.EqualTo,vatYear + 1);
 				existingRegisterStatement.ClausesList.AddCompareToValue(BinaryLogicalOperators.And,"CompanyCode",CompareOperators.EqualTo, companyCode);
-				existingRegisterStatement.FromsList.AddElement(vatRegisterTableName);
+				existingRegisterStatement.FromsList.AddElement(vatRegisterTableName, vatRegisterTableName + "Current");
 				existingRegisterStatement.SelectsList.AddValue(1);
+				existingRegisterStatement.ClausesList.AddCompareToField(BinaryLogicalOperators.And, vatRegisterTableName + "Current", "SourceApplType", CompareOperators.EqualTo, vatRegisterTableName, "SourceApplType");
+				existingRegisterStatement.ClausesList.AddCompareToField(BinaryLogicalOperators.And, vatRegisterTableName + "Current", "VATRegisterId", CompareOperators.EqualTo, vatRegisterTableName, "VATRegisterId");
 
 				vatRegistersSelectStatement.ClausesList.AddExists(BinaryLogicalOperators.Not, existingRegisterStatement);
 
