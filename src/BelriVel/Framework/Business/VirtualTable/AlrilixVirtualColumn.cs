@@ -63,9 +63,9 @@ namespace BelriVel.Framework.Business.VirtualTable
                 case EADataTypes.String:
                     return new AlrilixStringVirtualColumn(parentTable, parentSchema,column);
                 case EADataTypes.DateTime:
-                    return new AlrilixDateVirtualColumn(parentTable,parentSchema,column);
-                case EADataTypes.Date:
                     return new AlrilixDateTimeVirtualColumn(parentTable,parentSchema,column);
+                case EADataTypes.Date:
+                    return new AlrilixDateVirtualColumn(parentTable,parentSchema,column);
                 case EADataTypes.Double:
                 case EADataTypes.Float:
                 case EADataTypes.Decimal:
