@@ -121,11 +121,13 @@ namespace BelriVel.Framework.ActKey
 
         void InitLevels()
         {
+            ultraComboEditor2.Items.Clear();
+
             if (key != null)
             {
                 foreach (uint levelId in key.Product.LevelNumbers)
                 {
-                    cmbCompanyCode.Items.Add(levelId, key.Product.LevelDescriptions[(int) levelId]);
+                    ultraComboEditor2.Items.Add(levelId, key.Product.LevelDescriptions[(int) levelId]);
                 }
             }
         }
