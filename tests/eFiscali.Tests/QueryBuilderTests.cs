@@ -70,6 +70,14 @@ namespace eFiscali.Tests
                 return string.Join(", ", rows.Rows.Cast<DataRow>().Select(row => row.Table.Columns.Cast<DataColumn>()
                     .Select(column => "" + row[column]).First(value => value == "Italia" || value == "San Marino")).OrderBy(nation => nation));
             }
+
+            /// <summary>A copy of a clause box's editor (its Clone, as a grid copies a column's editor): whether it has the focus.</summary>
+            public bool CopiedClauseEditorFocused()
+            {
+                Display.Ensure();
+                Infragistics.Win.IProvidesEmbeddableEditor box = new BelriVel.Framework.QueryBuilder.UserInterfaces.ClauseBox();
+                return box.Editor.Clone(null).Focused;
+            }
         }
 
         [Fact]
@@ -97,6 +105,12 @@ namespace eFiscali.Tests
         {
             // NOT (San Marino) AND Italia, not NOT (San Marino AND Italia), which would list both nations
             Assert.Equal("Italia", ProgramDomain.Create<ProgramQuery>().RunNationsNotNamedAndNamed("San Marino", "Italia"));
+        }
+
+        [Fact]
+        public void ACopiedClauseEditorEditsWithTheBoxOfItsSource()
+        {
+            Assert.False(ProgramDomain.Create<ProgramQuery>().CopiedClauseEditorFocused());
         }
     }
 }

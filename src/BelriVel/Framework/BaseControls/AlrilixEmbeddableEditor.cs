@@ -24,7 +24,7 @@ namespace BelriVel.Framework.BaseControls
     {
         #region Fields
 
-        protected readonly TEmbeddableControl control = null;
+        protected TEmbeddableControl control = null;
 
         // Default to being able to focus to ensure we can edit.
         protected readonly bool canFocus = true;
@@ -373,6 +373,16 @@ namespace BelriVel.Framework.BaseControls
         protected override Size GetSize(ref EmbeddableEditorBase.EditorSizeInfo sizeInfo)
         {
             return this.control.Size;
+        }
+
+        /// <summary>
+        /// Initializes a copy made with a default owner (see Clone) from its source, whose control it edits with.
+        /// </summary>
+        /// <param name="source">The editor copied.</param>
+        protected override void InitializeFrom(EmbeddableEditorBase source)
+        {
+            base.InitializeFrom(source);
+            this.control = ((AlrilixEmbeddableEditor<TEmbeddableUIElement, TEmbeddableControl, TType>)source).control;
         }
         #endregion
        
