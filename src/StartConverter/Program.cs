@@ -134,9 +134,9 @@ namespace StartConverter
             process.StartInfo.Arguments = args;
             process.Start();
 
+            string result = process.StandardOutput.ReadToEnd();
             if (!log.HaveFile)
             {
-                string result = process.StandardOutput.ReadToEnd();
                 Console.WriteLine(result);
             }
 

@@ -269,6 +269,33 @@ namespace eFiscali.Tests
             }));
         }
 
+        /// <summary>
+        /// With a log file StartConverter shows not the output of the programs it starts, yet reads it: a program writing much
+        /// (here a stand-in UserIDApply.exe, a shell script) is not blocked on a full output pipe, and StartConverter ends (0: no error).
+        /// </summary>
+        [Fact]
+        public void StartConverterWithALogFileEndsAfterAProgramWritingMuch()
+        {
+            string userIdApply = Path.Combine(Here, "UserIDApply.exe");
+            File.WriteAllText(userIdApply, "#!/bin/sh\nhead -c 300000 /dev/zero\n");
+            try
+            {
+                Process.Start(new ProcessStartInfo("chmod", "+x \"" + userIdApply + "\"") { UseShellExecute = false }).WaitForExit();
+                var start = new ProcessStartInfo("mono", "\"" + Path.Combine(Here, "StartConverter.exe") + "\" 127.0.0.1/efiscali_sessions efiscali_sessions efiscali efiscali TESTCONV \"" + Log() + "\"")
+                    { UseShellExecute = false, WorkingDirectory = Here };
+                using (Process process = Process.Start(start))
+                {
+                    if (!process.WaitForExit(120000))
+                        process.Kill();
+                    Assert.Equal(0, process.HasExited ? process.ExitCode : -1);
+                }
+            }
+            finally
+            {
+                File.Delete(userIdApply);
+            }
+        }
+
         [Fact]
         public void ObjectsRelationsConverterTurnsTheOldRelationsIntoTheBusinessFormsMap()
         {
