@@ -98,6 +98,21 @@ namespace eFiscali.Tests
         }
 
         [Fact]
+        public void ACommandGivenItsConnectionAfterItsTextKeepsTextAndParameters()
+        {
+            using (GenericConnection connection = OpenWithTable("T_ORACLE_LATE_CONNECTION"))
+            {
+                Insert(connection, "T_ORACLE_LATE_CONNECTION", "ADMIN", "Amministratore");
+
+                var command = new GenericCommand("SELECT Description FROM T_ORACLE_LATE_CONNECTION WHERE Code = @code", DataBaseLayer.OracleClient);
+                command.Parameters.Add("@code", "ADMIN");
+                command.Connection = connection;
+
+                Assert.Equal("Amministratore", command.ExecuteScalar());
+            }
+        }
+
+        [Fact]
         public void ADuplicateKeyIsTheFrameworksDuplicatedKey()
         {
             using (GenericConnection connection = OpenWithTable("T_ORACLE_DUPLICATE"))

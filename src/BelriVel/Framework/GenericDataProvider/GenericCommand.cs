@@ -275,8 +275,11 @@ namespace BelriVel.Framework.GenericDataProvider
                             {
                                 genTransTmp = this.Transaction;
                             }
-                            this.CreateIdbCommand();
-                            this.ResetParametersCollection();
+                            if (GenericDbFactory.GetDataBaseLayerFromObject(this.idbCommand) != this.genericConnection.DBLayer)
+                            {
+                                this.CreateIdbCommand();
+                                this.ResetParametersCollection();
+                            }
                             this.idbCommand.Connection = this.genericConnection.CurrentConnection;
                             if (genTransTmp != null)
                             {
