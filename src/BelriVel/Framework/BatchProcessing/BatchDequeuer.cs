@@ -15,6 +15,7 @@ namespace BelriVel.Framework.BatchProcessing
         private InfoSystem infoSystem;
 
         private CancellationTokenSource updateTimer;
+        private Task dequeueTask;
 
         //Constructor
         public BatchDequeuer(SystemConnection sysConnection, Connection connection, InfoSystem infoSystem)
@@ -38,7 +39,7 @@ namespace BelriVel.Framework.BatchProcessing
 
             updateTimer = new CancellationTokenSource();
             var ct = updateTimer.Token;
-            Task.Factory.StartNew(() =>
+            dequeueTask = Task.Factory.StartNew(() =>
                                       {
                                           BatchQueueManager.Instance(Connection).ClearRunning();
                                           do
@@ -53,6 +54,7 @@ namespace BelriVel.Framework.BatchProcessing
             if (updateTimer != null)
             {
                 updateTimer.Cancel();
+                Task.WaitAny(dequeueTask);
                 updateTimer = null;
             }
         }
