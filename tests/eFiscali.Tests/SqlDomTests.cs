@@ -43,6 +43,16 @@ namespace eFiscali.Tests
         }
 
         [Fact]
+        public void APasswordChangeTakesUserAndPasswordAsParameters()
+        {
+            var command = new AlrilixCommand();
+            command.SetStatement(new ChangeUserPasswordStatement("ADMIN", "l'admin"), new GenericConnection(DataBaseLayer.SqlClient));
+
+            Assert.DoesNotContain("l'admin", command.CommandText);
+            Assert.Equal("l'admin", ((IDataParameter)command.Parameters[1]).Value);
+        }
+
+        [Fact]
         public void SessionStatementsFollowTheDatabaseLayer()
         {
             GenericSqlBuilder builder = SqlBuilderFactory.CreateInstance(new GenericConnection(DataBaseLayer.SqlClient), null);

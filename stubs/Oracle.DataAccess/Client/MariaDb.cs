@@ -5,7 +5,8 @@
 //   SQL: Oracle markers :name -> @name; " COLLATE Latin1_General_CI_AS " dropped (MariaDB compares without case by
 //   itself); the server's list of databases, master.dbo.sysdatabases (name), that 031's login checks ->
 //   information_schema.SCHEMATA (SCHEMA_NAME); ALTER SESSION SET ISOLATION LEVEL x -> SET SESSION TRANSACTION ISOLATION LEVEL x;
-//   ALTER USER name IDENTIFIED BY password -> SET PASSWORD FOR 'name' = PASSWORD('password') (the user at host '%';
+//   the framework's password change, ALTER USER :user IDENTIFIED BY :newPassword run by EXECUTE IMMEDIATE ->
+//   SET PASSWORD FOR 'user' = PASSWORD('newPassword') run by EXECUTE IMMEDIATE (the user at host '%';
 //   a user may change its own password so, as on Oracle); the name RowType, a keyword in MariaDB's Oracle mode only,
 //   quoted ("RowType").
 //   Errors: MariaDB's numbers -> the ORA numbers ODP.NET would carry.
@@ -65,7 +66,7 @@ namespace Oracle.DataAccess.Client
                 sql = "SET SESSION TRANSACTION ISOLATION LEVEL " + sql.TrimStart().Substring(alterSession.Length);
             Match alterUser = AlterUser.Match(sql);
             if (alterUser.Success)
-                return "SET PASSWORD FOR " + Literal(alterUser.Groups[2].Value) + " = PASSWORD(" + Literal(alterUser.Groups[4].Value) + ")";
+                return "EXECUTE IMMEDIATE CONCAT('SET PASSWORD FOR ', QUOTE(@" + alterUser.Groups[1].Value + "), ' = PASSWORD(', QUOTE(@" + alterUser.Groups[2].Value + "), ')')";
 
             var result = new StringBuilder(sql.Length);
             char quote = '\0';
@@ -101,13 +102,8 @@ namespace Oracle.DataAccess.Client
         // a keyword in MariaDB's Oracle mode (not in Oracle's SQL), and a column name of the VAT module's tables
         private const string RowType = "RowType";
 
-        private static readonly Regex AlterUser = new Regex("^\\s*ALTER\\s+USER\\s+(\"?)([^\\s\"]+)\\1\\s+IDENTIFIED\\s+BY\\s+(\"?)(.*?)\\3\\s*$",
+        private static readonly Regex AlterUser = new Regex("^\\s*BEGIN\\s+EXECUTE\\s+IMMEDIATE\\s+'ALTER USER '\\s*\\|\\|\\s*DBMS_ASSERT\\.ENQUOTE_NAME\\(:(\\w+)\\)\\s*\\|\\|\\s*' IDENTIFIED BY '\\s*\\|\\|\\s*DBMS_ASSERT\\.ENQUOTE_NAME\\(:(\\w+),\\s*FALSE\\);\\s*END;\\s*$",
             RegexOptions.IgnoreCase | RegexOptions.Singleline);
-
-        private static string Literal(string value)
-        {
-            return "'" + value.Replace("\\", "\\\\").Replace("'", "''") + "'";
-        }
 
         /// <summary>The parameter's name as MySqlConnector binds it: @name, whichever marker it came with.</summary>
         public static string ParameterName(string name)

@@ -410,7 +410,9 @@ namespace BelriVel.Framework.DataProvider
 
         public string BuildStatement(ChangeUserPasswordStatement statement, AlrilixParameterCollection parameters)
         {
-            return string.Format(DBManagerInstance.ChangeUserPasswordStatementText, statement.Parameters[ChangeUserPasswordStatement.UserParameterName].Value, statement.Parameters[ChangeUserPasswordStatement.NewPasswordParameterName].Value);
+            parameters.Add(ChangeUserPasswordStatement.UserParameterName, statement.Parameters[ChangeUserPasswordStatement.UserParameterName].Value);
+            parameters.Add(ChangeUserPasswordStatement.NewPasswordParameterName, statement.Parameters[ChangeUserPasswordStatement.NewPasswordParameterName].Value);
+            return DBManagerInstance.ChangeUserPasswordStatementText;
         }
 
         protected void ParseSelectStatement(SelectStatement statement, ParameterCollectionList currentParametersList, AlrilixParameterCollection parameters)

@@ -9,7 +9,7 @@ namespace BelriVel.Framework.SqlDom
     {
         public override string ChangeUserPasswordStatementText
         {
-            get { return @"ALTER USER {0} IDENTIFIED BY {1}"; }    
+            get { return @"BEGIN EXECUTE IMMEDIATE 'ALTER USER ' || DBMS_ASSERT.ENQUOTE_NAME(@user) || ' IDENTIFIED BY ' || DBMS_ASSERT.ENQUOTE_NAME(@newPassword, FALSE); END;"; }    
         }
     }
 }

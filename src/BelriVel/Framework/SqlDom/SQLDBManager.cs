@@ -9,7 +9,7 @@ namespace BelriVel.Framework.SqlDom
     {
         public override string ChangeUserPasswordStatementText
         {
-            get { return @"ALTER LOGIN [{0}] WITH PASSWORD=N'{1}'"; }    
+            get { return @"DECLARE @statement NVARCHAR(MAX) = N'ALTER LOGIN ' + QUOTENAME(@user) + N' WITH PASSWORD=N' + QUOTENAME(@newPassword, N''''); EXEC (@statement)"; }    
         }
     }
 }
