@@ -88,6 +88,39 @@ namespace eFiscali.Tests
                 return read;
             }
 
+            /// <summary>AZ01's 2024 VAT row 1 (customer C0001) given the black list subject F0001, read by a cooperative query that
+            /// joins the subjects as VATBalances does, the second by the row's BLCustomerSupplier: the two subjects read.</summary>
+            public string ReadBlackListSubject()
+            {
+                ILogin login = LoginFactory.CreateILoginInstance();
+                var connection = new Connection();
+                var infoSystem = new InfoSystem();
+                var elabSystem = new BatchProcessInfoSystem();
+                login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ01", ref connection, ref infoSystem, ref elabSystem);
+                connection.Open();
+                const string row1 = " WHERE CompanyCode = 'AZ01' AND VATYear = 2024 AND DocCumulative = 1";
+                var command = new AlrilixCommand();
+                command.SetStatement(new UnCheckedStatement("UPDATE VATAttachmentRow SET BLCustSupplType = 1, BLCustSupplCode = 'F0001'" + row1), connection);
+                command.ExecuteNonQuery();
+                var vatRow = new BelriVel.eFiscali.SupplyVATOperations.BS.VATAttachmentRowBS(connection, infoSystem);
+                var subject = new BelriVel.eFiscali.SupplyVATOperations.BS.CustomerSupplierBS(connection, infoSystem);
+                var blSubject = new BelriVel.eFiscali.SupplyVATOperations.BS.CustomerSupplierBS(connection, infoSystem);
+                var query = new BelriVel.eFiscali.SharedObjects.BS.CooperativeQuery(connection, infoSystem);
+                query.AddPrimaryBusiness(vatRow);
+                query.AddBusinessToJoin(subject);
+                query.AddBusinessToJoin(blSubject, "BLCustomerSupplier");
+                var clauses = new ClauseList();
+                clauses.AddCompareToValue(BinaryLogicalOperators.None, "VATAttachmentRow", "CompanyCode", CompareOperators.Equal, "AZ01");
+                clauses.AddCompareToValue(BinaryLogicalOperators.And, "VATAttachmentRow", "VATYear", CompareOperators.Equal, 2024);
+                clauses.AddCompareToValue(BinaryLogicalOperators.And, "VATAttachmentRow", "DocCumulative", CompareOperators.Equal, 1);
+                query.AddClauseWhere(clauses);
+                string read = query.Open() && query.NextResult() ? subject.CustSupplCode + " " + blSubject.CustSupplCode : "";
+                query.Close();
+                command.SetStatement(new UnCheckedStatement("UPDATE VATAttachmentRow SET BLCustSupplType = NULL, BLCustSupplCode = NULL" + row1), connection);
+                command.ExecuteNonQuery();
+                return read;
+            }
+
             /// <summary>Controllo dati comunicazione spesometro as its form runs it on AZ02's supply 90 of 2024: the PDF's text (its
             /// anomalies with no message of their own are the generic message, 4513, whose text is its argument).</summary>
             public string CheckSpesometro(string file)
@@ -124,6 +157,12 @@ namespace eFiscali.Tests
         {
             // C0001 and F0001 are VAT subjects (097: C3SubjectType 9): only a work-for-hire supplier's rows stay out of the C3
             Assert.Equal("C0001 1000.00;F0001 500.00;", ProgramDomain.Create<ProgramElaborations>().ReadC3Balances());
+        }
+
+        [Fact]
+        public void AJoinedSubjectIsReadByItsJoinAlias()
+        {
+            Assert.Equal("C0001 F0001", ProgramDomain.Create<ProgramElaborations>().ReadBlackListSubject());
         }
 
         [Fact]

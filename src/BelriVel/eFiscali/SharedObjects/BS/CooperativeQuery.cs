@@ -368,14 +368,14 @@ namespace BelriVel.eFiscali.SharedObjects.BS
         {
             ((ICRUDStateFull)primaryBusiness).New();
             ((IBusinessStateFullProperties)primaryBusiness).StateManager.IsLoading = true;
-            this.AddRowToMasters(primaryBusiness);
+            this.AddRowToMasters(primaryBusiness, primaryBusiness.DefinitionEntity.MasterTable.Alias);
             this.AddRowToDetails(primaryBusiness);
 
             foreach (BusinessJoin bj in businessesToJoin)
             {
                 ((ICRUDStateFull)bj.RightBusiness).New();
                 ((IBusinessStateFullProperties)bj.RightBusiness).StateManager.IsLoading = true;
-                this.AddRowToMasters(bj.RightBusiness);
+                this.AddRowToMasters(bj.RightBusiness, bj.ElementName);
                 this.AddRowToDetails(bj.RightBusiness);
             }
             while (!(eof = !(alrilixDataReaderIt).Read()))
@@ -458,10 +458,22 @@ namespace BelriVel.eFiscali.SharedObjects.BS
             return key;
         }
 
-        private void AddRowToMasters(IBusinessObject business)
+        private void AddRowToMasters(IBusinessObject business, string elementName)
         {
             ITableDescriptorView tableDes = business.DefinitionEntity.MasterTable;
-            this.FillMasterRow(tableDes, business.GetChilds(tableDes.Alias));
+            int index = 0;
+            object[] keys = new object[tableDes.KeyFieldList.Count];
+            foreach (GenericFieldDescriptor field in tableDes.KeyFieldList)
+            {
+                keys[index++] = alrilixDataReaderIt[elementName + CharSepFieldName + field.Alias];
+            }
+
+            // the outer join gives no joined record as null keys: the business stays as New made it
+            if (Array.TrueForAll(keys, key => key == null || key is DBNull || (key is BelriVel.Framework.BaseTypes.IAlrilixNullable && ((BelriVel.Framework.BaseTypes.IAlrilixNullable)key).IsNull)))
+            {
+                return;
+            }
+            this.FillMasterRow(elementName, business.GetChilds(tableDes.Alias));
         }
 
         private void AddRow(ITableDescriptorView tableDes, IBaseElementRows rows)
@@ -482,26 +494,26 @@ namespace BelriVel.eFiscali.SharedObjects.BS
             if (rows.AssociatedDataTable.Rows.Find(keys) == null)
             {
                 Object newItem = rows.NewItem();
-                this.FillRow(tableDes, (IPropertiesCache)newItem);
+                this.FillRow(tableDes.Alias, (IPropertiesCache)newItem);
                 rows.Add(newItem);
             }
         }
 
-        private void FillMasterRow(ITableDescriptorView tableDes, IBaseElementRows rows)
+        private void FillMasterRow(string elementName, IBaseElementRows rows)
         {
             object row = rows.Get(0);
-            this.FillRow(tableDes, (IPropertiesCache)row);
+            this.FillRow(elementName, (IPropertiesCache)row);
             
         }
 
-        private void FillRow(ITableDescriptorView tableDes, IPropertiesCache item)
+        private void FillRow(string elementName, IPropertiesCache item)
         {
             ((System.ComponentModel.IEditableObject)item).BeginEdit();
             char[] charSep = CharSepFieldName.ToCharArray();
             for (int i = 0; i < alrilixDataReaderIt.FieldCount; i++)
             {
                 string[] parsedString = alrilixDataReaderIt.GetName(i).Split(charSep);
-                if (parsedString[0] == tableDes.Alias)
+                if (parsedString[0] == elementName)
                 {
                     try
                     {
