@@ -738,23 +738,14 @@ namespace BelriVel.Framework.Behaviors
 	/// <summary>
 	/// Restricts binary deserialization to the types that behavior settings contain.
 	/// </summary>
-	internal sealed class BehaviorSerializationBinder: SerializationBinder
+	internal sealed class BehaviorSerializationBinder: BelriVel.Framework.Serialization.FrameworkTypesBinder
 	{
-		private static readonly string[] allowedFrameworkTypes = new string[] {
-			"System.String", "System.Boolean", "System.Int32", "System.Single",
-			"System.Drawing.Color", "System.Drawing.Font", "System.Drawing.FontStyle", "System.Drawing.GraphicsUnit",
-			"System.Windows.Forms.Keys" };
-
-		public override Type BindToType(string assemblyName, string typeName)
+		public BehaviorSerializationBinder()
+			: base(new string[] {
+				"System.String", "System.Boolean", "System.Int32", "System.Single",
+				"System.Drawing.Color", "System.Drawing.Font", "System.Drawing.FontStyle", "System.Drawing.GraphicsUnit",
+				"System.Windows.Forms.Keys" }, "Type not allowed in behavior settings: ")
 		{
-			bool allowed = new AssemblyName(assemblyName).Name == typeof(BehaviorSettingsData).Assembly.GetName().Name
-				|| typeName.StartsWith("System.Collections.Generic.List`1[[", StringComparison.Ordinal)
-				|| Array.IndexOf(allowedFrameworkTypes, typeName) >= 0;
-			if (!allowed)
-			{
-				throw new SerializationException("Type not allowed in behavior settings: " + typeName);
-			}
-			return null;
 		}
 	}
 
