@@ -461,6 +461,20 @@ namespace BelriVel.eFiscali.SharedObjects.BS
         private void AddRowToMasters(IBusinessObject business, string elementName)
         {
             ITableDescriptorView tableDes = business.DefinitionEntity.MasterTable;
+            // no joined record: the business stays as New made it
+            if (this.ReadKeys(tableDes, elementName) == null)
+            {
+                return;
+            }
+            this.FillMasterRow(elementName, business.GetChilds(tableDes.Alias));
+        }
+
+        /// <summary>
+        /// The key values of the table's record in the current row, its columns prefixed with elementName;
+        /// null where the outer join found no record (all of them null).
+        /// </summary>
+        private object[] ReadKeys(ITableDescriptorView tableDes, string elementName)
+        {
             int index = 0;
             object[] keys = new object[tableDes.KeyFieldList.Count];
             foreach (GenericFieldDescriptor field in tableDes.KeyFieldList)
@@ -468,25 +482,19 @@ namespace BelriVel.eFiscali.SharedObjects.BS
                 keys[index++] = alrilixDataReaderIt[elementName + CharSepFieldName + field.Alias];
             }
 
-            // the outer join gives no joined record as null keys: the business stays as New made it
             if (Array.TrueForAll(keys, key => key == null || key is DBNull || (key is BelriVel.Framework.BaseTypes.IAlrilixNullable && ((BelriVel.Framework.BaseTypes.IAlrilixNullable)key).IsNull)))
             {
-                return;
+                return null;
             }
-            this.FillMasterRow(elementName, business.GetChilds(tableDes.Alias));
+            return keys;
         }
 
         private void AddRow(ITableDescriptorView tableDes, IBaseElementRows rows)
         {
-            int index = 0;
-            object[] keys = new object[tableDes.KeyFieldList.Count];
-            foreach (GenericFieldDescriptor field in tableDes.KeyFieldList)
-            {
-                keys[index++] = alrilixDataReaderIt[tableDes.Alias + CharSepFieldName + field.Alias];
-            }
+            object[] keys = this.ReadKeys(tableDes, tableDes.Alias);
 
-            // the outer join gives a row without details as null keys: no detail row to add
-            if (Array.TrueForAll(keys, key => key == null || key is DBNull || (key is BelriVel.Framework.BaseTypes.IAlrilixNullable && ((BelriVel.Framework.BaseTypes.IAlrilixNullable)key).IsNull)))
+            // a row without details: no detail row to add
+            if (keys == null)
             {
                 return;
             }
