@@ -1613,6 +1613,10 @@ namespace BelriVel.Framework.BusinessObjects {
       if (!readOnlyValidDate) {
         businessObjectDataLayerInstance.Read(ConnectionInstance, InfoSystemInstance, out infoDivisa, key, stateManager.CurrentDeserializationLevel, hyperSet);
       }
+      else {
+        WarningMessageLogList warn = WarningMessageLogListToIgnore;
+        businessObjectDataLayerInstance.ReadOnlyValidDate(ConnectionInstance, InfoSystemInstance, out infoDivisa, key, stateManager.CurrentDeserializationLevel, hyperSet, this.Specializer, TransactionInstance, ref warn);
+      }
       SetDocumentHyperSet(hyperSet, false);
     }
 
