@@ -1778,7 +1778,15 @@ namespace BelriVel.Framework.BusinessObjects {
         throw new AlrilixException(SystemErrors.TaskfailedDatabaserowalreadyusedtable, currentKey, tableAlias);
       }
 
-      if (!useKey) {
+      WarningMessageLogList warn = WarningMessageLogListToIgnore;
+      if (useKey) {
+        InfoDivisa keyInfoDivisa;
+        HyperSet hyperSet = new HyperSet();
+        BusinessObjectDataLayerInstance.Read(ConnectionInstance, InfoSystemInstance, out keyInfoDivisa, keys, DeserializationLevel.FullNoExternals, hyperSet, this.Specializer, TransactionInstance, ref warn);
+        BusinessObjectDataLayerInstance.Delete(ConnectionInstance, InfoSystemInstance, hyperSet, this.Specializer, TransactionInstance, ref warn);
+      }
+      else {
+        BusinessObjectDataLayerInstance.Delete(ConnectionInstance, InfoSystemInstance, internalHyperSet, this.Specializer, TransactionInstance, ref warn);
         SetDocumentHyperSet(internalHyperSet, false);
       }
     }
