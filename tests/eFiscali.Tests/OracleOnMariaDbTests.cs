@@ -113,6 +113,23 @@ namespace eFiscali.Tests
         }
 
         [Fact]
+        public void ACommandGivenAnotherConnectionKeepsTextAndParameters()
+        {
+            using (GenericConnection connection = OpenWithTable("T_ORACLE_OTHER_CONNECTION"))
+            using (var other = new GenericConnection(DataBaseLayer.OracleClient, ConnectionString))
+            {
+                Insert(connection, "T_ORACLE_OTHER_CONNECTION", "ADMIN", "Amministratore");
+                other.Open();
+
+                var command = new GenericCommand("SELECT Description FROM T_ORACLE_OTHER_CONNECTION WHERE Code = @code", connection);
+                command.Parameters.Add("@code", "ADMIN");
+                command.Connection = other;
+
+                Assert.Equal("Amministratore", command.ExecuteScalar());
+            }
+        }
+
+        [Fact]
         public void ADuplicateKeyIsTheFrameworksDuplicatedKey()
         {
             using (GenericConnection connection = OpenWithTable("T_ORACLE_DUPLICATE"))

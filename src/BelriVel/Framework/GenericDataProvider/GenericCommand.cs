@@ -290,9 +290,12 @@ namespace BelriVel.Framework.GenericDataProvider
                         else
                             if (this.idbCommand.Connection != this.genericConnection.CurrentConnection)
                             {
-                                this.CreateIdbCommand();
+                                if (GenericDbFactory.GetDataBaseLayerFromObject(this.idbCommand) != this.genericConnection.DBLayer)
+                                {
+                                    this.CreateIdbCommand();
 
-                                this.ResetParametersCollection();
+                                    this.ResetParametersCollection();
+                                }
                                 this.idbCommand.Connection = this.genericConnection.CurrentConnection;
                             }
                     }
