@@ -408,7 +408,7 @@ namespace BelriVel.Framework.BaseTypes
 		/// <returns><c>AlrilixMoney</c> Divisione tra gli importi.</returns>
 		public static AlrilixMoney operator / (AlrilixQuantity qtyValue, AlrilixMoney moneyValue)
 		{
-			return Divide (moneyValue, (AlrilixDecimal)qtyValue);
+			return (AlrilixDecimal)qtyValue / moneyValue;
 		}
 
 		/// <summary>
