@@ -185,7 +185,7 @@ namespace BelriVel.Framework.BaseTypes {
 			if (IsNull)
 				return 0;
 
-			return currencyCode.GetHashCode() ^ currencySymbol.GetHashCode();
+			return currencyCode.ToUpper().GetHashCode();
 		}
 		#endregion
 
