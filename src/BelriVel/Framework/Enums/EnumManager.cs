@@ -364,7 +364,7 @@ namespace BelriVel.Framework.Enums
             return enumItem;
         }
 
-        public static void SetValue(AlrilixShort value, object enumObject)
+        public static void SetValue(AlrilixShort value, ref object enumObject)
         {
             Type enumType = enumObject.GetType();
 
