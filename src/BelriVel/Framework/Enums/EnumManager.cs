@@ -396,7 +396,7 @@ namespace BelriVel.Framework.Enums
 
 
 
-        public static void SetValue(AlrilixInt value, object enumObject)
+        public static void SetValue(AlrilixInt value, ref object enumObject)
         {
             Type enumType = enumObject.GetType();
 
