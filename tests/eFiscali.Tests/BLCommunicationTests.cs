@@ -86,6 +86,21 @@ namespace eFiscali.Tests
                 row.CustSupplCodeC = null;
                 return before + "|" + row.CompanyName;
             }
+
+            /// <summary>A row of the model whose customer, a natural person of San Marino, is replaced by an Italian one: the foreign state code
+            /// before and after.</summary>
+            public string ReplaceForeignCustomerOfRowWithItalian()
+            {
+                SPFileRowsBL row = NewCommunication().SPFileRowsBLs.NewItem();
+                row.Customer_PhysicalPerson = true;
+                row.Customer_BLExclusion = false;
+                row.Customer_ISOCode = "SM";
+                row.CustSupplCodeC = "C0002";
+                string before = row.ForeignStateCode;
+                row.Customer_ISOCode = null;
+                row.CustSupplCodeC = "C0003";
+                return before + "|" + row.ForeignStateCode;
+            }
         }
 
         [Fact]
@@ -114,6 +129,12 @@ namespace eFiscali.Tests
         public void ARowWhoseCustomerIsClearedTakesItsSupplier()
         {
             Assert.Equal("Cliente di San Marino|Fornitore di prova", ProgramDomain.Create<ProgramBLCommunication>().ClearCustomerOfRowWithSupplier());
+        }
+
+        [Fact]
+        public void ARowWhoseForeignCustomerIsReplacedByAnItalianOneHasNoForeignState()
+        {
+            Assert.Equal("037|", ProgramDomain.Create<ProgramBLCommunication>().ReplaceForeignCustomerOfRowWithItalian());
         }
     }
 }

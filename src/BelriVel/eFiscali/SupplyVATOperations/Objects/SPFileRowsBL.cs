@@ -1728,6 +1728,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Objects
 			}
 
 			NationKey nationKey = null;
+			ForeignStateCode = null;
 
 			if (fieldAlias == "CustSupplCodeC")
 			{
