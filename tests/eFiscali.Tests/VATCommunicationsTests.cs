@@ -99,6 +99,22 @@ namespace eFiscali.Tests
                 return before + "|" + row.CompanyName;
             }
 
+            /// <summary>A black-list row of a new spesometro whose customer, a natural person of San Marino, is replaced by an Italian one:
+            /// the foreign state code before and after.</summary>
+            public string ReplaceForeignCustomerOfBlackListRowWithItalian()
+            {
+                var communication = Business<SPFileCommunicationBS>("AZ02");
+                communication.New();
+                SPFileRowsBL1 row = communication.SPFileRowsBL1s.NewItem();
+                row.Customer_PhysicalPerson = true;
+                row.Customer_ISOCode = "SM";
+                row.CustSupplCodeC = "C0002";
+                string before = row.ForeignStateCode;
+                row.Customer_ISOCode = null;
+                row.CustSupplCodeC = "C0001";
+                return before + "|" + row.ForeignStateCode;
+            }
+
             public string Create()
             {
                 var log = new ReportResultManager();
@@ -147,6 +163,12 @@ namespace eFiscali.Tests
         public void ABlackListRowWhoseCustomerIsClearedTakesItsSupplier()
         {
             Assert.Equal("Cliente di prova|Fornitore di prova", ProgramDomain.Create<ProgramC3Communication>().ClearCustomerOfBlackListRowWithSupplier());
+        }
+
+        [Fact]
+        public void ABlackListRowWhoseForeignCustomerIsReplacedByAnItalianOneHasNoForeignState()
+        {
+            Assert.Equal("037|", ProgramDomain.Create<ProgramC3Communication>().ReplaceForeignCustomerOfBlackListRowWithItalian());
         }
 
         [Fact]

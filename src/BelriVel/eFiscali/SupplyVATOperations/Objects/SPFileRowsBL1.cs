@@ -1417,6 +1417,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Objects
             }
 
             NationKey nationKey = null;
+            ForeignStateCode = null;
 
             // Il riferimento al cliente/fornitore è compilato.
             if (fieldAlias == "CustSupplCodeC")

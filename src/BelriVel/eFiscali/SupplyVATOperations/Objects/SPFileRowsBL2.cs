@@ -1010,6 +1010,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.Objects
         public void DecodeCustSupplData(string fieldAlias)
         {
             NationKey nationKey = null;
+            ForeignStateCode = null;
             if (CustomerSupplier_PhysicalPerson.IsTrue)
             {
 
