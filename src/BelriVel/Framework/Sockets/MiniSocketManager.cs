@@ -123,11 +123,40 @@ namespace BelriVel.Framework.Sockets
 		/// </summary>
 		public void StartListener()
 		{
-			SocketAsyncEventArgs latestReceive = new SocketAsyncEventArgs();
-			latestReceive.RemoteEndPoint = HostEntry;
-			latestReceive.UserToken = this.Manager;
-			latestReceive.Completed += new EventHandler<SocketAsyncEventArgs>(this.SocketEventArgCompleted);
-			this.Manager.ReceiveAsync(latestReceive);
+			this.Manager.Bind(new IPEndPoint(Array.Find(Dns.GetHostAddresses(HostName), a => a.AddressFamily == AddressFamily.InterNetwork), Port));
+			this.Manager.Listen((int)SocketOptionName.MaxConnections);
+			SocketAsyncEventArgs latestAccept = new SocketAsyncEventArgs();
+			latestAccept.Completed += new EventHandler<SocketAsyncEventArgs>(this.SocketEventArgCompleted);
+			if (!this.Manager.AcceptAsync(latestAccept))
+			{
+				this.ProcessAccept(latestAccept);
+			}
+		}
+
+		/// <summary>
+		/// Riceve il messaggio di ogni connessione accettata
+		/// e torna in ascolto
+		/// </summary>
+		/// <param name="e"></param>
+		private void ProcessAccept(SocketAsyncEventArgs e)
+		{
+			// the accept fails when the listening socket is closed: the listener stops
+			if (e.SocketError == SocketError.Success)
+			{
+				SocketAsyncEventArgs latestReceive = new SocketAsyncEventArgs();
+				latestReceive.UserToken = e.AcceptSocket;
+				latestReceive.SetBuffer(new byte[e.AcceptSocket.ReceiveBufferSize], 0, e.AcceptSocket.ReceiveBufferSize);
+				latestReceive.Completed += new EventHandler<SocketAsyncEventArgs>(this.SocketEventArgCompleted);
+				if (!e.AcceptSocket.ReceiveAsync(latestReceive))
+				{
+					this.ProcessReceive(latestReceive);
+				}
+				e.AcceptSocket = null;
+				if (!this.Manager.AcceptAsync(e))
+				{
+					this.ProcessAccept(e);
+				}
+			}
 		}
 
 		/// <summary>
@@ -165,6 +194,9 @@ namespace BelriVel.Framework.Sockets
 			// Determine which type of operation just completed and call the associated handler.
 			switch (e.LastOperation)
 			{
+				case SocketAsyncOperation.Accept:
+					this.ProcessAccept(e);
+					break;
 				case SocketAsyncOperation.Connect:
 					this.ProcessConnect(e);
 					break;
