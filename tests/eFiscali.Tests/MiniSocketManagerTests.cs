@@ -33,5 +33,29 @@ namespace eFiscali.Tests
                 Assert.Equal("aggiorna menu", message);
             }
         }
+
+        [Fact]
+        public void ConnectReachesTheHostItIsGiven()
+        {
+            var server = new TcpListener(IPAddress.Loopback, 0);
+            server.Start();
+            int port = ((IPEndPoint)server.LocalEndpoint).Port;
+            try
+            {
+                using (var client = new MiniSocketManager(port, "host.invalid"))
+                using (var connected = new ManualResetEvent(false))
+                {
+                    SocketError result = SocketError.SocketError;
+                    client.Connected += (sender, e) => { result = e.SocketError; connected.Set(); };
+                    client.Connect("127.0.0.1");
+                    Assert.True(connected.WaitOne(10000));
+                    Assert.Equal(SocketError.Success, result);
+                }
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
     }
 }

@@ -177,7 +177,7 @@ namespace BelriVel.Framework.Sockets
 		public void Connect(string hostName)
 		{
 			SocketAsyncEventArgs latestConnect = new SocketAsyncEventArgs();
-			latestConnect.RemoteEndPoint = HostEntry;
+			latestConnect.RemoteEndPoint = new DnsEndPoint(hostName, Port);
 			latestConnect.UserToken = this.Manager;
 			latestConnect.Completed += new EventHandler<SocketAsyncEventArgs>(this.SocketEventArgCompleted);
 			this.Manager.ConnectAsync(latestConnect);
