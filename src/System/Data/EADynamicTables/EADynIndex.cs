@@ -283,12 +283,12 @@ namespace System.Data.EADynamicTables {
 		public EADynIndex<T> Clone(EADynSchema<T> parSchema) {
 			EADynIndex<T> newIdx = new EADynIndex<T>(this.CurrentSessionInfo, parSchema, this.indexName, this.primaryKey);
 			newIdx.indexId = this.indexId;
-			newIdx.indexStatus = this.indexStatus;
 			newIdx.description = this.description;
 			foreach (EADynCol<T> col in this.groupedCol) {
 				col.Clone(col.ColId);
 				newIdx.AddIndexColum(col);
 			}
+			newIdx.indexStatus = this.indexStatus;
 			return newIdx;
 		}
 		#endregion
