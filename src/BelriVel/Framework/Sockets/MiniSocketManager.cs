@@ -258,7 +258,8 @@ namespace BelriVel.Framework.Sockets
 			}
 			else
 			{
-				throw new SocketException((int)e.SocketError);
+				// the error is reported to subscribers through e.SocketError
+				this.OnReceived(e);
 			}
 		}
 
