@@ -22,7 +22,7 @@ namespace eFiscali.Tests
     {
         public class ProgramXbrl : MarshalByRefObject
         {
-            public string WriteInstance(string folder)
+            public string WriteInstance(string folder, string footnote = null)
             {
                 ILogin login = LoginFactory.CreateILoginInstance();
                 var connection = new Connection();
@@ -37,6 +37,13 @@ namespace eFiscali.Tests
                 data.AccountSituationCEE.Rows.Add(situation);
                 AddItem(data, 1, "AA01", 1500m, false);
                 AddItem(data, 2, "BB02", 250m, true);
+                if (footnote != null)
+                {
+                    var note = data.AccountSituationCEEFootnote.NewRow();
+                    note["CompanyCode"] = "AZ01"; note["CompanyGroupCode"] = "G1"; note["BalanceSheetModelCode"] = "MIC"; note["AccountSituationCode"] = "S25";
+                    note["LineNumber"] = 1; note["CurrentText"] = footnote;
+                    data.AccountSituationCEEFootnote.Rows.Add(note);
+                }
                 var balanceSheet = new AccountSituationCEEBS(connection, infoSystem);
                 balanceSheet.DocumentAlrilixDataSet = data;
 
@@ -46,6 +53,8 @@ namespace eFiscali.Tests
                 File.Copy(taxonomy.TemplateFile, file, true);
                 new XbrlFileHeader(instance).Write(file, "2026-01-15 10:00:00");
                 new XbrlFileBody(instance).Write(file, taxonomy);
+                if (taxonomy.Footnote.Count > 0)
+                    new XbrlFileBody(instance).WriteFootnote(file, taxonomy);
                 return File.ReadAllText(file);
             }
 
@@ -144,6 +153,30 @@ namespace eFiscali.Tests
             var facts = root.Elements().Where(e => e.Name.Namespace == itcc)
                 .Select(e => e.Name.LocalName + "=" + e.Value + "@" + (string)e.Attribute("contextRef") + "/" + (string)e.Attribute("unitRef") + "/" + (string)e.Attribute("decimals"));
             Assert.Equal(new[] { "CreditiVersoSoci=1500@i_01-01-2025/EUR/0", "RisultatoEsercizio=-250@d_01-01-2025/EUR/0" }, facts);
+        }
+
+        [Fact]
+        public void AFootnoteIsWrittenWithItsAmpersandAndAngleBrackets()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "xbrl-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "itcc-ci-2025.xsd"), Schema);
+            File.WriteAllText(Path.Combine(folder, "itcc-ci-mic-2025.xsd"), Model);
+            File.WriteAllText(Path.Combine(folder, "itcc-ci-mic-pre-2025.xml"), Presentation);
+            File.WriteAllText(Path.Combine(folder, "Template_istanza_mic.xbrl"), Template);
+
+            string written;
+            try
+            {
+                written = ProgramDomain.Create<ProgramXbrl>().WriteInstance(folder, "Crediti Rossi & Bianchi <soci>");
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+
+            XNamespace link = "http://www.xbrl.org/2003/linkbase";
+            Assert.Equal(new[] { "Crediti Rossi & Bianchi <soci>" }, XDocument.Parse(written).Root.Descendants(link + "footnote").Select(e => e.Value));
         }
 
         [Fact]

@@ -1003,9 +1003,6 @@ namespace BelriVel.eFiscali.XBRL.BS
             if (nodeValueString != null)
             {
                 nodeValueString = nodeValueString.Replace(";", " ;");
-                nodeValueString = nodeValueString.Replace("&", "&amp;");
-                nodeValueString = nodeValueString.Replace("<", "&lt;");
-                nodeValueString = nodeValueString.Replace(">", "&gt;");
             }
             return nodeValueString;
         }
