@@ -164,6 +164,29 @@ namespace eFiscali.Tests
                 return model.SumOfLevelsCharactersNumber();
             }
 
+            /// <summary>The items the items' tree of a group iterates (ItemBalanceSheetBS.OpenItemBalanceSheet, as BalanceSheetModelBS.CreateModelsItemsTreeNodes opens it): group/model/item of each.</summary>
+            public string ItemsOfGroup(string companyGroupCode)
+            {
+                Connection connection;
+                InfoSystem infoSystem;
+                Connect(out connection, out infoSystem);
+                var open = new Connection(connection);
+                open.Open();
+                var items = new ItemBalanceSheetBS(open, infoSystem);
+                items.OpenItemBalanceSheet(new TreeNodesItemSheetParameters { CompanyGroupCode = companyGroupCode });
+                string list = string.Empty;
+                while (items.MoveNext())
+                {
+                    var key = new ItemBalanceSheetKey();
+                    string description = null;
+                    items.CurrentChildItemBalanceSheet(key, new ItemBalanceSheetKey(), ref description);
+                    list += key.CompanyGroupCode + "/" + key.BalanceSheetModelCode + "/" + key.BalanceSheetItemCode + " ";
+                }
+                items.CloseItemBalanceSheet();
+                open.Close();
+                return list.Trim();
+            }
+
             /// <summary>A new note of AZ01 with its description and structure, saved: its number (the notes' sequence, after the seeded 1 and 2).</summary>
             public int SaveNewNote()
             {
@@ -300,6 +323,13 @@ namespace eFiscali.Tests
         public void AModelWithoutLevelsHasNoLevelsCharacters()
         {
             Assert.Equal(0, ProgramDomain.Create<ProgramXbrlForms>().LevelsCharactersOfAModelWithoutLevels());
+        }
+
+        [Fact]
+        public void TheItemsTreeOfAGroupWithoutItemsIteratesNone()
+        {
+            // the demo group (095) has no items; GRP01's are seeded
+            Assert.Equal("", ProgramDomain.Create<ProgramXbrlForms>().ItemsOfGroup("Gruppo_demo"));
         }
 
         [Fact]

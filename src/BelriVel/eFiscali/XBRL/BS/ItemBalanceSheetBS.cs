@@ -1378,7 +1378,7 @@ namespace BelriVel.eFiscali.XBRL.BS
 
 		public void OpenItemBalanceSheet(IIteratorClauseParameters iteratorClauseParameters)
 		{
-			BusinessObjectDataLayerInstance.OpenBalanceModelItemsIterator(ConnectionInstance);
+			BusinessObjectDataLayerInstance.OpenBalanceModelItemsIterator(ConnectionInstance, iteratorClauseParameters);
 		}
 
 		public bool MoveNext()

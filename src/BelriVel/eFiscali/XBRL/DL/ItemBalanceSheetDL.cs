@@ -333,13 +333,14 @@ namespace BelriVel.eFiscali.XBRL.DL
 		}
 
 		/// <param name="connection">Connessione da utilizzare.</param>
-		public void OpenBalanceModelItemsIterator(Connection connection)
+		public void OpenBalanceModelItemsIterator(Connection connection, IIteratorClauseParameters clauseParameters)
 		{
 			SelectStatement selectStatement;
 
 			selectStatement = new SelectStatement();
 			selectStatement.SelectsList.AddAllField("ItemBalanceSheet");
 			selectStatement.FromsList.AddElement("ItemBalanceSheet");
+			selectStatement.ClausesList.AddGenericClause(BinaryLogicalOperators.None, clauseParameters.ClauseList());
 			selectStatement.OrderByList.AddElement("BalanceSheetModelCode", OrderTypes.Ascending);
 			selectStatement.OrderByList.AddElement("ParentItemCode", OrderTypes.Ascending);
 			selectStatement.OrderByList.AddElement("BalanceSheetItemCode", OrderTypes.Ascending);
