@@ -149,6 +149,52 @@ namespace eFiscali.Tests
             }
         }
 
+        /// <summary>The leaves' serializer (006 LeafSerializatorBase) saving a leaf another user changed since it was read.</summary>
+        public class ProgramLeaves : MarshalByRefObject
+        {
+            /// <summary>Two users read the same saved leaf; the first saves it renamed, then the second saves it renamed too (its
+            /// version is stale, so nothing is written): the description stored and whether the second save was refused.</summary>
+            public string SaveTwoUsersChanges()
+            {
+                ILogin login = LoginFactory.CreateILoginInstance();
+                var connection = new Connection();
+                var infoSystem = new InfoSystem();
+                var elabSystem = new BatchProcessInfoSystem();
+                login.ConnectCompany("ADMIN", "admin", "LIC", "EFISCALI", "AZ01", ref connection, ref infoSystem, ref elabSystem);
+                var serializator = new LeafSerializator(connection, infoSystem);
+                MenuLeafElement leaf = new MenuManager().CreateQuery("Leaf");
+                serializator.SerializeLeaf(leaf);
+                try
+                {
+                    MenuLeafElement first = serializator.DeserializeLeaf(leaf.Identity);
+                    MenuLeafElement second = serializator.DeserializeLeaf(leaf.Identity);
+                    first.Descriptions.Value = "First";
+                    serializator.SerializeLeaf(first);
+                    second.Descriptions.Value = "Second";
+                    bool refused = false;
+                    try
+                    {
+                        serializator.SerializeLeaf(second);
+                    }
+                    catch (Exception)
+                    {
+                        refused = true;
+                    }
+                    return serializator.DeserializeLeaf(leaf.Identity).Descriptions.Value + (refused ? " refused" : " saved");
+                }
+                finally
+                {
+                    serializator.RemoveLeaf(leaf);
+                }
+            }
+        }
+
+        [Fact]
+        public void SavingALeafAnotherUserChangedSinceItWasReadIsRefused()
+        {
+            Assert.Equal("First refused", ProgramDomain.Create<ProgramLeaves>().SaveTwoUsersChanges());
+        }
+
         [Fact]
         public void SavingAnImageAnotherUserChangedSinceItWasReadIsRefused()
         {

@@ -139,7 +139,8 @@ namespace BelriVel.Framework.Menu
             updateStatement.UpdatesList.SetValueToField(BUSINESSNAME, string.Empty);
           updateStatement.UpdatesList.SetValueToField(DESCRIPTION, value.Descriptions.Value);
 
-          ExecuteStatement(connection.InternalSystemConnection, trx, updateStatement);
+          if (ExecuteStatement(connection.InternalSystemConnection, trx, updateStatement) == 0)
+            throw new Exception("The menu leaf has been modified by another user.");
         }
         else
         {

@@ -401,7 +401,8 @@ namespace BelriVel.Framework.Menu
 					updateSt.UpdatesList.SetValueToField(STANDARD, !value.IsEditable);
 					updateSt.UpdatesList.SetValueToField(TAB_DATA, v);
                     updateSt.UpdatesList.SetValueToField(POSITION, value.Position);
-					base.ExecuteStatement(connection.InternalSystemConnection, trx, updateSt);
+					if (base.ExecuteStatement(connection.InternalSystemConnection, trx, updateSt) == 0)
+						throw new Exception("The menu tab has been modified by another user.");
 				}
 
 				deleteSt = new DeleteStatement(TABLE_TAB_DETAIL);
@@ -557,7 +558,8 @@ namespace BelriVel.Framework.Menu
                     updateSt.UpdatesList.SetValueToField(STANDARD, !value.IsEditable);
                     updateSt.UpdatesList.SetValueToField(NODE_DATA, v);
                     updateSt.UpdatesList.SetValueToField(POSITION, value.Position);
-                    base.ExecuteStatement(connection.InternalSystemConnection, trx, updateSt);
+                    if (base.ExecuteStatement(connection.InternalSystemConnection, trx, updateSt) == 0)
+                        throw new Exception("The menu node has been modified by another user.");
                 }
 
                 deleteSt = new DeleteStatement(TABLE_NODE_DETAIL);
@@ -696,7 +698,8 @@ namespace BelriVel.Framework.Menu
                     updateSt.UpdatesList.SetValueToField(STANDARD, !value.IsEditable);
                     updateSt.UpdatesList.SetValueToField(MENU_DATA, v);
                     updateSt.UpdatesList.SetValueToField(POSITION, value.Position);
-                    base.ExecuteStatement(connection.InternalSystemConnection, trx, updateSt);
+                    if (base.ExecuteStatement(connection.InternalSystemConnection, trx, updateSt) == 0)
+                        throw new Exception("The menu has been modified by another user.");
                 }
 
                 deleteSt = new DeleteStatement(TABLE_MENU_DETAIL);

@@ -20,7 +20,7 @@ namespace BelriVel.Framework.Serialization
             }
         }
 
-        protected void ExecuteStatement(SystemConnection systemConnection, GenericTransaction trx, GenericStatement statement)
+        protected int ExecuteStatement(SystemConnection systemConnection, GenericTransaction trx, GenericStatement statement)
         {
             using (AlrilixCommand command = new AlrilixCommand())
             {
@@ -34,7 +34,7 @@ namespace BelriVel.Framework.Serialization
                     throw new Exception("Unsupported Statement!");
                 
                 command.Transaction = trx;
-                command.ExecuteNonQuery();
+                return command.ExecuteNonQuery();
             }
         }
 
