@@ -47,6 +47,26 @@ namespace eFiscali.Tests
                 }
             }
 
+            /// <summary>Saves the company's value of a setting the company has no row for empty, then saves it given a value; returns the value read back.</summary>
+            public string CompanyValueSavedEmptyThenGiven()
+            {
+                Login();
+                var serializator = new ConfigurationsSerializator(connection, infoSystem);
+                var element = (CompanyConfigurationElement)serializator.DeserializeCompany("AgyoConsoleLink");
+                element.CompanyValue = "";
+                serializator.Serialize(element);
+                element.CompanyValue = "https://console";
+                serializator.Serialize(element);
+                try
+                {
+                    return ((CompanyConfigurationElement)serializator.DeserializeCompany("AgyoConsoleLink")).CompanyValue;
+                }
+                finally
+                {
+                    serializator.Remove(element);
+                }
+            }
+
             /// <summary>Shows the behaviours and closes them; returns whether the window is gone.</summary>
             public bool BehaviorsClosed()
             {
@@ -93,6 +113,12 @@ namespace eFiscali.Tests
             string names = ProgramDomain.Create<ProgramSettings>().SettingsListedAfterALeaf();
             Assert.Contains("VAT_FilePath", names.Split(','));
             Assert.DoesNotContain("QueryPaginated", names.Split(','));
+        }
+
+        [Fact]
+        public void ASettingSavedEmptyThenGivenAValueKeepsTheValue()
+        {
+            Assert.Equal("https://console", ProgramDomain.Create<ProgramSettings>().CompanyValueSavedEmptyThenGiven());
         }
 
         [Fact]

@@ -127,9 +127,9 @@ namespace BelriVel.Framework.Configuration
 
 					insert.InsertsList.SetValueToField(CONFIGURATION, value.CurrentValue);
 					ExecuteStatement(connection.InternalSystemConnection, trx, insert);
+					value.IsNew = false;
 					}
 				}
-				value.IsNew = false;
 			}
 			return null;
 		}
