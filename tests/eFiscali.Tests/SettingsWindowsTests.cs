@@ -91,10 +91,22 @@ namespace eFiscali.Tests
                 BehaviorsRepository.Instance.RemoveFromCollection("grid");
                 return BehaviorsRepository.Instance.GetBehaviorById("grid").Id;
             }
+
+            /// <summary>Saves the behaviours as the behaviours' window does, then saves new ones with another null string in their
+            /// place; returns the null string read again from their file.</summary>
+            public string NewBehaviorsSaved()
+            {
+                BehaviorService.SetBehavoir(null, null, BehaviorService.GetBehavior(null, null));
+                BehaviorSettings settings = BehaviorsRepository.NewBehavior(string.Empty);
+                settings.General.NullString.Value = "(null)";
+                BehaviorService.SetBehavoir(null, null, settings);
+                BehaviorsRepository.Instance.RemoveFromCollection(string.Empty);
+                return BehaviorsRepository.Instance.GetBehaviorById(string.Empty).General.NullString.Value;
+            }
         }
 
-        [Fact]
-        public void TheBehaviorsOfTwoIdsAreKeptApart()
+        /// <summary>ProgramBehaviors in a domain of its own, whose behaviours' file is in a new folder.</summary>
+        private static ProgramBehaviors BehaviorsDriver()
         {
             string here = Path.GetDirectoryName(new Uri(typeof(ProgramBehaviors).Assembly.CodeBase).LocalPath);
             string folder = Path.Combine(Path.GetTempPath(), "eFiscali.behaviors." + Guid.NewGuid().ToString("N"));
@@ -102,9 +114,20 @@ namespace eFiscali.Tests
             string config = Path.Combine(folder, "eFiscali_3.exe.config");
             File.WriteAllText(config, File.ReadAllText(Path.Combine(here, "eFiscali_3.exe.config"))
                 .Replace("value=\"Behaviors.xml\"", "value=\"" + Path.Combine(folder, "Behaviors.xml") + "\""));
-            var driver = (ProgramBehaviors)AppDomain.CreateDomain("eFiscali behaviors", null, new AppDomainSetup { ApplicationBase = here, ConfigurationFile = config })
+            return (ProgramBehaviors)AppDomain.CreateDomain("eFiscali behaviors", null, new AppDomainSetup { ApplicationBase = here, ConfigurationFile = config })
                 .CreateInstanceAndUnwrap(typeof(ProgramBehaviors).Assembly.FullName, typeof(ProgramBehaviors).FullName);
-            Assert.Equal("grid", driver.IdReadBack());
+        }
+
+        [Fact]
+        public void TheBehaviorsOfTwoIdsAreKeptApart()
+        {
+            Assert.Equal("grid", BehaviorsDriver().IdReadBack());
+        }
+
+        [Fact]
+        public void SavingNewBehaviorsReplacesTheSavedOnes()
+        {
+            Assert.Equal("(null)", BehaviorsDriver().NewBehaviorsSaved());
         }
 
         [Fact]

@@ -49,6 +49,10 @@ namespace BelriVel.Framework.Behaviors
                 {
                     BehaviorsRepository.Instance.AddBehavior(settings);
                 }
+                else
+                {
+                    SafeGetBehavior(behaviorId).CopyFrom(settings);
+                }
                   
                 BehaviorsRepository.Instance.SaveById(behaviorId);
             }
