@@ -103,6 +103,14 @@ namespace eFiscali.Tests
                 BehaviorsRepository.Instance.RemoveFromCollection(string.Empty);
                 return BehaviorsRepository.Instance.GetBehaviorById(string.Empty).General.NullString.Value;
             }
+
+            /// <summary>Resets the behaviours of an id to their defaults; returns their id.</summary>
+            public string ResetId()
+            {
+                BehaviorSettings settings = BehaviorsRepository.NewBehavior("grid");
+                settings.Reset();
+                return settings.Id;
+            }
         }
 
         /// <summary>ProgramBehaviors in a domain of its own, whose behaviours' file is in a new folder.</summary>
@@ -128,6 +136,12 @@ namespace eFiscali.Tests
         public void SavingNewBehaviorsReplacesTheSavedOnes()
         {
             Assert.Equal("(null)", BehaviorsDriver().NewBehaviorsSaved());
+        }
+
+        [Fact]
+        public void ResettingBehaviorsKeepsTheirId()
+        {
+            Assert.Equal("grid", BehaviorsDriver().ResetId());
         }
 
         [Fact]

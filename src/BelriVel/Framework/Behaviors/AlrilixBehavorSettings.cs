@@ -744,7 +744,7 @@ namespace BelriVel.Framework.Behaviors
         /// </summary>
         public void Reset()
         {
-            BehaviorSettings defaultSettings = new BehaviorSettings();
+            BehaviorSettings defaultSettings = new BehaviorSettings(Id);
             CopyFrom(defaultSettings);
         }
 
