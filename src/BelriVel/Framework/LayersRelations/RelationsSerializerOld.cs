@@ -8,6 +8,7 @@ using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.SqlDom;
 using BelriVel.Framework.Connections;
 using BelriVel.Framework.AlrilixSystem;
+using BelriVel.Framework.GenericDataProvider;
 
 namespace BelriVel.Framework.LayersRelations
 {
@@ -188,17 +189,29 @@ namespace BelriVel.Framework.LayersRelations
                 byte[] relSerialized = new byte[memStream.Length];
                 memStream.Read(relSerialized, 0, (Int32)memStream.Length);
 
-                DeleteStatement del = new DeleteStatement(table);
-                del.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, applicationCode, CompareOperators.EqualTo, infoSystem.ApplicationCode);
-                cmd.SetStatement(del, connection);
-                cmd.ExecuteNonQuery();
+                GenericTransaction trx = (GenericTransaction)connection.BeginTransaction();
+                try
+                {
+                    DeleteStatement del = new DeleteStatement(table);
+                    del.ClausesList.AddCompareToValue(BinaryLogicalOperators.None, applicationCode, CompareOperators.EqualTo, infoSystem.ApplicationCode);
+                    cmd.SetStatement(del, connection);
+                    cmd.Transaction = trx;
+                    cmd.ExecuteNonQuery();
 
-                InsertStatement ins = new InsertStatement(table);
-                ins.InsertsList.SetValueToField(applicationCode, infoSystem.ApplicationCode);
-                ins.InsertsList.SetValueToField(data, relSerialized);
+                    InsertStatement ins = new InsertStatement(table);
+                    ins.InsertsList.SetValueToField(applicationCode, infoSystem.ApplicationCode);
+                    ins.InsertsList.SetValueToField(data, relSerialized);
 
-                cmd.SetStatement(ins, connection);
-                cmd.ExecuteNonQuery();
+                    cmd.SetStatement(ins, connection);
+                    cmd.Transaction = trx;
+                    cmd.ExecuteNonQuery();
+                    trx.Commit();
+                }
+                catch (Exception)
+                {
+                    trx.Rollback();
+                    throw;
+                }
             }
         }
 
