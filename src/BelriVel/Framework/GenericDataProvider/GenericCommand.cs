@@ -275,12 +275,7 @@ namespace BelriVel.Framework.GenericDataProvider
                             {
                                 genTransTmp = this.Transaction;
                             }
-                            if (GenericDbFactory.GetDataBaseLayerFromObject(this.idbCommand) != this.genericConnection.DBLayer)
-                            {
-                                this.CreateIdbCommand();
-                                this.ResetParametersCollection();
-                            }
-                            this.idbCommand.Connection = this.genericConnection.CurrentConnection;
+                            this.SetIdbCommandConnection();
                             if (genTransTmp != null)
                             {
                                 this.Transaction = genTransTmp;
@@ -290,17 +285,24 @@ namespace BelriVel.Framework.GenericDataProvider
                         else
                             if (this.idbCommand.Connection != this.genericConnection.CurrentConnection)
                             {
-                                if (GenericDbFactory.GetDataBaseLayerFromObject(this.idbCommand) != this.genericConnection.DBLayer)
-                                {
-                                    this.CreateIdbCommand();
-
-                                    this.ResetParametersCollection();
-                                }
-                                this.idbCommand.Connection = this.genericConnection.CurrentConnection;
+                                this.SetIdbCommandConnection();
                             }
                     }
                 }
             }
+        }
+
+        /// <summary>
+        /// Gives the native command the current connection; recreates it, with its parameters, only for another provider
+        /// </summary>
+        private void SetIdbCommandConnection()
+        {
+            if (GenericDbFactory.GetDataBaseLayerFromObject(this.idbCommand) != this.genericConnection.DBLayer)
+            {
+                this.CreateIdbCommand();
+                this.ResetParametersCollection();
+            }
+            this.idbCommand.Connection = this.genericConnection.CurrentConnection;
         }
 
         IDataParameterCollection IDbCommand.Parameters
