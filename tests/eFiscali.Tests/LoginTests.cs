@@ -152,6 +152,18 @@ namespace eFiscali.Tests
             Assert.EndsWith("built False", ProgramDomain.Create<ProgramSession>().StoreAndReadSession(true));
         }
 
+        [Fact]
+        public void TheEnvironmentPlugInsListReadsBackWithItsPlugIns()
+        {
+            var plugIns = new BelriVel.Framework.Environment.EnvironmentPlugInsInfo();
+            plugIns.Add(new BelriVel.Framework.Environment.EnvironmentPlugInInfo("BelriVel.eFiscali.Environment.SessionPlugIn"));
+            var stream = new MemoryStream();
+            new BinaryFormatter().Serialize(stream, plugIns);
+            stream.Position = 0;
+            var read = (BelriVel.Framework.Environment.EnvironmentPlugInsInfo)new BinaryFormatter().Deserialize(stream);
+            Assert.Equal("BelriVel.eFiscali.Environment.SessionPlugIn", read["BelriVel.eFiscali.Environment.SessionPlugIn"].FullTypeName);
+        }
+
         private static T InProgramDomain<T>(Func<ProgramLogin, T> action)
         {
             return action(ProgramDomain.Create<ProgramLogin>());

@@ -21,6 +21,14 @@ namespace BelriVel.Framework.Environment
         /// </summary>
         /// <param name="fullTypeName">Full name dal tipo del plugin di ambiente.</param>
         public EnvironmentPlugInInfo(string fullTypeName) : base(fullTypeName) {}
+
+        /// <summary>
+        /// Costruttore per la serializzazione.
+        /// </summary>
+        /// <param name="info">Info.</param>
+        /// <param name="context">Contesto.</param>
+        protected EnvironmentPlugInInfo(SerializationInfo info, StreamingContext context) : base(info, context)
+        {}
         #endregion
 
         #region PROPERTIES
