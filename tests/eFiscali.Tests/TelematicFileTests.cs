@@ -140,6 +140,25 @@ namespace eFiscali.Tests
         }
 
         [Fact]
+        public void TheNullCurrencyWrittenToXmlReadsBackNull()
+        {
+            var text = new StringWriter();
+            using (var writer = System.Xml.XmlWriter.Create(text))
+            {
+                writer.WriteStartElement("Currency");
+                AlrilixDivisa.Null.WriteXml(writer);
+                writer.WriteEndElement();
+            }
+            var read = new AlrilixDivisa("EUR");
+            using (var reader = System.Xml.XmlReader.Create(new StringReader(text.ToString())))
+            {
+                reader.MoveToContent();
+                read.ReadXml(reader);
+            }
+            Assert.True(read.IsNull, text.ToString());
+        }
+
+        [Fact]
         public void MessagesAndExceptionsAreGatheredWithTheirTextsAndCodes()
         {
             var report = new ReportResultManager();

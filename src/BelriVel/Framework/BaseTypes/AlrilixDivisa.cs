@@ -336,6 +336,8 @@ namespace BelriVel.Framework.BaseTypes {
 		private void ReadXmlProperties(XmlDocument doc) {
 			currencyCode = doc.GetElementsByTagName("CurrencyCode")[0].InnerText;
 			currencySymbol = doc.GetElementsByTagName("CurrencySymbol")[0].InnerText;
+			if (currencyCode.Length == 0)
+				currencyCode = currencySymbol = null;
 
 			lowScale = byte.Parse(doc.GetElementsByTagName("LowScale")[0].InnerText);
 			highScale = byte.Parse(doc.GetElementsByTagName("HighScale")[0].InnerText);
