@@ -1063,6 +1063,7 @@ namespace BelriVel.eFiscali.SupplyVATOperations.UI {
             this.alrilixTextEditCustSupplCode.TabIndex = 7;
             this.alrilixTextEditCustSupplCode.TrimType = BelriVel.Framework.BusinessDescriptors.TrimTypes.TrimStart;
             this.alrilixTextEditCustSupplCode.ZeroFilled = false;
+            this.alrilixTextEditCustSupplCode.BeforeExitEditMode += new Infragistics.Win.BeforeExitEditModeEventHandler(this.alrilixTextEditCustSupplCode_BeforeExitEditMode);
             // 
             // alrilixLabelCustSupplCode
             // 
