@@ -156,6 +156,17 @@ namespace eFiscali.Tests
         }
 
         [Fact]
+        public void BlankValue_IntoAGuidColumn_IsStoredAsNull()
+        {
+            DataSet ds = new DataSet();
+            ds.Tables.Add("CO_CLIFOR").Columns.Add("guid_rif", typeof(Guid));
+            Party party = new Party();
+            party.HeadElement.SetFieldValue("guid_rif", " ");
+            new PartyXmlToDataSet(null).FillDataSet(party, new EntityBizData { EntityDataSet = ds }, null, null);
+            Assert.Equal(DBNull.Value, ds.Tables["CO_CLIFOR"].Rows[0]["guid_rif"]);
+        }
+
+        [Fact]
         public void LoadingPass_AsTheWindowRunsIt_SavesEveryEntityIntoENet()
         {
             LoginObjects lo = Login();

@@ -90,10 +90,10 @@ namespace BelriVel.ELoaders.DataSetFillers
                 return value;
             if (type == typeof(string))
                 return Convert.ToString(value, CultureInfo.InvariantCulture);
-            if (type == typeof(Guid))
-                return new Guid(value.ToString());
             if (value is string && ((string)value).Trim().Length == 0)
                 return DBNull.Value;
+            if (type == typeof(Guid))
+                return new Guid(value.ToString());
             return Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
         }
     }
