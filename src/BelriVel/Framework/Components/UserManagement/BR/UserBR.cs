@@ -33,9 +33,20 @@ namespace BelriVel.Framework.Components.UserManagement.BR
         public static int Delete(GenericConnection connection, string code)
         {
             connection.Open();
-            int i = UserDL.DeleteUser(connection, code);
-            UserDL.DeleteUserCompanies(connection, code);
-            UserDL.DeleteUserApplications(connection, code);
+            int i;
+            GenericTransaction transaction = connection.BeginGenericTransaction();
+            try
+            {
+                i = UserDL.DeleteUser(connection, code, transaction);
+                UserDL.DeleteUserCompanies(connection, code, transaction);
+                UserDL.DeleteUserApplications(connection, code, transaction);
+                transaction.Commit();
+            }
+            catch
+            {
+                transaction.Rollback();
+                throw;
+            }
             connection.Close();
             return i;
         }
@@ -53,10 +64,20 @@ namespace BelriVel.Framework.Components.UserManagement.BR
             {
                 i = UserDL.UpdateUser(connection, business);
             }
-            UserDL.DeleteUserCompanies(connection, business.Code);
-            UserDL.InsertUserCompanies(connection, business.Companies, business.Code);
-            UserDL.DeleteUserApplications(connection, business.Code);
-            UserDL.InsertUserApplications(connection, business.Applications, business.Code);
+            GenericTransaction transaction = connection.BeginGenericTransaction();
+            try
+            {
+                UserDL.DeleteUserCompanies(connection, business.Code, transaction);
+                UserDL.InsertUserCompanies(connection, business.Companies, business.Code, transaction);
+                UserDL.DeleteUserApplications(connection, business.Code, transaction);
+                UserDL.InsertUserApplications(connection, business.Applications, business.Code, transaction);
+                transaction.Commit();
+            }
+            catch
+            {
+                transaction.Rollback();
+                throw;
+            }
             connection.Close();
             return i;
         }

@@ -205,7 +205,7 @@ namespace BelriVel.Framework.Components.UserManagement.DL
         /// <summary>
         /// Consente di eseguire la cancellazione di un utente dalla tabella anagrafica
         /// </summary>
-        public static int DeleteUser(GenericConnection connection, string userCode)
+        public static int DeleteUser(GenericConnection connection, string userCode, GenericTransaction transaction)
         {
             if (connection != null)
             {
@@ -218,6 +218,7 @@ namespace BelriVel.Framework.Components.UserManagement.DL
                 {
                     alrilixCommand.Connection = connection;
                     alrilixCommand.SetStatement(sqlStatement, connection);
+                    alrilixCommand.Transaction = transaction;
                     int retVal = alrilixCommand.ExecuteNonQuery();
                     return retVal;
                 }
@@ -326,7 +327,7 @@ namespace BelriVel.Framework.Components.UserManagement.DL
             return list;
         }
 
-        internal static int DeleteUserCompanies(GenericConnection connection, string userCode)
+        internal static int DeleteUserCompanies(GenericConnection connection, string userCode, GenericTransaction transaction)
         {
             if (connection != null && (connection.State != ConnectionState.Closed))
             {
@@ -339,6 +340,7 @@ namespace BelriVel.Framework.Components.UserManagement.DL
                 {
                     alrilixCommand.Connection = connection;
                     alrilixCommand.SetStatement(deleteStatement, connection);
+                    alrilixCommand.Transaction = transaction;
                     int retVal = alrilixCommand.ExecuteNonQuery();
                     return retVal;
                 }
@@ -349,7 +351,7 @@ namespace BelriVel.Framework.Components.UserManagement.DL
             }
         }
 
-        internal static void InsertUserCompanies(GenericConnection connection, List<Company> list, string userCode)
+        internal static void InsertUserCompanies(GenericConnection connection, List<Company> list, string userCode, GenericTransaction transaction)
         {
             if (connection != null && (connection.State != ConnectionState.Closed))
             {
@@ -363,13 +365,14 @@ namespace BelriVel.Framework.Components.UserManagement.DL
                     {
                         alrilixCommand.Connection = connection;
                         alrilixCommand.SetStatement(sqlStatement, connection);
+                        alrilixCommand.Transaction = transaction;
                         alrilixCommand.ExecuteNonQuery();
                     }
                 }
             }
         }
 
-        internal static void InsertUserApplications(GenericConnection connection, List<Application> list, string userCode)
+        internal static void InsertUserApplications(GenericConnection connection, List<Application> list, string userCode, GenericTransaction transaction)
         {
             if (connection != null && (connection.State != ConnectionState.Closed))
             {
@@ -383,13 +386,14 @@ namespace BelriVel.Framework.Components.UserManagement.DL
                     {
                         alrilixCommand.Connection = connection;
                         alrilixCommand.SetStatement(sqlStatement, connection);
+                        alrilixCommand.Transaction = transaction;
                         alrilixCommand.ExecuteNonQuery();
                     }
                 }
             }
         }
 
-        internal static int DeleteUserApplications(GenericConnection connection, string userCode)
+        internal static int DeleteUserApplications(GenericConnection connection, string userCode, GenericTransaction transaction)
         {
             if (connection != null)
             {
@@ -402,6 +406,7 @@ namespace BelriVel.Framework.Components.UserManagement.DL
                 {
                     alrilixCommand.Connection = connection;
                     alrilixCommand.SetStatement(deleteStatement, connection);
+                    alrilixCommand.Transaction = transaction;
                     int retVal = alrilixCommand.ExecuteNonQuery();
                     return retVal;
                 }
