@@ -111,6 +111,14 @@ namespace eFiscali.Tests
                 settings.Reset();
                 return settings.Id;
             }
+
+            /// <summary>Gives the forms' save another key; returns the action of its old key and of the new one.</summary>
+            public string ActionsOfOldAndNewSaveKey()
+            {
+                BehaviorSettings settings = BehaviorsRepository.NewBehavior("grid");
+                settings.DocumentForm.SaveKey.Value = Keys.F11;
+                return settings.DocumentForm.GetAction(new KeyEventArgs(Keys.F12 | Keys.Shift)) + " " + settings.DocumentForm.GetAction(new KeyEventArgs(Keys.F11));
+            }
         }
 
         /// <summary>ProgramBehaviors in a domain of its own, whose behaviours' file is in a new folder.</summary>
@@ -142,6 +150,12 @@ namespace eFiscali.Tests
         public void ResettingBehaviorsKeepsTheirId()
         {
             Assert.Equal("grid", BehaviorsDriver().ResetId());
+        }
+
+        [Fact]
+        public void AnActionGivenAnotherKeyNoLongerAnswersItsOldKey()
+        {
+            Assert.Equal("None Save", BehaviorsDriver().ActionsOfOldAndNewSaveKey());
         }
 
         [Fact]

@@ -194,6 +194,15 @@ namespace BelriVel.Framework.Behaviors
             {
                 Dictionary<object, BehaviorElement> elementIdDictionary = behaviorIdDictionary[element.BaseId];
 
+                foreach (KeyValuePair<object, BehaviorElement> keyElement in elementIdDictionary)
+                {
+                    if (keyElement.Value.ElementId == element.ElementId)
+                    {
+                        elementIdDictionary.Remove(keyElement.Key);
+                        break;
+                    }
+                }
+
                 if (elementIdDictionary.ContainsKey(element.Value))
                 {
                     elementIdDictionary[(Keys)element.Value] = element;
