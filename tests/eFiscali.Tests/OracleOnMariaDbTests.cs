@@ -130,6 +130,23 @@ namespace eFiscali.Tests
         }
 
         [Fact]
+        public void ACommandTakesParametersAddedThroughIDbCommand()
+        {
+            using (GenericConnection connection = OpenWithTable("T_ORACLE_IDBCOMMAND"))
+            {
+                Insert(connection, "T_ORACLE_IDBCOMMAND", "ADMIN", "Amministratore");
+
+                IDbCommand command = new GenericCommand("SELECT Description FROM T_ORACLE_IDBCOMMAND WHERE Code = @code", connection);
+                IDbDataParameter parameter = command.CreateParameter();
+                parameter.ParameterName = "@code";
+                parameter.Value = "ADMIN";
+                command.Parameters.Add(parameter);
+
+                Assert.Equal("Amministratore", command.ExecuteScalar());
+            }
+        }
+
+        [Fact]
         public void ADuplicateKeyIsTheFrameworksDuplicatedKey()
         {
             using (GenericConnection connection = OpenWithTable("T_ORACLE_DUPLICATE"))

@@ -309,7 +309,7 @@ namespace BelriVel.Framework.GenericDataProvider
         {
             get
             {
-                return this.genericParameterCollection;
+                return this.Parameters;
             }
         }
 
