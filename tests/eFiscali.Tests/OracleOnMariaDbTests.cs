@@ -1,6 +1,7 @@
 using System;
 using System.Configuration;
 using System.Data;
+using System.Data.Common;
 using BelriVel.Framework.Configuration;
 using BelriVel.Framework.DataProvider;
 using BelriVel.Framework.Exceptions;
@@ -138,6 +139,26 @@ namespace eFiscali.Tests
 
                 IDbCommand command = new GenericCommand("SELECT Description FROM T_ORACLE_IDBCOMMAND WHERE Code = @code", connection);
                 IDbDataParameter parameter = command.CreateParameter();
+                parameter.ParameterName = "@code";
+                parameter.Value = "ADMIN";
+                command.Parameters.Add(parameter);
+
+                Assert.Equal("Amministratore", command.ExecuteScalar());
+            }
+        }
+
+        [Fact]
+        public void ACommandGivenAConnectionOfAnotherProviderTakesTheParametersAddedThen()
+        {
+            using (GenericConnection connection = OpenWithTable("T_ORACLE_OTHER_PROVIDER"))
+            {
+                Insert(connection, "T_ORACLE_OTHER_PROVIDER", "ADMIN", "Amministratore");
+
+                DbCommand command = new GenericCommand(DataBaseLayer.SqlClient);
+                command.Parameters.Clear();
+                command.Connection = connection;
+                command.CommandText = "SELECT Description FROM T_ORACLE_OTHER_PROVIDER WHERE Code = @code";
+                DbParameter parameter = command.CreateParameter();
                 parameter.ParameterName = "@code";
                 parameter.Value = "ADMIN";
                 command.Parameters.Add(parameter);

@@ -464,6 +464,7 @@ namespace BelriVel.Framework.GenericDataProvider
         protected virtual void ResetParametersCollection()
         {
             this.genericParameterCollection = this.CreateParameterCollection();
+            this.parameters = null;
         }
 
         IDataReader IDbCommand.ExecuteReader()
