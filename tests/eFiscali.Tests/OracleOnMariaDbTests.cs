@@ -168,6 +168,22 @@ namespace eFiscali.Tests
         }
 
         [Fact]
+        public void AnAdapterMadeFromAProviderAdapterFillsThroughIt()
+        {
+            using (GenericConnection connection = OpenWithTable("T_ORACLE_PROVIDER_ADAPTER"))
+            {
+                Insert(connection, "T_ORACLE_PROVIDER_ADAPTER", "ADMIN", "Amministratore");
+
+                var adapter = new GenericDataAdapter(new Oracle.DataAccess.Client.OracleDataAdapter());
+                adapter.SelectCommand = new GenericCommand("SELECT Description FROM T_ORACLE_PROVIDER_ADAPTER", connection);
+                var data = new DataSet();
+                adapter.Fill(data);
+
+                Assert.Equal("Amministratore", data.Tables[0].Rows[0]["Description"]);
+            }
+        }
+
+        [Fact]
         public void ADuplicateKeyIsTheFrameworksDuplicatedKey()
         {
             using (GenericConnection connection = OpenWithTable("T_ORACLE_DUPLICATE"))

@@ -91,6 +91,8 @@ namespace BelriVel.Framework.GenericDataProvider
 
 				this.oleProviderType = ( ( GenericDataAdapter ) adapter ).OleProviderType;
 			}
+			else
+				this.idbDataAdapter = adapter;
 		}
 
         /// <summary>
@@ -107,6 +109,8 @@ namespace BelriVel.Framework.GenericDataProvider
 
 				this.oleProviderType = ( ( GenericDataAdapter ) adapter ).OleProviderType;
 			}
+			else
+				this.idbDataAdapter = adapter;
 		}
 		
         /// <summary>
