@@ -168,6 +168,16 @@ namespace eFiscali.Tests
         }
 
         [Fact]
+        public void OracleParametersAreMarkedWithAColonWhereverTheyAreUsed()
+        {
+            var command = new GenericCommand("SELECT Code FROM T WHERE Code = @code2 OR Code = @code OR Description = @code", DataBaseLayer.OracleClient);
+            command.Parameters.Add("@code", "ADMIN");
+            command.Parameters.Add("@code2", "GUEST");
+
+            Assert.Equal("SELECT Code FROM T WHERE Code = :code2 OR Code = :code OR Description = :code", command.CommandText);
+        }
+
+        [Fact]
         public void AnAdapterMadeFromAProviderAdapterFillsThroughIt()
         {
             using (GenericConnection connection = OpenWithTable("T_ORACLE_PROVIDER_ADAPTER"))

@@ -4,6 +4,7 @@ using System.Data;
 using System.Data.Common;
 using System.Diagnostics;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Transactions;
 using BelriVel.Framework.Configuration;
 
@@ -567,8 +568,7 @@ namespace BelriVel.Framework.GenericDataProvider
                             if (parIndex > 0)
                             {
                                 newName = param.ParameterName.Replace('@', ':');
-                                commandText = commandText.Remove(parIndex, param.ParameterName.Length);
-                                commandText = commandText.Insert(parIndex, newName);
+                                commandText = Regex.Replace(commandText, Regex.Escape(param.ParameterName) + @"(?![\w$#])", match => newName);
                             }
                         }
                     }
@@ -579,8 +579,7 @@ namespace BelriVel.Framework.GenericDataProvider
                             parIndex = commandText.IndexOf(param.ParameterName);
                             if (param.Direction != ParameterDirection.Output && parIndex > 0)
                             {
-                                commandText = commandText.Remove(parIndex, param.ParameterName.Length);
-                                commandText = commandText.Insert(parIndex, "?");
+                                commandText = new Regex(Regex.Escape(param.ParameterName) + @"(?![\w$#])").Replace(commandText, "?", 1);
                             }
                         }
                     }
